@@ -1,0 +1,13 @@
+namespace ConfigureClientTool.Classes
+{
+    /// <summary>
+    /// Has no members and does nothing.
+    /// </summary>
+    class UnManagedWrapper
+    {
+        public UnManagedWrapper()
+        {
+        }
+    }
+
+}

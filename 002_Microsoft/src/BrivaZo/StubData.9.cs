@@ -1,0 +1,89 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using System.Runtime.Caching;
+
+using CVStubPreview;
+
+using Microsoft.Win32;
+
+using Microsoft.Office.Interop.Outlook;
+using PelveVel.Common.Diagnostics;
+
+namespace BrivaZo
+{
+    public class StubData
+    {
+        public string entry_id;
+        public string store_guid;
+        public bool preview_req_sent; // indicates whether a pw request was sent to the server
+        public bool preview_req_received; // indicates whether a pw reply was received from the server
+        public bool stubbed;
+        public List<string> stubbedAtts;
+        public string context;
+        // CRETURN contains a return value from the archive service
+        public static int CRETURN { get; set; }
+
+        /// <summary>
+        /// Every path returns true, including when the inspector has no item or the item has no
+        /// cached data.
+        /// </summary>
+        public static bool Initialize(_Inspector ins)
+        {
+            var cvItem = CVItem.GetCVItem(ins);
+            if (cvItem == null) 
+                return true;
+            StubData p_Stuff = cvItem.mail_item.GetCacheData<StubData>();
+
+            // A message that is not stubbed, or is flagged stubbed but has no attachments, is
+            // reset to unstubbed with preview context and written back. No request goes to the
+            // archive service.
+            if (p_Stuff != null && (!p_Stuff.stubbed || (p_Stuff.stubbed && cvItem.mail_item.Attachments.Count == 0)))
+            {
+                p_Stuff.entry_id = cvItem.mail_item.EntryID;
+                p_Stuff.store_guid = cvItem.mail_item.Parent.StoreID;
+                p_Stuff.stubbed = false;
+                p_Stuff.context = "preview";
+
+                cvItem.mail_item.SetCacheData<StubData>(p_Stuff);
+
+                return true;
+            }
+
+            if (p_Stuff == null)
+                return true;
+
+            List < StubMessage > l_msg_list = new List<CVStubPreview.StubMessage>();
+
+            // The stub request goes out only until it is marked sent, and the status query only
+            // until a reply is marked received.
+            if (!p_Stuff.preview_req_sent)
+            {
+                l_msg_list.Add(new CVStubPreview.StubMessage(new string[] { p_Stuff.store_guid, p_Stuff.entry_id, null, null, CVStubPreview.StubMessage.MSGTYPE_GETSTUB, null }, MSGDATAFMT.STUBREQUEST));
+            }
+
+            if (!p_Stuff.preview_req_received)
+            {
+                l_msg_list.Add(new StubMessage(new string[] { p_Stuff.store_guid, p_Stuff.entry_id, null, null, StubMessage.MSGTYPE_STATUSQUERY }, MSGDATAFMT.STUBREQUEST));
+            }
+
+            if (l_msg_list.Count > 0)
+            {
+                int pid = ins.GetProcessId();
+                // Without a process id nothing is sent, and CRETURN keeps its earlier value.
+                if (pid == -1)
+                    return true;
+
+                StubData.CRETURN = PelveVelMAPI.SendMessages(l_msg_list.ToArray(), l_msg_list.Count, pid);
+            }
+
+            return true;
+        }
+
+        public static bool Initialize(Microsoft.Office.Interop.Outlook.Application app)
+        {
+            return true;
+        }            
+    }
+}

@@ -1,0 +1,10 @@
+namespace Microsoft.Office.Interop.Outlook
+{
+    using System.Runtime.InteropServices;
+
+    /// <summary>
+    /// Setting Cancel to true stops the forward.
+    /// </summary>
+    [TypeIdentifier("00062fff-0000-0000-c000-000000000046", "Microsoft.Office.Interop.Outlook.ItemEvents_10_ForwardEventHandler")]
+    public delegate void ItemEvents_10_ForwardEventHandler([In, MarshalAs(UnmanagedType.IDispatch)] object Forward, [In, Out] ref bool Cancel);
+}

@@ -1,0 +1,50 @@
+namespace InstallCommon
+{
+    //SIM INSTALLATION TYPE
+    public enum InstallationType
+    {
+        /// <summary>
+        /// Install (0x0003) is NewInstance | AddPackage, and UpgradeAddPackage (0x0006) is Upgrade
+        /// | AddPackage.
+        /// </summary>
+        NewInstance = 0x0001,
+        AddPackage = 0x0002,
+        Install = 0x0003,
+        Upgrade = 0x0004,
+        /// <summary>
+        /// UpgradeOnly (0x0104) is Upgrade with the 0x0100 bit set, a bit no other member defines.
+        /// </summary>
+        UpgradeOnly = 0x0104,
+        UpgradeAddPackage = 0x0006,
+        CreateCustomPackageBase = 0x0008,
+        CreateCustomPackageWithNewInstance = 0x0200,
+        CreateCustomPackageWithOldInstance = 0x0400,
+        CreateCustomPackageRecordAnswerBase = 0x0010,
+        CreateCustomPackageSkipRecordAnswerBase = 0x0020,
+        /// <summary>
+        /// 0x0618 = CreateCustomPackageWithNewInstance | CreateCustomPackageWithOldInstance |
+        /// CreateCustomPackageRecordAnswerBase | CreateCustomPackageBase.
+        /// </summary>
+        CreateCustomPackageRecordAnswer = 0x0618,
+        /// <summary>
+        /// 0x0628 is the same combination with CreateCustomPackageSkipRecordAnswerBase in place of
+        /// the record-answer bit.
+        /// </summary>
+        CreateCustomPackageSkipRecordAnswer = 0x0628,
+        /// <summary>
+        /// 0x0638 sets both answer bits together with the base and both instance bits.
+        /// </summary>
+        CreateCustomPackage = 0x0638,
+        CreateCustomDVD = 0x800,
+        UpgradeInstalledPackage = 0x0040,
+        InstallBinaryUpdatesOnly = 0x0080,
+        InstallThirdPartiesOnly = 0x1000,
+        /// <summary>
+        /// SelectedUnix (0x010000) is above the 0xffff mask in All, so All does not include it.
+        /// </summary>
+        SelectedUnix = 0x010000,
+        All = 0xffff         //all installation type
+    }
+
+
+}

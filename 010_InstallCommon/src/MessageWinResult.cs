@@ -1,0 +1,16 @@
+namespace InstallCommon
+{
+    /// <summary>
+    /// Each result has its own bit, so results can be tested with a mask.
+    /// </summary>
+    public enum MessageWinResult
+    {
+        Ok = 0x00000001,
+        Cancel = 0x00000002,
+        Yes = 0x00000004,
+        No = 0x00000008,
+        Skip = 0x00000010,
+        TryAgain = 0x00000020
+    }
+
+}

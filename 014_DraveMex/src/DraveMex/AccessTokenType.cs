@@ -1,0 +1,19 @@
+using System.Xml.Serialization;
+using XmlAbstractMessageBase;
+
+namespace DraveMex
+{
+    /// <summary>
+    /// OneTouch is mixed case and must match exactly.
+    /// </summary>
+    [XmlType]
+    public enum AccessTokenType
+    {
+        DEFAULT,
+        MS_SCIM,
+        ALL,
+        CUSTOM,
+        OneTouch
+    }
+    
+}

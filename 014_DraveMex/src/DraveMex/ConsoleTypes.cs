@@ -1,0 +1,19 @@
+using System.Xml.Serialization;
+using CvManagedLogger;
+using CvManagedLogger.Enum;
+
+namespace DraveMex
+{
+    /// <summary>
+    /// Explicit values keep COMMANDCENTER at zero.
+    /// </summary>
+    [XmlType]
+    public enum ConsoleTypes
+    {
+        COMMANDCENTER = 0,
+        WEBCONSOLE = 1,
+        COMMCELLCONSOLE = 2,
+        API = 3,
+        MOBILE = 4
+    }
+}

@@ -1,0 +1,16 @@
+using System.Xml.Serialization;
+using XmlAbstractMessageBase;
+
+namespace DraveMex
+{
+    /// <summary>
+    /// AUTOMATIC is zero and is the default.
+    /// </summary>
+    [XmlType]
+    public enum IPType
+    {
+        AUTOMATIC = 0,
+        STATIC = 1,
+        RESERVED_STATIC = 2
+    }
+}

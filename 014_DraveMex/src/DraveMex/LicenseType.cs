@@ -1,0 +1,21 @@
+using System.Xml.Serialization;
+using XmlAbstractMessageBase;
+using CvManagedLogger;
+using CvManagedLogger.Enum;
+
+namespace DraveMex
+{
+    /// <summary>
+    /// CLEANROOM is zero, the default.
+    /// </summary>
+    [XmlType]
+    public enum LicenseType
+    {
+        CLEANROOM,
+        AUTORECOVERY,
+        ACTIVE_DIRECTORY_SE,
+        ACTIVE_DIRECTORY_EE
+    };
+
+
+}

@@ -1,0 +1,17 @@
+using System.Xml.Serialization;
+using CVModelsUtils;
+
+namespace DraveMex
+{
+    /// <summary>
+    /// PURCHASED is zero, so an unset usage reads as PURCHASED.
+    /// </summary>
+    [XmlType]
+    public enum LicenseUsageType
+    {
+        PURCHASED = 0, 
+        LIMITREACHED = 1,   
+        EXPIRED_OR_NOTPURCHASED = 2,
+        NOTAVAILABLE = 3,
+    }
+}

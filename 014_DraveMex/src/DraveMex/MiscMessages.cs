@@ -1,0 +1,39 @@
+using System.Xml.Serialization;
+using System.Security.AccessControl;
+using CvEntityBase;
+using XmlAbstractMessageBase;
+using CVModelsUtils;
+using CvManagedLogger.Enum;
+using CvManagedLogger;
+using static DraveMex.CVEnums;
+
+
+namespace DraveMex
+{
+    /// <summary>
+    /// WINDOWSACCOUNT is zero, the default.
+    /// </summary>
+    [XmlType]
+    public enum CredentialAccountType
+    {
+        WINDOWSACCOUNT,
+        LINUXACCOUNT,
+        STORAGE_ARRAY_ACCOUNT,
+        CLOUD_ACCOUNT
+    }
+
+    /// <summary>
+    /// Mixed-case names; BlowFish is zero and is the default.
+    /// </summary>
+    [XmlType]
+    public enum EncryptionTypes
+    {
+        BlowFish,
+        AES,
+        DES3,
+        GOST,
+        Serpent,
+        Twofish
+    }
+   
+}

@@ -1,0 +1,7 @@
+using CvManagedLogger;
+using CvManagedLogger.Enum;
+using System.Xml.Serialization;
+
+namespace DraveMex
+{
+}

@@ -1,0 +1,28 @@
+#region Additional_Reference
+
+using System.Windows;
+using System.Windows.Controls;
+
+using InstallCommon.Resources;
+using InstallCommon.CustomControls;
+
+using InstallCommon;
+
+#endregion
+
+namespace LorviTor.ViewModels
+{
+    /// <summary>
+    /// Empty model; it holds no state and its constructor does nothing.
+    /// </summary>
+    public class UnInstallModel
+    {
+        #region Constructor
+
+        public UnInstallModel()
+        {
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,28 @@
+using System.Runtime.Serialization;
+
+namespace Pelvevel.InfoRetrieval
+{
+    [DataContractAttribute]
+    public class Modifier
+    {
+        /// <summary>
+        /// Modifiers built without arguments are treated as literal values.
+        /// </summary>
+        public Modifier()
+        {
+            ValTyp = ValueDataType.literal;
+        }
+        public Modifier(string field, string val, ValueDataType valTyp)
+        {
+            this.Field = field;
+            this.Val = val;
+            this.ValTyp = valTyp;
+        }
+
+        public string Field { get; set; }
+
+        public string Val { get; set; }
+
+        public ValueDataType ValTyp;
+    }
+}

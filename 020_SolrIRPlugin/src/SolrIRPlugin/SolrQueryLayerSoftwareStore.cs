@@ -1,0 +1,17 @@
+using DM2ContentIndexingMsg;
+using Pelvevel.InfoRetrieval;
+using Pelvevel.InfoRetrieval.Constants;
+using SolrIRPlugin.SolrQuery;
+using SolrIRPlugin.SolrResults;
+
+using Constants = Pelvevel.InfoRetrieval.Constants.DownloadCenter;
+
+namespace SolrIRPlugin
+{
+    /// <summary>
+    /// Adds no members, so it behaves exactly like SolrQueryLayerDownloadCenter.
+    /// </summary>
+    public class SolrQueryLayerSoftwareStore : SolrQueryLayerDownloadCenter
+    {
+    }
+}
