@@ -19,7 +19,7 @@ namespace ManagedLogging
 
         public const int DEFAULT_RETRY = 2;
 
-        private static readonly bool IS_WINDOWS = CvDotNetCoreStub.CvOSPlatform.OS == CvDotNetCoreStub.CvOSPlatform.OSType.Windows;
+        private static readonly bool IS_WINDOWS = CvDotNetCoreStub.CvOSPlatform.OS == CvDotNetCoreStub.CvOSPlatform.OSType.Windows && Environment.OSVersion.Platform == PlatformID.Win32NT;
 
         /// <summary>
         /// The event object
