@@ -130,6 +130,34 @@ namespace CVManaged
 		}
 
 		/// <summary>
+		///  encrypt password with the given key (null: the default key)
+		/// </summary>
+		public unsafe int encryptStrong(string r_szPasswordManaged, ref string encryptedPasswordManaged, string encryptKey)
+		{
+			sbyte* szPasswordAux = (sbyte*)Marshal.StringToHGlobalAnsi(r_szPasswordManaged).ToPointer();
+			sbyte* szKeyAux = (sbyte*)Marshal.StringToHGlobalAnsi(encryptKey).ToPointer();
+			sbyte* szEncryptedAux = null;
+			int result;
+			try
+			{
+				result = m_pCVPassword->encryptStrong(szPasswordAux, &szEncryptedAux, szKeyAux);
+				if (szEncryptedAux != null)
+					encryptedPasswordManaged = Marshal.PtrToStringAnsi(new IntPtr(szEncryptedAux));
+			}
+			catch (Exception ex)
+			{
+				throw new ApplicationException(ex.Message);
+			}
+			finally
+			{
+				Marshal.FreeHGlobal(new IntPtr(szPasswordAux));
+				Marshal.FreeHGlobal(new IntPtr(szKeyAux));
+			}
+			GC.KeepAlive(this);
+			return result;
+		}
+
+		/// <summary>
 		///  put encrypted password
 		/// </summary>
 		public unsafe int putEncPwd(string r_szEncryptedPasswordManaged)
