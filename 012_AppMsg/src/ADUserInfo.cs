@@ -13,7 +13,7 @@ namespace AppMsg {
 	[System.Xml.Serialization.XmlRootAttribute("App_ADUserInfo", Namespace="", IsNullable=false)]
 	[ProtoContract()]
 	[XmlManagedMsg.ProtoClass(516325468L)]
-	public class ADUserInfo : AppMsg.ProcessingInfoBase {
+	public class ADUserInfo : ProcessingInfoBase {
 		
 		/// <summary>
 		/// Every property below has a companion Specified flag that only its setter raises and

@@ -11,7 +11,7 @@ namespace AppMsg {
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(513361650L)]
     [System.Xml.Serialization.XmlRootAttribute("App_AbstractSharingCapability", Namespace="", IsNullable=false)]
-    public partial class AbstractSharingCapability : XmlManagedMsg.ProcessingInfoBase {
+    public partial class AbstractSharingCapability : ProcessingInfoBase {
         
         /// <summary>
         /// Each field has a flag that records whether it was ever assigned, so generic code can
@@ -188,7 +188,7 @@ namespace AppMsg {
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(517818764L)]
     [System.Xml.Serialization.XmlRootAttribute("App_UserGroupCapability", Namespace="", IsNullable=false)]
-    public partial class UserGroupCapability : XmlManagedMsg.ProcessingInfoBase {
+    public partial class UserGroupCapability : ProcessingInfoBase {
         
         private bool capabilitiesFieldSpecified = false;
         private bool groupFieldSpecified = false;

@@ -12,7 +12,7 @@ namespace AppMsg {
     [System.Xml.Serialization.XmlRootAttribute("App_ActionDetails", Namespace = "", IsNullable = false)]
     [XmlManagedMsg.ProtoContract]
     [XmlManagedMsg.ProtoClass(506917644L)]
-    public class ActionDetails : AppMsg.ProcessingInfoBase {
+    public class ActionDetails : ProcessingInfoBase {
 
         /// <summary>
         /// Each field pairs with a FieldSpecified flag declared at the end of the class. The pair

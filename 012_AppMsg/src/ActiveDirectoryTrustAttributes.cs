@@ -14,7 +14,7 @@ namespace AppMsg {
     
     [XmlManagedMsg.ProtoClass(508232936)]
     [global::System.Xml.Serialization.XmlRootAttribute("App_ActiveDirectoryTrustAttributes", Namespace="", IsNullable=false)]
-    public class ActiveDirectoryTrustAttributes : XmlManagedMsg.ProcessingInfoBase {
+    public class ActiveDirectoryTrustAttributes : ProcessingInfoBase {
         
         private string usesAESKeysField;
         

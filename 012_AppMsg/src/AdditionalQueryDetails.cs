@@ -14,7 +14,7 @@ namespace AppMsg {
   [System.Xml.Serialization.XmlRootAttribute("App_AdditionalQueryDetails", Namespace="", IsNullable=false)]
   [ProtoContract]
   [ProtoClass(504985153)]
-  public class AdditionalQueryDetails : AppMsg.ProcessingInfoBase {
+  public class AdditionalQueryDetails : ProcessingInfoBase {
     /// <summary>
     /// These flags start false and become true only through the matching property setter. Setting a
     /// property to its default value still marks it as specified.

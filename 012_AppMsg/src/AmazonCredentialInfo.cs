@@ -4,7 +4,6 @@ using System.Xml.Serialization;
              
 using CommonMsg;
 using CvEntitiesMsg;
-using LicensingMsg;
 using XmlManagedMsg;
 
 namespace AppMsg {

@@ -10,7 +10,7 @@ namespace AppMsg {
 	/// value never set can be told apart from one set to its default.
 	/// </summary>
 	[Serializable(), XmlManagedMsg.ProtoContract(), XmlManagedMsg.ProtoClass((uint)506871263L), System.Xml.Serialization.XmlRoot("App_AnomalyDetails", Namespace="", IsNullable=false)]
-	public class AnomalyDetails : XmlManagedMsg.ProcessingInfoBase {
+	public class AnomalyDetails : ProcessingInfoBase {
 		/// <summary>
 		/// Each flag starts false and becomes true only in its property setter. Nothing shown
 		/// resets it. Assigning 0, null or an empty list still marks the field as set.

@@ -16,7 +16,7 @@ namespace AppMsg {
 	[ProtoContract]
 	[ProtoClass(517155695)]
 	[XmlRootAttribute("App_PrePostProcessSettings", Namespace="", IsNullable=false)]
-	public class PrePostProcessSettings : AppMsg.ProcessingInfoBase {
+	public class PrePostProcessSettings : ProcessingInfoBase {
 		private bool useImpersonateUserField;
 		private string preScanProcessField;
 		private string postBackupProcessField;
@@ -504,7 +504,7 @@ namespace AppMsg {
 	[ProtoContract]
 	[ProtoClass(512862398)]
 	[XmlRootAttribute("App_DRBackupInfo", Namespace="", IsNullable=false)]
-	public class DRBackupInfo : AppMsg.ProcessingInfoBase {
+	public class DRBackupInfo : ProcessingInfoBase {
 		private AppMsg.PrePostProcessSettings prePostProcessSettingsField;
 		private AppMsg.ExportSettings exportSettingsField;
 

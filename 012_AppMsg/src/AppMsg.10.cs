@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Xml.Serialization;
 using System.Xml;
 using XmlManagedMsg;
-using XmlManagedMsg.Helpers;
 using System.Net.NetworkInformation;
 using System.Net.Sockets;
 using System.Xml.Schema;

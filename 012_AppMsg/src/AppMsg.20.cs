@@ -10,7 +10,7 @@ namespace AppMsg {
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(512388657L)]
     [System.Xml.Serialization.XmlRootAttribute("App_GeoLocationsReq", Namespace="", IsNullable=false)]
-    public class GeoLocationsReq : XmlManagedMsg.ProcessingInfoBase {
+    public class GeoLocationsReq : ProcessingInfoBase {
         
         private int minLonField;
         
@@ -510,7 +510,7 @@ namespace AppMsg {
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(511003344L)]
     [System.Xml.Serialization.XmlRootAttribute("App_GeoLocationData", Namespace="", IsNullable=false)]
-    public class GeoLocationData : XmlManagedMsg.ProcessingInfoBase {
+    public class GeoLocationData : ProcessingInfoBase {
         
         /// <summary>
         /// The creation time is held as a 32-bit int, so its range stops at int.MaxValue,

@@ -10,7 +10,7 @@ namespace AppMsg
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass((long) 504412415)]
     [System.Xml.Serialization.XmlRootAttribute("App_PermittedRedirects", Namespace="", IsNullable=false)]
-    public class PermittedRedirects : XmlManagedMsg.ProcessingInfoBase {
+    public class PermittedRedirects : ProcessingInfoBase {
         private System.Collections.Generic.List<AppMsg.CommcellUrlpair> availableRedirectsField;
         private AppMsg.GenericResp errorField;
         /// <summary>
@@ -253,7 +253,7 @@ namespace AppMsg
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass((long) 514135644)]
     [System.Xml.Serialization.XmlRootAttribute("App_CheckThirdPartyLoginReq", Namespace="", IsNullable=false)]
-    public class CheckThirdPartyLoginReq : XmlManagedMsg.ProcessingInfoBase {
+    public class CheckThirdPartyLoginReq : ProcessingInfoBase {
         private string encryptedMessageField;
         private string appKeyField;
         private bool encryptedMessageFieldSpecified = false;
@@ -459,7 +459,7 @@ namespace AppMsg
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass((long) 519943634)]
     [System.Xml.Serialization.XmlRootAttribute("App_CheckThirdPartyLoginResp", Namespace="", IsNullable=false)]
-    public class CheckThirdPartyLoginResp : XmlManagedMsg.ProcessingInfoBase {
+    public class CheckThirdPartyLoginResp : ProcessingInfoBase {
         /// <summary>
         /// The field name "error" uses id 12898824 here and in the other classes, although the type
         /// here is GenericEntityResponse. Because setFieldValue casts to this type, an object of
@@ -667,7 +667,7 @@ namespace AppMsg
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass((long) 512612193)]
     [System.Xml.Serialization.XmlRootAttribute("App_CompletedSetupsDetails", Namespace="", IsNullable=false)]
-    public class CompletedSetupsDetails : XmlManagedMsg.ProcessingInfoBase {
+    public class CompletedSetupsDetails : ProcessingInfoBase {
         private AppMsg.CloudServiceDetails cloudServiceDetailsField;
         private string completedSetupsField;
         private AppMsg.GenericResp errorField;

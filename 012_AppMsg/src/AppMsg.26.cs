@@ -11,7 +11,7 @@ namespace AppMsg
 	[XmlManagedMsg.ProtoContract()]
 	[XmlManagedMsg.ProtoClass(507601072)]
 	[System.Xml.Serialization.XmlRootAttribute("App_NetworkOptions", Namespace="", IsNullable=false)]
-	public class NetworkOptions: XmlManagedMsg.ProcessingInfoBase
+	public class NetworkOptions: ProcessingInfoBase
 	{
 		private bool useWildcardProxyField;
 		
@@ -455,7 +455,7 @@ namespace AppMsg
 	[XmlManagedMsg.ProtoContract()]
 	[XmlManagedMsg.ProtoClass(507810573)]
 	[System.Xml.Serialization.XmlRootAttribute("App_ClientGroupNetworkProperties", Namespace="", IsNullable=false)]
-	public class ClientGroupNetworkProperties: XmlManagedMsg.ProcessingInfoBase
+	public class ClientGroupNetworkProperties: ProcessingInfoBase
 	{
 		private NetworkOptions optionsField;
 		
@@ -688,7 +688,7 @@ namespace AppMsg
 	[XmlManagedMsg.ProtoContract()]
 	[XmlManagedMsg.ProtoClass(518830945)]
 	[System.Xml.Serialization.XmlRootAttribute("App_GetNetworkPropertiesForClientGroupsReq", Namespace="", IsNullable=false)]
-	public class GetNetworkPropertiesForClientGroupsReq: XmlManagedMsg.ProcessingInfoBase
+	public class GetNetworkPropertiesForClientGroupsReq: ProcessingInfoBase
 	{
 		private CvEntitiesMsg.ClientGroupEntity groupField;
 		
@@ -853,7 +853,7 @@ namespace AppMsg
 	[XmlManagedMsg.ProtoContract()]
 	[XmlManagedMsg.ProtoClass(514503021)]
 	[System.Xml.Serialization.XmlRootAttribute("App_GetNetworkPropertiesForClientGroupsResp", Namespace="", IsNullable=false)]
-	public class GetNetworkPropertiesForClientGroupsResp: XmlManagedMsg.ProcessingInfoBase
+	public class GetNetworkPropertiesForClientGroupsResp: ProcessingInfoBase
 	{
 		private List<ClientGroupNetworkProperties> groupNetworkPropertiesField;
 		

@@ -13,7 +13,7 @@ namespace AppMsg {
   [System.Xml.Serialization.XmlRootAttribute("App_SiteGeneralInfo",  Namespace="",  IsNullable=false)]
   [ProtoContract]
   [ProtoClass(509029327)]
-  public class SiteGeneralInfo : AppMsg.ProcessingInfoBase {
+  public class SiteGeneralInfo : ProcessingInfoBase {
     /// <summary>
     /// These flags only ever go from false to true, through the property setters. No member shown
     /// here clears them, so once a field is marked set it stays set.
@@ -626,7 +626,7 @@ namespace AppMsg {
   [System.Xml.Serialization.XmlRootAttribute("App_RunbookAssociation",  Namespace="",  IsNullable=false)]
   [ProtoContract]
   [ProtoClass(511035405)]
-  public class RunbookAssociation : AppMsg.ProcessingInfoBase {
+  public class RunbookAssociation : ProcessingInfoBase {
     private bool associatedEntityIdFieldSpecified = false;
     private bool associatedEntityNameFieldSpecified = false;
     private bool associatedEntityTypeFieldSpecified = false;

@@ -16,7 +16,7 @@ namespace AppMsg
     [XmlManagedMsg.ProtoClass(507614089)]
     [XmlManagedMsg.ProtoContract()]
     [System.Xml.Serialization.XmlRootAttribute("App_OracleRacInstanceList", Namespace="", IsNullable=false)]
-    public class OracleRacInstanceList : AppMsg.ProcessingInfoBase
+    public class OracleRacInstanceList : ProcessingInfoBase
     {
         
         /// <summary>
@@ -288,7 +288,7 @@ namespace AppMsg
     [XmlManagedMsg.ProtoClass(503971438)]
     [XmlManagedMsg.ProtoContract()]
     [System.Xml.Serialization.XmlRootAttribute("App_QuickRunResp", Namespace="", IsNullable=false)]
-    public class QuickRunResp : AppMsg.ProcessingInfoBase
+    public class QuickRunResp : ProcessingInfoBase
     {
         
         /// <summary>
@@ -808,7 +808,7 @@ namespace AppMsg
     [XmlManagedMsg.ProtoClass(509405285)]
     [XmlManagedMsg.ProtoContract()]
     [System.Xml.Serialization.XmlRootAttribute("App_GetModifiedFileListReq", Namespace="", IsNullable=false)]
-    public class GetModifiedFileListReq : AppMsg.ProcessingInfoBase
+    public class GetModifiedFileListReq : ProcessingInfoBase
     {
         
         private int timeStampField;

@@ -14,7 +14,7 @@ namespace AppMsg
     [XmlManagedMsg.ProtoContract]
     [XmlManagedMsg.ProtoClass(504140751)]
     [System.Xml.Serialization.XmlRoot("App_UMDSProviderShortName", Namespace = "", IsNullable = false)]
-    public class UMDSProviderShortName: XmlManagedMsg.ProcessingInfoBase
+    public class UMDSProviderShortName: ProcessingInfoBase
     {      
         private string domainNameField;
         private uint idField;
@@ -321,7 +321,7 @@ namespace AppMsg
     [XmlManagedMsg.ProtoContract]
     [XmlManagedMsg.ProtoClass(504904586)]
     [System.Xml.Serialization.XmlRoot("App_OrgContactInfo", Namespace = "", IsNullable = false)]
-    public class OrgContactInfo: XmlManagedMsg.ProcessingInfoBase
+    public class OrgContactInfo: ProcessingInfoBase
     {      
         private byte[] passwordField;
         private string phoneNumberField;
@@ -913,7 +913,7 @@ namespace AppMsg
     [XmlManagedMsg.ProtoContract]
     [XmlManagedMsg.ProtoClass(514188138)]
     [System.Xml.Serialization.XmlRoot("App_DeactivateOptions", Namespace = "", IsNullable = false)]
-    public class DeactivateOptions: XmlManagedMsg.ProcessingInfoBase
+    public class DeactivateOptions: ProcessingInfoBase
     {      
         private bool disableDataAgingField;
         private bool disableBackupField;

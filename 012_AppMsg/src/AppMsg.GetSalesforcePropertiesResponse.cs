@@ -17,7 +17,7 @@ namespace AppMsg{
 	[XmlManagedMsg.ProtoContract]
 	[XmlManagedMsg.ProtoClass(509791401L)]
 	[System.Xml.Serialization.XmlRootAttribute("App_GetSalesforcePropertiesResponse", Namespace="", IsNullable=false)]
-	public class GetSalesforcePropertiesResponse : AppMsg.ProcessingInfoBase {
+	public class GetSalesforcePropertiesResponse : ProcessingInfoBase {
 		private bool isArchivingField;
 		private bool backupFileObjectsField;
 		private SalesforceUserPermissionsInfo userPermissionsField;

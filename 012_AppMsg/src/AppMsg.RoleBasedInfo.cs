@@ -8,7 +8,7 @@ namespace AppMsg {
   [System.Xml.Serialization.XmlRootAttribute("App_RoleBasedInfo", Namespace="", IsNullable=false)]
   [XmlManagedMsg.ProtoContract()]
   [XmlManagedMsg.ProtoClass(517246731)]
-  public class RoleBasedInfo : AppMsg.ProcessingInfoBase {
+  public class RoleBasedInfo : ProcessingInfoBase {
     private int roleIdField;
     
     private string roleNameField;

@@ -10,7 +10,7 @@ namespace AppMsg
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(512445967L)]
     [System.Xml.Serialization.XmlRootAttribute("App_CloudConnectorProxyDiscoverResp", Namespace="", IsNullable=false)]
-    public class CloudConnectorProxyDiscoverResp : AppMsg.ProcessingInfoBase
+    public class CloudConnectorProxyDiscoverResp : ProcessingInfoBase
     {
         
         private System.Collections.Generic.List<CvEntitiesMsg.MemberServerEntity> memberServersField;
@@ -246,7 +246,7 @@ namespace AppMsg
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(512147471L)]
     [System.Xml.Serialization.XmlRootAttribute("App_CloudConnectorPseudoDiscoverResp", Namespace="", IsNullable=false)]
-    public class CloudConnectorPseudoDiscoverResp : AppMsg.ProcessingInfoBase
+    public class CloudConnectorPseudoDiscoverResp : ProcessingInfoBase
     {
         
         private System.Collections.Generic.List<CvEntitiesMsg.ClientEntity> pseudoClientsField;
@@ -452,7 +452,7 @@ namespace AppMsg
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(507845900L)]
     [System.Xml.Serialization.XmlRootAttribute("App_UserProfileInfo", Namespace="", IsNullable=false)]
-    public class UserProfileInfo : AppMsg.ProcessingInfoBase
+    public class UserProfileInfo : ProcessingInfoBase
     {
         
         /// <summary>

@@ -13,7 +13,7 @@ namespace AppMsg
     [System.Xml.Serialization.XmlRootAttribute("App_SQLSearchKey", Namespace = "", IsNullable = false)]
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(506585481L)]
-    public class SQLSearchKey : XmlManagedMsg.ProcessingInfoBase
+    public class SQLSearchKey : ProcessingInfoBase
     {
         private string clientNameKeyField;
 

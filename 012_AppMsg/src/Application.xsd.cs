@@ -4,23 +4,6 @@ namespace AppMsg {
     using System;
     using System.Collections.Generic;
     using CvEntitiesMsg;
-    using LibraryEntitiesMsg;
-    using IndexServerMsg;
-    using PlanMsg;
-    using EntityMsg;
-    using LicenseMsg;
-    using EnumMsg;
-    using ErrorMsg;
-    using PushServiceMsg;
-    using StorageMsg;
-    using MediaAgentMsg;
-    using GxGlobalEnumsMsg;
-    using MediaManagementEntity;
-    using MediaManagementAuth;
-    using BackupCopyMetaDataMsg;
-    using InstallMsg;
-    using SearchMsg;
-    using BackupMsg;
     
     
     /// <summary>

@@ -18,7 +18,7 @@ namespace AppMsg
     /// </summary>
     [System.Xml.Serialization.XmlRootAttribute("App_ArchFileEncKey", Namespace="", IsNullable=false)]
     [System.Serializable()]
-    public class ArchFileEncKey : XmlManagedMsg.ProcessingInfoBase {
+    public class ArchFileEncKey : ProcessingInfoBase {
         
         /// <summary>
         /// encKeyField stores the encrypted key.

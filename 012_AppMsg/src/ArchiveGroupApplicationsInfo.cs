@@ -7,7 +7,7 @@ namespace AppMsg
     [System.SerializableAttribute()]
     [XmlManagedMsg.ProtoContract]
     [XmlManagedMsg.ProtoClass((uint)508264846)]
-    public partial class ArchiveGroupApplicationsInfo : XmlManagedMsg.ProcessingInfoBase
+    public partial class ArchiveGroupApplicationsInfo : ProcessingInfoBase
     {
 
         /// <summary>

@@ -12,7 +12,7 @@ namespace AppMsg
     [XmlManagedMsg.ProtoContract]
     [XmlManagedMsg.ProtoClass((Int64)505777494)]
     [System.Xml.Serialization.XmlRootAttribute("App_AssemblyContentEntity", Namespace = "", IsNullable = false)]
-    public class AssemblyContentEntity : AppMsg.ProcessingInfoBase
+    public class AssemblyContentEntity : ProcessingInfoBase
     {
         /// <summary>
         /// Backing fields hold the values only. Whether each was assigned is tracked by the flags

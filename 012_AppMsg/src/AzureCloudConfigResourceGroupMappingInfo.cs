@@ -13,7 +13,7 @@ namespace AppMsg
 [XmlRoot("App_AzureCloudConfigResourceGroupMappingInfo", Namespace="", IsNullable=false)]
 [ProtoContract()]
 [ProtoClass((uint)509143763)]
-public class AzureCloudConfigResourceGroupMappingInfo : AppMsg.ProcessingInfoBase
+public class AzureCloudConfigResourceGroupMappingInfo : ProcessingInfoBase
 {
     
     private string targetResourceGroupIdField;

@@ -12,7 +12,7 @@ namespace AppMsg
 [XmlRoot("App_AzureCloudConfigResourceMappingInfo", Namespace="", IsNullable=false)]
 [ProtoContract()]
 [ProtoClass((uint)517242022)]
-public class AzureCloudConfigResourceMappingInfo : AppMsg.ProcessingInfoBase
+public class AzureCloudConfigResourceMappingInfo : ProcessingInfoBase
 {
     
     private System.Collections.Generic.List<AppMsg.AzureCloudConfigResourceMap> resourceMappingsField;

@@ -13,7 +13,7 @@ namespace AppMsg
 [XmlRoot("App_AzureCloudConfigVNetMappingInfo", Namespace="", IsNullable=false)]
 [ProtoContract()]
 [ProtoClass((uint)506649037)]
-public class AzureCloudConfigVNetMappingInfo : AppMsg.ProcessingInfoBase
+public class AzureCloudConfigVNetMappingInfo : ProcessingInfoBase
 {
     
     private string sourceVnetIdField;

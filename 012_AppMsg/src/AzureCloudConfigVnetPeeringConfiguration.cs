@@ -13,7 +13,7 @@ namespace AppMsg
 [XmlRoot("App_AzureCloudConfigVnetPeeringConfiguration", Namespace="", IsNullable=false)]
 [ProtoContract()]
 [ProtoClass((uint)515606949)]
-public class AzureCloudConfigVnetPeeringConfiguration : AppMsg.ProcessingInfoBase
+public class AzureCloudConfigVnetPeeringConfiguration : ProcessingInfoBase
 {
     
     private string sourceVnetIdField;

@@ -14,7 +14,7 @@ namespace AppMsg
 	[ProtoContract()]
 	[ProtoClass(507671909L)]
 	[System.Xml.Serialization.XmlRoot("App_AzureDBInstanceEntity", Namespace="", IsNullable=false)]
-	public class AzureDBInstanceEntity : AppMsg.ProcessingInfoBase
+	public class AzureDBInstanceEntity : ProcessingInfoBase
 	{
 		
 		private string engineVersionField;

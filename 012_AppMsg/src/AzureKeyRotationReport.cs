@@ -11,7 +11,7 @@ namespace AppMsg {
     [System.Xml.Serialization.XmlRootAttribute("App_AzureKeyRotationReport", Namespace="", IsNullable=false)]
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(517925858L)]
-    public class AzureKeyRotationReport : AppMsg.ProcessingInfoBase
+    public class AzureKeyRotationReport : ProcessingInfoBase
     {
         /// <summary>
         /// Each value starts at its default with its flag false. The flag turns true only through

@@ -14,7 +14,7 @@ namespace AppMsg {
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(506157481)]
     [System.Xml.Serialization.XmlRootAttribute("App_AzureWorkloadAppOnboardingStatusResponse", Namespace="", IsNullable=false)]
-    public class AzureWorkloadAppOnboardingStatusResponse : XmlManagedMsg.ProcessingInfoBase {
+    public class AzureWorkloadAppOnboardingStatusResponse : ProcessingInfoBase {
         
         private System.Collections.Generic.List<AzureWorkloadAppSubscriptionStatusItem> subscriptionsField;
         

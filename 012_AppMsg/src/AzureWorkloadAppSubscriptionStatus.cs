@@ -14,7 +14,7 @@ namespace AppMsg {
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(506304522)]
     [System.Xml.Serialization.XmlRootAttribute("App_AzureWorkloadAppSubscriptionStatus", Namespace="", IsNullable=false)]
-    public class AzureWorkloadAppSubscriptionStatus : XmlManagedMsg.ProcessingInfoBase {
+    public class AzureWorkloadAppSubscriptionStatus : ProcessingInfoBase {
         
         private AzureWorkloadRoleSetupStatus roleDefinitionStatusField;
         

@@ -14,7 +14,7 @@ namespace AppMsg {
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(508733384)]
     [System.Xml.Serialization.XmlRootAttribute("App_AzureWorkloadAppSubscriptionStatusList", Namespace="", IsNullable=false)]
-    public class AzureWorkloadAppSubscriptionStatusList : XmlManagedMsg.ProcessingInfoBase {
+    public class AzureWorkloadAppSubscriptionStatusList : ProcessingInfoBase {
         
         private System.Collections.Generic.List<AzureWorkloadAppSubscriptionStatus> subscriptionsField;
 

@@ -14,7 +14,7 @@ namespace AppMsg {
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(518220485)]
     [XmlRoot("App_BRILALINLicenseInfo", Namespace="", IsNullable=false)]
-    public class BRILALINLicenseInfo : AppMsg.ProcessingInfoBase {
+    public class BRILALINLicenseInfo : ProcessingInfoBase {
         private bool isLicensedField;
         /// <summary>
         /// A bool cannot be null, so this flag is the only way to tell an explicit false from a

@@ -4,7 +4,6 @@ using System;
 using System.Xml;
 using System.Xml.Schema;
 using XmlManagedMsg;
-using CvRestMsg;
 using CvEntitiesMsg;
 namespace AppMsg {
     /// <summary>

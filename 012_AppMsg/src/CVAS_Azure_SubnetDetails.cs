@@ -12,7 +12,7 @@ namespace AppMsg {
     [ProtoContract]
     [ProtoClass(516645595L)]
     [Serialization.XmlRootAttribute("App_CVAS_Azure_SubnetDetails", Namespace="", IsNullable=false)]
-    public class CVAS_Azure_SubnetDetails : AppMsg.ProcessingInfoBase {
+    public class CVAS_Azure_SubnetDetails : ProcessingInfoBase {
 
         private string nameField;
 

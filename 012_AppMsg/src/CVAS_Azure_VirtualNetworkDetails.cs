@@ -12,7 +12,7 @@ namespace AppMsg {
     [ProtoContract]
     [ProtoClass(504059093L)]
     [Serialization.XmlRootAttribute("App_CVAS_Azure_VirtualNetworkDetails", Namespace="", IsNullable=false)]
-    public class CVAS_Azure_VirtualNetworkDetails : AppMsg.ProcessingInfoBase {
+    public class CVAS_Azure_VirtualNetworkDetails : ProcessingInfoBase {
 
         private string nameField;
 

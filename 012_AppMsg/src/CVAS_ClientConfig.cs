@@ -13,7 +13,7 @@ namespace AppMsg {
     [ProtoContract]
     [ProtoClass(512022823L)]
     [Serialization.XmlRootAttribute("App_CVAS_ClientConfig", Namespace="", IsNullable=false)]
-    public class CVAS_ClientConfig : AppMsg.ProcessingInfoBase {
+    public class CVAS_ClientConfig : ProcessingInfoBase {
         
         /// <summary>
         /// Defaults to false. Use ishasScaleConfigSet to tell an explicit false apart from a value

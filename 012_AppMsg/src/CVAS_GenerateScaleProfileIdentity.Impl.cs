@@ -11,7 +11,7 @@ using XmlManagedMsg;
 	[ProtoContract]
 	[ProtoClass(512514604L)]
 	[XmlRootAttribute("App_CVAS_GenerateScaleProfileIdentity", Namespace="", IsNullable=false)]
-public class CVAS_GenerateScaleProfileIdentity : AppMsg.ProcessingInfoBase {
+public class CVAS_GenerateScaleProfileIdentity : ProcessingInfoBase {
 	private bool scaleProfileEntityFieldSpecified = false;
 
 	private CvEntitiesMsg.GenericEntity scaleProfileEntityField ;

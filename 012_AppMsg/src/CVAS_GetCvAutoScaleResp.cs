@@ -1,5 +1,4 @@
 namespace AppMsg {
-using AppMsg.Util;
 using System.Xml.Serialization;
 using XmlManagedMsg;
 

@@ -7,7 +7,7 @@ namespace AppMsg {
 	[XmlManagedMsg.ProtoClass(515442851)]
 	[Serializable()]
 	[System.Xml.Serialization.XmlRootAttribute("App_CVAS_ScaleTargetConfig", Namespace="", IsNullable=false)]
-	public class CVAS_ScaleTargetConfig : AppMsg.ProcessingInfoBase {
+	public class CVAS_ScaleTargetConfig : ProcessingInfoBase {
 		
 		private int maxComputesSpawnedField;
 		private bool maxComputesSpawnedFieldSpecified = false;

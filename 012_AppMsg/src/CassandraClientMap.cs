@@ -5,7 +5,7 @@ namespace AppMsg {
     [XmlManagedMsg.ProtoClassAttribute((long)512373801UL)]
     [System.Xml.Serialization.XmlRootAttribute("App_PostgresRestoreOptions", Namespace="", IsNullable=false)]
     [System.Serializable()]
-    public class PostgresRestoreOptions : XmlManagedMsg.ProcessingInfoBase {
+    public class PostgresRestoreOptions : ProcessingInfoBase {
         
         private StageFreeRestoreEntity restoreObjectField;
         
@@ -444,7 +444,7 @@ namespace AppMsg {
     [XmlManagedMsg.ProtoClassAttribute((long)505359410UL)]
     [System.Xml.Serialization.XmlRootAttribute("App_GpfsFileSetConfig", Namespace="", IsNullable=false)]
     [System.Serializable()]
-    public class GpfsFileSetConfig : XmlManagedMsg.ProcessingInfoBase {
+    public class GpfsFileSetConfig : ProcessingInfoBase {
         
         private string pathField;
         
@@ -701,7 +701,7 @@ namespace AppMsg {
     [XmlManagedMsg.ProtoClassAttribute((long)512616432UL)]
     [System.Xml.Serialization.XmlRootAttribute("App_GpfsFileSetConfigList", Namespace="", IsNullable=false)]
     [System.Serializable()]
-    public class GpfsFileSetConfigList : XmlManagedMsg.ProcessingInfoBase {
+    public class GpfsFileSetConfigList : ProcessingInfoBase {
         
         /// <summary>
         /// Nothing in this class checks the list contents, so it may hold duplicates or null
@@ -904,7 +904,7 @@ namespace AppMsg {
     [XmlManagedMsg.ProtoClassAttribute((long)519877833UL)]
     [System.Xml.Serialization.XmlRootAttribute("App_CassandraClientMap", Namespace="", IsNullable=false)]
     [System.Serializable()]
-    public class CassandraClientMap : XmlManagedMsg.ProcessingInfoBase {
+    public class CassandraClientMap : ProcessingInfoBase {
         
         private CvEntitiesMsg.ClientEntity sourceField;
         

@@ -5,16 +5,6 @@ using System.Collections.Generic;
 using XmlManagedMsg;
 using AppMsg;
 using CvEntitiesMsg;
-using CvEnumsMsg;
-using CvGenericMsg;
-using CvJobsMsg;
-using InfrastructureMsg;
-using PolicyProtosMsg;
-using PolicyCommonMsg;
-using ProtectInfoMsg;
-using WorkflowMsg;
-using XaverIndexingMsg;
-using MMEnumsMsg;
 
 namespace AppMsg {
     #region ChangeCopyDataPathReq

@@ -7,7 +7,7 @@ namespace AppMsg {
     [XmlManagedMsg.ProtoClass((long)512098434L)]
     [System.Xml.Serialization.XmlRoot("App_CheckCreateNewIndexAllowedResp", Namespace="", IsNullable=false)]
     [Serializable()]
-    public class CheckCreateNewIndexAllowedResp : XmlManagedMsg.ProcessingInfoBase {
+    public class CheckCreateNewIndexAllowedResp : ProcessingInfoBase {
         
         private bool retValFieldSpecified = false;
         

@@ -9,7 +9,7 @@ namespace AppMsg {
     [XmlManagedMsg.ProtoContract]
     [XmlManagedMsg.ProtoClass(512920452)]
     [System.Xml.Serialization.XmlRootAttribute("App_ExchangeMigSubclientPropDetailsRes", Namespace="", IsNullable=false)]
-    public class ExchangeMigSubclientPropDetailsRes : AppMsg.ProcessingInfoBase {
+    public class ExchangeMigSubclientPropDetailsRes : ProcessingInfoBase {
         
         #region Properties
         [System.Xml.Serialization.XmlAttributeAttribute()]
@@ -346,7 +346,7 @@ namespace AppMsg {
     [XmlManagedMsg.ProtoContract]
     [XmlManagedMsg.ProtoClass(507343388)]
     [System.Xml.Serialization.XmlRootAttribute("App_CleanupDataInfo", Namespace="", IsNullable=false)]
-    public class CleanupDataInfo : AppMsg.ProcessingInfoBase {
+    public class CleanupDataInfo : ProcessingInfoBase {
         
         #region Properties
         [System.Xml.Serialization.XmlAttributeAttribute()]
@@ -668,7 +668,7 @@ namespace AppMsg {
     [XmlManagedMsg.ProtoContract]
     [XmlManagedMsg.ProtoClass(515236808)]
     [System.Xml.Serialization.XmlRootAttribute("App_Cleanup3dfsParams", Namespace="", IsNullable=false)]
-    public class Cleanup3dfsParams : AppMsg.ProcessingInfoBase {
+    public class Cleanup3dfsParams : ProcessingInfoBase {
         
         #region Properties
         [System.Xml.Serialization.XmlAttributeAttribute()]

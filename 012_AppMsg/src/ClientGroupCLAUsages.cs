@@ -10,7 +10,7 @@ namespace AppMsg {
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(511666998L)]
     [System.Xml.Serialization.XmlRootAttribute("App_ClientGroupCLAUsages", Namespace="", IsNullable=false)]
-    public class ClientGroupCLAUsages : AppMsg.ProcessingInfoBase {
+    public class ClientGroupCLAUsages : ProcessingInfoBase {
         
         /// <summary>
         /// Stays null until assigned. Readers going through getFieldValue get an empty list in its

@@ -11,11 +11,7 @@ namespace AppMsg
     /// equals its fieldId, so an id that has been used must never be changed or reused. Data
     /// written with the old number would no longer map to the same member.
     /// </summary>
-    [Serializable]
-    [ProtoContract]
-    [ProtoClass(507196485L)]
-    [XmlRoot("App_ClientProps", Namespace="", IsNullable=false)]
-    public class ClientProps : ProcessingInfoBase
+    public partial class ClientProps : ProcessingInfoBase
     {
         /// <summary>
         /// Returns the metadata of one kind for one field, or null. Contract: a listed fieldId

@@ -1,6 +1,5 @@
 namespace AppMsg {
     using XmlManagedMsg;
-    using XmlManagedMsg.Interfaces;
     using System.Collections.Generic;
     public partial class ClientProps: ProcessingInfoBase
    {

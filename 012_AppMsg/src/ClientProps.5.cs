@@ -4,10 +4,6 @@ using System.ComponentModel;
 using System.Xml.Serialization;
 
 namespace AppMsg {
-    [System.SerializableAttribute()]
-    [XmlManagedMsg.ProtoContract()]
-    [XmlManagedMsg.ProtoClass(507196485L)]
-    [System.Xml.Serialization.XmlRootAttribute("App_ClientProps", Namespace="", IsNullable=false)]
     public partial class ClientProps : ProcessingInfoBase {
         /// <summary>
         /// The default of 3260 is declared only as metadata. The shown getter returns whatever the

@@ -4,7 +4,7 @@ using XmlManagedMsg;
 namespace AppMsg {
 	#pragma warning disable 1591
 
-	public partial class ClientProps : XmlManagedMsg.ProcessingInfoBase
+	public partial class ClientProps : ProcessingInfoBase
 	{
 		/// <summary>
 		/// The other three properties follow this same value and set-flag pattern.

@@ -2,10 +2,6 @@ namespace AppMsg {
     /// <summary>
     /// Client Properties.
     /// </summary>
-    [System.Xml.Serialization.XmlRootAttribute("App_ClientProps", Namespace="", IsNullable=false)]
-    [XmlManagedMsg.ProtoContract()]
-    [XmlManagedMsg.ProtoClass(507196485L)]
-    [System.Serializable()]
     public partial class ClientProps : ProcessingInfoBase {
         /// <summary>
         /// Looks up one field by numeric id: the field's current value goes into fieldValue, and

@@ -1,10 +1,6 @@
 namespace AppMsg{
   
     ///Start of proto ClientProps message 
-    [System.Serializable]
-    [XmlManagedMsg.ProtoContract]
-    [System.Xml.Serialization.XmlRoot(ElementName = "App_ClientProps", Namespace="", IsNullable = false)]
-    [XmlManagedMsg.ProtoClass(507196485L)]
     
     public partial class ClientProps: ProcessingInfoBase
     {

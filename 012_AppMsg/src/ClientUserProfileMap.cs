@@ -11,7 +11,7 @@ namespace AppMsg
   [XmlManagedMsg.ProtoContract]
   [XmlManagedMsg.ProtoClass(515281385L)]
   [global::System.Xml.Serialization.XmlRoot("App_ClientUserProfileMap", Namespace="", IsNullable=(false))]
-  public class ClientUserProfileMap : AppMsg.ProcessingInfoBase
+  public class ClientUserProfileMap : ProcessingInfoBase
   {
     private CvEntitiesMsg.UserEntity registeredUserField;
     private bool registeredUserFieldSpecified = false;

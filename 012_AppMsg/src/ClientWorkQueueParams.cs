@@ -11,7 +11,7 @@ namespace AppMsg {
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(518344379)]
     [System.Xml.Serialization.XmlRootAttribute("App_ClientWorkQueueParams", Namespace="", IsNullable=false)]
-    public class ClientWorkQueueParams : XmlManagedMsg.ProcessingInfoBase {
+    public class ClientWorkQueueParams : ProcessingInfoBase {
         private bool restartServiceField;
         
         /// <summary>

@@ -12,7 +12,7 @@ namespace AppMsg
     [System.Xml.Serialization.XmlRootAttribute("App_ClientsList", Namespace="", IsNullable=false)]
     [XmlManagedMsg.ProtoClass(504827558)]
     [XmlManagedMsg.ProtoContract()]
-    public class ClientsList : AppMsg.ProcessingInfoBase
+    public class ClientsList : ProcessingInfoBase
     {
         private System.Collections.Generic.List<AppMsg.ClientInfo> clientsField;
 

@@ -8,7 +8,7 @@ namespace AppMsg {
      XmlManagedMsg.ProtoClass(((long)(511318948L))), 
      System.Xml.Serialization.XmlRootAttribute("App_CloudAppsBrowseProperties", Namespace="", IsNullable=false), 
      XmlManagedMsg.ProtoContract()]
-    public class CloudAppsBrowseProperties : AppMsg.ProcessingInfoBase {
+    public class CloudAppsBrowseProperties : ProcessingInfoBase {
         
         private CvEntitiesMsg.InstanceEntity instanceField;
         

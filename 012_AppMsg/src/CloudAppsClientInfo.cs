@@ -14,7 +14,7 @@ namespace AppMsg {
   [XmlManagedMsg.ProtoContract] 
   [XmlManagedMsg.ProtoClass(516202656)] 
   [XmlRoot("App_CloudAppsClientInfo", Namespace="", IsNullable=false)]
-  public class CloudAppsClientInfo : AppMsg.ProcessingInfoBase {
+  public class CloudAppsClientInfo : ProcessingInfoBase {
     
     private CredentialType credentialTypeField;
     

@@ -13,7 +13,7 @@ namespace AppMsg {
   [XmlManagedMsg.ProtoContract] 
   [XmlManagedMsg.ProtoClass(504078658)] 
   [XmlRoot("App_CloudAppsClientsResponse", Namespace="", IsNullable=false)]
-  public class CloudAppsClientsResponse : AppMsg.ProcessingInfoBase {
+  public class CloudAppsClientsResponse : ProcessingInfoBase {
     
     private List<AppMsg.CloudAppsClientInfo> CloudAppsClientsListField;
     

@@ -2,7 +2,6 @@ using System.Xml.Serialization;
 using System.Collections.Generic;
 using System;
 using XmlManagedMsg;
-using SyrafenMsg;
 
 namespace AppMsg
 {

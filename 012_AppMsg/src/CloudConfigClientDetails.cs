@@ -14,7 +14,7 @@ namespace AppMsg {
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(505742208L)]
     [System.Xml.Serialization.XmlRootAttribute("App_CloudConfigClientDetails", Namespace="", IsNullable=false)]
-    public class CloudConfigClientDetails : AppMsg.ProcessingInfoBase {
+    public class CloudConfigClientDetails : ProcessingInfoBase {
         
         /// <summary>
         /// Every member below is paired with a Specified flag further down. A property setter

@@ -14,7 +14,7 @@ namespace AppMsg
  XmlManagedMsg.ProtoContract(),
  XmlManagedMsg.ProtoClass(516724691),
  System.Xml.Serialization.XmlRoot("App_CloudConfigPseudoClientProperties", Namespace="", IsNullable=false)]
-public class CloudConfigPseudoClientProperties : AppMsg.ProcessingInfoBase
+public class CloudConfigPseudoClientProperties : ProcessingInfoBase
 {
     
     /// <summary>

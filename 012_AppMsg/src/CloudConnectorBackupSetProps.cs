@@ -14,7 +14,7 @@ namespace AppMsg
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(513874408)]
     [System.Xml.Serialization.XmlRootAttribute("App_CloudConnectorBackupSetProps", Namespace="", IsNullable=false)]
-    public class CloudConnectorBackupSetProps : XmlManagedMsg.ProcessingInfoBase
+    public class CloudConnectorBackupSetProps : ProcessingInfoBase
     {
         /// <summary>
         /// Holds the enum's default value until assigned. isproviderSet distinguishes that default

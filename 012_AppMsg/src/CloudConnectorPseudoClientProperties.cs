@@ -11,7 +11,7 @@ namespace AppMsg
  XmlManagedMsg.ProtoContract(),
  XmlManagedMsg.ProtoClass(514499860),
  System.Xml.Serialization.XmlRoot("App_CloudConnectorPseudoClientProperties", Namespace="", IsNullable=false)]
-public class CloudConnectorPseudoClientProperties : AppMsg.ProcessingInfoBase
+public class CloudConnectorPseudoClientProperties : ProcessingInfoBase
 {
     
     private InstanceInformation instanceField;

@@ -5,7 +5,7 @@ namespace AppMsg {
     [System.Xml.Serialization.XmlRootAttribute("App_CloudEnvironmentInfo", Namespace="", IsNullable=false)]
     [XmlManagedMsg.ProtoContract]
     [XmlManagedMsg.ProtoClass(517211788L)]
-    public class CloudEnvironmentInfo : AppMsg.ProcessingInfoBase
+    public class CloudEnvironmentInfo : ProcessingInfoBase
     {
 
         private AppMsg.IdName environmentField;

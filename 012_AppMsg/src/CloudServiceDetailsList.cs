@@ -6,7 +6,7 @@ namespace AppMsg
     [XmlManagedMsg.ProtoContract]
     [XmlManagedMsg.ProtoClass(513762048)]
     [System.Xml.Serialization.XmlRootAttribute("App_CloudServiceDetailsList", Namespace="", IsNullable=false)]
-    public class CloudServiceDetailsList : global::AppMsg.ProcessingInfoBase
+    public class CloudServiceDetailsList : ProcessingInfoBase
     {
         private System.Collections.Generic.List<AppMsg.CloudServiceDetails> cloudServicesField;
 

@@ -15,7 +15,7 @@ namespace AppMsg {
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(513372199)]
     [XmlRoot("App_CloudServiceRoutingResponse", Namespace="", IsNullable=false)]
-    public class CloudServiceRoutingResponse : AppMsg.ProcessingInfoBase {
+    public class CloudServiceRoutingResponse : ProcessingInfoBase {
         private System.Collections.Generic.List<AppMsg.CloudServiceCommcell> cloudServiceCommcellsField;
         private AppMsg.GenericEntityResponse errorField;
         /// <summary>

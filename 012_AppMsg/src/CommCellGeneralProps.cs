@@ -17,7 +17,7 @@ namespace AppMsg
 	[XmlRootAttribute("App_CommCellGeneralProps", Namespace = "", IsNullable = false)]
 	[ProtoContract]
 	[ProtoClass( 515541814 )]
-	public class CommCellGeneralProps : XmlManagedMsg.ProcessingInfoBase
+	public class CommCellGeneralProps : ProcessingInfoBase
 	{
 		private  System.String hostNameField;
 		private  System.Boolean enableLocalAuthenticationField;

@@ -12,7 +12,7 @@ namespace AppMsg
 [System.Xml.Serialization.XmlRootAttribute("App_CommCellVersionInfoResp", Namespace="", IsNullable=false)]
 [ProtoContract]
 [ProtoClass(506917384)]
-public class CommCellVersionInfoResp : AppMsg.ProcessingInfoBase 
+public class CommCellVersionInfoResp : ProcessingInfoBase 
 {
 	private string VersionField;
 	private CvEntitiesMsg.CommCellEntity commCellField;

@@ -11,7 +11,7 @@ namespace AppMsg {
   , Namespace="", IsNullable = false)]
   [XmlManagedMsg.ProtoContract,XmlManagedMsg.ProtoClass(516657895)]
 
-  public class CommcellNotificationInfo: XmlManagedMsg.ProcessingInfoBase{ 
+  public class CommcellNotificationInfo: ProcessingInfoBase{ 
     /// <summary>
     /// Each field is paired with a Specified flag that starts false and is raised only by the
     /// property setter, never cleared by any member of this class.

@@ -16,7 +16,7 @@ namespace AppMsg {
     [ProtoClass(510484059L)]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("App_CommcellUrlpair", Namespace="", IsNullable=false)]
-    public class CommcellUrlpair : AppMsg.ProcessingInfoBase {
+    public class CommcellUrlpair : ProcessingInfoBase {
         private string webServiceUrlField;
         /// <summary>
         /// Reference field. It stays null until assigned, and getFieldValue substitutes an empty

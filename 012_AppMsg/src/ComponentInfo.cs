@@ -2,7 +2,6 @@ using CvEntitiesMsg;
 
 using System;
 using System.Xml.Serialization;
-using LocaleMessage;
 using XmlManagedMsg;
 
 namespace AppMsg {

@@ -12,7 +12,7 @@ namespace AppMsg
     [ProtoContract()]
     [ProtoClass(517039238L)]
 	[System.Xml.Serialization.XmlRootAttribute("App_ConfluenceAppBrowseItem", Namespace="", IsNullable=false)]
-	public class ConfluenceAppBrowseItem : AppMsg.ProcessingInfoBase
+	public class ConfluenceAppBrowseItem : ProcessingInfoBase
 	{
         private List<ConfluenceProjectInfo> projectsField;
 

@@ -1,7 +1,6 @@
 namespace AppMsg {
     using XmlManagedMsg;
     using System.Xml;
-    using XmlManagedMsg.Constants.v1;
     using System.Collections.Generic;
     using System.Xml.Serialization;
     

@@ -13,7 +13,7 @@ namespace AppMsg
     [System.Xml.Serialization.XmlRootAttribute("App_ContentEntity", Namespace="", IsNullable=false)]
     [XmlManagedMsg.ProtoClass(519320988)]
     [XmlManagedMsg.ProtoContract()]
-    public class ContentEntity : AppMsg.ProcessingInfoBase
+    public class ContentEntity : ProcessingInfoBase
     {
         private int EntityTypeField;
 

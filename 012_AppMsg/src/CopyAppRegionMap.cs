@@ -3,7 +3,7 @@ namespace AppMsg {
     [XmlManagedMsg.ProtoContract]
     [XmlManagedMsg.ProtoClass(510749916L)]
     [System.Xml.Serialization.XmlRoot("App_CopyAppRegionMap", Namespace = "", IsNullable = false)]
-    public class CopyAppRegionMap : AppMsg.ProcessingInfoBase {
+    public class CopyAppRegionMap : ProcessingInfoBase {
         private string destinationRegionField;
         
         private string vendorField;

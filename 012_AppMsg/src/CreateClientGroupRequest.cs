@@ -13,7 +13,7 @@ using System.Xml.Serialization;
 [System.Xml.Serialization.XmlRoot("App_CreateClientGroupRequest", Namespace="", IsNullable=false)]
 [XmlManagedMsg.ProtoContract()]
 [XmlManagedMsg.ProtoClass(519225527)]
-public class CreateClientGroupRequest : AppMsg.ProcessingInfoBase {
+public class CreateClientGroupRequest : ProcessingInfoBase {
     private AppMsg.ClientGroupInfo clientGroupPropertiesField;
     
     /// <summary>

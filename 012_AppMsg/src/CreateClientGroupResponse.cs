@@ -13,7 +13,7 @@ using System.Xml.Serialization;
 [System.Xml.Serialization.XmlRoot("App_CreateClientGroupResponse", Namespace="", IsNullable=false)]
 [XmlManagedMsg.ProtoContract()]
 [XmlManagedMsg.ProtoClass(512559897)]
-public class CreateClientGroupResponse : AppMsg.ProcessingInfoBase {
+public class CreateClientGroupResponse : ProcessingInfoBase {
     private AppMsg.GenericEntityResponse responseField;
     
     /// <summary>

@@ -10,7 +10,7 @@ namespace AppMsg
 	[global::System.Xml.Serialization.XmlRootAttribute("App_CreateInstanceRequest", Namespace = "", IsNullable = false)]
 	[global::XmlManagedMsg.ProtoContract]
 	[global::XmlManagedMsg.ProtoClass(509764478L)]
-	public class CreateInstanceRequest : AppMsg.ProcessingInfoBase
+	public class CreateInstanceRequest : ProcessingInfoBase
 	{
 		
 		/// <summary>

@@ -10,7 +10,7 @@ namespace AppMsg
 	[global::System.Xml.Serialization.XmlRootAttribute("App_CreateInstanceResponse", Namespace = "", IsNullable = false)]
 	[global::XmlManagedMsg.ProtoContract]
 	[global::XmlManagedMsg.ProtoClass(504480050L)]
-	public class CreateInstanceResponse : AppMsg.ProcessingInfoBase
+	public class CreateInstanceResponse : ProcessingInfoBase
 	{
 		
 		/// <summary>

@@ -8,7 +8,7 @@ namespace AppMsg {
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(518105344)]
     [System.Xml.Serialization.XmlRootAttribute("App_CreateOraclePaasEntity", Namespace="", IsNullable=false)]
-    public class CreateOraclePaasEntity : global::AppMsg.ProcessingInfoBase {
+    public class CreateOraclePaasEntity : ProcessingInfoBase {
         
         private global::AppMsg.OracleProps oraclePropsField;
         

@@ -17,7 +17,7 @@ namespace AppMsg
   [System.SerializableAttribute()]
   [XmlManagedMsg.ProtoContract()]
   [global::XmlManagedMsg.ProtoClass(503475280L)]
-  public class CredentialFlags : AppMsg.ProcessingInfoBase
+  public class CredentialFlags : ProcessingInfoBase
   {
     /// <summary>
     /// Backing fields default to false. Whether a field was ever assigned is tracked separately in

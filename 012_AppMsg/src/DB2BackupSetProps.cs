@@ -15,7 +15,7 @@ namespace AppMsg {
 [ProtoContract()]
 [ProtoClass(513358500L)]
 public class DB2BackupSetProps 
-  : XmlManagedMsg.ProcessingInfoBase
+  : ProcessingInfoBase
 {
   private CvEntitiesMsg.StoragePolicyEntity dB2DefaultIndexSPField;
 

@@ -14,7 +14,7 @@ namespace AppMsg {
 		[System.SerializableAttribute()]
 		[XmlManagedMsg.ProtoClassAttribute(517503967L)]
 		[XmlManagedMsg.ProtoContractAttribute()]
-		public class DBClusterSettings : XmlManagedMsg.ProcessingInfoBase {
+		public class DBClusterSettings : ProcessingInfoBase {
 				private System.Collections.Generic.List<AppMsg.DBClusterNode> clusterNodesField;
 				
 				private bool useMasterForLogBkpField;

@@ -17,7 +17,7 @@ namespace AppMsg
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(515045961)]
     [System.Xml.Serialization.XmlRootAttribute("App_DBLogDumpMetadata", Namespace="", IsNullable=false)]
-    public class DBLogDumpMetadata : XmlManagedMsg.ProcessingInfoBase
+    public class DBLogDumpMetadata : ProcessingInfoBase
     {
         
         private long errorTimestampField;

@@ -11,7 +11,7 @@ namespace AppMsg
 	[XmlManagedMsg.ProtoContract]
 	[XmlManagedMsg.ProtoClass(517921779)]
 	[System.Xml.Serialization.XmlRootAttribute("App_DCConfigStatus", Namespace="", IsNullable=false)]
-	public class DCConfigStatus : global::XmlManagedMsg.ProcessingInfoBase
+	public class DCConfigStatus : ProcessingInfoBase
 	{
 		private int analyticsEngineClientIdField;
 		private global::System.Collections.Generic.List<GenericResp> errorsField;

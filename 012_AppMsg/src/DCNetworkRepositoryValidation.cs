@@ -11,7 +11,7 @@ namespace AppMsg
 	[XmlManagedMsg.ProtoContract]
 	[XmlManagedMsg.ProtoClass(516103858)]
 	[System.Xml.Serialization.XmlRootAttribute("App_DCNetworkRepositoryValidation", Namespace="", IsNullable=false)]
-	public class DCNetworkRepositoryValidation : global::XmlManagedMsg.ProcessingInfoBase
+	public class DCNetworkRepositoryValidation : ProcessingInfoBase
 	{
 		private int accessRightsField;
 		private GenericResp errorField;

@@ -16,7 +16,7 @@ namespace AppMsg
   [XmlManagedMsg.ProtoContract()]
   [XmlManagedMsg.ProtoClass(507119303L)]
   [System.Xml.Serialization.XmlRootAttribute("App_DCPackage", Namespace="", IsNullable=false)]
-  public class DCPackage : AppMsg.ProcessingInfoBase
+  public class DCPackage : ProcessingInfoBase
   {
     /// <summary>
     /// Value fields start at their defaults: 0 for numbers, false for bools and null for strings,

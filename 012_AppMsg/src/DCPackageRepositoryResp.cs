@@ -12,7 +12,7 @@ namespace AppMsg
 	[XmlManagedMsg.ProtoContract]
 	[XmlManagedMsg.ProtoClass(514384097)]
 	[System.Xml.Serialization.XmlRootAttribute("App_DCPackageRepositoryResp", Namespace="", IsNullable=false)]
-	public class DCPackageRepositoryResp : global::XmlManagedMsg.ProcessingInfoBase
+	public class DCPackageRepositoryResp : ProcessingInfoBase
 	{
 		private global::System.Collections.Generic.List<DCPackageRepository> repositoriesField;
 		private GenericResp errorField;

@@ -8,7 +8,7 @@ namespace AppMsg {
     [System.Xml.Serialization.XmlRootAttribute("App_DCSoftwareStoreGroup", Namespace="", IsNullable=false)]
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(513363460)]
-    public class DCSoftwareStoreGroup : AppMsg.ProcessingInfoBase {
+    public class DCSoftwareStoreGroup : ProcessingInfoBase {
         
         private string internalNameField;
         

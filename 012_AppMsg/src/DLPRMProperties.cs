@@ -15,7 +15,7 @@ namespace AppMsg
     [XmlRootAttribute("App_DLPRMProperties", Namespace="", IsNullable=false)]
     [ProtoContract]
     [ProtoClass(509756054)]
-    public class DLPRMProperties : AppMsg.ProcessingInfoBase // DLPRM Properties
+    public class DLPRMProperties : ProcessingInfoBase // DLPRM Properties
     {
         
         private bool enableRmDLPField;

@@ -15,7 +15,7 @@ namespace AppMsg {
    [XmlManagedMsg.ProtoContract()]
    [XmlManagedMsg.ProtoClass(515730964)]
    [System.Xml.Serialization.XmlRootAttribute("App_DallaVanFolderAssoc", Namespace="", IsNullable=false)]
-   public class DallaVanFolderAssoc : AppMsg.ProcessingInfoBase {
+   public class DallaVanFolderAssoc : ProcessingInfoBase {
       /// <summary>
       /// Value-type fields hold their defaults (the zero value of EntityType, 0 and false) until
       /// assigned. The matching flags tell an assigned 0 or false apart from a field that was never

@@ -12,7 +12,7 @@ namespace AppMsg {
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(508336966)]
     [System.Xml.Serialization.XmlRootAttribute("App_DataSetOptions", Namespace="", IsNullable=false)]
-    public class DataSetOptions : XmlManagedMsg.ProcessingInfoBase {
+    public class DataSetOptions : ProcessingInfoBase {
         private string sortDirectionField;
         
         private string sortFieldField;

@@ -14,7 +14,7 @@ namespace AppMsg
     [System.Xml.Serialization.XmlRootAttribute("App_DataVerification", Namespace="", IsNullable=false)]
 	[ProtoContract()]
 	[ProtoClass(509095685)]
-    public class DataVerification : AppMsg.ProcessingInfoBase {
+    public class DataVerification : ProcessingInfoBase {
 
         /// <summary>
         /// Each backing field has a matching Specified flag. The flag becomes true the first time

@@ -9,7 +9,7 @@ namespace AppMsg
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(509602073)]
     [System.Xml.Serialization.XmlRootAttribute("App_DatabaseAdvancedCredInfo", Namespace="", IsNullable=false)]
-    public class DatabaseAdvancedCredInfo : AppMsg.ProcessingInfoBase {
+    public class DatabaseAdvancedCredInfo : ProcessingInfoBase {
         
         /// <summary>
         /// Backing fields hold only the raw values. Whether a value was ever assigned is tracked in

@@ -9,7 +9,7 @@ namespace AppMsg {
     [System.Xml.Serialization.XmlRootAttribute("App_DatabricksMetastoreBrowseItem", Namespace="", IsNullable=false)]
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(513938845)]
-    public class DatabricksMetastoreBrowseItem : XmlManagedMsg.ProcessingInfoBase {
+    public class DatabricksMetastoreBrowseItem : ProcessingInfoBase {
         
         private string cloudField;
         

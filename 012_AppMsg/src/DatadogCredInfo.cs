@@ -9,7 +9,7 @@ namespace AppMsg
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(506028654)]
     [System.Xml.Serialization.XmlRootAttribute("App_DatadogCredInfo", Namespace="", IsNullable=false)]
-    public class DatadogCredInfo : AppMsg.ProcessingInfoBase {
+    public class DatadogCredInfo : ProcessingInfoBase {
         
         private byte[] appKeyField;
         

@@ -7,7 +7,7 @@ namespace AppMsg
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(512023454)]
     [System.Xml.Serialization.XmlRootAttribute("App_DbSubclientStandbyOptions", Namespace="", IsNullable=false)]
-    public class DbSubclientStandbyOptions : AppMsg.ProcessingInfoBase
+    public class DbSubclientStandbyOptions : ProcessingInfoBase
     {
         private DbStandbyRole runDataBackupOnRoleField;
         private DbStandbyRole runLogBackupOnRoleField;

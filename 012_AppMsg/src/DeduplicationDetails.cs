@@ -13,7 +13,7 @@ namespace AppMsg
     [System.Xml.Serialization.XmlRootAttribute("App_DeduplicationDetails", Namespace = "", IsNullable = false)]
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(510159253)]
-    public class DeduplicationDetails : global::AppMsg.ProcessingInfoBase
+    public class DeduplicationDetails : ProcessingInfoBase
     {
         
         /// <summary>

@@ -15,7 +15,7 @@ namespace AppMsg
     [XmlManagedMsg.ProtoClass(510458419L)]
     [System.Xml.Serialization.XmlRootAttribute("App_DeleteExternalEndpointReq", Namespace="", IsNullable=false)]
     [ProtoContract()]
-    public class DeleteExternalEndpointReq : AppMsg.ProcessingInfoBase
+    public class DeleteExternalEndpointReq : ProcessingInfoBase
     {
         
         private System.Collections.Generic.List<CvEntitiesMsg.ExternalEndpointEntity> externalEndpointsField;

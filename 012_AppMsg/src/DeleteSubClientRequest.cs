@@ -18,7 +18,7 @@ namespace AppMsg
 [XmlManagedMsg.ProtoContract()]
 [XmlManagedMsg.ProtoClass(519120335)]
 [System.Xml.Serialization.XmlRootAttribute("App_DeleteSubClientRequest", Namespace="", IsNullable=false)]
-public class DeleteSubClientRequest : AppMsg.ProcessingInfoBase {
+public class DeleteSubClientRequest : ProcessingInfoBase {
 
     private SubClientInfo subClientPropertiesField;
 

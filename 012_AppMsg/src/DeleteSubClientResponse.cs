@@ -14,7 +14,7 @@ namespace AppMsg
 [XmlManagedMsg.ProtoContract()]
 [XmlManagedMsg.ProtoClass(509298945)]
 [System.Xml.Serialization.XmlRootAttribute("App_DeleteSubClientResponse", Namespace="", IsNullable=false)]
-public class DeleteSubClientResponse : AppMsg.ProcessingInfoBase {
+public class DeleteSubClientResponse : ProcessingInfoBase {
 
     private System.Collections.Generic.List<GenericEntityResponse> responseField;
 

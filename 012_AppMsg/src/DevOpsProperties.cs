@@ -14,7 +14,7 @@ namespace AppMsg {
 [XmlRootAttribute("App_DevOpsProperties", Namespace ="", IsNullable=false)]
 [ProtoContract]
 [ProtoClass(504224656)]
-public class DevOpsProperties : AppMsg.ProcessingInfoBase {
+public class DevOpsProperties : ProcessingInfoBase {
     private AppMsg.OSType selectedOsTypeField;
     /// <summary>
     /// An enum always holds some value, so this flag is the only way to tell an unset

@@ -10,7 +10,7 @@ namespace AppMsg {
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(((long)(508516531L)))]
     [System.Xml.Serialization.XmlRootAttribute("App_DistributedAppsClients", Namespace="", IsNullable=false)]
-    public class DistributedAppsClients : XmlManagedMsg.ProcessingInfoBase {
+    public class DistributedAppsClients : ProcessingInfoBase {
         
         private OperatingSystem osInfoField;
 

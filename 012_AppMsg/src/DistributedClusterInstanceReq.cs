@@ -8,7 +8,7 @@ namespace AppMsg {
 	[XmlManagedMsg.ProtoContract]
 	[XmlManagedMsg.ProtoClass(508550482)]
 	[Serializable]
-	public partial class DistributedClusterInstanceReq : AppMsg.ProcessingInfoBase {
+	public partial class DistributedClusterInstanceReq : ProcessingInfoBase {
 
 		/// <summary>
 		/// Zero is both the initial value and the declared default, so only

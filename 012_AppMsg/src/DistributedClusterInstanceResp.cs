@@ -9,7 +9,7 @@ namespace AppMsg {
 	[XmlManagedMsg.ProtoContract]
 	[XmlManagedMsg.ProtoClass(514575772)]
 	[Serializable]
-	public partial class DistributedClusterInstanceResp : AppMsg.ProcessingInfoBase {
+	public partial class DistributedClusterInstanceResp : ProcessingInfoBase {
 
 		private AppMsg.GenericResp responseField;
 

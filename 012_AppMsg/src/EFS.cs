@@ -15,7 +15,7 @@ namespace AppMsg
     [XmlManagedMsg.ProtoContract()]
     [Serializable()]
     [XmlRootAttribute("App_EFS", Namespace="", IsNullable=false)]
-    public class EFS : XmlManagedMsg.ProcessingInfoBase
+    public class EFS : ProcessingInfoBase
     {
             /// <summary>
             /// Each flag records whether its property setter ran. Assigning null still sets the

@@ -14,7 +14,7 @@ namespace AppMsg
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(509201611)]
     [System.Xml.Serialization.XmlRootAttribute("App_EntityActivityControl", Namespace="", IsNullable=false)]
-    public class EntityActivityControl : AppMsg.ProcessingInfoBase {
+    public class EntityActivityControl : ProcessingInfoBase {
         
         private System.Collections.Generic.List<ActivityControlOptions> activityControlOptionsField;
         

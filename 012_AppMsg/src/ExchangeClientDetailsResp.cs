@@ -13,7 +13,7 @@ namespace AppMsg
         [ProtoContract()]
         [ProtoClass((Int64)510166116)]
         [System.Xml.Serialization.XmlRootAttribute("App_ExchangeClientDetailsResp", Namespace="", IsNullable=false)]
-	public class ExchangeClientDetailsResp : AppMsg.ProcessingInfoBase
+	public class ExchangeClientDetailsResp : ProcessingInfoBase
 	{
 		
 		private ExchangeEnvironmentType environmentTypeField;

@@ -10,7 +10,7 @@ namespace AppMsg {
     [System.Xml.Serialization.XmlRootAttribute("App_ExchangeMBProp", Namespace="", IsNullable=false)]
      [XmlManagedMsg.ProtoContract]
     [XmlManagedMsg.ProtoClass(514146971L)]
-    public class ExchangeMBProp : AppMsg.ProcessingInfoBase {
+    public class ExchangeMBProp : ProcessingInfoBase {
         /// <summary>
         /// Every backing field has a matching ...FieldSpecified flag declared near the end of the
         /// class. Only the public property setter raises that flag, so writing to a backing field

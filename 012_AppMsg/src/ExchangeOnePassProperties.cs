@@ -8,7 +8,7 @@ namespace AppMsg {
 	[XmlManagedMsg.ProtoContract()]
 	[XmlManagedMsg.ProtoClass(514045991L)]
 	[System.Xml.Serialization.XmlRootAttribute(Namespace="", IsNullable=false, ElementName="App_ExchangeOnePassProperties")]
-	public class ExchangeOnePassProperties : AppMsg.ProcessingInfoBase {
+	public class ExchangeOnePassProperties : ProcessingInfoBase {
 		
 		/// <summary>
 		/// Each "specified" flag starts false and becomes true on the first assignment through its

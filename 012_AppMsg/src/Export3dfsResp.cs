@@ -13,7 +13,7 @@ namespace AppMsg {
 	[XmlManagedMsg.ProtoClass((uint)505393122)]
 	[Serializable()]
 	[System.Xml.Serialization.XmlRootAttribute("App_Export3dfsResp", Namespace="", IsNullable=false)]
-	public class Export3dfsResp : XmlManagedMsg.ProcessingInfoBase {
+	public class Export3dfsResp : ProcessingInfoBase {
 		#region Private
 		private string sShareField;
 		private bool sShareFieldSpecified = false;

@@ -12,7 +12,7 @@ namespace AppMsg {
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(510976396)]
     [System.Xml.Serialization.XmlRootAttribute("App_ExternalGroupCapability", Namespace="", IsNullable=false)]
-    public class ExternalGroupCapability : XmlManagedMsg.ProcessingInfoBase {
+    public class ExternalGroupCapability : ProcessingInfoBase {
         /// <summary>
         /// Capability bits held in a 64-bit signed value.
         /// </summary>

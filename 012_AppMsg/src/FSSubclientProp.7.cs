@@ -1,7 +1,7 @@
 namespace AppMsg {
 
 
-    public partial class FSSubclientProp : AppMsg.ProcessingInfoBase {
+    public partial class FSSubclientProp : ProcessingInfoBase {
         /// <summary>
         /// Returns the class-level attribute matching the requested kind, mirroring what a declared
         /// attribute would supply. Any other kind yields null, so callers must treat null as "not

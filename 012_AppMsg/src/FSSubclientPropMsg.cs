@@ -3,405 +3,126 @@ using System.Collections.Generic;
 using XmlManagedMsg;
 namespace AppMsg
 {
-  [Serializable]
-	[ProtoContract]
-[ ProtoClass(517191745L) ] 
-[System.Xml.Serialization.XmlRoot("App_FSSubclientProp", Namespace="", IsNullable=false)]
     public partial class FSSubclientProp : ProcessingInfoBase {
 
-		/// <summary>
-		/// Settings of one file-system subclient, exchanged as the XML root element
-		/// App_FSSubclientProp with no namespace. Every property below has a numeric id in
-		/// getFieldDef. Fields inherited from ProcessingInfoBase are resolved by the base lookup.
-		/// </summary>
-		public bool isSnapCenterSubclient { get; set; }
 
 
-		public bool preserveFileAccessTime { get; set; }
 
 
-		public bool blockLevelOfflineCataloging { get; set; }
 
 
-		public bool backupPrivateAuthority { get; set; }
 
 
-		/// <summary>
-		/// The per-day, per-week and per-month periods are all int, described as UINT32. Their ids
-		/// end in 9, 7 and 3, so they are spread across three cases.
-		/// </summary>
-		public int retainPerDayPeriod { get; set; }
 
 
-		public GlobalFilters useGlobalFilters { get; set; }
 
 
-		public bool backupFilesQualifiedForArchive { get; set; }
 
 
-		public bool syncAllLibForBackup { get; set; }
 
 
-		public string backupFileTimeZoneName { get; set; }
 
 
-		public VssOptions vssOptions { get; set; }
 
 
-		public bool useVSSForSystemState { get; set; }
 
 
-		public bool isAccessTimeCollected { get; set; }
 
 
-		/// <summary>
-		/// Same type as backupConfigurationIDA. Which of the two a value belongs to is decided only
-		/// by its field id.
-		/// </summary>
-		public BackupConfigurationNodes backupConfiguration { get; set; }
 
 
-		public string pendingRecordChange { get; set; }
 
 
-		public long customSubclientContentFlags { get; set; }
 
 
-		public string saveAccessPath { get; set; }
 
 
-		public bool unixCtime { get; set; }
 
 
-		public bool backupRetention { get; set; }
 
 
-		public bool backupSystemState { get; set; }
 
 
-		public int afterDeletionKeepItemsForNDays { get; set; }
 
 
-		public string saveWhileActiveOpt { get; set; }
 
 
-		/// <summary>
-		/// Repeated string field, the fourth Fdef flag is true. It may be null when no value has
-		/// been set, since no initializer is present.
-		/// </summary>
-		public List<string> ddbPath { get; set; }
 
 
-		public CvEntitiesMsg.ClientEntity offlineCatalogingDataAccessNode { get; set; }
 
 
-		public int daysToKeepItems { get; set; }
 
 
-		public string vssShadowCopy { get; set; }
 
 
-		public bool catalogAdditional { get; set; }
 
 
-		public int extendRetentionForNDays { get; set; }
 
 
-		public bool customSubclientFlag { get; set; }
 
 
-		public bool logFileSubclient { get; set; }
 
 
-		public bool isTrueUpOptionEnabledForFS { get; set; }
 
 
-		public bool enableContentIndexing { get; set; }
 
 
-		public OpenFileFailureAction openFileFailureAction { get; set; }
 
 
-		/// <summary>
-		/// ulong, described as UINT64. The same holds for contentIndexingPolicy below, and no other
-		/// properties in this class use that type.
-		/// </summary>
-		public ulong retentionPolicy { get; set; }
 
 
-		public ulong contentIndexingPolicy { get; set; }
 
 
-		public bool isSubPolicyArchivePlanEntity { get; set; }
 
 
-		public int activeWaitTime { get; set; }
 
 
-		public ArchiverRetentionMode archiverRetentionMode { get; set; }
 
 
-		/// <summary>
-		/// long, described as INT64, as is customSubclientContentFlags. These are the only two
-		/// signed 64-bit fields here.
-		/// </summary>
-		public long usedIBMIASPContent { get; set; }
 
 
-		public bool isManualDDBSubclient { get; set; }
 
 
-		public bool activeDirectorySystemState { get; set; }
 
 
-		public bool enableOnePass { get; set; }
 
 
-		public bool restartableScan { get; set; }
 
 
-		public int runTrueUpJobAfterDaysForFS { get; set; }
 
 
-		public bool useVSS { get; set; }
 
 
-		public bool isSynthfullRunAfterOnePassEnabledOnSubclient { get; set; }
 
 
-		public bool backupHdfsACLs { get; set; }
 
 
-		public bool extendStoragePolicyRetention { get; set; }
 
 
-		public bool backupSpooledFileData { get; set; }
 
 
-		/// <summary>
-		/// List property with no initializer, so it stays null until assigned. Code reading it
-		/// should allow for null as well as an empty list.
-		/// </summary>
-		public List<string> autoMountCommandOptions { get; set; }
 
 
-		public int keepAtLeastPreviousVersions { get; set; }
 
 
-		public bool fileLevelIndex { get; set; }
 
 
-		public CommonMsg.UserPassword ocsUserName { get; set; }
 
 
-		public string DefaultBMPVolume { get; set; }
 
 
-		public int backupFilesOlderThan { get; set; }
 
 
-		public FollowMountPointsMode followMountPointsMode { get; set; }
 
 
-		public bool openvmsBackupDate { get; set; }
 
 
-		public string oneTouchServerDirectory { get; set; }
 
 
-		public int deleteArchiveJobAfterDays { get; set; }
 
 
-		/// <summary>
-		/// Both DDB store lists are nullable List&lt;IdxSIDBSubStoreInfo&gt; with no initializer.
-		/// Empty and unset are different states in memory.
-		/// </summary>
-		public List<IdxSIDBSubStoreInfo> availableDDBStores { get; set; }
 
 
-		public BackupConfigurationNodes backupConfigurationIDA { get; set; }
-
-
-		public bool extentLevelBackup { get; set; }
-
-
-		public bool catalogACL { get; set; }
-
-
-		public string syncQueue { get; set; }
-
-
-		public int genSignatureOnIBMi { get; set; }
-
-
-		public bool archiverRetention { get; set; }
-
-
-		public int blockLevelSPOSBackup { get; set; }
-
-
-		public string otherPendingChange { get; set; }
-
-
-		public bool enableFolderLevelMultiThread { get; set; }
-
-
-		public bool useStoragePolicyRetention { get; set; }
-
-
-		public bool backupAsObjects { get; set; }
-
-
-		public bool isDDBSubclient { get; set; }
-
-
-		public bool forcedArchiving { get; set; }
-
-
-		public bool checkArchiveBit { get; set; }
-
-
-		public IBMIDRSubclientProp ibmiSubclientprop { get; set; }
-
-
-		public OlderFileVersionsMode olderFileVersionsMode { get; set; }
-
-
-		public int blockLevelBackup { get; set; }
-
-
-		public string updateHistory { get; set; }
-
-
-		public BackupRetentionMode backupRetentionMode { get; set; }
-
-
-		public bool deletePSTFileOnly { get; set; }
-
-
-		public int lastFileIndexedBackupTime { get; set; }
-
-
-		public string txtlibSyncCheckPoint { get; set; }
-
-
-		public CvEntitiesMsg.ClientEntity oneTouchServer { get; set; }
-
-
-		public bool diskCleanupModified { get; set; }
-
-
-		public RebootMachineOnQsnapInstallation isRebootNowPermitted { get; set; }
-
-
-		public EdgeSubclientPolicyProp edgeSubclientPolicyProp { get; set; }
-
-
-		public int userDeletedStubRetentionDays { get; set; }
-
-
-		public bool backupSystemStateforFullBkpOnly { get; set; }
-
-
-		public int keepVersions { get; set; }
-
-
-		public SCAN_OPTIONS scanOption { get; set; }
-
-
-		public int retainPerMonthPeriod { get; set; }
-
-
-		public bool useIncremental { get; set; }
-
-
-		public DeleteArchiveJob deleteArchiveJob { get; set; }
-
-
-		public bool unixMtime { get; set; }
-
-
-		public FSSCRetentionRule retentionRule { get; set; }
-
-
-		public UseVssForAllFilesOptions useVssForAllFilesOptions { get; set; }
-
-
-		public bool deleteFilesWithoutBackup { get; set; }
-
-
-		public int runTrueUpJobAfterJobsForFS { get; set; }
-
-
-		public bool oneTouchSubclient { get; set; }
-
-
-		public bool enableOCSBackupOnSubclient { get; set; }
-
-
-		public int folderLevelThreadCount { get; set; }
-
-
-		public string targetReleaseForBackupData { get; set; }
-
-
-		public bool backupSaveFileData { get; set; }
-
-
-		public UserDeletedStubRetention userDeletedStubRetention { get; set; }
-
-
-		/// <summary>
-		/// A CvEntitiesMsg.CVDate described as CLASS. It sits alongside the backupFilesOnOrAfter
-		/// bool, which has its own separate id.
-		/// </summary>
-		public CvEntitiesMsg.CVDate backupFilesOnOrAfterDate { get; set; }
-
-
-		public PastExpiryDaysType pastExpiryDaysType { get; set; }
-
-
-		public bool backupFilesOnOrAfter { get; set; }
-
-
-		public string ibmiCompression { get; set; }
-
-
-		public bool createFileLevelIndexDuringBackup { get; set; }
-
-
-		public RulesInformation diskCleanupRules { get; set; }
-
-
-		public int retainPerWeekPeriod { get; set; }
-
-
-		public bool useSCPFilters { get; set; }
-
-
-		public bool includePolicyFilters { get; set; }
-
-
-		public bool useSubclientPolicyRetention { get; set; }
-
-
-		public bool backupQueueData { get; set; }
-
-
-		public bool enableNetworkShareAutoMount { get; set; }
-
-
-		public bool backupUsingMultipleDrives { get; set; }
-
-
-		public List<IdxSIDBSubStoreInfo> assignedDDBStores { get; set; }
-
-
-		public int keepOlderVersionsForNDays { get; set; }
-
-
-		public bool honorArchiverAgentRetention { get; set; }
-	 
 	
 	/// <summary>
 	/// Maps a numeric field id to the name, wire type and flags of the matching property. An id not

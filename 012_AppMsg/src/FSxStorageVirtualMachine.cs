@@ -14,7 +14,7 @@ namespace AppMsg
 	[XmlRoot("App_FSxStorageVirtualMachine", Namespace = "", IsNullable = false)]
 	[ProtoClass(511111564)]
 	[ProtoContract]
-	public class FSxStorageVirtualMachine : AppMsg.ProcessingInfoBase
+	public class FSxStorageVirtualMachine : ProcessingInfoBase
 	{
 		#region primitive fields
 		/// <summary>

@@ -6,7 +6,7 @@ namespace AppMsg {
   [ProtoContract()]
   [ProtoClass(506014551)]
   [XmlRootAttribute("App_FastraxForExchProp", Namespace="", IsNullable=false)]
-  public class FastraxForExchProp : AppMsg.ProcessingInfoBase {
+  public class FastraxForExchProp : ProcessingInfoBase {
     CommonMsg.UserPassword userAccountField;
     string serverNameField;
     ulong backupLevelField;

@@ -8,7 +8,7 @@ namespace AppMsg {
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(514468135)]
     [System.Xml.Serialization.XmlRootAttribute("App_FillQueryColumnDetails", Namespace="", IsNullable=false)]
-    public class FillQueryColumnDetails : XmlManagedMsg.ProcessingInfoBase {
+    public class FillQueryColumnDetails : ProcessingInfoBase {
         
         /// <summary>
         /// Each backing field pairs with a *FieldSpecified flag declared at the end of the class.

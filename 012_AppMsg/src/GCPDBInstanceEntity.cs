@@ -15,7 +15,7 @@ namespace AppMsg
 	[ProtoContract()]
 	[ProtoClass(519482346L)]
 	[System.Xml.Serialization.XmlRoot("App_GCPDBInstanceEntity", Namespace="", IsNullable=false)]
-	public class GCPDBInstanceEntity : AppMsg.ProcessingInfoBase
+	public class GCPDBInstanceEntity : ProcessingInfoBase
 	{
 		
 		/// <summary>

@@ -1,7 +1,6 @@
 namespace AppMsg{
 	using System.Xml.Serialization;
 	using XmlManagedMsg;
-	using XmlManagedMsg.Constants;
 	using System.Collections.Generic;
 	using System;
 	using CvEntitiesMsg;

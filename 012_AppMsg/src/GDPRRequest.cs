@@ -14,7 +14,7 @@ namespace AppMsg {
     [ProtoContract]
     [ProtoClass(519715312)]
     [Serializable()]
-    public class GDPRRequest : AppMsg.ProcessingInfoBase {
+    public class GDPRRequest : ProcessingInfoBase {
         /// <summary>
         /// Each field pairs with a "Specified" flag. Only the public setter raises the flag, so a
         /// field keeps its default value and reads as unset until something assigns it, even if the

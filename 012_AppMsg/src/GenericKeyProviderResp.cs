@@ -11,7 +11,7 @@ namespace AppMsg {
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(516186793)]
     [System.Xml.Serialization.XmlRootAttribute("App_GenericKeyProviderResp", Namespace="", IsNullable=false)]
-    public class GenericKeyProviderResp : XmlManagedMsg.ProcessingInfoBase {
+    public class GenericKeyProviderResp : ProcessingInfoBase {
         
         private int warningCodeField;
         

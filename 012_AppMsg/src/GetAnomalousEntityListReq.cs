@@ -11,7 +11,7 @@ namespace AppMsg {
 	/// range. Each field tracks whether it was set, in the same way as the other message types.
 	/// </summary>
 	[Serializable(), XmlManagedMsg.ProtoContract(), XmlManagedMsg.ProtoClass((uint)518126204L), XmlRoot("App_GetAnomalousEntityListReq", Namespace="", IsNullable=false)]
-	public class GetAnomalousEntityListReq : XmlManagedMsg.ProcessingInfoBase {
+	public class GetAnomalousEntityListReq : ProcessingInfoBase {
 		private bool anomalyTypeFlagFieldSpecified = false;
 		private bool isInfrastructureFieldSpecified = false;
 		private bool timeRangeFieldSpecified = false;

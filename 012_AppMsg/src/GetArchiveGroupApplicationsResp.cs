@@ -7,7 +7,7 @@ namespace AppMsg
     [System.SerializableAttribute()]
     [XmlManagedMsg.ProtoContract]
     [XmlManagedMsg.ProtoClass((uint)506610406)]
-    public partial class GetArchiveGroupApplicationsResp : XmlManagedMsg.ProcessingInfoBase
+    public partial class GetArchiveGroupApplicationsResp : ProcessingInfoBase
     {
 
         /// <summary>

@@ -14,7 +14,7 @@ using System.Xml.Serialization;
 [System.Xml.Serialization.XmlRoot("App_GetClientGroupPropertiesRequest", Namespace="", IsNullable=false)]
 [XmlManagedMsg.ProtoContract()]
 [XmlManagedMsg.ProtoClass(514083102)]
-public class GetClientGroupPropertiesRequest : AppMsg.ProcessingInfoBase {
+public class GetClientGroupPropertiesRequest : ProcessingInfoBase {
     private AppMsg.Associations associationField;
     
     /// <summary>

@@ -13,7 +13,7 @@ using System.Xml.Serialization;
 [System.Xml.Serialization.XmlRoot("App_GetClientGroupPropertiesResponse", Namespace="", IsNullable=false)]
 [XmlManagedMsg.ProtoContract()]
 [XmlManagedMsg.ProtoClass(504139666)]
-public class GetClientGroupPropertiesResponse : AppMsg.ProcessingInfoBase {
+public class GetClientGroupPropertiesResponse : ProcessingInfoBase {
     private System.Collections.Generic.List<AppMsg.ClientGroupInfo> clientGroupPropertiesField;
     
     /// <summary>

@@ -11,7 +11,7 @@ namespace AppMsg
   [XmlManagedMsg.ProtoContract]
   [XmlManagedMsg.ProtoClass(505629495L)]
   [global::System.Xml.Serialization.XmlRoot("App_GetClientsUserProfilesReq", Namespace="", IsNullable=(false))]
-  public class GetClientsUserProfilesReq : AppMsg.ProcessingInfoBase
+  public class GetClientsUserProfilesReq : ProcessingInfoBase
   {
     private System.Collections.Generic.List<CvEntitiesMsg.ClientEntity> clientsField;
     private bool clientsFieldSpecified = false;

@@ -11,7 +11,7 @@ namespace AppMsg
   [XmlManagedMsg.ProtoContract]
   [XmlManagedMsg.ProtoClass(507911255L)]
   [global::System.Xml.Serialization.XmlRoot("App_GetClientsUserProfilesResp", Namespace="", IsNullable=(false))]
-  public class GetClientsUserProfilesResp : AppMsg.ProcessingInfoBase
+  public class GetClientsUserProfilesResp : ProcessingInfoBase
   {
     private System.Collections.Generic.List<AppMsg.ClientUserProfilesInfo> clientUserProfilesField;
     private bool clientUserProfilesFieldSpecified = false;

@@ -1,10 +1,8 @@
 using AppMsg;
-using HttpMsg;
 using System.Xml.Serialization;
 using System;
 using XmlManagedMsg;
 using System.Collections.Generic;
-using CoreMsg;
 namespace AppMsg {
 	[Serializable()]
 	[ProtoContract()]

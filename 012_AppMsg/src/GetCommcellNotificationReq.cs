@@ -10,7 +10,7 @@ namespace AppMsg {
   , Namespace="", IsNullable = false)]
   [XmlManagedMsg.ProtoContract,XmlManagedMsg.ProtoClass(516262735)]
 
-  public class GetCommcellNotificationReq: XmlManagedMsg.ProcessingInfoBase{ 
+  public class GetCommcellNotificationReq: ProcessingInfoBase{ 
     /// <summary>
     /// It shares field id 5192330 with CommcellNotificationInfo.notifType but has its own locale
     /// message id.

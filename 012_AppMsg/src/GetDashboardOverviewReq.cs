@@ -12,7 +12,7 @@ namespace AppMsg
 [System.Xml.Serialization.XmlRootAttribute("App_GetDashboardOverviewReq", Namespace="", IsNullable=false)]
 [ProtoContract]
 [ProtoClass(510714247)]
-public class GetDashboardOverviewReq : AppMsg.ProcessingInfoBase 
+public class GetDashboardOverviewReq : ProcessingInfoBase 
 {
 	private string dashboardTypeField;
 	private bool dashboardTypeFieldSpecified = false;

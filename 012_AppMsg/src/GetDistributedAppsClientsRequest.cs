@@ -11,7 +11,7 @@ namespace AppMsg {
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(((long)(514723558L)))]
     [System.Xml.Serialization.XmlRootAttribute("App_GetDistributedAppsClientsRequest", Namespace="", IsNullable=false)]
-    public class GetDistributedAppsClientsRequest : XmlManagedMsg.ProcessingInfoBase {
+    public class GetDistributedAppsClientsRequest : ProcessingInfoBase {
         
         private DistributedClusterType clusterTypeField;
 

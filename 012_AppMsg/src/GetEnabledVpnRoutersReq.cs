@@ -10,7 +10,7 @@ namespace AppMsg
     /// </summary>
     [System.Xml.Serialization.XmlRootAttribute("App_GetEnabledVpnRoutersReq", Namespace="", IsNullable=false)]
     [System.SerializableAttribute()] [XmlManagedMsg.ProtoContract()] [XmlManagedMsg.ProtoClass(519610525)]
-    public class GetEnabledVpnRoutersReq : AppMsg.ProcessingInfoBase {
+    public class GetEnabledVpnRoutersReq : ProcessingInfoBase {
         public GetEnabledVpnRoutersReq() {
         }
         

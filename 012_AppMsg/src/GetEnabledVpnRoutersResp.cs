@@ -9,7 +9,7 @@ namespace AppMsg
     /// </summary>
     [System.Xml.Serialization.XmlRootAttribute("App_GetEnabledVpnRoutersResp", Namespace="", IsNullable=false)]
     [System.SerializableAttribute()] [XmlManagedMsg.ProtoContract()] [XmlManagedMsg.ProtoClass(505115569)]
-    public class GetEnabledVpnRoutersResp : AppMsg.ProcessingInfoBase {
+    public class GetEnabledVpnRoutersResp : ProcessingInfoBase {
         public GetEnabledVpnRoutersResp() {
         }
         

@@ -17,7 +17,7 @@ namespace AppMsg
     /// <summary>
     /// The GetEncKeysReq class stores the IDs of the file and the copy whose encryption keys are to be returned.
     /// </summary>
-    public class GetEncKeysReq : XmlManagedMsg.ProcessingInfoBase {
+    public class GetEncKeysReq : ProcessingInfoBase {
 
         private int copyIdField;
         

@@ -12,7 +12,7 @@ namespace AppMsg
   [XmlManagedMsg.ProtoContract]
   [XmlManagedMsg.ProtoClass(516314919L)]
   [global::System.Xml.Serialization.XmlRoot("App_GetFailedItemResponse", Namespace="", IsNullable=(false))]
-  public class GetFailedItemResponse : AppMsg.ProcessingInfoBase
+  public class GetFailedItemResponse : ProcessingInfoBase
   {
     private string errorStringField;
     private bool errorStringFieldSpecified = false;

@@ -13,7 +13,7 @@ namespace AppMsg
     [XmlRootAttribute("App_GetIdxDbInfoForBSetReq", Namespace = "", IsNullable = false)]
     [ProtoClass(519774216)]
     [ProtoContract()]
-    public class GetIdxDbInfoForBSetReq : AppMsg.ProcessingInfoBase
+    public class GetIdxDbInfoForBSetReq : ProcessingInfoBase
     {
 
         /// <summary>

@@ -10,7 +10,7 @@ namespace AppMsg
 	[global::System.Xml.Serialization.XmlRootAttribute("App_GetInstancePropertiesResponse", Namespace = "", IsNullable = false)]
 	[global::XmlManagedMsg.ProtoContract]
 	[global::XmlManagedMsg.ProtoClass(509465567L)]
-	public class GetInstancePropertiesResponse : AppMsg.ProcessingInfoBase
+	public class GetInstancePropertiesResponse : ProcessingInfoBase
 	{
 		
 		/// <summary>

@@ -13,7 +13,7 @@ namespace AppMsg {
   [System.Xml.Serialization.XmlRootAttribute("App_GetQueryListForAlertsReq", Namespace="", IsNullable=false)]
   [ProtoContract]
   [ProtoClass(511816398)]
-  public class GetQueryListForAlertsReq : AppMsg.ProcessingInfoBase {
+  public class GetQueryListForAlertsReq : ProcessingInfoBase {
     private bool listOptionsFieldSpecified = false;
     private bool externalQueryEntityFieldSpecified = false;
     private bool queryIdFieldSpecified = false;

@@ -8,7 +8,7 @@ namespace AppMsg {
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(515155872)]
     [System.Xml.Serialization.XmlRootAttribute("App_GetQueryListForAlertsResp", Namespace="", IsNullable=false)]
-    public class GetQueryListForAlertsResp : XmlManagedMsg.ProcessingInfoBase {
+    public class GetQueryListForAlertsResp : ProcessingInfoBase {
         
         /// <summary>
         /// Backing fields. Whether each one was ever assigned is tracked by the matching

@@ -1,6 +1,5 @@
 using AppMsg;
 using CvEntitiesMsg;
-using HttpMsg;
 using System;
 using System.Collections.Generic;
 using System.Xml.Schema;

@@ -5,7 +5,7 @@ namespace AppMsg {
         [XmlManagedMsg.ProtoContract()]
         [XmlManagedMsg.ProtoClass(503697781)]
         [System.Xml.Serialization.XmlRootAttribute("App_GetRFCDetailsReq", Namespace="", IsNullable=false)]
-        public class GetRFCDetailsReq : AppMsg.ProcessingInfoBase {
+        public class GetRFCDetailsReq : ProcessingInfoBase {
             
             /// <remarks/>
             private int copyPrecedenceField;

@@ -9,7 +9,7 @@ namespace AppMsg
     /// </summary>
     [System.Xml.Serialization.XmlRootAttribute("App_GetReplicationStoragePolicyCopyListReq", Namespace="", IsNullable=false)]
     [System.SerializableAttribute()] [XmlManagedMsg.ProtoContract()] [XmlManagedMsg.ProtoClass(504757492)]
-    public class GetReplicationStoragePolicyCopyListReq : AppMsg.ProcessingInfoBase {
+    public class GetReplicationStoragePolicyCopyListReq : ProcessingInfoBase {
         public GetReplicationStoragePolicyCopyListReq() {
         }
         

@@ -9,7 +9,7 @@ namespace AppMsg
     /// </summary>
     [System.Xml.Serialization.XmlRootAttribute("App_GetReplicationStoragePolicyCopyListResp", Namespace="", IsNullable=false)]
     [System.SerializableAttribute()] [XmlManagedMsg.ProtoContract()] [XmlManagedMsg.ProtoClass(514433594)]
-    public class GetReplicationStoragePolicyCopyListResp : AppMsg.ProcessingInfoBase {
+    public class GetReplicationStoragePolicyCopyListResp : ProcessingInfoBase {
         public GetReplicationStoragePolicyCopyListResp() {
         }
         

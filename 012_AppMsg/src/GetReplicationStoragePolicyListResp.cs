@@ -9,7 +9,7 @@ namespace AppMsg
     /// </summary>
     [System.Xml.Serialization.XmlRootAttribute("App_GetReplicationStoragePolicyListResp", Namespace="", IsNullable=false)]
     [System.SerializableAttribute()] [XmlManagedMsg.ProtoContract()] [XmlManagedMsg.ProtoClass(518747941)]
-    public class GetReplicationStoragePolicyListResp : AppMsg.ProcessingInfoBase {
+    public class GetReplicationStoragePolicyListResp : ProcessingInfoBase {
         public GetReplicationStoragePolicyListResp() {
         }
         

@@ -12,7 +12,7 @@ namespace AppMsg
     [System.Xml.Serialization.XmlRootAttribute("App_GetSNMPV3ConfigReq", Namespace="", IsNullable=false)]
     [ProtoContract]
     [ProtoClass(506129899)]
-    public class GetSNMPV3ConfigReq : AppMsg.ProcessingInfoBase
+    public class GetSNMPV3ConfigReq : ProcessingInfoBase
     {
         public override XmlManagedMsg.Cdef getClassDef() { return new XmlManagedMsg.Cdef("GetSNMPV3ConfigReq", "AppMsg", 506129899); }
         public override bool getFieldValue(int fieldId, ref object fieldValue) {

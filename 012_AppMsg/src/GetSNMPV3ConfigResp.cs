@@ -10,7 +10,7 @@ namespace AppMsg
     [System.Xml.Serialization.XmlRootAttribute("App_GetSNMPV3ConfigResp", Namespace="", IsNullable=false)]
     [ProtoContract]
     [ProtoClass(506646563)]
-    public class GetSNMPV3ConfigResp : AppMsg.ProcessingInfoBase
+    public class GetSNMPV3ConfigResp : ProcessingInfoBase
     {
         private System.Collections.Generic.List<AppMsg.SNMPV3Info> snmv3InfoListField;
         /// <summary>

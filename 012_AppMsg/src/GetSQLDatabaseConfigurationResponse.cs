@@ -6,7 +6,7 @@ namespace AppMsg
 
   [System.Xml.Serialization.XmlRootAttribute("App_GetSQLDatabaseConfigurationResponse", Namespace="", IsNullable=false)]
   [System.Serializable, XmlManagedMsg.ProtoContract, XmlManagedMsg.ProtoClass(508187844)]
-  public partial class GetSQLDatabaseConfigurationResponse : XmlManagedMsg.ProcessingInfoBase {
+  public partial class GetSQLDatabaseConfigurationResponse : ProcessingInfoBase {
       
       /// <summary>
       /// The field ids 14032348 and 11228817 must agree across ProtoMember, getFieldValue,

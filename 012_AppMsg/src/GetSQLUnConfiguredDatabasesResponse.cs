@@ -6,7 +6,6 @@ namespace AppMsg {
 	using System.Xml.Serialization;
 	using System.Collections.Generic;
 	using XmlManagedMsg;
-	using XmlManagedMsg.Helper;
 
 	 
 	[Serializable()]

@@ -13,7 +13,7 @@ namespace AppMsg
 	[XmlManagedMsg.ProtoClass(519970037)]
 	[XmlManagedMsg.ProtoContract]
 
-	public class GetSqlClientAndInstanceReq : XmlManagedMsg.ProcessingInfoBase
+	public class GetSqlClientAndInstanceReq : ProcessingInfoBase
 	{
 		private OSType osTypeField;
 		private MSSQLSPOperationType operationTypeField;

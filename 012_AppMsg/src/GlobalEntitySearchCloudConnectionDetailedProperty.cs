@@ -9,7 +9,7 @@ namespace AppMsg
 	[XmlManagedMsg.ProtoContractAttribute()]
 	[XmlManagedMsg.ProtoClassAttribute(504956682)]
 	[System.Xml.Serialization.XmlRootAttribute("App_GlobalEntitySearchCloudConnectionDetailedProperty", Namespace="", IsNullable=false)]
-	public class GlobalEntitySearchCloudConnectionDetailedProperty : AppMsg.ProcessingInfoBase	{
+	public class GlobalEntitySearchCloudConnectionDetailedProperty : ProcessingInfoBase	{
 		private AppMsg.CloudConnectionDetails cloudConnectionsField;
 		[System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
 		[XmlManagedMsg.ProtoMemberAttribute(10462176)]

@@ -9,7 +9,7 @@ namespace AppMsg
 	[XmlManagedMsg.ProtoContractAttribute()]
 	[XmlManagedMsg.ProtoClassAttribute(507462984)]
 	[System.Xml.Serialization.XmlRootAttribute("App_GlobalEntitySearchCommcellGroupDetailedProperty", Namespace="", IsNullable=false)]
-	public class GlobalEntitySearchCommcellGroupDetailedProperty : AppMsg.ProcessingInfoBase	{
+	public class GlobalEntitySearchCommcellGroupDetailedProperty : ProcessingInfoBase	{
 		private AppMsg.ServerGroup groupsField;
 		[System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
 		[XmlManagedMsg.ProtoMemberAttribute(4053460)]

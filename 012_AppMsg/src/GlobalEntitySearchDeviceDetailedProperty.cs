@@ -11,7 +11,7 @@ namespace AppMsg {
 [ProtoContract]
 [ProtoClass(504729993L)]
 [XmlRoot(ElementName="App_GlobalEntitySearchDeviceDetailedProperty", Namespace="", IsNullable=false)]
-public class GlobalEntitySearchDeviceDetailedProperty  : AppMsg.ProcessingInfoBase {
+public class GlobalEntitySearchDeviceDetailedProperty  : ProcessingInfoBase {
 
     private LapTopClientInfo clientsFileSystemField;
 

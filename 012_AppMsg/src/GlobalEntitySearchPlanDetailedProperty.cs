@@ -11,7 +11,7 @@ namespace AppMsg {
 [ProtoContract]
 [ProtoClass(505887708L)]
 [XmlRoot(ElementName="App_GlobalEntitySearchPlanDetailedProperty", Namespace="", IsNullable=false)]
-public class GlobalEntitySearchPlanDetailedProperty  : AppMsg.ProcessingInfoBase {
+public class GlobalEntitySearchPlanDetailedProperty  : ProcessingInfoBase {
 
     private CvEntitiesMsg.PlanEntity planField;
 

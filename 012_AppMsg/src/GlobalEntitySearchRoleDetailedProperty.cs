@@ -11,7 +11,7 @@ namespace AppMsg {
 [ProtoContract]
 [ProtoClass(515241769L)]
 [XmlRoot(ElementName="App_GlobalEntitySearchRoleDetailedProperty", Namespace="", IsNullable=false)]
-public class GlobalEntitySearchRoleDetailedProperty  : AppMsg.ProcessingInfoBase {
+public class GlobalEntitySearchRoleDetailedProperty  : ProcessingInfoBase {
 
     private CvEntitiesMsg.RoleEntity roleField;
 

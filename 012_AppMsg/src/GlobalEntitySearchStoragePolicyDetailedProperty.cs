@@ -12,7 +12,7 @@ namespace AppMsg {
 [ProtoContract]
 [ProtoClass(514740260L)]
 [XmlRoot(ElementName="App_GlobalEntitySearchStoragePolicyDetailedProperty", Namespace="", IsNullable=false)]
-public class GlobalEntitySearchStoragePolicyDetailedProperty  : AppMsg.ProcessingInfoBase {
+public class GlobalEntitySearchStoragePolicyDetailedProperty  : ProcessingInfoBase {
 
 
     public override Cdef getClassDef()

@@ -11,7 +11,7 @@ namespace AppMsg {
 [ProtoContract]
 [ProtoClass(518527102L)]
 [XmlRoot(ElementName="App_GlobalEntitySearchUserDetailedProperty", Namespace="", IsNullable=false)]
-public class GlobalEntitySearchUserDetailedProperty  : AppMsg.ProcessingInfoBase {
+public class GlobalEntitySearchUserDetailedProperty  : ProcessingInfoBase {
 
     private UserInfo usersField;
 

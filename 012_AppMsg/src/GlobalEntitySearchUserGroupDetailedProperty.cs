@@ -11,7 +11,7 @@ namespace AppMsg {
 [ProtoContract]
 [ProtoClass(505696523L)]
 [XmlRoot(ElementName="App_GlobalEntitySearchUserGroupDetailedProperty", Namespace="", IsNullable=false)]
-public class GlobalEntitySearchUserGroupDetailedProperty  : AppMsg.ProcessingInfoBase {
+public class GlobalEntitySearchUserGroupDetailedProperty  : ProcessingInfoBase {
 
     private GroupInfo userGroupsField;
 

@@ -3,7 +3,6 @@ using System.Xml;
 using System.Xml.Serialization;
 using System.Collections.Generic;
 using XmlManagedMsg;
-using CvTypes;
 using CvEntitiesMsg;
 
 namespace AppMsg

@@ -9,7 +9,7 @@ namespace AppMsg {
     [XmlManagedMsg.ProtoContractAttribute()]
     [XmlManagedMsg.ProtoClassAttribute(517507592)]
     [System.Xml.Serialization.XmlRootAttribute("App_GlobalGoogleDashboardResp", Namespace="", IsNullable=false)]
-    public class GlobalGoogleDashboardResp : XmlManagedMsg.ProcessingInfoBase {
+    public class GlobalGoogleDashboardResp : ProcessingInfoBase {
         
         /// <summary>
         /// Each value field is paired with a Specified flag. The flag starts false and becomes true

@@ -9,7 +9,7 @@ namespace AppMsg
 [System.Xml.Serialization.XmlRootAttribute("App_GlobalUserGroupSecurityAssociationList", Namespace="", IsNullable=false)]
 [XmlManagedMsg.ProtoContract()]
 [XmlManagedMsg.ProtoClass((long)518032686)]
-public class GlobalUserGroupSecurityAssociationList: XmlManagedMsg.ProcessingInfoBase {
+public class GlobalUserGroupSecurityAssociationList: ProcessingInfoBase {
     
     private System.Collections.Generic.List<GlobalUserGroupSecurityAssociation> associationsField;
     

@@ -14,7 +14,7 @@ namespace AppMsg {
   [XmlManagedMsg.ProtoContract]
   [XmlManagedMsg.ProtoClass(519695406L)]
   [System.Xml.Serialization.XmlRoot("App_GranADProperties", Namespace = "", IsNullable = false)]
-  public class GranADProperties : CommonMsg.ProcessingInfoBase {
+  public class GranADProperties : ProcessingInfoBase {
     private int credentialAssocIdField;
     private UserPassword granularADAccountField;
     private CredentialEntity granularADCredentialField;

@@ -14,7 +14,7 @@ namespace AppMsg
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(507791516)]
     [System.Xml.Serialization.XmlRootAttribute("App_GroupAssociationReq", Namespace="", IsNullable=false)]
-    public class GroupAssociationReq : AppMsg.ProcessingInfoBase {
+    public class GroupAssociationReq : ProcessingInfoBase {
         
         private System.Collections.Generic.List<GroupAssociation> groupAssocField;
         

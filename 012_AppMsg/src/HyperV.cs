@@ -3,7 +3,6 @@ using System.Xml.Serialization;
 using System.Xml.Schema;
 using System.Collections.Generic;
 using CommonMsg;
-using ProcessingMsg;
 using AppMsg;
 using XmlManagedMsg;
 
@@ -13,7 +12,7 @@ namespace AppMsg
     [ProtoContract]
     [ProtoClass(515537802)]
     [XmlRootAttribute("App_HyperV", Namespace = "", IsNullable = false)]
-    public partial class HyperV : AppMsg.ProcessingInfoBase
+    public partial class HyperV : ProcessingInfoBase
     {
 
     /// <summary>

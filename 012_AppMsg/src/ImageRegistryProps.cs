@@ -14,7 +14,7 @@ namespace AppMsg
     [XmlRoot("App_ImageRegistryProps", Namespace = "", IsNullable = false)]
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(512742840)]
-    public class ImageRegistryProps : AppMsg.ProcessingInfoBase
+    public class ImageRegistryProps : ProcessingInfoBase
     {
 
         private string imageRegistryUrlField;

@@ -16,7 +16,7 @@ namespace AppMsg {
     [System.Xml.Serialization.XmlRootAttribute("App_IndexDbInfo", Namespace="", IsNullable=false)]
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(517262750)]
-    public class IndexDbInfo : AppMsg.ProcessingInfoBase {
+    public class IndexDbInfo : ProcessingInfoBase {
         
         /// <summary>
         /// Each value field is paired with a Specified flag. The flag starts false and is set only

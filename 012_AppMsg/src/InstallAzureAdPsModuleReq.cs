@@ -13,7 +13,7 @@ namespace AppMsg {
     [System.Xml.Serialization.XmlRootAttribute("App_InstallAzureAdPsModuleReq", Namespace="", IsNullable=false)]
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(509275704)]
-    public class InstallAzureAdPsModuleReq : XmlManagedMsg.ProcessingInfoBase {
+    public class InstallAzureAdPsModuleReq : ProcessingInfoBase {
         
         private CvEntitiesMsg.ClientEntity destMachineField;
         

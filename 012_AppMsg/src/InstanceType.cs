@@ -11,7 +11,7 @@ namespace AppMsg {
     [ProtoContract()]
     [ProtoClass(517183887L)]
     [System.SerializableAttribute()]
-    public class InstanceType : XmlManagedMsg.ProcessingInfoBase {
+    public class InstanceType : ProcessingInfoBase {
         
         /// <summary>
         /// Both fields are plain ints and the setters accept any value, so the 0–3 and 0–12 ranges

@@ -10,7 +10,7 @@ namespace AppMsg
     [global::System.Xml.Serialization.XmlRootAttribute("App_JiraAppProjectSubclientInfo", Namespace="", IsNullable=false)]
     [global::XmlManagedMsg.ProtoContract()]
     [global::XmlManagedMsg.ProtoClass((long)512285395)]
-    public class JiraAppProjectSubclientInfo : global::AppMsg.ProcessingInfoBase
+    public class JiraAppProjectSubclientInfo : ProcessingInfoBase
     {
         
         /// <summary>

@@ -7,7 +7,7 @@ namespace AppMsg
      XmlManagedMsg.ProtoContract,
      XmlManagedMsg.ProtoClass(516282944),
     ]
-    public class KeyValueInfo : AppMsg.ProcessingInfoBase
+    public class KeyValueInfo : ProcessingInfoBase
     {
         public KeyValueInfo ()
         {

@@ -12,7 +12,7 @@ namespace AppMsg
     [System.Xml.Serialization.XmlRootAttribute("App_LapTopContentList", Namespace="", IsNullable=false)]
     [XmlManagedMsg.ProtoClass(506717821)]
     [XmlManagedMsg.ProtoContract()]
-    public class LapTopContentList : AppMsg.ProcessingInfoBase
+    public class LapTopContentList : ProcessingInfoBase
     {
         private System.Collections.Generic.List<AppMsg.AttributeInfoEx> contentField;
 

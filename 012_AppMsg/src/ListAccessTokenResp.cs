@@ -11,7 +11,7 @@ namespace AppMsg {
     [ProtoContract()]
     [ProtoClass(514383815L)]
     [System.SerializableAttribute()]
-    public class ListAccessTokenResp : XmlManagedMsg.ProcessingInfoBase {
+    public class ListAccessTokenResp : ProcessingInfoBase {
         
         /// <summary>
         /// This is null until assigned. No list is created up front, so a caller must assign a list

@@ -12,7 +12,7 @@ namespace AppMsg {
   [XmlManagedMsg.ProtoContract]
   [XmlManagedMsg.ProtoClass(516928313L)]
   [System.Xml.Serialization.XmlRoot("App_LotusNotesDocProperties", Namespace = "", IsNullable = false)]
-  public class LotusNotesDocProperties : CommonMsg.ProcessingInfoBase {
+  public class LotusNotesDocProperties : ProcessingInfoBase {
     private string restoreToRecoveredItemsField;
     /// <summary>
     /// Set only by the property setter and never cleared, so a null assignment still counts as set.

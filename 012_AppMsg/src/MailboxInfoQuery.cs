@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Xml.Serialization;
 using System.Runtime.CompilerServices;
 using XmlManagedMsg;
-using XmlManagedMsg.Collections.Generic;
 using AppMsg;
 
 

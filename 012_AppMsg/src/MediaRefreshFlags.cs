@@ -19,7 +19,7 @@ namespace AppMsg
     [XmlManagedMsg.ProtoContract]
     [XmlManagedMsg.ProtoClass(513624656)]
     [System.Xml.Serialization.XmlRootAttribute("App_MediaRefreshFlags", Namespace="", IsNullable=false)]
-    public class MediaRefreshFlags : AppMsg.ProcessingInfoBase
+    public class MediaRefreshFlags : ProcessingInfoBase
     {
         
         private int reservedIntField;

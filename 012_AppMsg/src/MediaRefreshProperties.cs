@@ -18,7 +18,7 @@ namespace AppMsg
     [XmlManagedMsg.ProtoContract]
     [XmlManagedMsg.ProtoClass(505358090)]
     [System.Xml.Serialization.XmlRootAttribute("App_MediaRefreshProperties", Namespace="", IsNullable=false)]
-    public class MediaRefreshProperties : AppMsg.ProcessingInfoBase
+    public class MediaRefreshProperties : ProcessingInfoBase
     {
         
         private MonthsDays monthsBeforeMediaAgedField;

@@ -13,7 +13,7 @@ namespace AppMsg
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(508274600)]
     [System.Xml.Serialization.XmlRootAttribute("App_GetActionsRequest", Namespace="", IsNullable=false)]
-    public class GetActionsRequest : AppMsg.ProcessingInfoBase
+    public class GetActionsRequest : ProcessingInfoBase
     {
         /// <summary>
         /// Request with two optional reference fields, commcell (tag 1495662) and action (tag
@@ -386,7 +386,7 @@ namespace AppMsg
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(508625480)]
     [System.Xml.Serialization.XmlRootAttribute("App_GetActionsResponse", Namespace="", IsNullable=false)]
-    public class GetActionsResponse : AppMsg.ProcessingInfoBase
+    public class GetActionsResponse : ProcessingInfoBase
     {
         /// <summary>
         /// Response with one repeated field, actions, tag 12601597. That tag falls in case 7

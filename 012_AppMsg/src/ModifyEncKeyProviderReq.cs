@@ -11,7 +11,7 @@ namespace AppMsg {
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(508299982)]
     [System.Xml.Serialization.XmlRootAttribute("App_ModifyEncKeyProviderReq", Namespace="", IsNullable=false)]
-    public class ModifyEncKeyProviderReq : XmlManagedMsg.ProcessingInfoBase {
+    public class ModifyEncKeyProviderReq : ProcessingInfoBase {
         
         private EncKeyProvider keyProviderField;
         

@@ -10,7 +10,7 @@ namespace AppMsg {
   [ProtoContract()]
   [ProtoClass(506668442)]
   [System.Xml.Serialization.XmlRootAttribute("App_MongoDBAtlasBackupObject", Namespace="", IsNullable=false)]
-  public class MongoDBAtlasBackupObject : AppMsg.ProcessingInfoBase {
+  public class MongoDBAtlasBackupObject : ProcessingInfoBase {
     private System.Collections.Generic.List<string> clusterNamesListField;
     private string projectIdField;
     /// <summary>

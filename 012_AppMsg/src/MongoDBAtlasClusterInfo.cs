@@ -11,7 +11,7 @@ namespace AppMsg {
   [ProtoContract()]
   [ProtoClass(519880879)]
   [System.Xml.Serialization.XmlRootAttribute("App_MongoDBAtlasClusterInfo", Namespace="", IsNullable=false)]
-  public class MongoDBAtlasClusterInfo : AppMsg.ProcessingInfoBase {
+  public class MongoDBAtlasClusterInfo : ProcessingInfoBase {
     private string targetOrgIdField;
     /// <summary>
     /// Zero is both the initial value and the declared DefaultValue. A zero that was set on purpose

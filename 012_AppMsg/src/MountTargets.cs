@@ -15,7 +15,7 @@ namespace AppMsg
     [XmlManagedMsg.ProtoContract()]
     [Serializable()]
     [XmlRootAttribute("App_MountTargets", Namespace="", IsNullable=false)]
-    public class MountTargets : XmlManagedMsg.ProcessingInfoBase
+    public class MountTargets : ProcessingInfoBase
     {
             /// <summary>
             /// Each flag turns true in its property setter, even when null is assigned, and nothing

@@ -18,7 +18,7 @@ namespace AppMsg
 [XmlManagedMsg.ProtoClass(504866976)]
 [System.SerializableAttribute()]
 [System.Xml.Serialization.XmlRootAttribute("App_MountPathConfig", Namespace="", IsNullable=false)]
-public class MountPathConfig : AppMsg.ProcessingInfoBase {
+public class MountPathConfig : ProcessingInfoBase {
     
     
     private int fullTimestampField;
@@ -580,7 +580,7 @@ public class MountPathConfig : AppMsg.ProcessingInfoBase {
 [XmlManagedMsg.ProtoClass(511825595)]
 [System.SerializableAttribute()]
 [System.Xml.Serialization.XmlRootAttribute("App_SubclientToMountPaths", Namespace="", IsNullable=false)]
-public class SubclientToMountPaths : AppMsg.ProcessingInfoBase {
+public class SubclientToMountPaths : ProcessingInfoBase {
 
     private CvEntitiesMsg.SubClientEntity subClientField;
 
@@ -923,7 +923,7 @@ public class SubclientToMountPaths : AppMsg.ProcessingInfoBase {
 [XmlManagedMsg.ProtoClass(512857979)]
 [System.SerializableAttribute()]
 [System.Xml.Serialization.XmlRootAttribute("App_GetMountPathListForSubclientsResp", Namespace="", IsNullable=false)]
-public class GetMountPathListForSubclientsResp : AppMsg.ProcessingInfoBase {
+public class GetMountPathListForSubclientsResp : ProcessingInfoBase {
     private System.Collections.Generic.List<AppMsg.SubclientToMountPaths> subclientMountPathsField;
 
 
@@ -1186,7 +1186,7 @@ public class GetMountPathListForSubclientsResp : AppMsg.ProcessingInfoBase {
 [XmlManagedMsg.ProtoClass(503784740)]
 [System.SerializableAttribute()]
 [System.Xml.Serialization.XmlRootAttribute("App_AdvancedIndexingPreProcessRequestEx", Namespace="", IsNullable=false)]
-public class AdvancedIndexingPreProcessRequestEx : AppMsg.ProcessingInfoBase {
+public class AdvancedIndexingPreProcessRequestEx : ProcessingInfoBase {
 
     private string roleNameField;
 

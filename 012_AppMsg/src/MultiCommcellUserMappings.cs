@@ -4,7 +4,6 @@ using System.Collections.Generic;
 namespace AppMsg {
   using System.Xml.Serialization;
   using XmlManagedMsg;
-  using XmlManagedMsg.IO;
   using System.Xml;
 
   /// <summary>

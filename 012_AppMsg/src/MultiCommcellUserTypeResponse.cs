@@ -12,7 +12,7 @@ namespace AppMsg
 [System.Xml.Serialization.XmlRootAttribute("App_MultiCommcellUserTypeResponse", Namespace="", IsNullable=false)]
 [ProtoContract]
 [ProtoClass(519642573)]
-public class MultiCommcellUserTypeResponse : AppMsg.ProcessingInfoBase 
+public class MultiCommcellUserTypeResponse : ProcessingInfoBase 
 {
 	private string metallicCompanyField;
 	private MirageUserType mirageUserTypeField;

@@ -6,7 +6,7 @@ namespace AppMsg {
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(516760268)]
     [System.Xml.Serialization.XmlRootAttribute("App_MySqlSubclientProp", Namespace = "", IsNullable = false)]
-    public class MySqlSubclientProp : AppMsg.ProcessingInfoBase {
+    public class MySqlSubclientProp : ProcessingInfoBase {
         
         /// <summary>
         /// Backing field; the public property setter also marks it as set, so assign through the

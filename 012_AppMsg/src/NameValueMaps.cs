@@ -8,7 +8,7 @@ namespace AppMsg {
      XmlManagedMsg.ProtoClass(((long)(509635901L))), 
      System.Xml.Serialization.XmlRootAttribute("App_NameValueMaps", Namespace="", IsNullable=false), 
      XmlManagedMsg.ProtoContract()]
-    public class NameValueMaps : AppMsg.ProcessingInfoBase {
+    public class NameValueMaps : ProcessingInfoBase {
         
         private System.Collections.Generic.List<NameValueMap> nameValuesField;
         

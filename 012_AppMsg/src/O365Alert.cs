@@ -14,7 +14,7 @@ namespace AppMsg {
     [System.Xml.Serialization.XmlRootAttribute("App_O365Alert", Namespace="", IsNullable=false)]
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(516039577)]
-    public class O365Alert : XmlManagedMsg.ProcessingInfoBase {
+    public class O365Alert : ProcessingInfoBase {
         
         private O365AlertLevel alertLevelField;
         

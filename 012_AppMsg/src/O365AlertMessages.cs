@@ -13,7 +13,7 @@ namespace AppMsg {
     [System.Xml.Serialization.XmlRootAttribute("App_O365AlertMessages", Namespace="", IsNullable=false)]
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(505733125)]
-    public class O365AlertMessages : XmlManagedMsg.ProcessingInfoBase {
+    public class O365AlertMessages : ProcessingInfoBase {
         
         private System.Collections.Generic.List<O365Alert> messagesField;
         

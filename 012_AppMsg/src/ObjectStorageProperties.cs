@@ -14,7 +14,7 @@ namespace AppMsg {
 [XmlRootAttribute("App_ObjectStorageProperties", Namespace ="", IsNullable=false)]
 [ProtoContract]
 [ProtoClass(515410031)]
-public class ObjectStorageProperties : AppMsg.ProcessingInfoBase {
+public class ObjectStorageProperties : ProcessingInfoBase {
     private AppMsg.CloudFilePath jobResultsDirectoryField;
     /// <summary>
     /// Records whether jobResultsDirectory was ever assigned. It starts false and no code in this

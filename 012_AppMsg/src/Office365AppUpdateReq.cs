@@ -5,7 +5,6 @@ using System.Collections.Generic;
 
 namespace AppMsg {
     using XmlManagedMsg;
-using XmlManagedMsg.Helper;
 using System.Xml.Serialization;
 using System.Xml.Schema;
 

@@ -14,7 +14,7 @@ namespace AppMsg
         [ProtoContract()]
         [ProtoClass((Int64)507793713)]
         [System.Xml.Serialization.XmlRootAttribute("App_Office365ClientDetailsResp", Namespace="", IsNullable=false)]
-	public class Office365ClientDetailsResp : AppMsg.ProcessingInfoBase
+	public class Office365ClientDetailsResp : ProcessingInfoBase
 	{
 		
 		private Office365ClientType clientTypeField;

@@ -1,6 +1,5 @@
 using System;
 using System.Xml.Serialization;
-using XmlManagedMsg.Helpers;
 using System.Collections.Generic;
 using XmlManagedMsg;
 using AppMsg;

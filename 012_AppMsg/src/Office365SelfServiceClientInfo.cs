@@ -2,7 +2,6 @@ namespace AppMsg {
     using System;
     using System.Collections.Generic;
     using XmlManagedMsg;
-    using XmlManagedMsg.Runtime;
     
     
     /// <summary>

@@ -14,7 +14,7 @@ namespace AppMsg
  XmlManagedMsg.ProtoContract(),
  XmlManagedMsg.ProtoClass(508718245),
  System.Xml.Serialization.XmlRoot("App_OpenVMSProperties", Namespace="", IsNullable=false)]
-public class OpenVMSProperties : AppMsg.ProcessingInfoBase
+public class OpenVMSProperties : ProcessingInfoBase
 {
     
     private BackupConfigurationNodes proxyClientsField;

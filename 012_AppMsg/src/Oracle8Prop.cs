@@ -6,7 +6,7 @@ namespace AppMsg {
   [ProtoContract()]
   [ProtoClass(520070365)]
   [XmlRootAttribute("App_Oracle8Prop", Namespace="", IsNullable=false)]
-  public class Oracle8Prop : AppMsg.ProcessingInfoBase {
+  public class Oracle8Prop : ProcessingInfoBase {
     bool isAutoDiscoveredEnabledField;
     CvEntitiesMsg.StoragePolicyEntity logStoragePolicyField;
     CvEntitiesMsg.StoragePolicyEntity dataStoragePolicyField;

@@ -16,7 +16,7 @@ namespace AppMsg
   [System.SerializableAttribute()]
   [XmlManagedMsg.ProtoContract()]
   [global::XmlManagedMsg.ProtoClass(505824995L)]
-  public class OracleCredentialInfo : AppMsg.ProcessingInfoBase
+  public class OracleCredentialInfo : ProcessingInfoBase
   {
     private string tenancyOCIDField;
     private string userOCIDField;

@@ -11,7 +11,7 @@ namespace AppMsg {
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(514971899)]
     [System.Xml.Serialization.XmlRootAttribute("App_OutlookAddinStoreProperties", Namespace="", IsNullable=false)]
-    public class OutlookAddinStoreProperties : XmlManagedMsg.ProcessingInfoBase {
+    public class OutlookAddinStoreProperties : ProcessingInfoBase {
         /// <summary>
         /// May be null. Reads through getFieldValue turn a null into an empty list that is reported
         /// as not set.

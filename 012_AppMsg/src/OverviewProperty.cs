@@ -12,7 +12,7 @@ namespace AppMsg
 [System.Xml.Serialization.XmlRootAttribute("App_OverviewProperty", Namespace="", IsNullable=false)]
 [ProtoContract]
 [ProtoClass(505473678)]
-public class OverviewProperty : AppMsg.ProcessingInfoBase 
+public class OverviewProperty : ProcessingInfoBase 
 {
 	private int PropertyCountField;
 	private string PropertyTypeField;

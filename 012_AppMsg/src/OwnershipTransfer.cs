@@ -10,7 +10,7 @@ namespace AppMsg{
 
 [System.Xml.Serialization.XmlRootAttribute("App_OwnershipTransfer", Namespace="", IsNullable=false)]
 
-public class OwnershipTransfer : AppMsg.ProcessingInfoBase
+public class OwnershipTransfer : ProcessingInfoBase
 {
 /// <summary>
 /// Each value field is paired with a Specified flag. The flag starts false and is set to true only

@@ -14,7 +14,7 @@ namespace AppMsg
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(504815059)]
     [XmlManagedMsg.DoNotAuditAttribute()]
-    public class PerformanceMode : global::AppMsg.ProcessingInfoBase
+    public class PerformanceMode : ProcessingInfoBase
     {
         
         /// <summary>

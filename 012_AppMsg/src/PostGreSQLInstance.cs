@@ -7,7 +7,7 @@ namespace AppMsg{
 	[XmlManagedMsg.ProtoClass(516388905L)]
 	[System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("App_PostGreSQLInstance", Namespace="", IsNullable=false)]
-	public class PostGreSQLInstance : AppMsg.ProcessingInfoBase {
+	public class PostGreSQLInstance : ProcessingInfoBase {
 		/// <summary>
 		/// Specified flags are written only by the matching property setter. Writing the backing
 		/// field directly bypasses them, and the field would then read as unset.

@@ -7,7 +7,7 @@ namespace AppMsg {
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(515441765)]
     [System.Xml.Serialization.XmlRootAttribute("App_QueryColumnDetailsOutput", Namespace="", IsNullable=false)]
-    public class QueryColumnDetailsOutput : XmlManagedMsg.ProcessingInfoBase {
+    public class QueryColumnDetailsOutput : ProcessingInfoBase {
         
         private System.Collections.Generic.List<XMLSchema> queryInputColumnsField;
         /// <summary>

@@ -14,7 +14,7 @@ namespace AppMsg
     [ProtoContract]
     [ProtoClass(520080483)]
     [System.Xml.Serialization.XmlRootAttribute("App_RACClientDetails", Namespace="", IsNullable=false)]
-    public class RACClientDetails : AppMsg.ProcessingInfoBase
+    public class RACClientDetails : ProcessingInfoBase
     {
         
         /// <summary>

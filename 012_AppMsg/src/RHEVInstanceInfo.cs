@@ -3,7 +3,6 @@ using System.Xml.Serialization;
 using System.Xml.Schema;
 using System.Collections.Generic;
 using CommonMsg;
-using ProcessingMsg;
 using AppMsg;
 using XmlManagedMsg;
 
@@ -13,7 +12,7 @@ namespace AppMsg
     [ProtoContract]
     [ProtoClass(503900650)]
     [XmlRootAttribute("App_RHEVInstanceInfo", Namespace = "", IsNullable = false)]
-    public partial class RHEVInstanceInfo : AppMsg.ProcessingInfoBase
+    public partial class RHEVInstanceInfo : ProcessingInfoBase
     {
 
     /// <summary>

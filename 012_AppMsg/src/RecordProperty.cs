@@ -6,9 +6,7 @@ namespace AppMsg {
   using ProtoService = XmlManagedMsg.ProtoService;
   using PrimitiveType = XmlManagedMsg.PrimitiveType;
   using LocaleMsgAttribute = XmlManagedMsg.LocaleMsgAttribute;
-  using CvServicesMsg = CvServicesMsg;
   using CvEntitiesMsg = CvEntitiesMsg;
-  using AppServicesMsg = AppServicesMsg;
   using AppMsg = AppMsg;
     
   

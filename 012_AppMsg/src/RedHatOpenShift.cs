@@ -16,7 +16,7 @@ namespace AppMsg
     [XmlRoot("App_RedHatOpenShift", Namespace = "", IsNullable = false)]
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(516649742)]
-    public class RedHatOpenShift : AppMsg.ProcessingInfoBase
+    public class RedHatOpenShift : ProcessingInfoBase
     {
 
         private CommonMsg.UserPassword credentialsField;

@@ -11,7 +11,7 @@ using System.Xml;
 [System .SerializableAttribute ()]
 [XmlManagedMsg .ProtoContract ()]
 [XmlManagedMsg .ProtoClass (517036827L)]
-public class RefTable : AppMsg .ProcessingInfoBase
+public class RefTable : ProcessingInfoBase
 {
 
     private string userNameField;

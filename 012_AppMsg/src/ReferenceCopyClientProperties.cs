@@ -5,9 +5,6 @@ using System.Xml;
 using System.Xml.Schema;
 using XmlManagedMsg;
 using CvEntitiesMsg;
-using BasicExceptionsMsg;
-using VorCuts;
-using RCNetMsg;
 using AppMsg;
 
 

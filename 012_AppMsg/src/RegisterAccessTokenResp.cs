@@ -11,7 +11,7 @@ namespace AppMsg {
     [ProtoContract()]
     [ProtoClass(503711522L)]
     [System.SerializableAttribute()]
-    public class RegisterAccessTokenResp : XmlManagedMsg.ProcessingInfoBase {
+    public class RegisterAccessTokenResp : ProcessingInfoBase {
         
         /// <summary>
         /// Each value field pairs with a private ...FieldSpecified flag. The public setters raise

@@ -9,7 +9,7 @@ namespace AppMsg
     [global::System.Xml.Serialization.XmlRootAttribute("App_RegistryKeyInfoList", Namespace="", IsNullable=false)]
     [global::XmlManagedMsg.ProtoContract()]
     [global::XmlManagedMsg.ProtoClass(510811470)]
-    public class RegistryKeyInfoList : global::AppMsg.ProcessingInfoBase
+    public class RegistryKeyInfoList : ProcessingInfoBase
     {
         private bool registryKeysFieldSpecified = false;
         private bool restartServicesFieldSpecified = false;

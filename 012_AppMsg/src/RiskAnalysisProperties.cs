@@ -14,7 +14,7 @@ namespace AppMsg {
 [XmlRootAttribute("App_RiskAnalysisProperties", Namespace ="", IsNullable=false)]
 [ProtoContract]
 [ProtoClass(507713150)]
-public class RiskAnalysisProperties : AppMsg.ProcessingInfoBase {
+public class RiskAnalysisProperties : ProcessingInfoBase {
     private System.Collections.Generic.List<CvEntitiesMsg.ClientEntity> contentAnalyzerClientField;
     private bool contentAnalyzerClientFieldSpecified = false;
     /// <summary>

@@ -13,7 +13,7 @@ namespace AppMsg {
     [System.Xml.Serialization.XmlRootAttribute("App_RunO365LicensingReq", Namespace="", IsNullable=false)]
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(510226062)]
-    public class RunO365LicensingReq : XmlManagedMsg.ProcessingInfoBase {
+    public class RunO365LicensingReq : ProcessingInfoBase {
         
         private AzureAdOperationType appTypeField;
         

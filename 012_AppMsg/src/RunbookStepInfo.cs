@@ -13,7 +13,7 @@ namespace AppMsg {
 	[ProtoContract]
 	[ProtoClass(512375182L)]
 	[XmlRoot("App_RunbookStepInfo",Namespace="", IsNullable=false)]
-	public class RunbookStepInfo : AppMsg.ProcessingInfoBase
+	public class RunbookStepInfo : ProcessingInfoBase
 	{
 		/// <summary>
 		/// Each backing field below has a matching FieldSpecified flag near the end of the class.

@@ -5,9 +5,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using XmlManagedMsg;
 using CvEntitiesMsg;
-using CvEnumsMsg;
-using SharedTypesMsg;
-using EEMsg;
 using AppMsg;
 
 namespace AppMsg {

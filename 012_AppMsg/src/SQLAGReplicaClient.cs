@@ -15,7 +15,7 @@
         [ProtoContract()]
         [ProtoClass(512018607)]
         [System.Xml.Serialization.XmlRootAttribute("App_SQLAGReplicaClient", Namespace="", IsNullable=false)]
-        public class SQLAGReplicaClient : AppMsg.ProcessingInfoBase
+        public class SQLAGReplicaClient : ProcessingInfoBase
         {
         
             private CvEntitiesMsg.GenericEntity replicaClientField;

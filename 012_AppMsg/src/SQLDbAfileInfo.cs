@@ -8,7 +8,7 @@ namespace AppMsg
     /// </summary>
     [global::System.Serializable()][XmlManagedMsg.ProtoContract()][XmlManagedMsg.ProtoClass((uint)511389247U)]
     [global::System.Xml.Serialization.XmlRootAttribute("App_SQLDbAfileInfo", Namespace="", IsNullable=false)]
-    public class SQLDbAfileInfo : AppMsg.ProcessingInfoBase
+    public class SQLDbAfileInfo : ProcessingInfoBase
     {
 		
 		private ulong aFileIdField;

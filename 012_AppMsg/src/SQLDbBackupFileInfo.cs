@@ -9,7 +9,7 @@ namespace AppMsg
 [System.Xml.Serialization.XmlRoot("App_SQLDbBackupFileInfo", Namespace = "", IsNullable = false)]
 [ProtoContract()]
 [ProtoClass(506344984)]
-public class SQLDbBackupFileInfo : AppMsg.ProcessingInfoBase
+public class SQLDbBackupFileInfo : ProcessingInfoBase
 {
     private const string msgModuleName = "AppMsg";
 

@@ -16,7 +16,7 @@ namespace AppMsg
     [SerializableAttribute()]
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(504562044L)]
-    public class SQLDbBackupInfo : AppMsg.ProcessingInfoBase
+    public class SQLDbBackupInfo : ProcessingInfoBase
     {
 
         /// <summary>

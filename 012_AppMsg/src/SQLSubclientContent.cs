@@ -6,7 +6,7 @@ namespace AppMsg
 
   [System.Xml.Serialization.XmlRootAttribute("App_SQLSubclientContent", Namespace="", IsNullable=false)]
   [System.Serializable, XmlManagedMsg.ProtoContract, XmlManagedMsg.ProtoClass(504488380)]
-  public partial class SQLSubclientContent : XmlManagedMsg.ProcessingInfoBase {
+  public partial class SQLSubclientContent : ProcessingInfoBase {
       
       /// <summary>
       /// The field ids 4600302 and 2720183 must agree across ProtoMember, getFieldValue,

@@ -6,7 +6,7 @@ namespace AppMsg
 
   [System.Xml.Serialization.XmlRootAttribute("App_SRFiler", Namespace="", IsNullable=false)]
   [System.Serializable, XmlManagedMsg.ProtoContract, XmlManagedMsg.ProtoClass(513696599)]
-  public partial class SRFiler : XmlManagedMsg.ProcessingInfoBase {
+  public partial class SRFiler : ProcessingInfoBase {
       
       /// <summary>
       /// The field ids 8748577 and 16619235 must agree across ProtoMember, getFieldValue,

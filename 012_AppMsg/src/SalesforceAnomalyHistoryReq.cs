@@ -9,7 +9,7 @@ namespace AppMsg
 	[System.Xml.Serialization.XmlRootAttribute("App_SalesforceAnomalyHistoryReq", Namespace="", IsNullable=false)]
 	[XmlManagedMsg.ProtoContractAttribute()]
 	[XmlManagedMsg.ProtoClassAttribute(506543886)]
-	public partial class SalesforceAnomalyHistoryReq : XmlManagedMsg.ProcessingInfoBase
+	public partial class SalesforceAnomalyHistoryReq : ProcessingInfoBase
 	{	
 			/// <summary>
 			/// Same pattern as the other message types: each field has a Specified flag that its

@@ -9,7 +9,7 @@ namespace AppMsg
 	[System.Xml.Serialization.XmlRootAttribute("App_SalesforceAnomalyStats", Namespace="", IsNullable=false)]
 	[XmlManagedMsg.ProtoContractAttribute()]
 	[XmlManagedMsg.ProtoClassAttribute(511832699)]
-	public partial class SalesforceAnomalyStats : XmlManagedMsg.ProcessingInfoBase
+	public partial class SalesforceAnomalyStats : ProcessingInfoBase
 	{	
 			/// <summary>
 			/// Each value field is paired with a Specified flag. The flag records whether the value

@@ -8,7 +8,6 @@ namespace AppMsg
     using System.Xml;
     using System.Collections.Generic;
     using XmlManagedMsg;
-    using XmlManagedMsg.Runtime.TraceUtilities;
     
     
     /// <remarks/>

@@ -12,7 +12,7 @@ namespace AppMsg {
 	[ProtoClass(503621908L)]
 	[ProtoContract()]
 	[XmlRootAttribute("App_SecurityAssociationProperties", Namespace="", IsNullable=false)]
-	public class SecurityAssociationProperties : AppMsg.ProcessingInfoBase {
+	public class SecurityAssociationProperties : ProcessingInfoBase {
 		
 		/// <summary>
         /// Indicates if the user logged in to the system is allowed to grant the selected role to all users, or only to a limited group.

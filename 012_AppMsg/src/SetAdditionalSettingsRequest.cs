@@ -12,7 +12,7 @@ namespace AppMsg {
 	[ProtoContract]
 	[ProtoClass(512690083)]
 	[XmlRootAttribute("App_SetAdditionalSettingsRequest", Namespace="", IsNullable=false)]
-	public class SetAdditionalSettingsRequest : AppMsg.ProcessingInfoBase {
+	public class SetAdditionalSettingsRequest : ProcessingInfoBase {
 		
 		private System.Collections.Generic.List<AppMsg.AdditionalSettingsInfo> additionalSettingsField;
 		

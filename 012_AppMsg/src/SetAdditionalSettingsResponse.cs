@@ -12,7 +12,7 @@ namespace AppMsg {
 	[ProtoContract]
 	[ProtoClass(511287725)]
 	[XmlRootAttribute("App_SetAdditionalSettingsResponse", Namespace="", IsNullable=false)]
-	public class SetAdditionalSettingsResponse : AppMsg.ProcessingInfoBase {
+	public class SetAdditionalSettingsResponse : ProcessingInfoBase {
 		
 		/// <summary>
 		/// Lists one entry per key that produced a warning, next to an optional error result.

@@ -16,7 +16,7 @@ namespace AppMsg {
     [ProtoClass((int) 514793499L)]
     [XmlRoot("App_SetClientGroupCloudVMManagementInfoResp", Namespace="", IsNullable=false)]
     [global::System.SerializableAttribute()]
-    public class SetClientGroupCloudVMManagementInfoResp: AppMsg.ProcessingInfoBase {
+    public class SetClientGroupCloudVMManagementInfoResp: ProcessingInfoBase {
         private List<string> commonProxyField;
         private List<string> commonMAField;
         private int errorCodeField;

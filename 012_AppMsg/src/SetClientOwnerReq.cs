@@ -13,7 +13,7 @@ namespace AppMsg {
 	[System.Xml.Serialization.XmlRootAttribute("App_SetClientOwnerReq", Namespace="", IsNullable=false)]
 	[ProtoContract()]
 	[XmlManagedMsg.ProtoClass(503463608L)]
-	public class SetClientOwnerReq : AppMsg.ProcessingInfoBase {
+	public class SetClientOwnerReq : ProcessingInfoBase {
 		
 		/// <summary>
 		/// Only the setter raises clientOwnersFieldSpecified, so assigning null still counts as

@@ -6,7 +6,7 @@ namespace AppMsg
     [XmlManagedMsg.ProtoContract]
     [XmlManagedMsg.ProtoClass(517676976)]
     [System.Xml.Serialization.XmlRootAttribute("App_SetCloudServiceDetailsResp", Namespace="", IsNullable=false)]
-    public class SetCloudServiceDetailsResp : global::AppMsg.ProcessingInfoBase
+    public class SetCloudServiceDetailsResp : ProcessingInfoBase
     {
         private AppMsg.GenericEntityResponse errorField;
 

@@ -14,7 +14,7 @@ namespace AppMsg
     [XmlRootAttribute("App_SetIdxSrvrForDbReq", Namespace = "", IsNullable = false)]
     [ProtoClass(514247981)]
     [ProtoContract()]
-    public class SetIdxSrvrForDbReq : AppMsg.ProcessingInfoBase
+    public class SetIdxSrvrForDbReq : ProcessingInfoBase
     {
 
         /// <summary>

@@ -13,7 +13,7 @@ namespace AppMsg
     [XmlRootAttribute("App_SetIdxSrvrForDbResp", Namespace = "", IsNullable = false)]
     [ProtoClass(506648865)]
     [ProtoContract()]
-    public class SetIdxSrvrForDbResp : AppMsg.ProcessingInfoBase
+    public class SetIdxSrvrForDbResp : ProcessingInfoBase
     {
 
         private string errorStringField;

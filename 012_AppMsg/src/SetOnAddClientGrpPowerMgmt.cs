@@ -15,7 +15,7 @@ namespace AppMsg {
     [ProtoClass((int) 512707244L)]
     [XmlRoot("App_SetOnAddClientGrpPowerMgmt", Namespace="", IsNullable=false)]
     [global::System.SerializableAttribute()]
-    public class SetOnAddClientGrpPowerMgmt: AppMsg.ProcessingInfoBase {
+    public class SetOnAddClientGrpPowerMgmt: ProcessingInfoBase {
         private List<int> addClientField;
         /// <summary>
         /// Raised by the first assignment to addClient, even a null one, and never cleared here.

@@ -15,7 +15,7 @@ namespace AppMsg {
     [ProtoClass((int) 503796209L)]
     [XmlRoot("App_SetOnRemoveClientGrpPowerMgmt", Namespace="", IsNullable=false)]
     [global::System.SerializableAttribute()]
-    public class SetOnRemoveClientGrpPowerMgmt: AppMsg.ProcessingInfoBase {
+    public class SetOnRemoveClientGrpPowerMgmt: ProcessingInfoBase {
         private List<int> removeClientField;
         /// <summary>
         /// Raised by the first assignment to removeClient, even a null one, and never cleared here.

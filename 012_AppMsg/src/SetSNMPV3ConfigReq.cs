@@ -11,7 +11,7 @@ namespace AppMsg
     [System.Xml.Serialization.XmlRootAttribute("App_SetSNMPV3ConfigReq", Namespace="", IsNullable=false)]
     [ProtoContract]
     [ProtoClass(503416671)]
-    public class SetSNMPV3ConfigReq : AppMsg.ProcessingInfoBase
+    public class SetSNMPV3ConfigReq : ProcessingInfoBase
     {
         /// <summary>
         /// Create holds until something is assigned. The DefaultValueAttribute in getFieldAttribute

@@ -10,7 +10,7 @@ namespace AppMsg
     [System.Xml.Serialization.XmlRootAttribute("App_SetSNMPV3ConfigResp", Namespace="", IsNullable=false)]
     [ProtoContract]
     [ProtoClass(506422575)]
-    public class SetSNMPV3ConfigResp : AppMsg.ProcessingInfoBase
+    public class SetSNMPV3ConfigResp : ProcessingInfoBase
     {
         private System.Collections.Generic.List<AppMsg.GenericEntityResponse> responseField;
         /// <summary>

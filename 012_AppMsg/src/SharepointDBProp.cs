@@ -6,7 +6,7 @@ namespace AppMsg {
   [ProtoContract()]
   [ProtoClass(516177266)]
   [XmlRootAttribute("App_SharepointDBProp", Namespace="", IsNullable=false)]
-  public class SharepointDBProp : AppMsg.ProcessingInfoBase {
+  public class SharepointDBProp : ProcessingInfoBase {
     CommonMsg.UserPassword userAccountField;
     string serverNameField;
     ulong backupLevelField;

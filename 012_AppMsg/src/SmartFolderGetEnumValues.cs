@@ -15,7 +15,7 @@ namespace AppMsg {
    [XmlManagedMsg.ProtoContract()]
    [XmlManagedMsg.ProtoClass(504041282)]
    [System.Xml.Serialization.XmlRootAttribute("App_SmartFolderGetEnumValues", Namespace="", IsNullable=false)]
-   public class SmartFolderGetEnumValues : AppMsg.ProcessingInfoBase {
+   public class SmartFolderGetEnumValues : ProcessingInfoBase {
       List<EnumValueLabel> enumValuesField;
       /// <summary>
       /// With no wrapping element, each EnumValueLabel is written as a sibling enumValues element.

@@ -16,7 +16,7 @@ namespace AppMsg {
    [XmlManagedMsg.ProtoContract()]
    [XmlManagedMsg.ProtoClass(503697916)]
    [System.Xml.Serialization.XmlRootAttribute("App_SmartFolderGetEnumValuesReq", Namespace="", IsNullable=false)]
-   public class SmartFolderGetEnumValuesReq : AppMsg.ProcessingInfoBase {
+   public class SmartFolderGetEnumValuesReq : ProcessingInfoBase {
       global::CvEntitiesMsg.SmartFolderEntity folderField;
       string enumNameField;
       [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]

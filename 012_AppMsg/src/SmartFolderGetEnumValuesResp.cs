@@ -16,7 +16,7 @@ namespace AppMsg {
    [XmlManagedMsg.ProtoContract()]
    [XmlManagedMsg.ProtoClass(515141170)]
    [System.Xml.Serialization.XmlRootAttribute("App_SmartFolderGetEnumValuesResp", Namespace="", IsNullable=false)]
-   public class SmartFolderGetEnumValuesResp : AppMsg.ProcessingInfoBase {
+   public class SmartFolderGetEnumValuesResp : ProcessingInfoBase {
       List<EnumValueLabel> enumValuesField;
       /// <summary>
       /// Because XmlElement is applied to a List, each item is written as its own enumValues

@@ -8,7 +8,7 @@ namespace AppMsg {
   [global::XmlManagedMsg.ProtoContract()]
   [global::XmlManagedMsg.ProtoClass(507082540L)]
   [global::System.Xml.Serialization.XmlRootAttribute("App_SmartFolderRuleGroup", Namespace="", IsNullable=false)]
-  public class SmartFolderRuleGroup : global::XmlManagedMsg.ProcessingInfoBase {
+  public class SmartFolderRuleGroup : ProcessingInfoBase {
     
     /// <summary>
     /// Each of these fields has a flag just below it. The flag starts false and only the property

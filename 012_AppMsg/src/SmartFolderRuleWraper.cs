@@ -11,7 +11,7 @@ namespace AppMsg {
   [global::XmlManagedMsg.ProtoContract()]
   [global::XmlManagedMsg.ProtoClass(507283306L)]
   [global::System.Xml.Serialization.XmlRootAttribute("App_SmartFolderRuleWraper", Namespace="", IsNullable=false)]
-  public class SmartFolderRuleWraper : global::XmlManagedMsg.ProcessingInfoBase {
+  public class SmartFolderRuleWraper : ProcessingInfoBase {
     
     private SmartFolderRuleGroup ruleField;
 

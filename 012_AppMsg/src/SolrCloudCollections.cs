@@ -16,7 +16,7 @@ namespace AppMsg
     [ProtoContract()]
     [Serializable()]
     [ProtoClass(513922370)]
-    public class SolrCloudCollections : AppMsg.ProcessingInfoBase
+    public class SolrCloudCollections : ProcessingInfoBase
     {
         
         private System.Collections.Generic.List<SolrCloudCollectionInfo> solrCloudCollectionField;

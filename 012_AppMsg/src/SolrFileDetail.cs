@@ -11,7 +11,7 @@ namespace AppMsg {
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(508254095L)]
     [System.Xml.Serialization.XmlRootAttribute("App_SolrFileDetail", Namespace="", IsNullable=false)]
-    public class SolrFileDetail : AppMsg.ProcessingInfoBase {
+    public class SolrFileDetail : ProcessingInfoBase {
         
         private long modifiedTimeField;
         

@@ -9,7 +9,7 @@ namespace AppMsg {
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(511098727L)]
     [System.Xml.Serialization.XmlRootAttribute("App_SolrIndexFiles", Namespace="", IsNullable=false)]
-    public class SolrIndexFiles : AppMsg.ProcessingInfoBase {
+    public class SolrIndexFiles : ProcessingInfoBase {
         
         private string baseFilePathField;
         

@@ -19,7 +19,7 @@ namespace AppMsg
     [XmlManagedMsg.ProtoContract]
     [XmlManagedMsg.ProtoClass(512210114)]
     [System.Xml.Serialization.XmlRootAttribute("App_SparseCopyHeader", Namespace="", IsNullable=false)]
-    public class SparseCopyHeader : AppMsg.ProcessingInfoBase
+    public class SparseCopyHeader : ProcessingInfoBase
     {
         
         /// <summary>

@@ -1,7 +1,6 @@
 namespace AppMsg
 {
     using XmlManagedMsg;
-    using XmlManagedMsg.Runtime;
     using System.Xml.Serialization;
     using System;
 

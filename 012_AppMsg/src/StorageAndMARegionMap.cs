@@ -12,7 +12,7 @@ namespace AppMsg {
 [ProtoContract]
 [ProtoClass(515081112L)]
 [XmlRoot("App_StorageAndMARegionMap", Namespace="", IsNullable=false)]
-public class StorageAndMARegionMap : AppMsg.ProcessingInfoBase
+public class StorageAndMARegionMap : ProcessingInfoBase
 {
     // region field (EntityAdd op) 
 

@@ -13,7 +13,7 @@ namespace AppMsg
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(513460461)]
     [System.Xml.Serialization.XmlRootAttribute("App_IronMountainDetails", Namespace="", IsNullable=false)]
-    public class IronMountainDetails : AppMsg.ProcessingInfoBase
+    public class IronMountainDetails : ProcessingInfoBase
     {
         /// <summary>
         /// Details for one entry of GetIronMountainsResponse.ironMountains, which creates these
@@ -385,7 +385,7 @@ namespace AppMsg
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(505458023)]
     [System.Xml.Serialization.XmlRootAttribute("App_GetIronMountainsRequest", Namespace="", IsNullable=false)]
-    public class GetIronMountainsRequest : AppMsg.ProcessingInfoBase
+    public class GetIronMountainsRequest : ProcessingInfoBase
     {
         /// <summary>
         /// Same shape as GetActionsRequest. commcell reuses tag 1495662, and ironMountain reuses
@@ -756,7 +756,7 @@ namespace AppMsg
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(505197673)]
     [System.Xml.Serialization.XmlRootAttribute("App_GetIronMountainsResponse", Namespace="", IsNullable=false)]
-    public class GetIronMountainsResponse : AppMsg.ProcessingInfoBase
+    public class GetIronMountainsResponse : ProcessingInfoBase
     {
         /// <summary>
         /// Response with one repeated field, ironMountains, tag 4703134. That tag falls in case 4

@@ -11,7 +11,7 @@ namespace AppMsg
     [System.Xml.Serialization.XmlRootAttribute("App_StoragePolicyCopyEstimatedBaseLineSizeReq", Namespace="", IsNullable=false)]
     [ProtoContract]
     [ProtoClass(519740798)]
-    public class StoragePolicyCopyEstimatedBaseLineSizeReq : AppMsg.ProcessingInfoBase
+    public class StoragePolicyCopyEstimatedBaseLineSizeReq : ProcessingInfoBase
     {
         private AppMsg.StoragePolicyCopyInfo storagePolicyCopyInfoField;
         /// <summary>

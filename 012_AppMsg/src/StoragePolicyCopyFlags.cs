@@ -6,7 +6,6 @@ using System.ComponentModel;
 using System.Xml;
 using System.Xml.Serialization;
 using XmlManagedMsg;
-using XmlManagedMsg.Helpers;
 
 namespace AppMsg
 {
@@ -22,7 +21,7 @@ namespace AppMsg
 	[XmlManagedMsg.ProtoContract()]
 	[XmlManagedMsg.ProtoClass(515202853)]
 	[XmlRootAttribute("App_StoragePolicyCopyFlags", Namespace="", IsNullable=false)]
-	public class StoragePolicyCopyFlags : AppMsg.ProcessingInfoBase {
+	public class StoragePolicyCopyFlags : ProcessingInfoBase {
 	    
 	    /// <summary>
 	    /// Every FlagEnum field starts at DO_NOT_CHANGE and every Specified flag starts false. A

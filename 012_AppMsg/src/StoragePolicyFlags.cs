@@ -12,7 +12,7 @@ namespace AppMsg
     [XmlManagedMsg.ProtoContract]
     [XmlManagedMsg.ProtoClass(506142490)]
     [System.Xml.Serialization.XmlRootAttribute("App_StoragePolicyFlags", Namespace = "", IsNullable = false)]
-    public class StoragePolicyFlags : AppMsg.ProcessingInfoBase
+    public class StoragePolicyFlags : ProcessingInfoBase
     {
         /// <summary>
         /// Every FlagEnum field starts at DO_NOT_CHANGE with its Specified flag false, so a new

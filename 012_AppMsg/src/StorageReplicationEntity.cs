@@ -6,7 +6,7 @@ namespace AppMsg {
     [System.Xml.Serialization.XmlRootAttribute("App_StorageReplicationEntity", Namespace="", IsNullable=false)]
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(504026548)]
-    public class StorageReplicationEntity : AppMsg.ProcessingInfoBase {
+    public class StorageReplicationEntity : ProcessingInfoBase {
         
         private int modifiedTimeField;
         

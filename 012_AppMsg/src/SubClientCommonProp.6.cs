@@ -2,7 +2,7 @@ namespace AppMsg
 {
     using ProtoPrimitive = XmlManagedMsg.PrimitiveType;
     
-    public partial class SubClientCommonProp : AppMsg.ProcessingInfoBase
+    public partial class SubClientCommonProp : ProcessingInfoBase
     {
         
         /// <summary>

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 
 namespace AppMsg
 {
-    public partial class SubClientCommonProp : global::AppMsg.ProcessingInfoBase
+    public partial class SubClientCommonProp : ProcessingInfoBase
     {
         /// <summary>
         /// Lists the fields SubClientCommonProp adds on top of ProcessingInfoBase, each with its

@@ -9,11 +9,7 @@ using XmlManagedMsg;
 
 #pragma warning disable 0162
 
-    [System.Serializable]
-    [System.Xml.Serialization.XmlRootAttribute("App_SubClientCommonProp")]
-    [ProtoContract]
-    [ProtoClass(515402841)]
-    public partial class SubClientCommonProp : AppMsg.ProcessingInfoBase
+    public partial class SubClientCommonProp : ProcessingInfoBase
     {
         /// <summary>
         /// Each backing field pairs with a matching "Specified" flag; the property setter raises

@@ -7,7 +7,7 @@ namespace AppMsg {
     [XmlManagedMsg.ProtoContract]
     [ProtoClass(515565913)]
     [XmlRootAttribute("App_SubClientInfo", Namespace="", IsNullable=false)]
-    public partial class SubClientInfo : AppMsg.ProcessingInfoBase {
+    public partial class SubClientInfo : ProcessingInfoBase {
         /// <summary>
         /// Sets one field from a decoded value, picked by its numeric id. Each id is tested only
         /// inside the branch for its last decimal digit, so a new field must go under the case that

@@ -14,7 +14,7 @@ namespace AppMsg
     [Serializable()]
     [ProtoContract()]
     [XmlRootAttribute("App_TIAssetInfo", Namespace="", IsNullable=false)]
-    public class TIAssetInfo : AppMsg.ProcessingInfoBase
+    public class TIAssetInfo : ProcessingInfoBase
     {
 
         private TIAssetSeverityStatus severityField;

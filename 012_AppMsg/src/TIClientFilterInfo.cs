@@ -15,7 +15,7 @@ namespace AppMsg
     [System.Xml.Serialization.XmlRootAttribute("App_TIClientFilterInfo", Namespace="", IsNullable=false)]
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(518437638)]
-    public class TIClientFilterInfo : XmlManagedMsg.ProcessingInfoBase
+    public class TIClientFilterInfo : ProcessingInfoBase
     {
         private long filterRangeMaxField;
         

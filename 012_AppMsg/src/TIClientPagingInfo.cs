@@ -14,7 +14,7 @@ namespace AppMsg
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(504880410)]
     [System.Serializable()]
-    public class TIClientPagingInfo : XmlManagedMsg.ProcessingInfoBase
+    public class TIClientPagingInfo : ProcessingInfoBase
     {
         
         private long totalRecordsField;

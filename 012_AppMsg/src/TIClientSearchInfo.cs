@@ -15,7 +15,7 @@ namespace AppMsg
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(505396534)]
     [System.Serializable()]
-    public class TIClientSearchInfo : XmlManagedMsg.ProcessingInfoBase
+    public class TIClientSearchInfo : ProcessingInfoBase
     {
         
         private int isSearchField;

@@ -14,7 +14,7 @@ namespace AppMsg
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(508301868)]
     [System.Serializable()]
-    public class TIClientSortInfo : XmlManagedMsg.ProcessingInfoBase
+    public class TIClientSortInfo : ProcessingInfoBase
     {
         
         private TIClientFilterField sortColumnField;

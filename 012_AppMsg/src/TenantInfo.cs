@@ -10,7 +10,7 @@ namespace AppMsg {
 [XmlManagedMsg.ProtoContract()]
 [XmlManagedMsg.ProtoClass(508639384)]
 [XmlRoot("App_TenantInfo", Namespace="", IsNullable=false)]
-public class TenantInfo : AppMsg.ProcessingInfoBase {
+public class TenantInfo : ProcessingInfoBase {
 
     /// <summary>
     /// Each value field is paired with a Specified flag below it. The pair lets a default value,

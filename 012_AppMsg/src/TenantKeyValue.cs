@@ -13,7 +13,7 @@ namespace AppMsg
     [System.SerializableAttribute()]
     [XmlManagedMsg.ProtoClass(506918204L)]
     [XmlManagedMsg.ProtoContract()]
-    public class TenantKeyValue : AppMsg.ProcessingInfoBase
+    public class TenantKeyValue : ProcessingInfoBase
     {
         /// <summary>
         /// Each flag becomes true on the first assignment through its property setter, even when

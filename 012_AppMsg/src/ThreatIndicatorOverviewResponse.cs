@@ -15,7 +15,7 @@ namespace AppMsg
     [Serializable()]
     [ProtoContract()]
     [XmlRootAttribute("App_ThreatIndicatorOverviewResponse", Namespace="", IsNullable=false)]
-    public class ThreatIndicatorOverviewResponse : AppMsg.ProcessingInfoBase
+    public class ThreatIndicatorOverviewResponse : ProcessingInfoBase
     {
 
         private TINotMonitoredClients notMonitoredClientsField;

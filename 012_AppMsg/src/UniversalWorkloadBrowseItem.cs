@@ -9,7 +9,7 @@ namespace AppMsg {
     [System.Xml.Serialization.XmlRootAttribute("App_UniversalWorkloadBrowseItem", Namespace="", IsNullable=false)]
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(516412703)]
-    public class UniversalWorkloadBrowseItem : XmlManagedMsg.ProcessingInfoBase {
+    public class UniversalWorkloadBrowseItem : ProcessingInfoBase {
         
         /// <summary>
         /// The entities list is the only field this message adds to ProcessingInfoBase.

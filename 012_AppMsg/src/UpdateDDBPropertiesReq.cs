@@ -12,7 +12,7 @@ namespace AppMsg {
 [XmlManagedMsg.ProtoContract]
 [XmlManagedMsg.ProtoClass(508577970)]
 [System.Xml.Serialization.XmlRootAttribute("App_UpdateDDBPropertiesReq", Namespace="", IsNullable=false)]
-public class UpdateDDBPropertiesReq : XmlManagedMsg.ProcessingInfoBase {
+public class UpdateDDBPropertiesReq : ProcessingInfoBase {
     
     private string storagePoolNameField;
     

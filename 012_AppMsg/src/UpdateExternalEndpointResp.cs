@@ -16,7 +16,7 @@ namespace AppMsg
     [XmlManagedMsg.ProtoClass(518079737L)]
     [System.Xml.Serialization.XmlRootAttribute("App_UpdateExternalEndpointResp", Namespace="", IsNullable=false)]
     [ProtoContract()]
-    public class UpdateExternalEndpointResp : AppMsg.ProcessingInfoBase
+    public class UpdateExternalEndpointResp : ProcessingInfoBase
     {
         
         private System.Collections.Generic.List<ExternalEndpointInfo> externalEndpointsField;

@@ -10,7 +10,7 @@ namespace AppMsg
 	[global::System.Xml.Serialization.XmlRootAttribute("App_UpdateInstancePropertiesRequest", Namespace = "", IsNullable = false)]
 	[global::XmlManagedMsg.ProtoContract]
 	[global::XmlManagedMsg.ProtoClass(510425310L)]
-	public class UpdateInstancePropertiesRequest : AppMsg.ProcessingInfoBase
+	public class UpdateInstancePropertiesRequest : ProcessingInfoBase
 	{
 		
 		/// <summary>

@@ -11,7 +11,7 @@ namespace AppMsg
 	[global::System.Xml.Serialization.XmlRootAttribute("App_UpdateInstancePropertiesResponse", Namespace = "", IsNullable = false)]
 	[global::XmlManagedMsg.ProtoContract]
 	[global::XmlManagedMsg.ProtoClass(508188626L)]
-	public class UpdateInstancePropertiesResponse : AppMsg.ProcessingInfoBase
+	public class UpdateInstancePropertiesResponse : ProcessingInfoBase
 	{
 		
 		private System.Collections.Generic.List<AppMsg.GenericEntityResponse> responseField;

@@ -8,7 +8,7 @@ namespace AppMsg{
 [XmlRootAttribute("App_UpdateLiveFeedListStatusReq", Namespace="", IsNullable=false)]
 [ProtoContract()]
 [ProtoClass(513260123L)]
-public class UpdateLiveFeedListStatusReq: XmlManagedMsg.ProcessingInfoBase
+public class UpdateLiveFeedListStatusReq: ProcessingInfoBase
 
     {
 

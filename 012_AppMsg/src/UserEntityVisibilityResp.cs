@@ -12,7 +12,7 @@ namespace AppMsg {
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(508391760)]
     [XmlRootAttribute(ElementName="App_UserEntityVisibilityResp", Namespace="", IsNullable=false)]
-    public class UserEntityVisibilityResp : AppMsg.ProcessingInfoBase {
+    public class UserEntityVisibilityResp : ProcessingInfoBase {
         // Class members
         private System.Collections.Generic.List<AppMsg.UserVisibleEntity> userVisibleEntitiesField;
         private AppMsg.GenericResp errorField;

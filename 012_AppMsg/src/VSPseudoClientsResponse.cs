@@ -15,7 +15,7 @@ namespace AppMsg {
   [XmlManagedMsg.ProtoContract] 
   [XmlManagedMsg.ProtoClass(514917902)] 
   [XmlRoot("App_VSPseudoClientsResponse", Namespace="", IsNullable=false)]
-  public class VSPseudoClientsResponse : AppMsg.ProcessingInfoBase {
+  public class VSPseudoClientsResponse : ProcessingInfoBase {
     
     private List<AppMsg.VSPseudoClientInfo> VSPseudoClientsListField;
     

@@ -15,7 +15,7 @@ namespace AppMsg
     [XmlManagedMsg.ProtoClass(509322356)]
     [System.Xml.Serialization.XmlRootAttribute("App_VerifyEWSConnectionSettingReq", Namespace="", IsNullable=false)]
     [ProtoContract()]
-	public class VerifyEWSConnectionSettingReq : XmlManagedMsg.ProcessingInfoBase {
+	public class VerifyEWSConnectionSettingReq : ProcessingInfoBase {
 		
 		private string ewsConnectionUrlField;
 
@@ -289,7 +289,7 @@ namespace AppMsg
     [XmlManagedMsg.ProtoClass(504949434)]
     [System.Xml.Serialization.XmlRootAttribute("App_VerifyEWSConnectionSettingResp", Namespace="", IsNullable=false)]
     [ProtoContract()]
-	public class VerifyEWSConnectionSettingResp : XmlManagedMsg.ProcessingInfoBase {
+	public class VerifyEWSConnectionSettingResp : ProcessingInfoBase {
 		
 		private string errorStringField;
 

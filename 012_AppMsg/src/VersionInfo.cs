@@ -3,7 +3,6 @@ using CvEntitiesMsg;
 
 using System;
 using System.Xml.Serialization;
-using LocaleMessage;
 using XmlManagedMsg;
 
 namespace AppMsg {

@@ -12,7 +12,7 @@ namespace AppMsg {
     [ProtoClass(514042090)]
     [global::System.SerializableAttribute()]
     [global::System.Xml.Serialization.XmlRootAttribute("App_VirtualServerPseudoClientProperties", Namespace = "", IsNullable = false)]
-    public class VirtualServerPseudoClientProperties : AppMsg.ProcessingInfoBase {
+    public class VirtualServerPseudoClientProperties : ProcessingInfoBase {
         private bool allowEmptyMemberServersField;
 
         private System.Collections.Generic.List<AppMsg.CVAS_ConfigTags> scaleProfileTagsField;

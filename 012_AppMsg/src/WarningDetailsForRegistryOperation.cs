@@ -12,7 +12,7 @@ namespace AppMsg {
 	[ProtoContract]
 	[ProtoClass(508083239)]
 	[XmlRootAttribute("App_WarningDetailsForRegistryOperation", Namespace="", IsNullable=false)]
-	public class WarningDetailsForRegistryOperation : AppMsg.ProcessingInfoBase {
+	public class WarningDetailsForRegistryOperation : ProcessingInfoBase {
 		
 		/// <summary>
 		/// Each field has a matching Specified flag. The flags start false, so a fresh instance

@@ -13,7 +13,7 @@ namespace AppMsg {
   [XmlManagedMsg.ProtoContract]
   [XmlManagedMsg.ProtoClass(505916968L)]
   [System.Xml.Serialization.XmlRoot("App_Win2KProperties", Namespace = "", IsNullable = false)]
-  public class Win2KProperties : CommonMsg.ProcessingInfoBase {
+  public class Win2KProperties : ProcessingInfoBase {
     private string onlineCILocationShareNameField;
     private ulong instanceIdField;
     private string owaURLListField;

@@ -14,7 +14,7 @@ namespace AppMsg
 	[System.Xml.Serialization.XmlRootAttribute("App_WindowsCredInfo", Namespace="", IsNullable=false)]
 	[XmlManagedMsg.ProtoContract()]
 	[XmlManagedMsg.ProtoClass(515360415)]
-	public class WindowsCredInfo : XmlManagedMsg.ProcessingInfoBase
+	public class WindowsCredInfo : ProcessingInfoBase
 	{
 		private string emailIdField;
 		

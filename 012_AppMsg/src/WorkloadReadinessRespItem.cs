@@ -14,7 +14,7 @@ using System.Xml.Serialization;
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(513155254)]
     [System.Xml.Serialization.XmlRootAttribute("App_WorkloadReadinessRespItem", Namespace="", IsNullable=false)]
-    public class WorkloadReadinessRespItem : AppMsg.ProcessingInfoBase
+    public class WorkloadReadinessRespItem : ProcessingInfoBase
     {
         private int errorCodeField = 0;
         private string checkNameField;

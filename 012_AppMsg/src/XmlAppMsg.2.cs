@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using XmlManagedMsg;
 using System.Xml.Serialization;
-using XmlManagedMsgDbg;
 using CvEntitiesMsg;
 namespace AppMsg {
 #pragma warning restore 108, 109

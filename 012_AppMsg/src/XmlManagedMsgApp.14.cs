@@ -12,7 +12,7 @@ namespace AppMsg
     [XmlManagedMsg.ProtoContractAttribute()]
     [XmlManagedMsg.ProtoClassAttribute(511368378)]
     [System.Xml.Serialization.XmlRootAttribute("App_PgsqlArchiveLogs", Namespace="", IsNullable=false)]
-    public class PgsqlArchiveLogs : AppMsg.ProcessingInfoBase
+    public class PgsqlArchiveLogs : ProcessingInfoBase
     {
         private List<string> fileNamesField;
         private bool fileNamesFieldSpecified = false;
@@ -246,7 +246,7 @@ namespace AppMsg
     [XmlManagedMsg.ProtoContractAttribute()]
     [XmlManagedMsg.ProtoClassAttribute(510985778)]
     [System.Xml.Serialization.XmlRootAttribute("App_ValidateObjectStorageCredentialRequest", Namespace="", IsNullable=false)]
-    public class ValidateObjectStorageCredentialRequest : AppMsg.ProcessingInfoBase
+    public class ValidateObjectStorageCredentialRequest : ProcessingInfoBase
     {
         private CvEntitiesMsg.InstanceEntity instanceField;
         private bool instanceFieldSpecified = false;
@@ -444,7 +444,7 @@ namespace AppMsg
     [XmlManagedMsg.ProtoContractAttribute()]
     [XmlManagedMsg.ProtoClassAttribute(508785918)]
     [System.Xml.Serialization.XmlRootAttribute("App_ValidateObjectStorageCredentialResponse", Namespace="", IsNullable=false)]
-    public class ValidateObjectStorageCredentialResponse : AppMsg.ProcessingInfoBase
+    public class ValidateObjectStorageCredentialResponse : ProcessingInfoBase
     {
         /// <summary>
         /// The value-type fields cannot tell "unset" from a default value, so the separate

@@ -9,7 +9,7 @@ namespace AppMsg
    [XmlManagedMsg.ProtoContract()]
    [XmlManagedMsg.ProtoClass((System.Int64)506433614L)]
    [System.Xml.Serialization.XmlRootAttribute("App_SSLConfig", Namespace="", IsNullable=false)]
-   public class SSLConfig : AppMsg.ProcessingInfoBase
+   public class SSLConfig : ProcessingInfoBase
    {
       [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
       [XmlManagedMsg.ProtoMember((System.Int64)16343272L)]
@@ -945,7 +945,7 @@ namespace AppMsg
    [XmlManagedMsg.ProtoContract()]
    [XmlManagedMsg.ProtoClass((System.Int64)511863859L)]
    [System.Xml.Serialization.XmlRootAttribute("App_JMXConnection", Namespace="", IsNullable=false)]
-   public class JMXConnection : AppMsg.ProcessingInfoBase
+   public class JMXConnection : ProcessingInfoBase
    {
       [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
       [XmlManagedMsg.LocaleMsgAttribute(messageId = (System.Int64)36315459L)]

@@ -4,8 +4,6 @@ namespace AppMsg {
     using System;
     using XmlManagedMsg;
     using CommonMsg;
-    using PlatformServicesMsg;
-    using InstrumentStatusMsg;
     using System.Collections.Generic;
     using System.ComponentModel;
 

@@ -18,7 +18,7 @@ namespace AppMsg
   #region Xml serialization attributes
   [System.Xml.Serialization.XmlRootAttribute("App_MyApplicationInfo", Namespace="", IsNullable=false)]
   #endregion
-  public class MyApplicationInfo : XmlManagedMsg.ProcessingInfoBase {
+  public class MyApplicationInfo : ProcessingInfoBase {
     private AppMsg.MyApplicationWrapper auxiliaryAppsField;
     
     private AppMsg.MyApplication myAppIdField;
@@ -452,7 +452,7 @@ case 6:
   #region Xml serialization attributes
   [System.Xml.Serialization.XmlRootAttribute("App_MyApplicationWrapper", Namespace="", IsNullable=false)]
   #endregion
-  public class MyApplicationWrapper : XmlManagedMsg.ProcessingInfoBase {
+  public class MyApplicationWrapper : ProcessingInfoBase {
     
     private System.Collections.Generic.List<AppMsg.MyApplicationInfo> myApplicationField;
     

@@ -5,7 +5,6 @@ namespace AppMsg
     using System.Xml.Schema;
     using XmlManagedMsg;
     using System.Collections.Generic;
-    using XmlManagedMsg.Helper;
 
     
     /// <summary>

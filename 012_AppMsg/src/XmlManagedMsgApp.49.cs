@@ -11,28 +11,7 @@ using System.Xml.Schema;
 using System.Xml.Serialization;
 using XmlManagedMsg;
 using CommonMsg;
-using EventMsg;
-using EvGenMsg;
-using DataClassificationMsg;
 using CvEntitiesMsg;
-using CvEnumsMsg;
-using MediaSetMsg;
-using NetworkConfigMsg;
-using SMQueryMsg;
-using CVFSDeviceManagesMsg;
-using DeviceManagementEnumsMsg;
-using SearchMsg;
-using DrivePoolMsg;
-using DistributedScalarMsg;
-using StoragePolicyMsg;
-using FsDesc;
-using CommonCertInfoMsg;
-using ClnKeyUpdateMsg;
-using CaGeniusMsg;
-using TranslationMsg;
-using OBaaSInfoMsg;
-using PseudoClientMsg;
-using ServerConfigInfoMsg;
 
 #endregion
 

@@ -15,7 +15,7 @@ namespace AppMsg
     [System.Xml.Serialization.XmlRootAttribute("App_DeleteCredentialRecordResp", Namespace = "", IsNullable = false)]
     [ProtoContract]
     [ProtoClass(0x1E9201E3)]
-    public class DeleteCredentialRecordResp : AppMsg.ProcessingInfoBase
+    public class DeleteCredentialRecordResp : ProcessingInfoBase
     {
         /// <summary>
         /// This response carries deletedRecords and an optional error. Each has a companion flag
@@ -305,7 +305,7 @@ namespace AppMsg
     [System.Xml.Serialization.XmlRootAttribute("App_GetCredentialRecordInfoReq", Namespace = "", IsNullable = false)]
     [ProtoContract]
     [ProtoClass(0x1E7E2452)]
-    public class GetCredentialRecordInfoReq : AppMsg.ProcessingInfoBase
+    public class GetCredentialRecordInfoReq : ProcessingInfoBase
     {
         /// <summary>
         /// These are lookup filters for credential records. Every property has a companion is...Set
@@ -784,7 +784,7 @@ namespace AppMsg
     [System.Xml.Serialization.XmlRootAttribute("App_GetCredentialRecordResp", Namespace = "", IsNullable = false)]
     [ProtoContract]
     [ProtoClass(0x1E71C3CE)]
-    public class GetCredentialRecordResp : AppMsg.ProcessingInfoBase
+    public class GetCredentialRecordResp : ProcessingInfoBase
     {
         /// <summary>
         /// This uses the same element name and id, 0x00D53856, as the single credentialRecordInfo

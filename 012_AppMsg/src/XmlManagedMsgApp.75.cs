@@ -9,7 +9,7 @@ namespace AppMsg {
 	[XmlManagedMsg.ProtoClass(503994832)]
 	[System.SerializableAttribute()]
 	[System.Xml.Serialization.XmlRootAttribute(Namespace="", IsNullable=false, ElementName="App_CVAS_ProfileRegions")]
-	public class CVAS_ProfileRegions : XmlManagedMsg.ProcessingInfoBase {
+	public class CVAS_ProfileRegions : ProcessingInfoBase {
 		
 		/// <summary>
 		/// Each Specified flag goes true on the first assignment through the property and stays
@@ -349,7 +349,7 @@ namespace AppMsg {
 	[XmlManagedMsg.ProtoClass(508756863)]
 	[System.SerializableAttribute()]
 	[System.Xml.Serialization.XmlRootAttribute(Namespace="", IsNullable=false, ElementName="App_CVAS_GetRegionsForProfiles_Resp")]
-	public class CVAS_GetRegionsForProfiles_Resp : XmlManagedMsg.ProcessingInfoBase {
+	public class CVAS_GetRegionsForProfiles_Resp : ProcessingInfoBase {
 		
 		private System.Collections.Generic.List<CVAS_ProfileRegions> profileRegionsField;
 		
@@ -530,7 +530,7 @@ namespace AppMsg {
 	[XmlManagedMsg.ProtoClass(517047307)]
 	[System.SerializableAttribute()]
 	[System.Xml.Serialization.XmlRootAttribute(Namespace="", IsNullable=false, ElementName="App_CVAS_ComputeInfo")]
-	public class CVAS_ComputeInfo : XmlManagedMsg.ProcessingInfoBase {
+	public class CVAS_ComputeInfo : ProcessingInfoBase {
 		
 		private string scm_cnameField;
 		

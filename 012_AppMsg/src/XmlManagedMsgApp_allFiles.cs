@@ -10,7 +10,7 @@ namespace AppMsg {
     [System.SerializableAttribute()]
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(514597864)]
-    public class UserProfileOnClient : XmlManagedMsg.ProcessingInfoBase {
+    public class UserProfileOnClient : ProcessingInfoBase {
         /// <summary>
         /// Each value field is paired with a flag recording whether it has ever been assigned. This
         /// lets a false isPreferred or a null profileName be told apart from one that was never
@@ -278,7 +278,7 @@ namespace AppMsg {
     [System.SerializableAttribute()]
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(505230729)]
-    public class GetUserProfilesOnClientReq : XmlManagedMsg.ProcessingInfoBase {
+    public class GetUserProfilesOnClientReq : ProcessingInfoBase {
         /// <summary>
         /// client is a nested message rather than a primitive, and is tracked by the same kind of
         /// assigned flag.
@@ -453,7 +453,7 @@ namespace AppMsg {
     [System.SerializableAttribute()]
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(509210294)]
-    public class GetFastServerListForAppIdResp : XmlManagedMsg.ProcessingInfoBase {
+    public class GetFastServerListForAppIdResp : ProcessingInfoBase {
         /// <summary>
         /// This class has five optional fields, each paired with an assigned flag. offset and
         /// logicalOffset are separate long fields with separate ids.
@@ -862,7 +862,7 @@ namespace AppMsg {
     [System.SerializableAttribute()]
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(516438644)]
-    public class AppGetAppIdForJobRequest : XmlManagedMsg.ProcessingInfoBase {
+    public class AppGetAppIdForJobRequest : ProcessingInfoBase {
         /// <summary>
         /// jobId is a long, and commCellId is an unsigned int, which is reflected as tUInt in its
         /// Fdef.

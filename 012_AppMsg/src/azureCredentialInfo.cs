@@ -13,7 +13,7 @@ namespace AppMsg
   [global::XmlManagedMsg.ProtoContract]
   [global::XmlManagedMsg. ProtoClass (506744308)]
   [global::System.Xml.Serialization.XmlRootAttribute ("App_AzureCredentialInfo", Namespace="", IsNullable=false)]
-  public class AzureCredentialInfo : global::AppMsg.ProcessingInfoBase
+  public class AzureCredentialInfo : ProcessingInfoBase
   {
     /// <summary>
     /// Nested message field. getFieldValue treats a null value as unset and returns a fresh empty

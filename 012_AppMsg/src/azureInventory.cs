@@ -7,7 +7,7 @@ namespace AppMsg
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(516248493L)]
     [System.Xml.Serialization.XmlRootAttribute("App_AzureInventory", Namespace="", IsNullable=false)]
-    public class AzureInventory : AppMsg.ProcessingInfoBase
+    public class AzureInventory : ProcessingInfoBase
     {
         
         private System.Collections.Generic.List<string> resourceGroupsField;

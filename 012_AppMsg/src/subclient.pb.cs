@@ -4,10 +4,6 @@ using XmlManagedMsg;
 
 namespace AppMsg
 {
-	[ProtoContract]
-	[ProtoClass(515565913)]
-	[Serializable]
-	[XmlRoot("App_SubClientInfo", Namespace="", IsNullable=false)]
 	public partial class SubClientInfo : ProcessingInfoBase
 	{
 		/// <summary>

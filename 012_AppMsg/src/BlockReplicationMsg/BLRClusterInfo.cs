@@ -16,7 +16,7 @@ namespace BlockReplicationMsg
     [XmlRootAttribute("BlockReplication_BLRClusterInfo", Namespace = "", IsNullable = false)]
     [XmlManagedMsg.ProtoContract]
     [XmlManagedMsg.ProtoClass(1968498528)]
-    public class BLRClusterInfo : BlockReplicationMsg.ProcessingInfoBase
+    public class BLRClusterInfo : ProcessingInfoBase
     {
         private string moRefField;
 

@@ -18,7 +18,7 @@ namespace BlockReplicationMsg
     [XmlRootAttribute("BlockReplication_BLRGranularRecoveryOptionsV2", Namespace = "", IsNullable = false)]
     [XmlManagedMsg.ProtoContract]
     [XmlManagedMsg.ProtoClass(1964185021)]
-    public class BLRGranularRecoveryOptionsV2 : BlockReplicationMsg.ProcessingInfoBase
+    public class BLRGranularRecoveryOptionsV2 : ProcessingInfoBase
     {
         /// <summary>
         /// Backing fields hold the default values (0, false, null) until assigned. Only the paired

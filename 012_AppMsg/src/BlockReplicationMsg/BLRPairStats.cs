@@ -11,49 +11,28 @@ using System.Xml.Serialization;
 
 using XmlManagedMsg;
 
-using CvResultCodes;
 
-using CvResultCodesMsg;
 
-using CvStatus;
 
-using CvStatusMsg;
 
-using CvPath;
 
-using CvPathMsg;
 
-using CvUuid;
 
-using CvUuidMsg;
 
-using CvUuidMsgArray;
 
-using CvBlockGroup;
 
-using CvBlockGroupMsg;
 
-using CvEntities;
 
 using CvEntitiesMsg;
 
-using CvEntitiesMsgArray;
 
-using CvReplicationData;
 
-using CvReplicationDataMsg;
 
-using CvBlockReplicationMsg;
 
-using CvPeerReplPair;
 
-using CvPeerReplPairMsg;
 
-using CvPeerReplPairMsgArray;
 
-using CvPeerReplLocInfo;
 
-using CvPeerReplLocInfoMsg;
 
 
 
@@ -71,7 +50,7 @@ namespace BlockReplicationMsg {
     [XmlManagedMsg.ProtoClass(1974155645)]
     
     [System.Xml.Serialization.XmlRootAttribute("BlockReplication_BLRPairStats", Namespace="", IsNullable=false)]
-    public class BLRPairStats : XmlManagedMsg.ProcessingInfoBase   {
+    public class BLRPairStats : ProcessingInfoBase   {
         
         /// <summary>
         /// Each value field is paired with a Specified flag that starts false. The flag lets a

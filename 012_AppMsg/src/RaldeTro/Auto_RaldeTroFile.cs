@@ -11,7 +11,7 @@ namespace RaldeTro
     [System.Xml.Serialization.XmlRootAttribute("IXTETEC_IXTETECFileSystemGetItemCountResp", Namespace="", IsNullable=false)]
     [ProtoContract()]
     [ProtoClass(1753094295L)]
-    public  class IXTETECFileSystemGetItemCountResp : XmlManagedMsg.ProcessingInfoBase
+    public  class IXTETECFileSystemGetItemCountResp : ProcessingInfoBase
     {
         private long ullCountField;
         
@@ -414,7 +414,7 @@ namespace RaldeTro
     [System.Xml.Serialization.XmlRootAttribute("IXTETEC_IXTETECEnumeratePathReq", Namespace="", IsNullable=false)]
     [ProtoContract()]
     [ProtoClass(1744961131L)]
-    public  class IXTETECEnumeratePathReq : XmlManagedMsg.ProcessingInfoBase
+    public  class IXTETECEnumeratePathReq : ProcessingInfoBase
     {
         private long ullPageSizeField;
         

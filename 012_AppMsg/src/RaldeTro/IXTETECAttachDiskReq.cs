@@ -19,7 +19,7 @@ namespace RaldeTro
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass (1753434182L)]
     [XmlRootAttribute("IXTETEC_IXTETECAttachDiskReq", Namespace="", IsNullable=false)]
-    public class IXTETECAttachDiskReq : RaldeTro.ProcessingInfoBase {
+    public class IXTETECAttachDiskReq : ProcessingInfoBase {
         
         private CommonMsg.UserPassword credentialsField;
         

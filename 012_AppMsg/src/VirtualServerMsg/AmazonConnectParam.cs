@@ -4,7 +4,7 @@ namespace VirtualServerMsg
    [XmlManagedMsg.ProtoContract()]
    [XmlManagedMsg.ProtoClass(447734279)]
    [System.Xml.Serialization.XmlRootAttribute("VirtualServer_AmazonConnectParam", Namespace="", IsNullable=false)]
-   public class AmazonConnectParam : VirtualServerMsg.ProcessingInfoBase
+   public class AmazonConnectParam : ProcessingInfoBase
    {
       /// <summary>
       /// The backing fields start null and their Specified flags start false. Only the property

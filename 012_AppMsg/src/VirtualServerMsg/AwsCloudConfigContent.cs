@@ -16,7 +16,7 @@ namespace VirtualServerMsg
    [System.Xml.Serialization.XmlRootAttribute("VirtualServer_AwsCloudConfigContent", Namespace = "", IsNullable = false)]
    [XmlManagedMsg.ProtoClass((int) 437251167)]
    [XmlManagedMsg.ProtoContract()]
-   public class AwsCloudConfigContent : XmlManagedMsg.ProcessingInfoBase
+   public class AwsCloudConfigContent : ProcessingInfoBase
    {
       /// <summary>
       /// Set to true by the region setter, even when the assigned value is null.

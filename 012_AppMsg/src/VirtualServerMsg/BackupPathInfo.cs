@@ -12,7 +12,7 @@ namespace VirtualServerMsg
     [ProtoContract]
     [ProtoClass(436692597)]
     [System.Xml.Serialization.XmlRootAttribute("VirtualServer_BackupPathInfo", Namespace = "", IsNullable = false)]
-    public class BackupPathInfo : XmlManagedMsg.ProcessingInfoBase
+    public class BackupPathInfo : ProcessingInfoBase
     {
         private string sppField;
         private string backupPathField;

@@ -12,7 +12,7 @@ namespace VirtualServerMsg
     [ProtoContract]
     [ProtoClass(444765816)]
     [System.Xml.Serialization.XmlRootAttribute("VirtualServer_ExtensionBackupContent", Namespace = "", IsNullable = false)]
-    public class ExtensionBackupContent : XmlManagedMsg.ProcessingInfoBase
+    public class ExtensionBackupContent : ProcessingInfoBase
     {
         private System.Collections.Generic.List<BackupPathInfo> backupContentField;
         private System.Collections.Generic.List<System.String> globalFiltersField;

@@ -16,7 +16,7 @@ namespace VirtualServerMsg
    [System.Xml.Serialization.XmlRootAttribute("VirtualServer_GCPCloudConfigContent", Namespace = "", IsNullable = false)]
    [XmlManagedMsg.ProtoClass((int) 444253366)]
    [XmlManagedMsg.ProtoContract()]
-   public class GCPCloudConfigContent : XmlManagedMsg.ProcessingInfoBase
+   public class GCPCloudConfigContent : ProcessingInfoBase
    {
       /// <summary>
       /// Set to true by the matching setter, even when null is assigned. Nothing shown here resets

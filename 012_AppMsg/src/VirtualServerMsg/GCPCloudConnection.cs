@@ -4,7 +4,7 @@ namespace VirtualServerMsg
 	[global::XmlManagedMsg.ProtoContract]
 	[global::XmlManagedMsg.ProtoClass(443193695)]
 	[global::System.Xml.Serialization.XmlRootAttribute(Namespace="", IsNullable=false, ElementName = "VirtualServer_GCPCloudConnection")]
-	public partial class GCPCloudConnection : global::VirtualServerMsg.ProcessingInfoBase
+	public partial class GCPCloudConnection : ProcessingInfoBase
 	{
 		/// <summary>
 		/// Holds the project list for this connection; projectsFieldSpecified tracks whether it was

@@ -13,7 +13,7 @@ namespace VirtualServerMsg {
 	[XmlManagedMsg.ProtoContract]
 	[XmlManagedMsg.ProtoClass(452678194L)]
 	[XmlRoot("VirtualServer_LBError",Namespace="",IsNullable=false)]
-	public class LBError : VirtualServerMsg.ProcessingInfoBase {
+	public class LBError : ProcessingInfoBase {
 
 		/// <summary>
 		///  The integer which is the same as that one in the corresponding VirtualServer_LBStart.

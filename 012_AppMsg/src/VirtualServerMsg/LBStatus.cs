@@ -13,7 +13,7 @@ namespace VirtualServerMsg {
 	[XmlManagedMsg.ProtoContract]
 	[XmlManagedMsg.ProtoClass(442979592L)]
 	[XmlRoot("VirtualServer_LBStatus",Namespace="",IsNullable=false)]
-	public class LBStatus : VirtualServerMsg.ProcessingInfoBase {
+	public class LBStatus : ProcessingInfoBase {
 
 		/// <summary>
 		///  This parameter informs the other party of LB starting status.

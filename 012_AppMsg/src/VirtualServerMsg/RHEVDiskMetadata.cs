@@ -14,7 +14,7 @@ namespace VirtualServerMsg {
     [System.Xml.Serialization.XmlRootAttribute("VirtualServer_RHEVDiskMetadata", Namespace="", IsNullable=false)]
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(450350835L)]
-    public class RHEVDiskMetadata : XmlManagedMsg.ProcessingInfoBase {
+    public class RHEVDiskMetadata : ProcessingInfoBase {
         public bool mapcontentFieldSpecified = false;
         public bool sDiskIdFieldSpecified = false;
         /// <summary>

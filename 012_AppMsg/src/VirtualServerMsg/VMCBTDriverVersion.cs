@@ -10,7 +10,7 @@ namespace VirtualServerMsg
 	[global::XmlManagedMsg.ProtoContract]
 	[global::XmlManagedMsg.ProtoClass(446868082)]
 	[global::System.Xml.Serialization.XmlRootAttribute("VirtualServer_VMCBTDriverVersion", Namespace="", IsNullable=false)]
-	public class VMCBTDriverVersion : VirtualServerMsg.ProcessingInfoBase
+	public class VMCBTDriverVersion : ProcessingInfoBase
 	{
 		
 		private string servicePackField;

@@ -13,7 +13,7 @@ namespace VirtualServerMsg
     [System.Xml.Serialization.XmlRootAttribute("VirtualServer_VMDiscClient", Namespace = "", IsNullable = false)]
     [ProtoContract]
     [ProtoClass(447928279L)]
-    public class VMDiscClient : XmlManagedMsg.ProcessingInfoBase
+    public class VMDiscClient : ProcessingInfoBase
     {
       /// <summary>
       /// Every property below follows one pattern: the setter stores the value and raises its

@@ -9,7 +9,7 @@ namespace VirtualServerMsg
 	[XmlManagedMsg.ProtoContract]
 	[XmlManagedMsg.ProtoClass(445307363)]
 	[System.SerializableAttribute()]
-	public class VMExtensionRestoreResult : VirtualServerMsg.ProcessingInfoBase
+	public class VMExtensionRestoreResult : ProcessingInfoBase
 	{
 		private VirtualServerMsg.VMRestoreState rstrStateField;
 		private VirtualServerMsg.VMExtensionError errCodeField;

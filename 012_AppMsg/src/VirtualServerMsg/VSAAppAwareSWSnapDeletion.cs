@@ -15,7 +15,7 @@ namespace VirtualServerMsg {
     [System.Xml.Serialization.XmlRootAttribute("VirtualServer_VSAAppAwareSWSnapDeletion", Namespace="", IsNullable=false)]
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(448670333L)]
-    public class VSAAppAwareSWSnapDeletion : XmlManagedMsg.ProcessingInfoBase {
+    public class VSAAppAwareSWSnapDeletion : ProcessingInfoBase {
         /// <summary>
         /// Presence flags. Each stays false until its property setter runs, and nothing in this
         /// class clears it once set.

@@ -14,7 +14,7 @@ namespace VirtualServerMsg {
   [System.Xml.Serialization.XmlRootAttribute("VirtualServer_VSCloudFSFlushRsp", Namespace="", IsNullable=false)]
   [XmlManagedMsg.ProtoContract()]
   [XmlManagedMsg.ProtoClass(450094096)]
-  public class VSCloudFSFlushRsp : VirtualServerMsg.ProcessingInfoBase {
+  public class VSCloudFSFlushRsp : ProcessingInfoBase {
     
     private int reservedIntField;
     

@@ -4,7 +4,7 @@ namespace VirtualServerMsg
 	[global::XmlManagedMsg.ProtoContract]
 	[global::XmlManagedMsg.ProtoClass(440675962)]
 	[global::System.Xml.Serialization.XmlRootAttribute(Namespace="", IsNullable=false, ElementName = "VirtualServer_VCFCloudConnection")]
-	public partial class VCFCloudConnection : global::VirtualServerMsg.ProcessingInfoBase
+	public partial class VCFCloudConnection : ProcessingInfoBase
 	{
 		/// <summary>
 		/// This list and vCenterComponents are repeated XML elements of ClientEntity, marked as

@@ -10,7 +10,7 @@ namespace VirtualServerMsg
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(450887747)]
     [System.Xml.Serialization.XmlRootAttribute("VirtualServer_VMSnapBackup", Namespace="", IsNullable=false)]
-    public partial class VMSnapBackup : XmlManagedMsg.ProcessingInfoBase {
+    public partial class VMSnapBackup : ProcessingInfoBase {
 
         /// <summary>
         /// A virtual machine's snapshot-backup list. It is reached either through the typed
@@ -249,7 +249,7 @@ namespace VirtualServerMsg
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(450758659)]
     [System.Xml.Serialization.XmlRootAttribute("VirtualServer_XenTupleStrLst", Namespace="", IsNullable=false)]
-    public partial class XenTupleStrLst : XmlManagedMsg.ProcessingInfoBase {
+    public partial class XenTupleStrLst : ProcessingInfoBase {
 
         /// <summary>
         /// One map entry: a single string key and a list of string values.
@@ -523,7 +523,7 @@ namespace VirtualServerMsg
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(443246682)]
     [System.Xml.Serialization.XmlRootAttribute("VirtualServer_XenMapStrLstStr", Namespace="", IsNullable=false)]
-    public partial class XenMapStrLstStr : XmlManagedMsg.ProcessingInfoBase {
+    public partial class XenMapStrLstStr : ProcessingInfoBase {
 
         /// <summary>
         /// The map is stored as a list of key/value tuples. Nothing here merges or rejects two
@@ -713,7 +713,7 @@ namespace VirtualServerMsg
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(451734171)]
     [System.Xml.Serialization.XmlRootAttribute("VirtualServer_XenMap", Namespace="", IsNullable=false)]
-    public partial class XenMap : XmlManagedMsg.ProcessingInfoBase {
+    public partial class XenMap : ProcessingInfoBase {
 
         /// <summary>
         /// XenMap reuses the name "mapcontent" and the id 7212957 from XenMapStrLstStr. Field ids

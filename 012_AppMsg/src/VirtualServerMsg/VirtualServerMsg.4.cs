@@ -7,7 +7,7 @@ namespace VirtualServerMsg
   [System.Xml.Serialization.XmlRoot(ElementName = "VirtualServer_SSHKeyDetails", Namespace = "", IsNullable = false)]
   [XmlManagedMsg.ProtoContract()]
   [XmlManagedMsg.ProtoClass(443133675)]
-  public class SSHKeyDetails : XmlManagedMsg.ProcessingInfoBase
+  public class SSHKeyDetails : ProcessingInfoBase
   {
     public SSHKeyDetails() : base()
     {
@@ -389,7 +389,7 @@ namespace VirtualServerMsg
   [System.Xml.Serialization.XmlRoot(ElementName = "VirtualServer_VMCollectList", Namespace = "", IsNullable = false)]
   [XmlManagedMsg.ProtoContract()]
   [XmlManagedMsg.ProtoClass(441415089)]
-  public class VMCollectList : XmlManagedMsg.ProcessingInfoBase
+  public class VMCollectList : ProcessingInfoBase
   {
     public VMCollectList() : base()
     {

@@ -1,4 +1,3 @@
-using VirtualMgmtMsg;
 
 using System;
 using System.Xml;

@@ -12,7 +12,7 @@ using System.Xml.Serialization;
 [XmlManagedMsg.ProtoContract()]
 [XmlManagedMsg.ProtoClass(452461053)]
 
-public class VMAgentQuit : VirtualServerMsg.ProcessingInfoBase {
+public class VMAgentQuit : ProcessingInfoBase {
     private int reservedField;
 
     /// <summary>

@@ -12,7 +12,7 @@ using System.Xml.Serialization;
 [XmlManagedMsg.ProtoContract()]
 [XmlManagedMsg.ProtoClass(448225028)]
 
-public class VMAgentShutdown : VirtualServerMsg.ProcessingInfoBase {
+public class VMAgentShutdown : ProcessingInfoBase {
     private int reservedField;
 
     /// <summary>
