@@ -67,6 +67,7 @@ namespace LibCvOneDrive.Model
             {
                 if (ms.Application != null)
                 {
+                    this.application = new AppInfo();
                     this.application.displayName = ms.Application.DisplayName;
                     this.application.id = ms.Application.Id;
                 }
