@@ -160,7 +160,7 @@ namespace GenProcessModuleInfo
                 catch (Exception e)
                 {
                     Console.WriteLine("Failed to access process information for process {0}. Exception {1}",
-                                      process.ProcessName, e.Message);
+                                      process.Id, e.Message);
                 }
             }
         }
