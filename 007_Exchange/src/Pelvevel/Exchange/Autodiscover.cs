@@ -671,6 +671,7 @@ namespace Pelvevel.Exchange
                     if (e.Message != null)
                     {
                         _Error.Code = "-1";
+                        _Error.Message = e.Message;
                         System.Console.WriteLine("_AutodiscoverService365.GetUserSettings() ServiceRequestException: " + _Error.Message);
                         if (e.Message.Contains("401"))
                         {
@@ -692,6 +693,7 @@ namespace Pelvevel.Exchange
                     if (e.Message != null)
                     {
                         _Error.Code = "-1";
+                        _Error.Message = e.Message;
                         System.Console.WriteLine("_AutodiscoverService365.GetUserSettings() ServiceRequestException: " + _Error.Message);
                         if (e.Message.Contains("401"))
                         {
