@@ -1,4 +1,3 @@
-using CVCommonMsg;
 using System;
 using System.Linq;using System.IO;using System.Xml;using System.Diagnostics;using System.Reflection;using System.Collections;using System.Collections.Generic;using System.Xml.Linq;using System.Xml.Serialization;using System.Xml.Schema;using System.Runtime.Serialization;using System.ComponentModel;using Microsoft.Win32;using XmlManagedMsg;using System.Runtime.Serialization.Formatters.Binary;using System.Web.UI.WebControls; 
 using System.Web;using System.Collections.Specialized;using System.Web.UI;using System.Web.Caching;using System.Runtime.CompilerServices;using System.Text.RegularExpressions;using System.Web.SessionState;using System.Threading;using System.Net.Mail;using System.Net;namespace DraveMex{[Serializable,XmlRootAttribute("CVModels_ClientScopeDetails",Namespace ="",IsNullable =false),ProtoContract,ProtoClass(2023944409)]public class ClientScopeDetails:ProcessingInfoBase{

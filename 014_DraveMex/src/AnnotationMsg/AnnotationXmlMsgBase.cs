@@ -8,7 +8,7 @@ namespace AnnotationMsg
     [XmlManagedMsg.ProtoContract]
     [XmlManagedMsg.ProtoClass(463048318L)]
     [System.Xml.Serialization.XmlRootAttribute("Annotation_DescriptionField", Namespace = "", IsNullable = false)]
-    public class DescriptionField : AnnotationMsg.ProcessingInfoBase
+    public class DescriptionField : ProcessingInfoBase
     {
 
         //The following Members are generated because of the (proto_member) option that was specified in these fields
@@ -281,7 +281,7 @@ namespace AnnotationMsg
     [XmlManagedMsg.ProtoContract]
     [XmlManagedMsg.ProtoClass(455243537L)]
     [System.Xml.Serialization.XmlRootAttribute("Annotation_Bitwise", Namespace = "", IsNullable = false)]
-    public class Bitwise : AnnotationMsg.ProcessingInfoBase
+    public class Bitwise : ProcessingInfoBase
     {
 
         //ClassDef method
@@ -423,7 +423,7 @@ namespace AnnotationMsg
     [XmlManagedMsg.ProtoContract]
     [XmlManagedMsg.ProtoClass(462518369L)]
     [System.Xml.Serialization.XmlRootAttribute("Annotation_Response", Namespace = "", IsNullable = false)]
-    public class Response : AnnotationMsg.ProcessingInfoBase
+    public class Response : ProcessingInfoBase
     {
 
         //The following Members are generated because of the (proto_member) option that was specified in these fields

@@ -9,7 +9,7 @@ namespace CommonMsg {
 	[System.Xml.Serialization.XmlRootAttribute("Common_Ack", Namespace="", IsNullable=false)]
 	[XmlManagedMsg.ProtoContract()]
 	[XmlManagedMsg.ProtoClass(335544423)]
-	public class Ack : global::CommonMsg.ProcessingInfoBase {
+	public class Ack : ProcessingInfoBase {
 
 	private string errorDescriptionField;
 

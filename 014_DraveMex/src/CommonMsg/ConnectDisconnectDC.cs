@@ -1,4 +1,3 @@
-using BraveZa;
 using System;
 using System.Collections.Generic;
 using XmlManagedMsg;

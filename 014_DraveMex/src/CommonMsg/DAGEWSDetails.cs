@@ -3,7 +3,6 @@ namespace CommonMsg
 	using System;
 	using System.Xml.Serialization;
 	using System.Collections.Generic;
-	using CommonMsgNameSpace;
 	using XmlManagedMsg;
 	using System.Xml.Serialization;
 	

@@ -14,7 +14,7 @@ namespace CommonMsg {
     [ProtoContract ()]
     [ProtoClass(343377453)]
     [Serializable()]
-    public class PagedDataStub : CommonMsg.ProcessingInfoBase {
+    public class PagedDataStub : ProcessingInfoBase {
         
         private int offSetField;
         

@@ -14,7 +14,7 @@ namespace CommonMsg {
     [ProtoContract ()]
     [ProtoClass(348228946)]
     [Serializable()]
-    public class PagingReq : CommonMsg.ProcessingInfoBase {
+    public class PagingReq : ProcessingInfoBase {
         
         private PageData pageInfoField;
         

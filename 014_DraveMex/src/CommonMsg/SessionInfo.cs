@@ -6,7 +6,6 @@ namespace CommonMsg
     using System.Net.Sockets;
     using System.Runtime.CompilerServices;
 
-    using CvManagedLogger;
     using XmlManagedMsg;
 
     using System.Xml;

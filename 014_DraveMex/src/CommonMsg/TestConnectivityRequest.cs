@@ -4,7 +4,6 @@ namespace CommonMsg
 	using System.Xml.Serialization;
 	using System.Collections.Generic;
 	using System.ComponentModel;
-	using CommonMsgNameSpace;
 	using XmlManagedMsg;
 	using System.Xml.Serialization;
 	

@@ -13,7 +13,7 @@ namespace CommonMsg {
     [ProtoContract ()]
     [ProtoClass(350281840)]
     [Serializable()]
-    public class WindowsPackages : CommonMsg.ProcessingInfoBase {
+    public class WindowsPackages : ProcessingInfoBase {
         
         private bool windowsX64Field;
         

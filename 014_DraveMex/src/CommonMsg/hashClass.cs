@@ -4,7 +4,6 @@ using XmlManagedMsg;
 using System.Net;
 using System.Web;
 using System.Net.Sockets;
-using CvManagedLogger;
 
 namespace CommonMsg
 {

@@ -7,7 +7,6 @@ using System.Xml;
 
 using System.Diagnostics.CodeAnalysis;
 
-using CvResourceL10NMsg;
 
 
 

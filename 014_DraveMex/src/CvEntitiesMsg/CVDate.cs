@@ -14,7 +14,7 @@ namespace CvEntitiesMsg {
     [System.Xml.Serialization.XmlRootAttribute("CvEntities_CVDate", Namespace="", IsNullable=false)]
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(305199809L)]
-    public class CVDate : CvEntitiesMsg.ProcessingInfoBase {
+    public class CVDate : ProcessingInfoBase {
         private CvEntitiesMsg.EntityBaseInfo entityInfoField;
         
         /// <summary>

@@ -5,13 +5,13 @@ namespace CvEntitiesMsg {
     using System.Collections.Generic;
     [XmlRootAttribute("CvEntities_CVTimeRange", Namespace="", IsNullable=false)]
     [Serializable()]
-    [XmlManagedMsg.ProtoContractAttribute()]
-    [ProtoClassAttribute(308844349)]
+    [XmlManagedMsg.ProtoContract()]
+    [ProtoClass(308844349)]
     public class CVTimeRange : ProcessingInfoBase {
         private string fromTimeValueField;
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [LocaleMsgAttribute(messageId=1761608108)]
-        [ProtoMemberAttribute(14224922)]
+        [ProtoMember(14224922)]
         public string fromTimeValue {
             get {return fromTimeValueField;}
                 set {fromTimeValueField = value; fromTimeValueFieldSpecified=true;}
@@ -31,7 +31,7 @@ namespace CvEntitiesMsg {
 
         private EntityBaseInfo entityInfoField;
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [ProtoMemberAttribute(9835313)]
+        [ProtoMember(9835313)]
         public EntityBaseInfo entityInfo {
             get {return entityInfoField;}
                 set {entityInfoField = value; entityInfoFieldSpecified=true;}
@@ -46,7 +46,7 @@ namespace CvEntitiesMsg {
         private string TimeZoneNameField;
         [CommandParamAttribute( ignoreReplace=true )]
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [ProtoMemberAttribute(12798564)]
+        [ProtoMember(12798564)]
         public string TimeZoneName {
             get {return TimeZoneNameField;}
                 set {TimeZoneNameField = value; TimeZoneNameFieldSpecified=true;}
@@ -60,7 +60,7 @@ namespace CvEntitiesMsg {
 
         private EntityFlags flagsField;
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [ProtoMemberAttribute(13627015)]
+        [ProtoMember(13627015)]
         public EntityFlags flags {
             get {return flagsField;}
                 set {flagsField = value; flagsFieldSpecified=true;}
@@ -76,7 +76,7 @@ namespace CvEntitiesMsg {
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [SensitiveAttribute()]
         [SuppressAttribute()]
-        [ProtoMemberAttribute(2199177)]
+        [ProtoMember(2199177)]
         public string GUID {
             get {return GUIDField;}
                 set {GUIDField = value; GUIDFieldSpecified=true;}
@@ -90,7 +90,7 @@ namespace CvEntitiesMsg {
 
         private GlobalConfigInfo globalConfigInfoField;
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [ProtoMemberAttribute(12311315)]
+        [ProtoMember(12311315)]
         public GlobalConfigInfo globalConfigInfo {
             get {return globalConfigInfoField;}
                 set {globalConfigInfoField = value; globalConfigInfoFieldSpecified=true;}
@@ -104,7 +104,7 @@ namespace CvEntitiesMsg {
 
         private string workloadRegionDisplayNameField;
         [XmlAttributeAttribute()]
-        [ProtoMemberAttribute(4872226)]
+        [ProtoMember(4872226)]
         public string workloadRegionDisplayName {
             get {return workloadRegionDisplayNameField;}
                 set {workloadRegionDisplayNameField = value; workloadRegionDisplayNameFieldSpecified=true;}
@@ -125,7 +125,7 @@ namespace CvEntitiesMsg {
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [DefaultValueAttribute( defaultValue = TimeRangeType.IS )]
         [LocaleMsgAttribute(messageId=1761608005)]
-        [ProtoMemberAttribute(3575610)]
+        [ProtoMember(3575610)]
         public TimeRangeType type {
             get {return typeField;}
                 set {typeField = value; typeFieldSpecified=true;}
@@ -139,7 +139,7 @@ namespace CvEntitiesMsg {
 
         [System.Xml.Serialization.XmlElementAttribute("tags", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [ListAttribute("CvEntitiesMsg.Tag")]
-        [ProtoMemberAttribute(3552281)]
+        [ProtoMember(3552281)]
         public System.Collections.Generic.List<Tag> tags {
             get {return tagsField;}
                 set {tagsField = value; tagsFieldSpecified=true;}
@@ -153,7 +153,7 @@ namespace CvEntitiesMsg {
 
         private int workloadRegionIdField;
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [ProtoMemberAttribute(14146502)]
+        [ProtoMember(14146502)]
         public int workloadRegionId {
             get {return workloadRegionIdField;}
                 set {workloadRegionIdField = value; workloadRegionIdFieldSpecified=true;}
@@ -175,7 +175,7 @@ namespace CvEntitiesMsg {
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [DefaultValueAttribute( defaultValue = EntityType.TIME_RANGE )]
         [LocaleMsgAttribute(messageId=1761608008)]
-        [ProtoMemberAttribute(12041062)]
+        [ProtoMember(12041062)]
         public EntityType _type_ {
             get {return _type_Field;}
                 set {_type_Field = value; _type_FieldSpecified=true;}
@@ -189,7 +189,7 @@ namespace CvEntitiesMsg {
 
         private string newNameField;
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [ProtoMemberAttribute(16304203)]
+        [ProtoMember(16304203)]
         public string newName {
             get {return newNameField;}
                 set {newNameField = value; newNameFieldSpecified=true;}
@@ -208,7 +208,7 @@ namespace CvEntitiesMsg {
         private uint TimeZoneIDField;
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [SuppressAttribute()]
-        [ProtoMemberAttribute(12844820)]
+        [ProtoMember(12844820)]
         public uint TimeZoneID {
             get {return TimeZoneIDField;}
                 set {TimeZoneIDField = value; TimeZoneIDFieldSpecified=true;}
@@ -230,7 +230,7 @@ namespace CvEntitiesMsg {
         [XDateAttribute()]
         [TextAttribute( text = "From Time" )]
         [LocaleMsgAttribute(messageId=1761608006)]
-        [ProtoMemberAttribute(13629847)]
+        [ProtoMember(13629847)]
         public int fromTime {
             get {return fromTimeField;}
                 set {fromTimeField = value; fromTimeFieldSpecified=true;}
@@ -245,7 +245,7 @@ namespace CvEntitiesMsg {
         private string toTimeValueField;
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [LocaleMsgAttribute(messageId=1761608109)]
-        [ProtoMemberAttribute(9646697)]
+        [ProtoMember(9646697)]
         public string toTimeValue {
             get {return toTimeValueField;}
                 set {toTimeValueField = value; toTimeValueFieldSpecified=true;}
@@ -263,7 +263,7 @@ namespace CvEntitiesMsg {
         [XDateAttribute()]
         [TextAttribute( text = "To Time" )]
         [LocaleMsgAttribute(messageId=1761608007)]
-        [ProtoMemberAttribute(3547112)]
+        [ProtoMember(3547112)]
         public int toTime {
             get {return toTimeField;}
                 set {toTimeField = value; toTimeFieldSpecified=true;}
@@ -277,7 +277,7 @@ namespace CvEntitiesMsg {
 
         public override XmlManagedMsg.Cdef getClassDef()
         {
-            // The class id passed here must match ProtoClassAttribute on the class and the value
+            // The class id passed here must match ProtoClass on the class and the value
             // returned by getClassAttribute.
             return new XmlManagedMsg.Cdef("CVTimeRange", "CvEntitiesMsg", 308844349);
         }
@@ -645,7 +645,7 @@ namespace CvEntitiesMsg {
         public override XmlManagedMsg.Fdef getFieldDef( int fieldId )
         {
             // The definitions here must agree with the entries added in getAllFields and with the
-            // ProtoMemberAttribute ids on the properties.
+            // ProtoMember ids on the properties.
             switch (fieldId % 10)
             {
                 case 0:
@@ -1050,10 +1050,10 @@ namespace CvEntitiesMsg {
             // declared on the class itself.
             switch (attributeName){
 				case XmlManagedMsg.AttributeEnum.ProtoContract:
-					return new XmlManagedMsg.ProtoContractAttribute();
+					return new XmlManagedMsg.ProtoContract();
 				case XmlManagedMsg.AttributeEnum.ProtoClass:
 					// This id must stay equal to the one used in getClassDef and in
-					// ProtoClassAttribute.
+					// ProtoClass.
 					return new XmlManagedMsg.ProtoClass(308844349);
 				case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 					return new System.SerializableAttribute();

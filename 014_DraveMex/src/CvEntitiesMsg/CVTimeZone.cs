@@ -7,7 +7,6 @@ namespace CvEntitiesMsg
 
 	using XmlManagedMsg;
 
-	using XmlChoiceIdentifierAttribute = XmlManagedMsg.XmlChoiceIdentifierAttribute;
 
 	/// <summary>
 	/// ProtoClass 306251180 is the same id passed to Cdef in getClassDef. Both must change
@@ -17,7 +16,7 @@ namespace CvEntitiesMsg
 	[ProtoContract()]
 	[ProtoClass( 306251180)]
 	[System.Xml.Serialization.XmlRootAttribute(Namespace="", IsNullable=false, ElementName="CvEntities_CVTimeZone")]
-	public class CVTimeZone : CvEntitiesMsg.ProcessingInfoBase 
+	public class CVTimeZone : ProcessingInfoBase 
 	{
 		
 		/// <summary>

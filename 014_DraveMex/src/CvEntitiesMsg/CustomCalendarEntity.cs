@@ -2,12 +2,6 @@ namespace CvEntitiesMsg {
 	using System;
 	using System.Collections.Generic;
 	using System.Xml.Serialization;
-	using REG = RegistryData;
-	using STS = StatusStruct;
-	using MigrateStreamToFtsDirInterface;
-	using XMLPersistManager;
-	using log = CvEntitiesMsg.Log;
-	using CvManLogger;
 	using System.Web;
 	using XmlManagedMsg;
 

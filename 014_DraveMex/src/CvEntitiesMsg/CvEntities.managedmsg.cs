@@ -10,7 +10,7 @@ namespace CvEntitiesMsg
     [XmlManagedMsg.ProtoContract]
     [XmlManagedMsg.ProtoClass(305873587)]
     [XmlRoot("CvEntities_OperatingSystemEntity", Namespace = "", IsNullable = false)]
-    public class OperatingSystemEntity : CvEntitiesMsg.ProcessingInfoBase
+    public class OperatingSystemEntity : ProcessingInfoBase
     {
     private int workloadRegionIdField;
 

@@ -11,7 +11,7 @@ namespace CvEntitiesMsg
     [System.SerializableAttribute()]
     [ProtoClass(313548217)]
     [ProtoContract]
-    public partial class DM2ErmConnectorEntity : CvEntitiesMsg.ProcessingInfoBase{
+    public partial class DM2ErmConnectorEntity : ProcessingInfoBase{
 
         
         private int workloadRegionIdField;

@@ -11,7 +11,7 @@ namespace CvEntitiesMsg {
 	[XmlManagedMsg.ProtoContract]
 	[XmlManagedMsg.ProtoClass(317513761L)]
 	[System.Xml.Serialization.XmlRootAttribute(Namespace="", IsNullable=false, ElementName="CvEntities_DataMaskingPolicyEntity")]
-	public class DataMaskingPolicyEntity : global::CvEntitiesMsg.ProcessingInfoBase {
+	public class DataMaskingPolicyEntity : ProcessingInfoBase {
 		
 		private int workloadRegionIdField;
 		

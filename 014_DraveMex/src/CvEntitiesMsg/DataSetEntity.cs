@@ -1,6 +1,6 @@
 namespace CvEntitiesMsg {
     [System.SerializableAttribute()]
-    [XmlManagedMsg.ProtoContractAttribute()]
+    [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(317626939L)]
     [System.Xml.Serialization.XmlRootAttribute("CvEntities_DataSetEntity", Namespace="", IsNullable=false)]
     public class DataSetEntity : ProcessingInfoBase {
@@ -50,7 +50,7 @@ namespace CvEntitiesMsg {
         private bool tagsFieldSpecified = false;
         
         [System.Xml.Serialization.XmlAttributeAttribute]
-        [XmlManagedMsg.ProtoMemberAttribute(88833L)]
+        [XmlManagedMsg.ProtoMember(88833L)]
         [XmlManagedMsg.LocaleMsg(messageId=1761608390L)]
         public string dataSetGuid {
             get {
@@ -75,7 +75,7 @@ namespace CvEntitiesMsg {
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute]
-        [XmlManagedMsg.ProtoMemberAttribute(14146502L)]
+        [XmlManagedMsg.ProtoMember(14146502L)]
         public int workloadRegionId {
             get {
                 return this.workloadRegionIdField;
@@ -103,7 +103,7 @@ namespace CvEntitiesMsg {
         /// kept by hand.
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute]
-        [XmlManagedMsg.ProtoMemberAttribute(12041062L)]
+        [XmlManagedMsg.ProtoMember(12041062L)]
         [XmlManagedMsg.DefaultValueAttribute(defaultValue=EntityType.DATA_SET_ENTITY)]
         [XmlManagedMsg.Suppress()]
         [XmlManagedMsg.CommandParam(useDefault=true)]
@@ -126,7 +126,7 @@ namespace CvEntitiesMsg {
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute]
-        [XmlManagedMsg.ProtoMemberAttribute(16304203L)]
+        [XmlManagedMsg.ProtoMember(16304203L)]
         public string newName {
             get {
                 return this.newNameField;
@@ -145,7 +145,7 @@ namespace CvEntitiesMsg {
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute]
-        [XmlManagedMsg.ProtoMemberAttribute(10981267L)]
+        [XmlManagedMsg.ProtoMember(10981267L)]
         [XmlManagedMsg.LocaleMsg(messageId=1761608388L)]
         public int dataSetId {
             get {
@@ -169,7 +169,7 @@ namespace CvEntitiesMsg {
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMemberAttribute(9835313L)]
+        [XmlManagedMsg.ProtoMember(9835313L)]
         public EntityBaseInfo entityInfo {
             get {
                 return this.entityInfoField;
@@ -188,7 +188,7 @@ namespace CvEntitiesMsg {
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute]
-        [XmlManagedMsg.ProtoMemberAttribute(278275L)]
+        [XmlManagedMsg.ProtoMember(278275L)]
         [XmlManagedMsg.LocaleMsg(messageId=1761608389L)]
         public string dataSetName {
             get {
@@ -208,7 +208,7 @@ namespace CvEntitiesMsg {
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMemberAttribute(13627015L)]
+        [XmlManagedMsg.ProtoMember(13627015L)]
         public EntityFlags flags {
             get {
                 return this.flagsField;
@@ -231,7 +231,7 @@ namespace CvEntitiesMsg {
         /// any new path that lists or logs fields must keep honouring them.
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute]
-        [XmlManagedMsg.ProtoMemberAttribute(2199177L)]
+        [XmlManagedMsg.ProtoMember(2199177L)]
         [XmlManagedMsg.Suppress()]
         [XmlManagedMsg.Sensitive()]
         public string GUID {
@@ -252,7 +252,7 @@ namespace CvEntitiesMsg {
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMemberAttribute(12311315L)]
+        [XmlManagedMsg.ProtoMember(12311315L)]
         public GlobalConfigInfo globalConfigInfo {
             get {
                 return this.globalConfigInfoField;
@@ -271,7 +271,7 @@ namespace CvEntitiesMsg {
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute]
-        [XmlManagedMsg.ProtoMemberAttribute(4872226L)]
+        [XmlManagedMsg.ProtoMember(4872226L)]
         public string workloadRegionDisplayName {
             get {
                 return this.workloadRegionDisplayNameField;
@@ -295,7 +295,7 @@ namespace CvEntitiesMsg {
         /// getFieldDef.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute("tags", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMemberAttribute(3552281L)]
+        [XmlManagedMsg.ProtoMember(3552281L)]
         [XmlManagedMsg.List("CvEntitiesMsg.Tag")]
         public System.Collections.Generic.List<Tag> tags {
             get {

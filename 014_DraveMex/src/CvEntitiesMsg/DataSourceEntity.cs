@@ -5,7 +5,7 @@ namespace CvEntitiesMsg {
   [XmlManagedMsg.ProtoContract]
   [XmlManagedMsg.ProtoClass(314560712)]
   [System.Xml.Serialization.XmlRootAttribute("CvEntities_DataSourceEntity", Namespace="", IsNullable=false)]
-  public class DataSourceEntity : global::CvEntitiesMsg.ProcessingInfoBase {
+  public class DataSourceEntity : ProcessingInfoBase {
     #region Fields
     private int workloadRegionIdField;
     /// <summary>

@@ -6,8 +6,8 @@ namespace CvEntitiesMsg
     /// reflection.
     /// </summary>
     [System.SerializableAttribute()]
-    [XmlManagedMsg.ProtoContractAttribute()]
-    [XmlManagedMsg.ProtoClassAttribute(303932179)]
+    [XmlManagedMsg.ProtoContract()]
+    [XmlManagedMsg.ProtoClass(303932179)]
     [System.Xml.Serialization.XmlRootAttribute("CvEntities_EDiscoveryTaskEntity", Namespace="", IsNullable=false)]
     public class EDiscoveryTaskEntity : ProcessingInfoBase
     {
@@ -71,7 +71,7 @@ namespace CvEntitiesMsg
         private bool tagsFieldSpecified = false;
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(14146502)]
+        [XmlManagedMsg.ProtoMember(14146502)]
         public int workloadRegionId {
             get {
                 return this.workloadRegionIdField;
@@ -95,7 +95,7 @@ namespace CvEntitiesMsg
         [XmlManagedMsg.SuppressAttribute()]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=1761608676)]
-        [XmlManagedMsg.ProtoMemberAttribute(5939243)]
+        [XmlManagedMsg.ProtoMember(5939243)]
         public int eDiscoveryTaskId {
             get {
                 return this.eDiscoveryTaskIdField;
@@ -119,7 +119,7 @@ namespace CvEntitiesMsg
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [XmlManagedMsg.DefaultValueAttribute(defaultValue=EntityType.EDISCOVERY_TASK_ENTITY)]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=1761608679)]
-        [XmlManagedMsg.ProtoMemberAttribute(12041062)]
+        [XmlManagedMsg.ProtoMember(12041062)]
         public EntityType _type_ {
             get {
                 return this._type_Field;
@@ -139,7 +139,7 @@ namespace CvEntitiesMsg
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(16304203)]
+        [XmlManagedMsg.ProtoMember(16304203)]
         public string newName {
             get {
                 return this.newNameField;
@@ -159,7 +159,7 @@ namespace CvEntitiesMsg
         }
 
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMemberAttribute(9835313)]
+        [XmlManagedMsg.ProtoMember(9835313)]
         public EntityBaseInfo entityInfo {
             get {
                 return this.entityInfoField;
@@ -179,7 +179,7 @@ namespace CvEntitiesMsg
         }
 
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMemberAttribute(13627015)]
+        [XmlManagedMsg.ProtoMember(13627015)]
         public EntityFlags flags {
             get {
                 return this.flagsField;
@@ -205,7 +205,7 @@ namespace CvEntitiesMsg
         [XmlManagedMsg.SensitiveAttribute()]
         [XmlManagedMsg.SuppressAttribute()]
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(2199177)]
+        [XmlManagedMsg.ProtoMember(2199177)]
         public string GUID {
             get {
                 return this.GUIDField;
@@ -225,7 +225,7 @@ namespace CvEntitiesMsg
         }
 
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMemberAttribute(12311315)]
+        [XmlManagedMsg.ProtoMember(12311315)]
         public GlobalConfigInfo globalConfigInfo {
             get {
                 return this.globalConfigInfoField;
@@ -245,7 +245,7 @@ namespace CvEntitiesMsg
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(4872226)]
+        [XmlManagedMsg.ProtoMember(4872226)]
         public string workloadRegionDisplayName {
             get {
                 return this.workloadRegionDisplayNameField;
@@ -266,7 +266,7 @@ namespace CvEntitiesMsg
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=1761608678)]
-        [XmlManagedMsg.ProtoMemberAttribute(3319193)]
+        [XmlManagedMsg.ProtoMember(3319193)]
         public string eDiscoveryTaskGuid {
             get {
                 return this.eDiscoveryTaskGuidField;
@@ -287,7 +287,7 @@ namespace CvEntitiesMsg
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=1761608677)]
-        [XmlManagedMsg.ProtoMemberAttribute(3508635)]
+        [XmlManagedMsg.ProtoMember(3508635)]
         public string eDiscoveryTaskName {
             get {
                 return this.eDiscoveryTaskNameField;
@@ -312,7 +312,7 @@ namespace CvEntitiesMsg
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute("tags", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.ListAttribute("CvEntitiesMsg.Tag")]
-        [XmlManagedMsg.ProtoMemberAttribute(3552281)]
+        [XmlManagedMsg.ProtoMember(3552281)]
         public System.Collections.Generic.List<Tag> tags {
             get {
                 return this.tagsField;
@@ -725,7 +725,7 @@ namespace CvEntitiesMsg
                                 return new System.Xml.Serialization.XmlElementAttribute("tags") {
                                     Form = System.Xml.Schema.XmlSchemaForm.Unqualified} ;
                             case XmlManagedMsg.AttributeEnum.ProtoMember:
-                                return new XmlManagedMsg.ProtoMemberAttribute(3552281) ;
+                                return new XmlManagedMsg.ProtoMember(3552281) ;
                             default:
                                 return null ;
                         }
@@ -738,7 +738,7 @@ namespace CvEntitiesMsg
                             case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute() ;
                             case XmlManagedMsg.AttributeEnum.ProtoMember:
-                                return new XmlManagedMsg.ProtoMemberAttribute(14146502) ;
+                                return new XmlManagedMsg.ProtoMember(14146502) ;
                             default:
                                 return null ;
                         }
@@ -764,7 +764,7 @@ namespace CvEntitiesMsg
                                 return new XmlManagedMsg.LocaleMsgAttribute() {
                                     messageId = 1761608679} ;
                             case XmlManagedMsg.AttributeEnum.ProtoMember:
-                                return new XmlManagedMsg.ProtoMemberAttribute(12041062) ;
+                                return new XmlManagedMsg.ProtoMember(12041062) ;
                             default:
                                 return null ;
                         }
@@ -782,7 +782,7 @@ namespace CvEntitiesMsg
                                 return new XmlManagedMsg.LocaleMsgAttribute() {
                                     messageId = 1761608676} ;
                             case XmlManagedMsg.AttributeEnum.ProtoMember:
-                                return new XmlManagedMsg.ProtoMemberAttribute(5939243) ;
+                                return new XmlManagedMsg.ProtoMember(5939243) ;
                             default:
                                 return null ;
                         }
@@ -793,7 +793,7 @@ namespace CvEntitiesMsg
                             case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute() ;
                             case XmlManagedMsg.AttributeEnum.ProtoMember:
-                                return new XmlManagedMsg.ProtoMemberAttribute(16304203) ;
+                                return new XmlManagedMsg.ProtoMember(16304203) ;
                             default:
                                 return null ;
                         }
@@ -805,7 +805,7 @@ namespace CvEntitiesMsg
                                 return new System.Xml.Serialization.XmlElementAttribute() {
                                     Form = System.Xml.Schema.XmlSchemaForm.Unqualified} ;
                             case XmlManagedMsg.AttributeEnum.ProtoMember:
-                                return new XmlManagedMsg.ProtoMemberAttribute(9835313) ;
+                                return new XmlManagedMsg.ProtoMember(9835313) ;
                             default:
                                 return null ;
                         }
@@ -819,7 +819,7 @@ namespace CvEntitiesMsg
                                 return new XmlManagedMsg.LocaleMsgAttribute() {
                                     messageId = 1761608678} ;
                             case XmlManagedMsg.AttributeEnum.ProtoMember:
-                                return new XmlManagedMsg.ProtoMemberAttribute(3319193) ;
+                                return new XmlManagedMsg.ProtoMember(3319193) ;
                             default:
                                 return null ;
                         }
@@ -833,7 +833,7 @@ namespace CvEntitiesMsg
                                 return new System.Xml.Serialization.XmlElementAttribute() {
                                     Form = System.Xml.Schema.XmlSchemaForm.Unqualified} ;
                             case XmlManagedMsg.AttributeEnum.ProtoMember:
-                                return new XmlManagedMsg.ProtoMemberAttribute(13627015) ;
+                                return new XmlManagedMsg.ProtoMember(13627015) ;
                             default:
                                 return null ;
                         }
@@ -845,7 +845,7 @@ namespace CvEntitiesMsg
                                 return new System.Xml.Serialization.XmlElementAttribute() {
                                     Form = System.Xml.Schema.XmlSchemaForm.Unqualified} ;
                             case XmlManagedMsg.AttributeEnum.ProtoMember:
-                                return new XmlManagedMsg.ProtoMemberAttribute(12311315) ;
+                                return new XmlManagedMsg.ProtoMember(12311315) ;
                             default:
                                 return null ;
                         }
@@ -859,7 +859,7 @@ namespace CvEntitiesMsg
                                 return new XmlManagedMsg.LocaleMsgAttribute() {
                                     messageId = 1761608677} ;
                             case XmlManagedMsg.AttributeEnum.ProtoMember:
-                                return new XmlManagedMsg.ProtoMemberAttribute(3508635) ;
+                                return new XmlManagedMsg.ProtoMember(3508635) ;
                             default:
                                 return null ;
                         }
@@ -872,7 +872,7 @@ namespace CvEntitiesMsg
                             case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute() ;
                             case XmlManagedMsg.AttributeEnum.ProtoMember:
-                                return new XmlManagedMsg.ProtoMemberAttribute(4872226) ;
+                                return new XmlManagedMsg.ProtoMember(4872226) ;
                             default:
                                 return null ;
                         }
@@ -891,7 +891,7 @@ namespace CvEntitiesMsg
                             case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute() ;
                             case XmlManagedMsg.AttributeEnum.ProtoMember:
-                                return new XmlManagedMsg.ProtoMemberAttribute(2199177) ;
+                                return new XmlManagedMsg.ProtoMember(2199177) ;
                             default:
                                 return null ;
                         }
@@ -909,11 +909,11 @@ namespace CvEntitiesMsg
             switch (attributeName)
             {
                 case XmlManagedMsg.AttributeEnum.ProtoContract:
-                    return new XmlManagedMsg.ProtoContractAttribute() ;
+                    return new XmlManagedMsg.ProtoContract() ;
                 case XmlManagedMsg.AttributeEnum.ProtoClass:
                     // Same class id as ProtoClass on the type and as getClassDef; the three must
                     // change together.
-                    return new XmlManagedMsg.ProtoClassAttribute(303932179) ;
+                    return new XmlManagedMsg.ProtoClass(303932179) ;
                 case XmlManagedMsg.AttributeEnum.SerializableAttribute:
                     return new System.SerializableAttribute() ;
                 case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

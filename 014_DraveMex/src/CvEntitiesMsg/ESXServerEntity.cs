@@ -16,7 +16,7 @@ namespace CvEntitiesMsg
     [XmlManagedMsg.ProtoClass(310956944)]
     [System.Xml.Serialization.XmlRootAttribute("CvEntities_ESXServerEntity", Namespace="", IsNullable=false)]
     [System.SerializableAttribute()]
-    [XmlManagedMsg.ProtoContractAttribute()]
+    [XmlManagedMsg.ProtoContract()]
     public class ESXServerEntity : ProcessingInfoBase {
 
         private InstanceEntity instanceEntityField;
@@ -91,7 +91,7 @@ namespace CvEntitiesMsg
 
         private bool dataCenterIdFieldSpecified = false;
 
-        [XmlManagedMsg.ProtoMemberAttribute(14344408)]
+        [XmlManagedMsg.ProtoMember(14344408)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.SuppressAttribute()]
         public InstanceEntity instanceEntity {
@@ -118,7 +118,7 @@ namespace CvEntitiesMsg
             }
         }
 
-        [XmlManagedMsg.ProtoMemberAttribute(9835313)]
+        [XmlManagedMsg.ProtoMember(9835313)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public EntityBaseInfo entityInfo {
             get {
@@ -138,7 +138,7 @@ namespace CvEntitiesMsg
             }
         }
 
-        [XmlManagedMsg.ProtoMemberAttribute(13627015)]
+        [XmlManagedMsg.ProtoMember(13627015)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public EntityFlags flags {
             get {
@@ -162,7 +162,7 @@ namespace CvEntitiesMsg
         /// Sent as an XML attribute and flagged Sensitive and Suppress; the meaning of both flags
         /// is decided by the messaging layer.
         /// </summary>
-        [XmlManagedMsg.ProtoMemberAttribute(2199177)]
+        [XmlManagedMsg.ProtoMember(2199177)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [XmlManagedMsg.SensitiveAttribute()]
         [XmlManagedMsg.SuppressAttribute()]
@@ -184,7 +184,7 @@ namespace CvEntitiesMsg
             }
         }
 
-        [XmlManagedMsg.ProtoMemberAttribute(12311315)]
+        [XmlManagedMsg.ProtoMember(12311315)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public GlobalConfigInfo globalConfigInfo {
             get {
@@ -204,7 +204,7 @@ namespace CvEntitiesMsg
             }
         }
 
-        [XmlManagedMsg.ProtoMemberAttribute(4872226)]
+        [XmlManagedMsg.ProtoMember(4872226)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string workloadRegionDisplayName {
             get {
@@ -224,7 +224,7 @@ namespace CvEntitiesMsg
             }
         }
 
-        [XmlManagedMsg.ProtoMemberAttribute(8406986)]
+        [XmlManagedMsg.ProtoMember(8406986)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string dataCenterName {
             get {
@@ -244,7 +244,7 @@ namespace CvEntitiesMsg
             }
         }
 
-        [XmlManagedMsg.ProtoMemberAttribute(8112534)]
+        [XmlManagedMsg.ProtoMember(8112534)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string vCenterName {
             get {
@@ -268,7 +268,7 @@ namespace CvEntitiesMsg
         /// Serialized as repeated "tags" elements with no wrapper. ListAttribute names the element
         /// type for the messaging layer.
         /// </summary>
-        [XmlManagedMsg.ProtoMemberAttribute(3552281)]
+        [XmlManagedMsg.ProtoMember(3552281)]
         [System.Xml.Serialization.XmlElementAttribute("tags", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.ListAttribute("CvEntitiesMsg.Tag")]
         public System.Collections.Generic.List<Tag> tags {
@@ -291,7 +291,7 @@ namespace CvEntitiesMsg
             }
         }
 
-        [XmlManagedMsg.ProtoMemberAttribute(14146502)]
+        [XmlManagedMsg.ProtoMember(14146502)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public int workloadRegionId {
             get {
@@ -317,7 +317,7 @@ namespace CvEntitiesMsg
         /// Suppress, CommandParam, DefaultValue and LocaleMsg here are repeated literally in
         /// getFieldAttribute, so both places must be changed together.
         /// </summary>
-        [XmlManagedMsg.ProtoMemberAttribute(12041062)]
+        [XmlManagedMsg.ProtoMember(12041062)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [XmlManagedMsg.SuppressAttribute()]
         [XmlManagedMsg.CommandParamAttribute(useDefault=true)]
@@ -341,7 +341,7 @@ namespace CvEntitiesMsg
             }
         }
 
-        [XmlManagedMsg.ProtoMemberAttribute(5912424)]
+        [XmlManagedMsg.ProtoMember(5912424)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [XmlManagedMsg.SuppressAttribute()]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=1761608141)]
@@ -363,7 +363,7 @@ namespace CvEntitiesMsg
             }
         }
 
-        [XmlManagedMsg.ProtoMemberAttribute(16304203)]
+        [XmlManagedMsg.ProtoMember(16304203)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string newName {
             get {
@@ -383,7 +383,7 @@ namespace CvEntitiesMsg
             }
         }
 
-        [XmlManagedMsg.ProtoMemberAttribute(12831888)]
+        [XmlManagedMsg.ProtoMember(12831888)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [XmlManagedMsg.SuppressAttribute()]
         public int instanceId {
@@ -404,7 +404,7 @@ namespace CvEntitiesMsg
             }
         }
 
-        [XmlManagedMsg.ProtoMemberAttribute(11290008)]
+        [XmlManagedMsg.ProtoMember(11290008)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=1761608142)]
         public string esxServerName {
@@ -425,7 +425,7 @@ namespace CvEntitiesMsg
             }
         }
 
-        [XmlManagedMsg.ProtoMemberAttribute(5053978)]
+        [XmlManagedMsg.ProtoMember(5053978)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [XmlManagedMsg.SuppressAttribute()]
         public int dataCenterId {
@@ -731,7 +731,7 @@ namespace CvEntitiesMsg
 
          /// <summary>
          /// Maps the member name, with its exact casing, to the numeric id used throughout this
-         /// class. Each id here must equal the ProtoMemberAttribute on that property and the
+         /// class. Each id here must equal the ProtoMember on that property and the
          /// numbers in getFieldDef, getAllFields and getFieldAttribute. Names not listed are
          /// resolved by the base class.
          /// </summary>

@@ -4,7 +4,6 @@ using System.Xml.Serialization;
 using XmlManagedMsg;
 using System.Web;
 using System.Net.Sockets;
-using CvManagedLogger;
 
 namespace CvEntitiesMsg
 {

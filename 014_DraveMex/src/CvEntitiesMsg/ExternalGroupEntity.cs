@@ -3,7 +3,6 @@ using System.Xml.Serialization;
 using System.Collections.Generic;
 using System.Web;
 using XmlManagedMsg;
-using CvManagedLogger;
 
 namespace CvEntitiesMsg
 {

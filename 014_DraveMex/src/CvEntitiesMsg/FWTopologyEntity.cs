@@ -9,7 +9,7 @@ namespace CvEntitiesMsg {
 [System.Xml.Serialization.XmlRootAttribute("CvEntities_FWTopologyEntity", Namespace="", IsNullable=false)]
 [ProtoContract()]
 [ProtoClass(302077539)]
-public class FWTopologyEntity : CvEntitiesMsg.ProcessingInfoBase {
+public class FWTopologyEntity : ProcessingInfoBase {
   
   private int workloadRegionIdField ;
   

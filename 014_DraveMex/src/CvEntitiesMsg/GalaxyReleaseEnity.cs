@@ -8,7 +8,7 @@ namespace CvEntitiesMsg {
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(312037102)]
     [System.Xml.Serialization.XmlRootAttribute("CvEntities_GalaxyReleaseEnity", Namespace="", IsNullable=false)]
-    public class GalaxyReleaseEnity : CvEntitiesMsg.ProcessingInfoBase {
+    public class GalaxyReleaseEnity : ProcessingInfoBase {
         
         private string ReleaseStringField;
 

@@ -3,18 +3,6 @@ using System.Collections.Generic;
 using System.Xml.Serialization;
 using System.Xml.Schema;
 using System.Xml;
-using CvManagedLogger;
-using BigDataMsg;
-using ClientGroupMsg;
-using ClientMsg;
-using CreateDatasetMsg;
-using EAMessageModel;
-using OpenStackServiceMsg;
-using OracleMsg;
-using VirtualServerMsg;
-using VirtualServerPowerShellMsg;
-using VSPowerShellMsg;
-using WindowsMsg;
 using XmlManagedMsg;
 
 

@@ -1,5 +1,4 @@
 using CvEntitiesMsg;
-using CvManagedLogger;
 using System.Resources;
 namespace CvEntitiesMsg {
 using System.Xml.Serialization;

@@ -1,7 +1,6 @@
 using System;
 using System.Web.Security;
 
-using CvManagedLogger;
 using XmlManagedMsg;
 
 namespace CvEntitiesMsg

@@ -2,7 +2,6 @@ using System.Xml;
 using System.Xml.Serialization;
 using XmlManagedMsg;
 using CvEntitiesMsg;
-using CvManagedLogger;
 namespace CvEntitiesMsg
 {
     /// <remarks/>
@@ -21,287 +20,216 @@ namespace CvEntitiesMsg
         /// Starts false so a freshly built entity reports nothing as set. Only the matching
         /// property setter changes it, and nothing shown ever resets it to false.
         /// </summary>
-        private bool schedulePolicyIdFieldSpecified = false;
 
         private string mediaTypeNameField;
 
-        private bool mediaTypeNameFieldSpecified = false;
 
         private string compliancePolicyNameField;
 
-        private bool compliancePolicyNameFieldSpecified = false;
 
         private int contentIndexingClusterIdField;
 
-        private bool contentIndexingClusterIdFieldSpecified = false;
 
         private int clientGroupIdField;
 
-        private bool clientGroupIdFieldSpecified = false;
 
         private string srmReportNameField;
 
-        private bool srmReportNameFieldSpecified = false;
 
         private int shareIdField;
 
-        private bool shareIdFieldSpecified = false;
 
         private string criteriaNameField;
 
-        private bool criteriaNameFieldSpecified = false;
 
         private string queryNameField;
 
-        private bool queryNameFieldSpecified = false;
 
         private int applicationIdField;
 
-        private bool applicationIdFieldSpecified = false;
 
         private int deviceControllerIdField;
 
-        private bool deviceControllerIdFieldSpecified = false;
 
         private string netHostNameField;
 
-        private bool netHostNameFieldSpecified = false;
 
         private string replicationGroupNameField;
 
-        private bool replicationGroupNameFieldSpecified = false;
 
         private string clientNameField;
 
-        private bool clientNameFieldSpecified = false;
 
         private int libraryIdField;
 
-        private bool libraryIdFieldSpecified = false;
 
         private EntityFlags flagsField;
 
-        private bool flagsFieldSpecified = false;
 
         private int backupsetIdField;
 
-        private bool backupsetIdFieldSpecified = false;
 
         private int distributedStorageIdField;
 
-        private bool distributedStorageIdFieldSpecified = false;
 
         private int dataSourceIdField;
 
-        private bool dataSourceIdFieldSpecified = false;
 
         private int instanceIdField;
 
-        private bool instanceIdFieldSpecified = false;
 
         private int commCellIdField;
 
-        private bool commCellIdFieldSpecified = false;
 
         private int sidbStoreIdField;
 
-        private bool sidbStoreIdFieldSpecified = false;
 
         private string vAppNameField;
 
-        private bool vAppNameFieldSpecified = false;
 
         private string subclientGUIDField;
 
-        private bool subclientGUIDFieldSpecified = false;
 
         private string schedulePolicyNameField;
 
-        private bool schedulePolicyNameFieldSpecified = false;
 
         private bool clientSidePackageField;
 
-        private bool clientSidePackageFieldSpecified = false;
 
         private int ermIdField;
 
-        private bool ermIdFieldSpecified = false;
 
         private int vAppIdField;
 
-        private bool vAppIdFieldSpecified = false;
 
         private string locationNameField;
 
-        private bool locationNameFieldSpecified = false;
 
         private long planTypeField;
 
-        private bool planTypeFieldSpecified = false;
 
         private string scratchPoolNameField;
 
-        private bool scratchPoolNameFieldSpecified = false;
 
         private bool allCopiesField;
 
-        private bool allCopiesFieldSpecified = false;
 
         private string sourceDestinationNameField;
 
-        private bool sourceDestinationNameFieldSpecified = false;
 
         private SubtaskEntity subtaskField;
 
-        private bool subtaskFieldSpecified = false;
 
         private uint arrayIdField;
 
-        private bool arrayIdFieldSpecified = false;
 
         private string contentIndexingClusterNameField;
 
-        private bool contentIndexingClusterNameFieldSpecified = false;
 
         private string dataSourceNameField;
 
-        private bool dataSourceNameFieldSpecified = false;
 
         private string ReleaseStringField;
 
-        private bool ReleaseStringFieldSpecified = false;
 
         private int calendarIdField;
 
-        private bool calendarIdFieldSpecified = false;
 
         private ulong policyIdField;
 
-        private bool policyIdFieldSpecified = false;
 
         private string dataSourceGuidField;
 
-        private bool dataSourceGuidFieldSpecified = false;
 
         private int backupDestinationIdField;
 
-        private bool backupDestinationIdFieldSpecified = false;
 
         private string clientGUIDField;
 
-        private bool clientGUIDFieldSpecified = false;
 
         private int seaSearchViewIdField;
 
-        private bool seaSearchViewIdFieldSpecified = false;
 
         private string subclientNameField;
 
-        private bool subclientNameFieldSpecified = false;
 
         private string LicenseNameField;
 
-        private bool LicenseNameFieldSpecified = false;
 
         private uint permissionIdField;
 
-        private bool permissionIdFieldSpecified = false;
 
         private uint criteriaIdField;
 
-        private bool criteriaIdFieldSpecified = false;
 
         private string commCellPolicyNameField;
 
-        private bool commCellPolicyNameFieldSpecified = false;
 
         private string trackingPolicyNameField;
 
-        private bool trackingPolicyNameFieldSpecified = false;
 
         private string arrayNameField;
 
-        private bool arrayNameFieldSpecified = false;
 
         private int ReleaseIDField;
 
-        private bool ReleaseIDFieldSpecified = false;
 
         private int agentlessPolicyIdField;
 
-        private bool agentlessPolicyIdFieldSpecified = false;
 
         private int syslogIdField;
 
-        private bool syslogIdFieldSpecified = false;
 
         private int mediaAgentIdField;
 
-        private bool mediaAgentIdFieldSpecified = false;
 
         private int installedStateField;
 
-        private bool installedStateFieldSpecified = false;
 
         private string containerNameField;
 
-        private bool containerNameFieldSpecified = false;
 
         private string webhookNameField;
 
-        private bool webhookNameFieldSpecified = false;
 
         private string csGUIDField;
 
-        private bool csGUIDFieldSpecified = false;
 
         private string mediaAgentNameField;
 
-        private bool mediaAgentNameFieldSpecified = false;
 
         private string syslogHostnameField;
 
-        private bool syslogHostnameFieldSpecified = false;
 
         private GlobalConfigInfo globalConfigInfoField;
 
-        private bool globalConfigInfoFieldSpecified = false;
 
         private string entityTypeNameField;
 
-        private bool entityTypeNameFieldSpecified = false;
 
         private long planSubtypeField;
 
-        private bool planSubtypeFieldSpecified = false;
 
         private int companyIdField;
 
-        private bool companyIdFieldSpecified = false;
 
         private string newNameField;
 
-        private bool newNameFieldSpecified = false;
 
         private string opNameField;
 
-        private bool opNameFieldSpecified = false;
 
         private string backupsetNameField;
 
-        private bool backupsetNameFieldSpecified = false;
 
         private string connectorNameField;
 
-        private bool connectorNameFieldSpecified = false;
 
         private string activeDirectoryNameField;
 
-        private bool activeDirectoryNameFieldSpecified = false;
 
         private uint workflowIdField;
 
-        private bool workflowIdFieldSpecified = false;
 
         /// <remarks/>
         [XmlAttribute()]

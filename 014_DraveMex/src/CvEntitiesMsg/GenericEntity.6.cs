@@ -5,7 +5,7 @@ namespace CvEntitiesMsg
 	///<summary>
 	/// Class to represent generic entity
 	///</summary>
-	public partial class GenericEntity : XmlManagedMsg.ProcessingInfoBase
+	public partial class GenericEntity : ProcessingInfoBase
 	{
 		
 		/// <summary>

@@ -1,9 +1,7 @@
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using XmlManagedMsg;
-using Utilities = XmlManagedMsg.Utilities;
 using CvEntitiesMsg;
-using CVBackup.CvConstants;
 namespace CvEntitiesMsg
 {
     /// <summary>

@@ -2,7 +2,6 @@ namespace CvEntitiesMsg
 {
     using System;
     using XmlManagedMsg;
-    using CvLoggerMsg;
     
     
     /// <summary>
@@ -10,12 +9,7 @@ namespace CvEntitiesMsg
     /// metadata is not placed on the members; it comes from getFieldAttribute below, keyed by
     /// numeric field id.
     /// </summary>
-    [SerializableAttribute()]
-    [CustomComparerAttribute(functionName="GenericEntityComparer")]
-    [ProtoContractAttribute()]
-    [ProtoClassAttribute(311168122)]
-    [System.Xml.Serialization.XmlRoot("CvEntities_GenericEntity", Namespace="", IsNullable=false)]
-    public class GenericEntity : ProcessingInfoBase
+    public partial class GenericEntity : ProcessingInfoBase
     {
         /// <summary>
         /// Supplies the serialization and display metadata for one field of this entity, looked up

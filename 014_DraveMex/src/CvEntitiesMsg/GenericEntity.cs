@@ -1,11 +1,6 @@
 using System;
 using System.Collections.Generic;
 namespace CvEntitiesMsg {
-    [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlRootAttribute("CvEntities_GenericEntity", Namespace = "", IsNullable = false)]
-    [XmlManagedMsg.CustomComparer(functionName = "GenericEntityComparer")]
-    [XmlManagedMsg.ProtoContract]
-    [XmlManagedMsg.ProtoClass(311168122)]
     public partial class GenericEntity : ProcessingInfoBase {
         /// <summary>
         /// Every value field below is paired with a "Specified" flag. The public setter raises that
@@ -151,81 +146,10 @@ namespace CvEntitiesMsg {
         private int mediaTypeIdField;
         private int planIdField;
         private int containerIdField;
-        private int schedulePolicyIdField;
-        private string mediaTypeNameField;
-        private string compliancePolicyNameField;
-        private int contentIndexingClusterIdField;
-        private int clientGroupIdField;
-        private string srmReportNameField;
-        private int shareIdField;
-        private string criteriaNameField;
-        private string queryNameField;
-        private int applicationIdField;
-        private int deviceControllerIdField;
-        private string netHostNameField;
-        private string replicationGroupNameField;
-        private string clientNameField;
-        private int libraryIdField;
-        private EntityFlags flagsField;
-        private int backupsetIdField;
-        private int distributedStorageIdField;
-        private int dataSourceIdField;
-        private int instanceIdField;
-        private int commCellIdField;
-        private int sidbStoreIdField;
-        private string vAppNameField;
-        private string subclientGUIDField;
-        private string schedulePolicyNameField;
-        private bool clientSidePackageField;
-        private int ermIdField;
-        private int vAppIdField;
-        private string locationNameField;
         /// <summary>
         /// planType and planSubtype are long, unlike the other int identifiers. Narrowing them to
         /// int can lose values.
         /// </summary>
-        private long planTypeField;
-        private string scratchPoolNameField;
-        private bool allCopiesField;
-        private string sourceDestinationNameField;
-        private SubtaskEntity subtaskField;
-        private uint arrayIdField;
-        private string contentIndexingClusterNameField;
-        private string dataSourceNameField;
-        private string ReleaseStringField;
-        private int calendarIdField;
-        private ulong policyIdField;
-        private string dataSourceGuidField;
-        private int backupDestinationIdField;
-        private string clientGUIDField;
-        private int seaSearchViewIdField;
-        private string subclientNameField;
-        private string LicenseNameField;
-        private uint permissionIdField;
-        private uint criteriaIdField;
-        private string commCellPolicyNameField;
-        private string trackingPolicyNameField;
-        private string arrayNameField;
-        private int ReleaseIDField;
-        private int agentlessPolicyIdField;
-        private int syslogIdField;
-        private int mediaAgentIdField;
-        private int installedStateField;
-        private string containerNameField;
-        private string webhookNameField;
-        private string csGUIDField;
-        private string mediaAgentNameField;
-        private string syslogHostnameField;
-        private GlobalConfigInfo globalConfigInfoField;
-        private string entityTypeNameField;
-        private long planSubtypeField;
-        private int companyIdField;
-        private string newNameField;
-        private string opNameField;
-        private string backupsetNameField;
-        private string connectorNameField;
-        private string activeDirectoryNameField;
-        private uint workflowIdField;
         private string downloadSetNameField;
         private int compliancePolicyIdField;
         private string categoryNameField;

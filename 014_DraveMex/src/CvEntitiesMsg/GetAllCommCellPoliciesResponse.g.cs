@@ -4,18 +4,6 @@ using System.ComponentModel;
 using System.Xml.Serialization;
 using System.Xml.Schema;
 using System.Xml;
-using CvManagedLogger;
-using BigDataMsg;
-using ClientGroupMsg;
-using ClientMsg;
-using CreateDatasetMsg;
-using EAMessageModel;
-using OpenStackServiceMsg;
-using OracleMsg;
-using VirtualServerMsg;
-using VirtualServerPowerShellMsg;
-using VSPowerShellMsg;
-using WindowsMsg;
 using XmlManagedMsg;
 
 

@@ -2,10 +2,10 @@ namespace CvEntitiesMsg
 {
     /// <remarks/>
     [System.Serializable()]
-    [XmlManagedMsg.ProtoContractAttribute()]
-    [XmlManagedMsg.ProtoClassAttribute(315321865)]
+    [XmlManagedMsg.ProtoContract()]
+    [XmlManagedMsg.ProtoClass(315321865)]
     [System.Xml.Serialization.XmlRootAttribute("CvEntities_IDAEntity", Namespace="", IsNullable=false)]
-    public class IDAEntity : CvEntitiesMsg.ProcessingInfoBase
+    public class IDAEntity : ProcessingInfoBase
     {
         
         /// <summary>
@@ -127,7 +127,7 @@ namespace CvEntitiesMsg
 
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(1009551, IsRequired=false, Name="serviceType", DataFormat = global::XmlManagedMsg.DataFormat.Default)]
+        [XmlManagedMsg.ProtoMember(1009551, IsRequired=false, Name="serviceType", DataFormat = global::XmlManagedMsg.DataFormat.Default)]
         public int serviceType
         {
             get
@@ -159,7 +159,7 @@ namespace CvEntitiesMsg
         /// <remarks/>
         [XmlManagedMsg.TextAttribute(text = "Hostname (Optional)")]
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(1232979, IsRequired=false, Name="hostName", DataFormat = global::XmlManagedMsg.DataFormat.Default)]
+        [XmlManagedMsg.ProtoMember(1232979, IsRequired=false, Name="hostName", DataFormat = global::XmlManagedMsg.DataFormat.Default)]
         public string hostName
         {
             get
@@ -191,7 +191,7 @@ namespace CvEntitiesMsg
         [XmlManagedMsg.BookmarkAttribute(key = "c", type = XmlManagedMsg.ParameterType.STRING)]
         [XmlManagedMsg.TextAttribute(text = "Client Name")]
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(11732214, IsRequired=false, Name="clientName", DataFormat = global::XmlManagedMsg.DataFormat.Default)]
+        [XmlManagedMsg.ProtoMember(11732214, IsRequired=false, Name="clientName", DataFormat = global::XmlManagedMsg.DataFormat.Default)]
         public string clientName
         {
             get
@@ -220,7 +220,7 @@ namespace CvEntitiesMsg
 
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(2872941, IsRequired=false, Name="displayName", DataFormat = global::XmlManagedMsg.DataFormat.Default)]
+        [XmlManagedMsg.ProtoMember(2872941, IsRequired=false, Name="displayName", DataFormat = global::XmlManagedMsg.DataFormat.Default)]
         public string displayName
         {
             get
@@ -249,7 +249,7 @@ namespace CvEntitiesMsg
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMemberAttribute(13627015, IsRequired=false, Name="flags", DataFormat = global::XmlManagedMsg.DataFormat.Default)]
+        [XmlManagedMsg.ProtoMember(13627015, IsRequired=false, Name="flags", DataFormat = global::XmlManagedMsg.DataFormat.Default)]
         public CvEntitiesMsg.EntityFlags flags
         {
             get
@@ -280,7 +280,7 @@ namespace CvEntitiesMsg
         [XmlManagedMsg.ReadOnlyAttribute()]
         [XmlManagedMsg.HideInReportsAttribute()]
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(3575610, IsRequired=false, Name="type", DataFormat = global::XmlManagedMsg.DataFormat.Default)]
+        [XmlManagedMsg.ProtoMember(3575610, IsRequired=false, Name="type", DataFormat = global::XmlManagedMsg.DataFormat.Default)]
         public CvEntitiesMsg.CommCellType type
         {
             get
@@ -309,7 +309,7 @@ namespace CvEntitiesMsg
 
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(14146502, IsRequired=false, Name="workloadRegionId", DataFormat = global::XmlManagedMsg.DataFormat.Default)]
+        [XmlManagedMsg.ProtoMember(14146502, IsRequired=false, Name="workloadRegionId", DataFormat = global::XmlManagedMsg.DataFormat.Default)]
         public int workloadRegionId
         {
             get
@@ -342,7 +342,7 @@ namespace CvEntitiesMsg
 
         [XmlManagedMsg.LocaleMsgAttribute(messageId=1761607784)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(12041062, IsRequired=false, Name="_type_", DataFormat = global::XmlManagedMsg.DataFormat.Default)]
+        [XmlManagedMsg.ProtoMember(12041062, IsRequired=false, Name="_type_", DataFormat = global::XmlManagedMsg.DataFormat.Default)]
         [XmlManagedMsg.DefaultValueAttribute(defaultValue=CvEntitiesMsg.EntityType.APPTYPE_ENTITY)]
         public CvEntitiesMsg.EntityType _type_
         {
@@ -375,7 +375,7 @@ namespace CvEntitiesMsg
 
         [XmlManagedMsg.TextAttribute(text = "CommServe HostName")]
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(7028281, IsRequired=false, Name="commCellName", DataFormat = global::XmlManagedMsg.DataFormat.Default)]
+        [XmlManagedMsg.ProtoMember(7028281, IsRequired=false, Name="commCellName", DataFormat = global::XmlManagedMsg.DataFormat.Default)]
         public string commCellName
         {
             get
@@ -405,7 +405,7 @@ namespace CvEntitiesMsg
         /// <remarks/>
         [XmlManagedMsg.SuppressAttribute()]
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(3823340, IsRequired=false, Name="providerId", DataFormat = global::XmlManagedMsg.DataFormat.Default)]
+        [XmlManagedMsg.ProtoMember(3823340, IsRequired=false, Name="providerId", DataFormat = global::XmlManagedMsg.DataFormat.Default)]
         public int providerId
         {
             get
@@ -435,7 +435,7 @@ namespace CvEntitiesMsg
         /// <remarks/>
         [XmlManagedMsg.CommandParamAttribute(name = "dp")]
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(10005056, IsRequired=false, Name="providerDomainName", DataFormat = global::XmlManagedMsg.DataFormat.Default)]
+        [XmlManagedMsg.ProtoMember(10005056, IsRequired=false, Name="providerDomainName", DataFormat = global::XmlManagedMsg.DataFormat.Default)]
         public string providerDomainName
         {
             get
@@ -466,7 +466,7 @@ namespace CvEntitiesMsg
         [XmlManagedMsg.SuppressAttribute()]
         [XmlManagedMsg.TextAttribute(text = "CommCell Id")]
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(1107017, IsRequired=false, Name="commCellId", DataFormat = global::XmlManagedMsg.DataFormat.Default)]
+        [XmlManagedMsg.ProtoMember(1107017, IsRequired=false, Name="commCellId", DataFormat = global::XmlManagedMsg.DataFormat.Default)]
         public int commCellId
         {
             get
@@ -496,7 +496,7 @@ namespace CvEntitiesMsg
         /// <remarks/>
         [XmlManagedMsg.TextAttribute(text = "CommCell Number")]
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(11430775, IsRequired=false, Name="commCellNumber", DataFormat = global::XmlManagedMsg.DataFormat.Default)]
+        [XmlManagedMsg.ProtoMember(11430775, IsRequired=false, Name="commCellNumber", DataFormat = global::XmlManagedMsg.DataFormat.Default)]
         public int commCellNumber
         {
             get
@@ -527,7 +527,7 @@ namespace CvEntitiesMsg
         [XmlManagedMsg.SensitiveAttribute()]
         [XmlManagedMsg.TextAttribute(text = "CommServe GUID")]
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(6677241, IsRequired=false, Name="csGUID", DataFormat = global::XmlManagedMsg.DataFormat.Default)]
+        [XmlManagedMsg.ProtoMember(6677241, IsRequired=false, Name="csGUID", DataFormat = global::XmlManagedMsg.DataFormat.Default)]
         public string csGUID
         {
             get
@@ -556,7 +556,7 @@ namespace CvEntitiesMsg
 
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(16675810, IsRequired=false, Name="clientSkewTime", DataFormat = global::XmlManagedMsg.DataFormat.Default)]
+        [XmlManagedMsg.ProtoMember(16675810, IsRequired=false, Name="clientSkewTime", DataFormat = global::XmlManagedMsg.DataFormat.Default)]
         public int clientSkewTime
         {
             get
@@ -587,7 +587,7 @@ namespace CvEntitiesMsg
         /// <remarks/>
         [XmlManagedMsg.TextAttribute(text = "MultiCommCell Id")]
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(4137570, IsRequired=false, Name="multiCommCellId", DataFormat = global::XmlManagedMsg.DataFormat.Default)]
+        [XmlManagedMsg.ProtoMember(4137570, IsRequired=false, Name="multiCommCellId", DataFormat = global::XmlManagedMsg.DataFormat.Default)]
         public int multiCommCellId
         {
             get
@@ -618,7 +618,7 @@ namespace CvEntitiesMsg
         [XmlManagedMsg.SuppressAttribute()]
         [XmlManagedMsg.TextAttribute(text = "Client Id")]
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(2438726, IsRequired=false, Name="clientId", DataFormat = global::XmlManagedMsg.DataFormat.Default)]
+        [XmlManagedMsg.ProtoMember(2438726, IsRequired=false, Name="clientId", DataFormat = global::XmlManagedMsg.DataFormat.Default)]
         public int clientId
         {
             get
@@ -651,7 +651,7 @@ namespace CvEntitiesMsg
 
         [XmlManagedMsg.LocaleMsgAttribute(messageId=1761607783)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(11169868, IsRequired=false, Name="appName", DataFormat = global::XmlManagedMsg.DataFormat.Default)]
+        [XmlManagedMsg.ProtoMember(11169868, IsRequired=false, Name="appName", DataFormat = global::XmlManagedMsg.DataFormat.Default)]
         public string appName
         {
             get
@@ -680,7 +680,7 @@ namespace CvEntitiesMsg
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMemberAttribute(9835313, IsRequired=false, Name="entityInfo", DataFormat = global::XmlManagedMsg.DataFormat.Default)]
+        [XmlManagedMsg.ProtoMember(9835313, IsRequired=false, Name="entityInfo", DataFormat = global::XmlManagedMsg.DataFormat.Default)]
         public CvEntitiesMsg.EntityBaseInfo entityInfo
         {
             get
@@ -711,7 +711,7 @@ namespace CvEntitiesMsg
         [XmlManagedMsg.SensitiveAttribute()]
         [XmlManagedMsg.SuppressAttribute()]
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(2199177, IsRequired=false, Name="GUID", DataFormat = global::XmlManagedMsg.DataFormat.Default)]
+        [XmlManagedMsg.ProtoMember(2199177, IsRequired=false, Name="GUID", DataFormat = global::XmlManagedMsg.DataFormat.Default)]
         public string GUID
         {
             get
@@ -740,7 +740,7 @@ namespace CvEntitiesMsg
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMemberAttribute(12311315, IsRequired=false, Name="globalConfigInfo", DataFormat = global::XmlManagedMsg.DataFormat.Default)]
+        [XmlManagedMsg.ProtoMember(12311315, IsRequired=false, Name="globalConfigInfo", DataFormat = global::XmlManagedMsg.DataFormat.Default)]
         public CvEntitiesMsg.GlobalConfigInfo globalConfigInfo
         {
             get
@@ -769,7 +769,7 @@ namespace CvEntitiesMsg
 
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(4872226, IsRequired=false, Name="workloadRegionDisplayName", DataFormat = global::XmlManagedMsg.DataFormat.Default)]
+        [XmlManagedMsg.ProtoMember(4872226, IsRequired=false, Name="workloadRegionDisplayName", DataFormat = global::XmlManagedMsg.DataFormat.Default)]
         public string workloadRegionDisplayName
         {
             get
@@ -797,7 +797,7 @@ namespace CvEntitiesMsg
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("tags", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.ListAttribute("CvEntitiesMsg.Tag")]
-        [XmlManagedMsg.ProtoMemberAttribute(3552281, IsRequired=false, Name="tags", DataFormat = global::XmlManagedMsg.DataFormat.Default)]
+        [XmlManagedMsg.ProtoMember(3552281, IsRequired=false, Name="tags", DataFormat = global::XmlManagedMsg.DataFormat.Default)]
         public System.Collections.Generic.List<CvEntitiesMsg.Tag> tags
         {
             get
@@ -826,7 +826,7 @@ namespace CvEntitiesMsg
 
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(16304203, IsRequired=false, Name="newName", DataFormat = global::XmlManagedMsg.DataFormat.Default)]
+        [XmlManagedMsg.ProtoMember(16304203, IsRequired=false, Name="newName", DataFormat = global::XmlManagedMsg.DataFormat.Default)]
         public string newName
         {
             get
@@ -857,7 +857,7 @@ namespace CvEntitiesMsg
         [XmlManagedMsg.SensitiveAttribute()]
         [XmlManagedMsg.SuppressAttribute()]
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(11510996, IsRequired=false, Name="clientGUID", DataFormat = global::XmlManagedMsg.DataFormat.Default)]
+        [XmlManagedMsg.ProtoMember(11510996, IsRequired=false, Name="clientGUID", DataFormat = global::XmlManagedMsg.DataFormat.Default)]
         public string clientGUID
         {
             get
@@ -888,7 +888,7 @@ namespace CvEntitiesMsg
         [XmlManagedMsg.SuppressAttribute()]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=1761608178)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(10644441, IsRequired=false, Name="applicationGUID", DataFormat = global::XmlManagedMsg.DataFormat.Default)]
+        [XmlManagedMsg.ProtoMember(10644441, IsRequired=false, Name="applicationGUID", DataFormat = global::XmlManagedMsg.DataFormat.Default)]
         public string applicationGUID
         {
             get
@@ -919,7 +919,7 @@ namespace CvEntitiesMsg
         [XmlManagedMsg.SuppressAttribute()]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=1761607782)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(12057227, IsRequired=false, Name="applicationId", DataFormat = global::XmlManagedMsg.DataFormat.Default)]
+        [XmlManagedMsg.ProtoMember(12057227, IsRequired=false, Name="applicationId", DataFormat = global::XmlManagedMsg.DataFormat.Default)]
         public int applicationId
         {
             get
@@ -947,7 +947,7 @@ namespace CvEntitiesMsg
         /// <remarks/>
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			// The id passed here must equal the ProtoClassAttribute id on the class and in
+			// The id passed here must equal the ProtoClass id on the class and in
 			// getClassAttribute.
 			return new XmlManagedMsg.Cdef("IDAEntity", "CvEntitiesMsg", 315321865);
 		}
@@ -1448,7 +1448,7 @@ namespace CvEntitiesMsg
 		public override int getNameToFieldId(string fieldName)
 		{
 			// Keys are exact, case-sensitive property names and must match the Name in each
-			// ProtoMemberAttribute. "GUID" and "csGUID", for instance, are different entries.
+			// ProtoMember. "GUID" and "csGUID", for instance, are different entries.
 			// Every id returned here must also be handled by getFieldValue and setFieldValue.
 			switch (fieldName)
 			{
@@ -1749,7 +1749,7 @@ namespace CvEntitiesMsg
 							case XmlManagedMsg.AttributeEnum.ProtoMember:
 								// The second argument of createDefault is true only for tags, the
 								// list field.
-								XmlManagedMsg.ProtoMemberAttribute ret3 = XmlManagedMsg.ProtoMemberAttribute.createDefault(3575610,false);
+								XmlManagedMsg.ProtoMember ret3 = XmlManagedMsg.ProtoMember.createDefault(3575610,false);
 								return ret3;
 							default:
 								// An attribute the field does not carry gives null. It is not
@@ -1769,7 +1769,7 @@ namespace CvEntitiesMsg
 								System.Attribute ret1 = new System.Xml.Serialization.XmlAttributeAttribute();
 								return ret1;
 							case XmlManagedMsg.AttributeEnum.ProtoMember:
-								XmlManagedMsg.ProtoMemberAttribute ret2 = XmlManagedMsg.ProtoMemberAttribute.createDefault(3823340,false);
+								XmlManagedMsg.ProtoMember ret2 = XmlManagedMsg.ProtoMember.createDefault(3823340,false);
 								return ret2;
 							default:
 								return null;
@@ -1783,7 +1783,7 @@ namespace CvEntitiesMsg
 								System.Attribute ret0 = new System.Xml.Serialization.XmlAttributeAttribute();
 								return ret0;
 							case XmlManagedMsg.AttributeEnum.ProtoMember:
-								XmlManagedMsg.ProtoMemberAttribute ret1 = XmlManagedMsg.ProtoMemberAttribute.createDefault(16675810,false);
+								XmlManagedMsg.ProtoMember ret1 = XmlManagedMsg.ProtoMember.createDefault(16675810,false);
 								return ret1;
 							default:
 								return null;
@@ -1803,7 +1803,7 @@ namespace CvEntitiesMsg
 								System.Attribute ret1 = new System.Xml.Serialization.XmlAttributeAttribute();
 								return ret1;
 							case XmlManagedMsg.AttributeEnum.ProtoMember:
-								XmlManagedMsg.ProtoMemberAttribute ret2 = XmlManagedMsg.ProtoMemberAttribute.createDefault(4137570,false);
+								XmlManagedMsg.ProtoMember ret2 = XmlManagedMsg.ProtoMember.createDefault(4137570,false);
 								return ret2;
 							default:
 								return null;
@@ -1822,7 +1822,7 @@ namespace CvEntitiesMsg
 								System.Attribute ret0 = new System.Xml.Serialization.XmlAttributeAttribute();
 								return ret0;
 							case XmlManagedMsg.AttributeEnum.ProtoMember:
-								XmlManagedMsg.ProtoMemberAttribute ret1 = XmlManagedMsg.ProtoMemberAttribute.createDefault(1009551,false);
+								XmlManagedMsg.ProtoMember ret1 = XmlManagedMsg.ProtoMember.createDefault(1009551,false);
 								return ret1;
 							default:
 								return null;
@@ -1836,7 +1836,7 @@ namespace CvEntitiesMsg
 								System.Attribute ret0 = new System.Xml.Serialization.XmlAttributeAttribute();
 								return ret0;
 							case XmlManagedMsg.AttributeEnum.ProtoMember:
-								XmlManagedMsg.ProtoMemberAttribute ret1 = XmlManagedMsg.ProtoMemberAttribute.createDefault(2872941,false);
+								XmlManagedMsg.ProtoMember ret1 = XmlManagedMsg.ProtoMember.createDefault(2872941,false);
 								return ret1;
 							default:
 								return null;
@@ -1861,7 +1861,7 @@ namespace CvEntitiesMsg
 								System.Attribute ret2 = new System.Xml.Serialization.XmlAttributeAttribute();
 								return ret2;
 							case XmlManagedMsg.AttributeEnum.ProtoMember:
-								XmlManagedMsg.ProtoMemberAttribute ret3 = XmlManagedMsg.ProtoMemberAttribute.createDefault(7028281,false);
+								XmlManagedMsg.ProtoMember ret3 = XmlManagedMsg.ProtoMember.createDefault(7028281,false);
 								return ret3;
 							default:
 								return null;
@@ -1885,7 +1885,7 @@ namespace CvEntitiesMsg
 								System.Attribute ret2 = new System.Xml.Serialization.XmlAttributeAttribute();
 								return ret2;
 							case XmlManagedMsg.AttributeEnum.ProtoMember:
-								XmlManagedMsg.ProtoMemberAttribute ret3 = XmlManagedMsg.ProtoMemberAttribute.createDefault(6677241,false);
+								XmlManagedMsg.ProtoMember ret3 = XmlManagedMsg.ProtoMember.createDefault(6677241,false);
 								return ret3;
 							default:
 								return null;
@@ -1907,7 +1907,7 @@ namespace CvEntitiesMsg
 							case XmlManagedMsg.AttributeEnum.ProtoMember:
 								// The second argument is true here only, for the repeated tags
 								// field.
-								XmlManagedMsg.ProtoMemberAttribute ret2 = XmlManagedMsg.ProtoMemberAttribute.createDefault(3552281,true);
+								XmlManagedMsg.ProtoMember ret2 = XmlManagedMsg.ProtoMember.createDefault(3552281,true);
 								return ret2;
 							default:
 								return null;
@@ -1930,7 +1930,7 @@ namespace CvEntitiesMsg
 								ret2.messageId = 1761608178;
 								return ret2;
 							case XmlManagedMsg.AttributeEnum.ProtoMember:
-								XmlManagedMsg.ProtoMemberAttribute ret3 = XmlManagedMsg.ProtoMemberAttribute.createDefault(10644441,false);
+								XmlManagedMsg.ProtoMember ret3 = XmlManagedMsg.ProtoMember.createDefault(10644441,false);
 								return ret3;
 							default:
 								return null;
@@ -1949,7 +1949,7 @@ namespace CvEntitiesMsg
 								System.Attribute ret0 = new System.Xml.Serialization.XmlAttributeAttribute();
 								return ret0;
 							case XmlManagedMsg.AttributeEnum.ProtoMember:
-								XmlManagedMsg.ProtoMemberAttribute ret1 = XmlManagedMsg.ProtoMemberAttribute.createDefault(14146502,false);
+								XmlManagedMsg.ProtoMember ret1 = XmlManagedMsg.ProtoMember.createDefault(14146502,false);
 								return ret1;
 							default:
 								return null;
@@ -1983,7 +1983,7 @@ namespace CvEntitiesMsg
 								ret4.messageId = 1761607784;
 								return ret4;
 							case XmlManagedMsg.AttributeEnum.ProtoMember:
-								XmlManagedMsg.ProtoMemberAttribute ret5 = XmlManagedMsg.ProtoMemberAttribute.createDefault(12041062,false);
+								XmlManagedMsg.ProtoMember ret5 = XmlManagedMsg.ProtoMember.createDefault(12041062,false);
 								return ret5;
 							default:
 								return null;
@@ -2005,7 +2005,7 @@ namespace CvEntitiesMsg
 								ret0.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
 								return ret0;
 							case XmlManagedMsg.AttributeEnum.ProtoMember:
-								XmlManagedMsg.ProtoMemberAttribute ret1 = XmlManagedMsg.ProtoMemberAttribute.createDefault(9835313,false);
+								XmlManagedMsg.ProtoMember ret1 = XmlManagedMsg.ProtoMember.createDefault(9835313,false);
 								return ret1;
 							default:
 								return null;
@@ -2019,7 +2019,7 @@ namespace CvEntitiesMsg
 								System.Attribute ret0 = new System.Xml.Serialization.XmlAttributeAttribute();
 								return ret0;
 							case XmlManagedMsg.AttributeEnum.ProtoMember:
-								XmlManagedMsg.ProtoMemberAttribute ret1 = XmlManagedMsg.ProtoMemberAttribute.createDefault(16304203,false);
+								XmlManagedMsg.ProtoMember ret1 = XmlManagedMsg.ProtoMember.createDefault(16304203,false);
 								return ret1;
 							default:
 								return null;
@@ -2053,7 +2053,7 @@ namespace CvEntitiesMsg
 								System.Attribute ret3 = new System.Xml.Serialization.XmlAttributeAttribute();
 								return ret3;
 							case XmlManagedMsg.AttributeEnum.ProtoMember:
-								XmlManagedMsg.ProtoMemberAttribute ret4 = XmlManagedMsg.ProtoMemberAttribute.createDefault(11732214,false);
+								XmlManagedMsg.ProtoMember ret4 = XmlManagedMsg.ProtoMember.createDefault(11732214,false);
 								return ret4;
 							default:
 								return null;
@@ -2073,7 +2073,7 @@ namespace CvEntitiesMsg
 								ret0.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
 								return ret0;
 							case XmlManagedMsg.AttributeEnum.ProtoMember:
-								XmlManagedMsg.ProtoMemberAttribute ret1 = XmlManagedMsg.ProtoMemberAttribute.createDefault(13627015,false);
+								XmlManagedMsg.ProtoMember ret1 = XmlManagedMsg.ProtoMember.createDefault(13627015,false);
 								return ret1;
 							default:
 								return null;
@@ -2091,7 +2091,7 @@ namespace CvEntitiesMsg
 								System.Attribute ret1 = new System.Xml.Serialization.XmlAttributeAttribute();
 								return ret1;
 							case XmlManagedMsg.AttributeEnum.ProtoMember:
-								XmlManagedMsg.ProtoMemberAttribute ret2 = XmlManagedMsg.ProtoMemberAttribute.createDefault(11430775,false);
+								XmlManagedMsg.ProtoMember ret2 = XmlManagedMsg.ProtoMember.createDefault(11430775,false);
 								return ret2;
 							default:
 								return null;
@@ -2106,7 +2106,7 @@ namespace CvEntitiesMsg
 								ret0.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
 								return ret0;
 							case XmlManagedMsg.AttributeEnum.ProtoMember:
-								XmlManagedMsg.ProtoMemberAttribute ret1 = XmlManagedMsg.ProtoMemberAttribute.createDefault(12311315,false);
+								XmlManagedMsg.ProtoMember ret1 = XmlManagedMsg.ProtoMember.createDefault(12311315,false);
 								return ret1;
 							default:
 								return null;
@@ -2131,7 +2131,7 @@ namespace CvEntitiesMsg
 								System.Attribute ret1 = new System.Xml.Serialization.XmlAttributeAttribute();
 								return ret1;
 							case XmlManagedMsg.AttributeEnum.ProtoMember:
-								XmlManagedMsg.ProtoMemberAttribute ret2 = XmlManagedMsg.ProtoMemberAttribute.createDefault(10005056,false);
+								XmlManagedMsg.ProtoMember ret2 = XmlManagedMsg.ProtoMember.createDefault(10005056,false);
 								return ret2;
 							default:
 								return null;
@@ -2152,7 +2152,7 @@ namespace CvEntitiesMsg
 								System.Attribute ret2 = new System.Xml.Serialization.XmlAttributeAttribute();
 								return ret2;
 							case XmlManagedMsg.AttributeEnum.ProtoMember:
-								XmlManagedMsg.ProtoMemberAttribute ret3 = XmlManagedMsg.ProtoMemberAttribute.createDefault(2438726,false);
+								XmlManagedMsg.ProtoMember ret3 = XmlManagedMsg.ProtoMember.createDefault(2438726,false);
 								return ret3;
 							default:
 								return null;
@@ -2166,7 +2166,7 @@ namespace CvEntitiesMsg
 								System.Attribute ret0 = new System.Xml.Serialization.XmlAttributeAttribute();
 								return ret0;
 							case XmlManagedMsg.AttributeEnum.ProtoMember:
-								XmlManagedMsg.ProtoMemberAttribute ret1 = XmlManagedMsg.ProtoMemberAttribute.createDefault(4872226,false);
+								XmlManagedMsg.ProtoMember ret1 = XmlManagedMsg.ProtoMember.createDefault(4872226,false);
 								return ret1;
 							default:
 								return null;
@@ -2186,7 +2186,7 @@ namespace CvEntitiesMsg
 								System.Attribute ret2 = new System.Xml.Serialization.XmlAttributeAttribute();
 								return ret2;
 							case XmlManagedMsg.AttributeEnum.ProtoMember:
-								XmlManagedMsg.ProtoMemberAttribute ret3 = XmlManagedMsg.ProtoMemberAttribute.createDefault(11510996,false);
+								XmlManagedMsg.ProtoMember ret3 = XmlManagedMsg.ProtoMember.createDefault(11510996,false);
 								return ret3;
 							default:
 								return null;
@@ -2212,7 +2212,7 @@ namespace CvEntitiesMsg
 								System.Attribute ret2 = new System.Xml.Serialization.XmlAttributeAttribute();
 								return ret2;
 							case XmlManagedMsg.AttributeEnum.ProtoMember:
-								XmlManagedMsg.ProtoMemberAttribute ret3 = XmlManagedMsg.ProtoMemberAttribute.createDefault(1107017,false);
+								XmlManagedMsg.ProtoMember ret3 = XmlManagedMsg.ProtoMember.createDefault(1107017,false);
 								return ret3;
 							default:
 								return null;
@@ -2232,7 +2232,7 @@ namespace CvEntitiesMsg
 								System.Attribute ret2 = new System.Xml.Serialization.XmlAttributeAttribute();
 								return ret2;
 							case XmlManagedMsg.AttributeEnum.ProtoMember:
-								XmlManagedMsg.ProtoMemberAttribute ret3 = XmlManagedMsg.ProtoMemberAttribute.createDefault(2199177,false);
+								XmlManagedMsg.ProtoMember ret3 = XmlManagedMsg.ProtoMember.createDefault(2199177,false);
 								return ret3;
 							default:
 								return null;
@@ -2253,7 +2253,7 @@ namespace CvEntitiesMsg
 								ret2.messageId = 1761607782;
 								return ret2;
 							case XmlManagedMsg.AttributeEnum.ProtoMember:
-								XmlManagedMsg.ProtoMemberAttribute ret3 = XmlManagedMsg.ProtoMemberAttribute.createDefault(12057227,false);
+								XmlManagedMsg.ProtoMember ret3 = XmlManagedMsg.ProtoMember.createDefault(12057227,false);
 								return ret3;
 							default:
 								return null;
@@ -2287,7 +2287,7 @@ namespace CvEntitiesMsg
 								ret3.messageId = 1761607783;
 								return ret3;
 							case XmlManagedMsg.AttributeEnum.ProtoMember:
-								XmlManagedMsg.ProtoMemberAttribute ret4 = XmlManagedMsg.ProtoMemberAttribute.createDefault(11169868,false);
+								XmlManagedMsg.ProtoMember ret4 = XmlManagedMsg.ProtoMember.createDefault(11169868,false);
 								return ret4;
 							default:
 								return null;
@@ -2311,7 +2311,7 @@ namespace CvEntitiesMsg
 								System.Attribute ret1 = new System.Xml.Serialization.XmlAttributeAttribute();
 								return ret1;
 							case XmlManagedMsg.AttributeEnum.ProtoMember:
-								XmlManagedMsg.ProtoMemberAttribute ret2 = XmlManagedMsg.ProtoMemberAttribute.createDefault(1232979,false);
+								XmlManagedMsg.ProtoMember ret2 = XmlManagedMsg.ProtoMember.createDefault(1232979,false);
 								return ret2;
 							default:
 								return null;
@@ -2333,10 +2333,10 @@ namespace CvEntitiesMsg
             switch (attributeName)
             {
                 case XmlManagedMsg.AttributeEnum.ProtoContract:
-                    System.Attribute ret5 = new XmlManagedMsg.ProtoContractAttribute();
+                    System.Attribute ret5 = new XmlManagedMsg.ProtoContract();
                     return ret5;
                 case XmlManagedMsg.AttributeEnum.ProtoClass:
-                    XmlManagedMsg.ProtoClassAttribute ret6 = new XmlManagedMsg.ProtoClassAttribute(315321865);
+                    XmlManagedMsg.ProtoClass ret6 = new XmlManagedMsg.ProtoClass(315321865);
                     return ret6;
                 case XmlManagedMsg.AttributeEnum.SerializableAttribute:
                     System.Attribute ret7 = new System.SerializableAttribute();

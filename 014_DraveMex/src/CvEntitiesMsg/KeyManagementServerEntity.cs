@@ -1,4 +1,3 @@
-using CvManagedLogger;
 using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
@@ -11,7 +10,7 @@ namespace CvEntitiesMsg
     [XmlManagedMsg.ProtoClass(318622216L)]
     [Serializable]
     [XmlRoot("CvEntities_KeyManagementServerEntity", Namespace="", IsNullable=false)]
-    public class KeyManagementServerEntity : CvEntitiesMsg.ProcessingInfoBase
+    public class KeyManagementServerEntity : ProcessingInfoBase
     {
         /// <summary>
         /// Each backing field pairs with a FieldSpecified flag declared further down. The flag

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using CvManagedLogger;
 using System.Xml.Serialization;
 using XmlManagedMsg;
 namespace CvEntitiesMsg

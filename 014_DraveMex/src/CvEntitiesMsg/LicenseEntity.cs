@@ -3,7 +3,7 @@ namespace CvEntitiesMsg {
 	[System.Xml.Serialization.XmlRootAttribute("CvEntities_LicenseEntity", Namespace="", IsNullable=false)]
 	[XmlManagedMsg.ProtoContract]
 	[XmlManagedMsg.ProtoClass(311725924L)]
-	public class LicenseEntity : CvEntitiesMsg.ProcessingInfoBase {
+	public class LicenseEntity : ProcessingInfoBase {
 		
 		/// <summary>
 		/// Every property below follows one pattern: a backing field plus a Specified flag that the

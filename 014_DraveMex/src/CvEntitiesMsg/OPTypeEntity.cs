@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Web;
 using System.Xml;
 using System.Xml.Serialization;
-using CvGenMsg;
 
 namespace CvEntitiesMsg {
     /// <summary>
@@ -15,7 +14,7 @@ namespace CvEntitiesMsg {
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(303516798)]
     [XmlRootAttribute("CvEntities_OPTypeEntity", Namespace="", IsNullable=false)]
-    public class OPTypeEntity : CvGenMsg.ProcessingInfoBase {
+    public class OPTypeEntity : ProcessingInfoBase {
 
         private int workloadRegionIdField;
 
@@ -23,13 +22,13 @@ namespace CvEntitiesMsg {
 
         private string opNameField;
 
-        private CvGenMsg.EntityBaseInfo entityInfoField;
+        private CvEntitiesMsg.EntityBaseInfo entityInfoField;
 
-        private CvGenMsg.EntityFlags flagsField;
+        private CvEntitiesMsg.EntityFlags flagsField;
 
         private string GUIDField;
 
-        private CvGenMsg.GlobalConfigInfo globalConfigInfoField;
+        private CvEntitiesMsg.GlobalConfigInfo globalConfigInfoField;
 
         private string workloadRegionDisplayNameField;
 
@@ -138,7 +137,7 @@ namespace CvEntitiesMsg {
         /// </summary>
         [XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.ProtoMember(9835313)]
-        public CvGenMsg.EntityBaseInfo entityInfo {
+        public CvEntitiesMsg.EntityBaseInfo entityInfo {
             get {
                 return this.entityInfoField;
             }
@@ -157,7 +156,7 @@ namespace CvEntitiesMsg {
         
         [XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.ProtoMember(13627015)]
-        public CvGenMsg.EntityFlags flags {
+        public CvEntitiesMsg.EntityFlags flags {
             get {
                 return this.flagsField;
             }
@@ -200,7 +199,7 @@ namespace CvEntitiesMsg {
         
         [XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.ProtoMember(12311315)]
-        public CvGenMsg.GlobalConfigInfo globalConfigInfo {
+        public CvEntitiesMsg.GlobalConfigInfo globalConfigInfo {
             get {
                 return this.globalConfigInfoField;
             }

@@ -1,3 +1,4 @@
+using DorreTo;
 namespace CvEntitiesMsg {
 using System;
 using System.Xml.Serialization;

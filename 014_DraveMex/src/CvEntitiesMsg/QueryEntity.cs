@@ -4,7 +4,7 @@ namespace CvEntitiesMsg {
   [global::XmlManagedMsg.ProtoContract()]
   [global::XmlManagedMsg.ProtoClass(302504619L)]
   [global::System.Xml.Serialization.XmlRootAttribute("CvEntities_QueryEntity", Namespace="", IsNullable=false)]
-  public class QueryEntity : global::CvEntitiesMsg.ProcessingInfoBase {
+  public class QueryEntity : ProcessingInfoBase {
     
     private int workloadRegionIdField;
     private string newNameField;

@@ -6,7 +6,6 @@ namespace CvEntitiesMsg
 	using System.Xml.Serialization;
 	using System.Xml.Schema;
 	using System.Web;
-	using CvManagedLogger;
 	using XmlManagedMsg;
 	[Serializable()]
 	[ProtoContract()]

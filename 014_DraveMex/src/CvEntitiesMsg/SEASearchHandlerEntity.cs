@@ -2,19 +2,6 @@ using System.Xml.Serialization;
 using System;
 using System.Collections.Generic;
 using CvEntitiesMsg;
-using CvPolicyEntitiesMsg;
-using CvTrapEntitiesMsg;
-using CvCfgEntitiesMsg;
-using CvDeviceEntitiesMsg;
-using CvReportEntitiesMsg;
-using CvConnectEntitiesMsg;
-using CvDiscoveryEntitiesMsg;
-using CvAlarmEntitiesMsg;
-using CvMcsEntitiesMsg;
-using CvWcsEntitiesMsg;
-using CvDpsEntitiesMsg;
-using CvComponentEntitiesMsg;
-using CvNeissEntitiesMsg;
 
 namespace CvEntitiesMsg {
 

@@ -3,7 +3,6 @@ namespace CvEntitiesMsg
    using System;
    using System.Xml.Schema;
    using System.Xml.Serialization;
-   using CvEntitiesMsg.UserManagementReqRes;
    using XmlManagedMsg;
    using System.Collections.Generic;
    

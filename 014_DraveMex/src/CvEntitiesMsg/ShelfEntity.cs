@@ -5,8 +5,6 @@ namespace CvEntitiesMsg
     using System.Xml;
     using System.Xml.Schema;
     using System.Xml.Serialization;
-    using CvEnumsMsg;
-    using CvManagedLogger;
     using XmlManagedMsg;
 
     /// <summary>

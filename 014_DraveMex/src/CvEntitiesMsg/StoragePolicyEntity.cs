@@ -7,7 +7,7 @@ namespace CvEntitiesMsg
     [global::XmlManagedMsg.ProtoClass(313050544L)]
     [global::System.Xml.Serialization.XmlRootAttribute("CvEntities_StoragePolicyEntity", Namespace = "", IsNullable = false)]
     [global::System.SerializableAttribute()]
-    public partial class StoragePolicyEntity : global::CvEntitiesMsg.ProcessingInfoBase
+    public partial class StoragePolicyEntity : ProcessingInfoBase
     {
 
         private int workloadRegionIdField;

@@ -11,7 +11,7 @@ namespace CvEntitiesMsg {
     [global::XmlManagedMsg.ProtoContract()]
     [global::XmlManagedMsg.ProtoClass(315939898)]
     [global::System.Xml.Serialization.XmlRootAttribute("CvEntities_SyslogEntity", Namespace="", IsNullable=false)]
-    public class SyslogEntity : CvEntitiesMsg.ProcessingInfoBase {
+    public class SyslogEntity : ProcessingInfoBase {
         private int workloadRegionIdField;
 
         private string newNameField;

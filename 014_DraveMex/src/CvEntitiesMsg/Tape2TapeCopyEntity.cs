@@ -4,8 +4,6 @@ namespace CvEntitiesMsg
     using System.Collections.Generic;
     using XmlManagedMsg;
     using System.Xml.Serialization;
-    using CvEnumsMsg;
-    using CvCommonMsg;
     using System.Xml.Schema;
 
     
@@ -16,7 +14,7 @@ namespace CvEntitiesMsg
     [ProtoClass(310565322)]
     [XmlRootAttribute("CvEntities_Tape2TapeCopyEntity", Namespace = "",
         IsNullable = false)]
-    public class Tape2TapeCopyEntity : CvEntitiesMsg.ProcessingInfoBase
+    public class Tape2TapeCopyEntity : ProcessingInfoBase
     {
 
         ///<summary>

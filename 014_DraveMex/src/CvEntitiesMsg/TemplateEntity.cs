@@ -17,7 +17,7 @@ namespace CvEntitiesMsg
     [ProtoContract]
     [ProtoClass( 317957405 )]
     [System.Xml.Serialization.XmlRootAttribute("CvEntities_TemplateEntity", Namespace="", IsNullable=false)]
-    public class TemplateEntity : CvEntitiesMsg.ProcessingInfoBase
+    public class TemplateEntity : ProcessingInfoBase
     {
         private int workloadRegionIdField;
         

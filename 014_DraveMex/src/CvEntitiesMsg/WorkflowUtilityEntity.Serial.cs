@@ -5,7 +5,6 @@ namespace CvEntitiesMsg
     using System.Collections.Generic;
     using CvEntitiesMsg;
     using XmlManagedMsg;
-    using CvManagedLogger;
 
     /// <summary>
     /// this class extends from ProcessingInfoBase class 

@@ -11,7 +11,7 @@ namespace CvEntitiesMsg {
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(((long)(315458138L)))]
     [XmlRootAttribute("CvEntities_WorkloadEntity", Namespace="", IsNullable=false)]
-    public partial class WorkloadEntity : CvEntitiesMsg.ProcessingInfoBase {
+    public partial class WorkloadEntity : ProcessingInfoBase {
         
         private string appTypeNameField;
         

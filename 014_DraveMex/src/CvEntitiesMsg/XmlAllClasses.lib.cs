@@ -4,7 +4,6 @@ using System.Xml.Serialization;
 using System.Xml.Schema;
 using System.Collections.Generic;
 using System.Reflection.Emit;
-using CvManagedLogger;
 
 namespace CvEntitiesMsg
 {

@@ -1,3 +1,4 @@
+using CvEntitiesMsg;
 namespace DorreTo
 {
     using XmlManagedMsg;
@@ -80,7 +81,7 @@ namespace DorreTo
             set {}
         }
 
-        [global::XmlManagedMsg.DefaultValue(defaultValue=global::DorreTo.EntityType.ACTIVE_DIRECTORY_ENTITY)]
+        [global::XmlManagedMsg.DefaultValue(defaultValue=global::CvEntitiesMsg.EntityType.ACTIVE_DIRECTORY_ENTITY)]
         [global::XmlManagedMsg.CommandParam(useDefault=true)]
         [global::System.Xml.Serialization.XmlAttributeAttribute()]
         [global::XmlManagedMsg.Suppress()]
@@ -310,7 +311,7 @@ namespace DorreTo
         /// element of type Tag.
         /// </summary>
         [global::System.Xml.Serialization.XmlElementAttribute("tags", Form=global::System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [global::XmlManagedMsg.List("DorreTo.Tag")]
+        [global::XmlManagedMsg.List("CvEntitiesMsg.Tag")]
         [global::XmlManagedMsg.ProtoMember(3552281)]
         public List<Tag> tags
         {
@@ -356,12 +357,12 @@ namespace DorreTo
             case 2: if (fieldId == 14146502) {/*workloadRegionId*/ fieldValue = this.workloadRegionId; return this.workloadRegionIdFieldSpecified; } if (fieldId == 12041062) {/*_type_*/ fieldValue = this._type_; return this._type_FieldSpecified; } break;
             // entityInfo follows the same rule as tags: when null, an empty EntityBaseInfo is
             // handed back with false, and the caller gets a placeholder rather than null.
-            case 3: if (fieldId == 16304203) {/*newName*/ fieldValue = this.newName; return this.newNameFieldSpecified; } if (fieldId == 9835313) {/*entityInfo*/ if (entityInfo == null) { fieldValue = new global::DorreTo.EntityBaseInfo(); return false; } fieldValue = entityInfo; return this.entityInfoFieldSpecified; } break;
+            case 3: if (fieldId == 16304203) {/*newName*/ fieldValue = this.newName; return this.newNameFieldSpecified; } if (fieldId == 9835313) {/*entityInfo*/ if (entityInfo == null) { fieldValue = new global::CvEntitiesMsg.EntityBaseInfo(); return false; } fieldValue = entityInfo; return this.entityInfoFieldSpecified; } break;
             case 4: if (fieldId == 9361714) {/*activeDirectoryName*/ fieldValue = this.activeDirectoryName; return this.activeDirectoryNameFieldSpecified; } break;
             // Both class-typed fields in this bucket substitute a new empty instance when null and
             // report false. Value-typed and string fields further down hand back their raw value,
             // which may be null for strings.
-            case 5: if (fieldId == 13627015) {/*flags*/ if (flags == null) { fieldValue = new global::DorreTo.EntityFlags(); return false; } fieldValue = flags; return this.flagsFieldSpecified; } if (fieldId == 12311315) {/*globalConfigInfo*/ if (globalConfigInfo == null) { fieldValue = new global::DorreTo.GlobalConfigInfo(); return false; } fieldValue = globalConfigInfo; return this.globalConfigInfoFieldSpecified; } break;
+            case 5: if (fieldId == 13627015) {/*flags*/ if (flags == null) { fieldValue = new global::CvEntitiesMsg.EntityFlags(); return false; } fieldValue = flags; return this.flagsFieldSpecified; } if (fieldId == 12311315) {/*globalConfigInfo*/ if (globalConfigInfo == null) { fieldValue = new global::CvEntitiesMsg.GlobalConfigInfo(); return false; } fieldValue = globalConfigInfo; return this.globalConfigInfoFieldSpecified; } break;
             case 6: if (fieldId == 4872226) {/*workloadRegionDisplayName*/ fieldValue = this.workloadRegionDisplayName; return this.workloadRegionDisplayNameFieldSpecified; } break;
             case 7: if (fieldId == 2199177) {/*GUID*/ fieldValue = this.GUID; return this.GUIDFieldSpecified; } break;
             }
@@ -385,10 +386,10 @@ namespace DorreTo
             case 1: if (fieldId == 3552281) {/*tags*/ tags = (List<Tag>) fieldValue; return; } break;
             // _type_ must arrive as a boxed EntityType; once set this way the field reports as
             // specified, even if the value equals the initial ACTIVE_DIRECTORY_ENTITY.
-            case 2: if (fieldId == 14146502) {/*workloadRegionId*/ workloadRegionId = (int) fieldValue; return; } if (fieldId == 12041062) {/*_type_*/ _type_ = (global::DorreTo.EntityType) fieldValue; return; } break;
-            case 3: if (fieldId == 16304203) {/*newName*/ newName = (string) fieldValue; return; } if (fieldId == 9835313) {/*entityInfo*/ entityInfo = (global::DorreTo.EntityBaseInfo) fieldValue; return; } break;
+            case 2: if (fieldId == 14146502) {/*workloadRegionId*/ workloadRegionId = (int) fieldValue; return; } if (fieldId == 12041062) {/*_type_*/ _type_ = (global::CvEntitiesMsg.EntityType) fieldValue; return; } break;
+            case 3: if (fieldId == 16304203) {/*newName*/ newName = (string) fieldValue; return; } if (fieldId == 9835313) {/*entityInfo*/ entityInfo = (global::CvEntitiesMsg.EntityBaseInfo) fieldValue; return; } break;
             case 4: if (fieldId == 9361714) {/*activeDirectoryName*/ activeDirectoryName = (string) fieldValue; return; } break;
-            case 5: if (fieldId == 13627015) {/*flags*/ flags = (global::DorreTo.EntityFlags) fieldValue; return; } if (fieldId == 12311315) {/*globalConfigInfo*/ globalConfigInfo = (global::DorreTo.GlobalConfigInfo) fieldValue; return; } break;
+            case 5: if (fieldId == 13627015) {/*flags*/ flags = (global::CvEntitiesMsg.EntityFlags) fieldValue; return; } if (fieldId == 12311315) {/*globalConfigInfo*/ globalConfigInfo = (global::CvEntitiesMsg.GlobalConfigInfo) fieldValue; return; } break;
             case 6: if (fieldId == 4872226) {/*workloadRegionDisplayName*/ workloadRegionDisplayName = (string) fieldValue; return; } break;
             case 7: if (fieldId == 2199177) {/*GUID*/ GUID = (string) fieldValue; return; } break;
             }
@@ -414,7 +415,7 @@ namespace DorreTo
         {
             switch(fieldId % 10)
             {
-            case 1: if (fieldId == 3552281) {/*tags*/ return new global::DorreTo.Tag(); } break;
+            case 1: if (fieldId == 3552281) {/*tags*/ return new global::CvEntitiesMsg.Tag(); } break;
             }
             // Any other id, including ids that belong to the base class, yields null here and is
             // not forwarded to the base.
@@ -517,11 +518,11 @@ namespace DorreTo
             switch(fieldId % 10)
             {
             case 0: if (fieldId == 2156930) {/*activeDirectoryId*/ switch (attributeName) { case global::XmlManagedMsg.AttributeEnum.SuppressAttribute: return new global::XmlManagedMsg.SuppressAttribute(); case global::XmlManagedMsg.AttributeEnum.XmlAttributeAttribute: return new global::System.Xml.Serialization.XmlAttributeAttribute(); case global::XmlManagedMsg.AttributeEnum.LocaleMsgAttribute: return new global::XmlManagedMsg.LocaleMsgAttribute() { messageId = 1761608218 };  case global::XmlManagedMsg.AttributeEnum.ProtoMember: return new global::XmlManagedMsg.ProtoMember(2156930); default: return null; } } break;
-            case 1: if (fieldId == 3552281) {/*tags*/ switch (attributeName) { case global::XmlManagedMsg.AttributeEnum.XmlElementAttribute: return new global::System.Xml.Serialization.XmlElementAttribute("tags") { Form = global::System.Xml.Schema.XmlSchemaForm.Unqualified };  case global::XmlManagedMsg.AttributeEnum.ListAttribute: return new global::XmlManagedMsg.ListAttribute("DorreTo.Tag");  case global::XmlManagedMsg.AttributeEnum.ProtoMember: return new global::XmlManagedMsg.ProtoMember(3552281); default: return null; } } break;
+            case 1: if (fieldId == 3552281) {/*tags*/ switch (attributeName) { case global::XmlManagedMsg.AttributeEnum.XmlElementAttribute: return new global::System.Xml.Serialization.XmlElementAttribute("tags") { Form = global::System.Xml.Schema.XmlSchemaForm.Unqualified };  case global::XmlManagedMsg.AttributeEnum.ListAttribute: return new global::XmlManagedMsg.ListAttribute("CvEntitiesMsg.Tag");  case global::XmlManagedMsg.AttributeEnum.ProtoMember: return new global::XmlManagedMsg.ProtoMember(3552281); default: return null; } } break;
             // Besides the attributes _type_ shares with the other fields, it is the only one that
             // reports CommandParam with useDefault and a DefaultValue of ACTIVE_DIRECTORY_ENTITY,
             // matching the initializer on _type_Field.
-            case 2: if (fieldId == 14146502) {/*workloadRegionId*/ switch (attributeName) { case global::XmlManagedMsg.AttributeEnum.XmlAttributeAttribute: return new global::System.Xml.Serialization.XmlAttributeAttribute();  case global::XmlManagedMsg.AttributeEnum.ProtoMember: return new global::XmlManagedMsg.ProtoMember(14146502); default: return null; } } if (fieldId == 12041062) {/*_type_*/ switch (attributeName) { case global::XmlManagedMsg.AttributeEnum.SuppressAttribute: return new global::XmlManagedMsg.SuppressAttribute(); case global::XmlManagedMsg.AttributeEnum.CommandParamAttribute: return new global::XmlManagedMsg.CommandParamAttribute() { useDefault = true }; case global::XmlManagedMsg.AttributeEnum.XmlAttributeAttribute: return new global::System.Xml.Serialization.XmlAttributeAttribute(); case global::XmlManagedMsg.AttributeEnum.DefaultValueAttribute: return new global::XmlManagedMsg.DefaultValueAttribute() { defaultValue = global::DorreTo.EntityType.ACTIVE_DIRECTORY_ENTITY };  case global::XmlManagedMsg.AttributeEnum.LocaleMsgAttribute: return new global::XmlManagedMsg.LocaleMsgAttribute() { messageId = 1761608220 };  case global::XmlManagedMsg.AttributeEnum.ProtoMember: return new global::XmlManagedMsg.ProtoMember(12041062); default: return null; } } break;
+            case 2: if (fieldId == 14146502) {/*workloadRegionId*/ switch (attributeName) { case global::XmlManagedMsg.AttributeEnum.XmlAttributeAttribute: return new global::System.Xml.Serialization.XmlAttributeAttribute();  case global::XmlManagedMsg.AttributeEnum.ProtoMember: return new global::XmlManagedMsg.ProtoMember(14146502); default: return null; } } if (fieldId == 12041062) {/*_type_*/ switch (attributeName) { case global::XmlManagedMsg.AttributeEnum.SuppressAttribute: return new global::XmlManagedMsg.SuppressAttribute(); case global::XmlManagedMsg.AttributeEnum.CommandParamAttribute: return new global::XmlManagedMsg.CommandParamAttribute() { useDefault = true }; case global::XmlManagedMsg.AttributeEnum.XmlAttributeAttribute: return new global::System.Xml.Serialization.XmlAttributeAttribute(); case global::XmlManagedMsg.AttributeEnum.DefaultValueAttribute: return new global::XmlManagedMsg.DefaultValueAttribute() { defaultValue = global::CvEntitiesMsg.EntityType.ACTIVE_DIRECTORY_ENTITY };  case global::XmlManagedMsg.AttributeEnum.LocaleMsgAttribute: return new global::XmlManagedMsg.LocaleMsgAttribute() { messageId = 1761608220 };  case global::XmlManagedMsg.AttributeEnum.ProtoMember: return new global::XmlManagedMsg.ProtoMember(12041062); default: return null; } } break;
             case 3: if (fieldId == 16304203) {/*newName*/ switch (attributeName) { case global::XmlManagedMsg.AttributeEnum.XmlAttributeAttribute: return new global::System.Xml.Serialization.XmlAttributeAttribute();  case global::XmlManagedMsg.AttributeEnum.ProtoMember: return new global::XmlManagedMsg.ProtoMember(16304203); default: return null; } } if (fieldId == 9835313) {/*entityInfo*/ switch (attributeName) { case global::XmlManagedMsg.AttributeEnum.XmlElementAttribute: return new global::System.Xml.Serialization.XmlElementAttribute() { Form = global::System.Xml.Schema.XmlSchemaForm.Unqualified };  case global::XmlManagedMsg.AttributeEnum.ProtoMember: return new global::XmlManagedMsg.ProtoMember(9835313); default: return null; } } break;
             case 4: if (fieldId == 9361714) {/*activeDirectoryName*/ switch (attributeName) { case global::XmlManagedMsg.AttributeEnum.XmlAttributeAttribute: return new global::System.Xml.Serialization.XmlAttributeAttribute(); case global::XmlManagedMsg.AttributeEnum.LocaleMsgAttribute: return new global::XmlManagedMsg.LocaleMsgAttribute() { messageId = 1761608219 };  case global::XmlManagedMsg.AttributeEnum.ProtoMember: return new global::XmlManagedMsg.ProtoMember(9361714); default: return null; } } break;
             case 5: if (fieldId == 13627015) {/*flags*/ switch (attributeName) { case global::XmlManagedMsg.AttributeEnum.XmlElementAttribute: return new global::System.Xml.Serialization.XmlElementAttribute() { Form = global::System.Xml.Schema.XmlSchemaForm.Unqualified };  case global::XmlManagedMsg.AttributeEnum.ProtoMember: return new global::XmlManagedMsg.ProtoMember(13627015); default: return null; } } if (fieldId == 12311315) {/*globalConfigInfo*/ switch (attributeName) { case global::XmlManagedMsg.AttributeEnum.XmlElementAttribute: return new global::System.Xml.Serialization.XmlElementAttribute() { Form = global::System.Xml.Schema.XmlSchemaForm.Unqualified };  case global::XmlManagedMsg.AttributeEnum.ProtoMember: return new global::XmlManagedMsg.ProtoMember(12311315); default: return null; } } break;

@@ -1,3 +1,4 @@
+using CvEntitiesMsg;
 namespace DorreTo {
     
     
@@ -300,7 +301,7 @@ namespace DorreTo {
 
         [System.Xml.Serialization.XmlElementAttribute("tags", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.ProtoMember((long)3552281)]
-        [XmlManagedMsg.List("DorreTo.Tag")]
+        [XmlManagedMsg.List("CvEntitiesMsg.Tag")]
         public System.Collections.Generic.List<Tag> tags {
             // The list is returned by reference, so adding to it changes this record without
             // changing istagsSet.
@@ -519,7 +520,7 @@ namespace DorreTo {
 
         /// <summary>
         /// Only tags is a list, and each element is created as a Tag to match its
-        /// List("DorreTo.Tag") attribute. Any other id returns null without asking the base class.
+        /// List("CvEntitiesMsg.Tag") attribute. Any other id returns null without asking the base class.
         /// </summary>
         public override object getElementInstance(int fieldId) {
             int lastDigit = fieldId % 10;
@@ -677,7 +678,7 @@ namespace DorreTo {
                                 // property, so XML written through either path matches.
                                 return new System.Xml.Serialization.XmlElementAttribute("tags") {Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
                             case XmlManagedMsg.AttributeEnum.ListAttribute:
-                                return new XmlManagedMsg.ListAttribute("DorreTo.Tag");
+                                return new XmlManagedMsg.ListAttribute("CvEntitiesMsg.Tag");
                             case XmlManagedMsg.AttributeEnum.ProtoMember:
                                 return new XmlManagedMsg.ProtoMember((long)3552281);
                             default:

@@ -3,6 +3,7 @@ using XmlManagedMsg;
 using DorreTo;
 
 
+using CvEntitiesMsg;
 namespace DorreTo {
     /// <summary>
     /// The numeric class id 306426165 appears three times: here, in getClassDef and in
@@ -362,7 +363,7 @@ namespace DorreTo {
         /// </summary>
         private System.Collections.Generic.List<Tag> tagsField;
         [System.Xml.Serialization.XmlElementAttribute("tags", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.List("DorreTo.Tag")]
+        [XmlManagedMsg.List("CvEntitiesMsg.Tag")]
         [XmlManagedMsg.ProtoMember(3552281L)]
         public System.Collections.Generic.List<Tag> tags {
             get {
@@ -1279,7 +1280,7 @@ namespace DorreTo {
                                 // XmlElement attribute on the tags property.
                                 return new System.Xml.Serialization.XmlElementAttribute("tags") { Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
                             case XmlManagedMsg.AttributeEnum.ListAttribute: 
-                                return new XmlManagedMsg.ListAttribute("DorreTo.Tag");
+                                return new XmlManagedMsg.ListAttribute("CvEntitiesMsg.Tag");
                             case XmlManagedMsg.AttributeEnum.ProtoMember: 
                                 return new XmlManagedMsg.ProtoMember(3552281L);
                             default:

@@ -5,6 +5,7 @@ using System.Xml.Serialization;
 using System.Collections.Generic;
 using System.ComponentModel;
 
+using CvEntitiesMsg;
 namespace DorreTo
 {
 	[Serializable()]
@@ -250,7 +251,7 @@ namespace DorreTo
 		/// Each Tag is written as its own repeated "tags" element with no wrapping element.
 		/// </summary>
 		[XmlElementAttribute("tags", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-		[XmlManagedMsg.ListAttribute("DorreTo.Tag")]
+		[XmlManagedMsg.ListAttribute("CvEntitiesMsg.Tag")]
 		[XmlManagedMsg.ProtoMember(3552281L)]
 		public List<Tag> tags {
 			get {
@@ -626,7 +627,7 @@ namespace DorreTo
 						// must change with it.
 						return new XmlElementAttribute("tags") { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
 					case XmlManagedMsg.AttributeEnum.ListAttribute:
-						return new XmlManagedMsg.ListAttribute("DorreTo.Tag");
+						return new XmlManagedMsg.ListAttribute("CvEntitiesMsg.Tag");
 					case    XmlManagedMsg.AttributeEnum.ProtoMember:
 						return new XmlManagedMsg.ProtoMember(3552281L);
 					}

@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using XmlManagedMsg;
 using System.Xml.Serialization;
-namespace DorreTo
+namespace CvEntitiesMsg
 {
     public partial class GenericEntity : ProcessingInfoBase
     {

@@ -1,3 +1,4 @@
+using CvEntitiesMsg;
 namespace DorreTo
 {
     using System;
@@ -642,7 +643,7 @@ namespace DorreTo
                                     Form =  System.Xml.Schema.XmlSchemaForm.Unqualified
                                 };
                             case AttributeEnum.ListAttribute:
-                                return new ListAttribute("DorreTo.Tag");
+                                return new ListAttribute("CvEntitiesMsg.Tag");
                             case AttributeEnum.ProtoMember:
                                 return new ProtoMember(3552281L);
                             default:
@@ -1081,7 +1082,7 @@ namespace DorreTo
         }
 
         [System.Xml.Serialization.XmlElementAttribute("tags", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.List("DorreTo.Tag")]
+        [XmlManagedMsg.List("CvEntitiesMsg.Tag")]
         [ProtoMember(3552281L)]
         public List<Tag> tags
         {

@@ -1,3 +1,4 @@
+using CvEntitiesMsg;
 namespace DorreTo
 {
     using System;
@@ -186,7 +187,7 @@ namespace DorreTo
 		/// root, with no wrapper element.
 		/// </summary>
 		[System.Xml.Serialization.XmlElementAttribute("tags", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-		[ListAttribute("DorreTo.Tag")]
+		[ListAttribute("CvEntitiesMsg.Tag")]
 		[ProtoMember(3552281L)]
 		public List<Tag> tags { 
 			get { return this.tagsField;  }
@@ -528,7 +529,7 @@ namespace DorreTo
 							case AttributeEnum.XmlElementAttribute:
 								return new System.Xml.Serialization.XmlElementAttribute("tags"){Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
 							case AttributeEnum.ListAttribute:
-								return new ListAttribute("DorreTo.Tag");
+								return new ListAttribute("CvEntitiesMsg.Tag");
 							case AttributeEnum.ProtoMember:
 								return new ProtoMember(3552281L);
 							default:

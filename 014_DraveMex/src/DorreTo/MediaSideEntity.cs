@@ -6,6 +6,7 @@ using System.Xml.Serialization;
 using System.ComponentModel;
 using XmlManagedMsg;
 
+using CvEntitiesMsg;
 namespace DorreTo
 {
     /// <summary>
@@ -51,7 +52,7 @@ namespace DorreTo
                             // changes made to it are lost.
                             if (this.tags == null)
                             {
-                                fieldValue = new List<DorreTo.Tag>();
+                                fieldValue = new List<CvEntitiesMsg.Tag>();
                                 return false;
                             }
                             fieldValue = this.tags;
@@ -81,7 +82,7 @@ namespace DorreTo
                         case 9835313: 
                             if (this.entityInfo == null)
                             {
-                                fieldValue = new DorreTo.EntityBaseInfo();
+                                fieldValue = new CvEntitiesMsg.EntityBaseInfo();
                                 return false;
                             }
                             fieldValue = this.entityInfo;
@@ -94,7 +95,7 @@ namespace DorreTo
                         case 13627015: 
                             if (this.flags == null)
                             {
-                                fieldValue = new DorreTo.EntityFlags();
+                                fieldValue = new CvEntitiesMsg.EntityFlags();
                                 return false;
                             }
                             fieldValue = this.flags;
@@ -102,7 +103,7 @@ namespace DorreTo
                         case 12311315: 
                             if (this.globalConfigInfo == null)
                             {
-                                fieldValue = new DorreTo.GlobalConfigInfo();
+                                fieldValue = new CvEntitiesMsg.GlobalConfigInfo();
                                 return false;
                             }
                             fieldValue = this.globalConfigInfo;
@@ -156,7 +157,7 @@ namespace DorreTo
                         case 3552281: 
                             // Stores the given list reference itself; a wrong runtime type throws
                             // InvalidCastException here.
-                            this.tags = (List<DorreTo.Tag>)fieldValue;
+                            this.tags = (List<CvEntitiesMsg.Tag>)fieldValue;
                             return;
                     }
                     break;
@@ -172,7 +173,7 @@ namespace DorreTo
                         case 12041062: 
                             // Unboxing needs an EntityType or its underlying integer type; a plain
                             // boxed int is accepted only if that is the enum's underlying type.
-                            this._type_ = (DorreTo.EntityType)fieldValue;
+                            this._type_ = (CvEntitiesMsg.EntityType)fieldValue;
                             return;
                     }
                     break;
@@ -183,7 +184,7 @@ namespace DorreTo
                             this.newName = (string)fieldValue;
                             return;
                         case 9835313: 
-                            this.entityInfo = (DorreTo.EntityBaseInfo)fieldValue;
+                            this.entityInfo = (CvEntitiesMsg.EntityBaseInfo)fieldValue;
                             return;
                     }
                     break;
@@ -191,10 +192,10 @@ namespace DorreTo
                     switch (fieldId)
                     {
                         case 13627015: 
-                            this.flags = (DorreTo.EntityFlags)fieldValue;
+                            this.flags = (CvEntitiesMsg.EntityFlags)fieldValue;
                             return;
                         case 12311315: 
-                            this.globalConfigInfo = (DorreTo.GlobalConfigInfo)fieldValue;
+                            this.globalConfigInfo = (CvEntitiesMsg.GlobalConfigInfo)fieldValue;
                             return;
                     }
                     break;
@@ -252,7 +253,7 @@ namespace DorreTo
                     switch (fieldId)
                     {
                         case 3552281: 
-                            return new DorreTo.Tag();
+                            return new CvEntitiesMsg.Tag();
                     }
                     break;
             }
@@ -433,7 +434,7 @@ namespace DorreTo
                                         Form = System.Xml.Schema.XmlSchemaForm.Unqualified
                                     };
                                 case AttributeEnum.ListAttribute: 
-                                    return new XmlManagedMsg.ListAttribute("DorreTo.Tag");
+                                    return new XmlManagedMsg.ListAttribute("CvEntitiesMsg.Tag");
                                 case AttributeEnum.ProtoMember: 
                                     return new XmlManagedMsg.ProtoMember(3552281);
                                 // An attribute the field does not carry yields null. The base
@@ -477,7 +478,7 @@ namespace DorreTo
                                 case AttributeEnum.DefaultValueAttribute: 
                                     return new XmlManagedMsg.DefaultValueAttribute()
                                     {
-                                        defaultValue = DorreTo.EntityType.MEDIA_SIDE_ENTITY
+                                        defaultValue = CvEntitiesMsg.EntityType.MEDIA_SIDE_ENTITY
                                     };
                                 case AttributeEnum.LocaleMsgAttribute: 
                                     return new XmlManagedMsg.LocaleMsgAttribute()
@@ -671,7 +672,7 @@ namespace DorreTo
         /// <summary>
         /// The record starts typed as MEDIA_SIDE_ENTITY even though _type_FieldSpecified is false.
         /// </summary>
-        private EntityType _type_Field = DorreTo.EntityType.MEDIA_SIDE_ENTITY;
+        private EntityType _type_Field = CvEntitiesMsg.EntityType.MEDIA_SIDE_ENTITY;
 
         private bool _type_FieldSpecified = false;
 
@@ -756,7 +757,7 @@ namespace DorreTo
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.DefaultValue(defaultValue = DorreTo.EntityType.MEDIA_SIDE_ENTITY)]
+        [XmlManagedMsg.DefaultValue(defaultValue = CvEntitiesMsg.EntityType.MEDIA_SIDE_ENTITY)]
         [XmlManagedMsg.Suppress()]
         [XmlManagedMsg.CommandParam(useDefault = true)]
         [XmlManagedMsg.ProtoMember(12041062)]
@@ -1010,7 +1011,7 @@ namespace DorreTo
 
         [System.Xml.Serialization.XmlElementAttribute("tags", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.ProtoMember(3552281)]
-        [XmlManagedMsg.List("DorreTo.Tag")]
+        [XmlManagedMsg.List("CvEntitiesMsg.Tag")]
         public List<Tag> tags
         {
             get

@@ -1,13 +1,13 @@
 using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
-using BraveZa;
 using XmlManagedMsg;
 
 
 
 
 
+using CvEntitiesMsg;
 namespace DorreTo{
     /// <summary>
     /// The 309725505 in ProtoClass must equal the id in getClassDef and getClassAttribute. The
@@ -293,12 +293,12 @@ namespace DorreTo{
         }
         
             /// <summary>
-            /// The List attribute names the element type as the string "DorreTo.Tag".
+            /// The List attribute names the element type as the string "CvEntitiesMsg.Tag".
             /// getElementInstance builds a Tag for this id, and the two must describe the same
             /// type.
             /// </summary>
             [System.Xml.Serialization.XmlElement("tags", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-            [List("DorreTo.Tag")]
+            [List("CvEntitiesMsg.Tag")]
             [ProtoMember(3552281L)]
         public List<Tag> tags {
             get {
@@ -751,7 +751,7 @@ namespace DorreTo{
                             case AttributeEnum.XmlElementAttribute:
                                     return new System.Xml.Serialization.XmlElementAttribute("tags"){Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
                             case AttributeEnum.ListAttribute:
-                                    return new ListAttribute ("DorreTo.Tag");
+                                    return new ListAttribute ("CvEntitiesMsg.Tag");
                             case AttributeEnum.ProtoMember:
                                     return new ProtoMember (3552281L);
                             default:

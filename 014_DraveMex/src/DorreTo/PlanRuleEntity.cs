@@ -1,6 +1,7 @@
 using System.Xml.Serialization;
 #pragma warning disable 1591
 
+using CvEntitiesMsg;
 namespace DorreTo {
     using System;
     using System.Collections.Generic;
@@ -316,7 +317,7 @@ namespace DorreTo {
         /// the same type, Tag, for id 3552281.
         /// </summary>
         [ProtoMember(3552281)]
-        [XmlManagedMsg.List("DorreTo.Tag")]
+        [XmlManagedMsg.List("CvEntitiesMsg.Tag")]
         [System.Xml.Serialization.XmlElementAttribute("tags", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public System.Collections.Generic.List<Tag> tags {
             get {
@@ -693,7 +694,7 @@ namespace DorreTo {
                                 // attribute on the property.
                                 return new System.Xml.Serialization.XmlElementAttribute("tags") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             case XmlManagedMsg.AttributeEnum.ListAttribute:
-                                return new XmlManagedMsg.ListAttribute("DorreTo.Tag");
+                                return new XmlManagedMsg.ListAttribute("CvEntitiesMsg.Tag");
                             case XmlManagedMsg.AttributeEnum.ProtoMember:
                                 return new XmlManagedMsg.ProtoMember(3552281);
                             default:

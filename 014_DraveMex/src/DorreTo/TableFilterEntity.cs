@@ -1,3 +1,4 @@
+using CvEntitiesMsg;
 namespace DorreTo
 {
     [System.Serializable]
@@ -298,7 +299,7 @@ namespace DorreTo
         /// The List type name must match the ListAttribute returned in getFieldAttribute.
         /// </summary>
         [XmlManagedMsg.ProtoMember(3552281L)]
-        [XmlManagedMsg.List("DorreTo.Tag")]
+        [XmlManagedMsg.List("CvEntitiesMsg.Tag")]
         [System.Xml.Serialization.XmlElementAttribute("tags", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public System.Collections.Generic.List<Tag> tags
         {
@@ -722,7 +723,7 @@ namespace DorreTo
                                 // property. ListAttribute names the element type by its full name.
                                 return new System.Xml.Serialization.XmlElementAttribute("tags") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             case XmlManagedMsg.AttributeEnum.ListAttribute:
-                                return new XmlManagedMsg.ListAttribute("DorreTo.Tag");
+                                return new XmlManagedMsg.ListAttribute("CvEntitiesMsg.Tag");
                             case XmlManagedMsg.AttributeEnum.ProtoMember:
                                 return new XmlManagedMsg.ProtoMember(3552281L);
                             default:

@@ -2,7 +2,6 @@ using System;
 using System.Xml.Serialization;
 using System.Collections.Generic;
 using XmlManagedMsg;
-using CVModelsMsgApi;
 namespace DraveMex {
 /// <summary>
 /// AWS connection settings: two text values and an optional organization block. The number

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Xml.Serialization;
 using System.Xml.Schema;
 using XmlManagedMsg;
-using CvManagedLogger;
 
 namespace DraveMex {
 	/// <summary>

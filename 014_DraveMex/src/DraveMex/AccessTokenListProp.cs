@@ -7,7 +7,7 @@ namespace DraveMex
 		 [XmlManagedMsg.ProtoContract]
 		 [XmlManagedMsg.ProtoClass(2015855382)]
 		[global::System.Xml.Serialization.XmlRootAttribute("TorlaTia_AccessTokenListProp", Namespace="", IsNullable=false)]
-		public partial class AccessTokenListProp : DraveMex.ProcessingInfoBase
+		public partial class AccessTokenListProp : ProcessingInfoBase
 		{
 		    #pragma warning disable 414
 		    /// <summary>

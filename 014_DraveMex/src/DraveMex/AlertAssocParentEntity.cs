@@ -12,7 +12,7 @@ namespace DraveMex
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(2018820102)]
     [System.Xml.Serialization.XmlRoot("CVModels_AlertAssocParentEntity", Namespace = "", IsNullable = false)]
-    public class  AlertAssocParentEntity : XmlManagedMsg.ProcessingInfoBase
+    public class  AlertAssocParentEntity : ProcessingInfoBase
     {
 
         /// <summary>

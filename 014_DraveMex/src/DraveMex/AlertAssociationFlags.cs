@@ -12,7 +12,7 @@ namespace DraveMex
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(2023206882)]
     [System.Xml.Serialization.XmlRoot("CVModels_AlertAssociationFlags", Namespace = "", IsNullable = false)]
-    public class  AlertAssociationFlags : XmlManagedMsg.ProcessingInfoBase
+    public class  AlertAssociationFlags : ProcessingInfoBase
     {
 
         /// <summary>

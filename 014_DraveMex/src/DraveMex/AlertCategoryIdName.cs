@@ -13,7 +13,7 @@ namespace DraveMex
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(2015819072)]
     [System.Xml.Serialization.XmlRoot("CVModels_AlertCategoryIdName", Namespace = "", IsNullable = false)]
-    public class  AlertCategoryIdName : XmlManagedMsg.ProcessingInfoBase
+    public class  AlertCategoryIdName : ProcessingInfoBase
     {
 
         /// <summary>

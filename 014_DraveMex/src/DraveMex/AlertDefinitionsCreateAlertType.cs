@@ -12,7 +12,7 @@ namespace DraveMex
 [XmlManagedMsg.ProtoContract()]
 [XmlManagedMsg.ProtoClass(2018233814L)]
 [System.Xml.Serialization.XmlRootAttribute("CVModels_AlertDefinitionsCreateAlertType", Namespace="", IsNullable=false)]
-public class AlertDefinitionsCreateAlertType : DraveMex.ProcessingInfoBase {
+public class AlertDefinitionsCreateAlertType : ProcessingInfoBase {
     
     [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
     [XmlManagedMsg.ProtoMember(7909738L)]

@@ -13,7 +13,7 @@ namespace DraveMex
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(2024572297)]
     [System.Xml.Serialization.XmlRoot("CVModels_AlertDefinitionsCriteriaParams", Namespace = "", IsNullable = false)]
-    public class  AlertDefinitionsCriteriaParams : XmlManagedMsg.ProcessingInfoBase
+    public class  AlertDefinitionsCriteriaParams : ProcessingInfoBase
     {
 
         /// <summary>

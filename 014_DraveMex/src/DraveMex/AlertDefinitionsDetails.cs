@@ -6,7 +6,7 @@ namespace DraveMex{
 [XmlManagedMsg.ProtoContract]
 [XmlManagedMsg.ProtoClass(2018632446L)]
 [System.Xml.Serialization.XmlRootAttribute("TorlaTia_AlertDefinitionsDetails", Namespace = "", IsNullable = false)]
-public class AlertDefinitionsDetails : DraveMex.ProcessingInfoBase {
+public class AlertDefinitionsDetails : ProcessingInfoBase {
     /// <summary>
     /// Each field has a paired Specified flag. The setter raises it and nothing here clears it, so
     /// it records whether the value was ever assigned, including to null or a default.

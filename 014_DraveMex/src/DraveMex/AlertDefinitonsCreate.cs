@@ -11,7 +11,7 @@ namespace DraveMex {
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(2025763575)]
     [System.Xml.Serialization.XmlRootAttribute("TorlaTia_AlertDefinitonsCreate", Namespace="", IsNullable=false)]
-    public class AlertDefinitonsCreate : DraveMex.ProcessingInfoBase {
+    public class AlertDefinitonsCreate : ProcessingInfoBase {
         
         /// <summary>
         /// The backing fields are read and written only through the properties below, so each write

@@ -2,8 +2,6 @@ namespace DraveMex {
     using System.Collections.Generic;
     using System.Xml.Serialization;
     using XmlManagedMsg;
-    using CoreXmlMsg;
-    using CvManagedLogger;
     using System;
     
     

@@ -16,7 +16,7 @@ namespace DraveMex
     [XmlManagedMsg.ProtoContract]
     [XmlManagedMsg.ProtoClass(2029391811)]
     [System.Xml.Serialization.XmlRootAttribute("TorlaTia_AlibabaBucketContentResp", Namespace = "", IsNullable = false)]
-    public class AlibabaBucketContentResp : DraveMex.ProcessingInfoBase
+    public class AlibabaBucketContentResp : ProcessingInfoBase
     {
         /// <summary>
         /// Each value field is paired with a Specified flag. The flag starts false and becomes true

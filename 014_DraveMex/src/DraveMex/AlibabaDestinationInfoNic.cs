@@ -9,7 +9,7 @@ namespace DraveMex
     [ProtoContract()]
     [ProtoClass(2022943464L)]
     [XmlRootAttribute("CVModels_AlibabaDestinationInfoNic", Namespace = "", IsNullable = false)]
-    public partial class AlibabaDestinationInfoNic : global::XmlManagedMsg.ProcessingInfoBase
+    public partial class AlibabaDestinationInfoNic : ProcessingInfoBase
     {
 
         /// <summary>

@@ -8,8 +8,8 @@ namespace DraveMex {
     /// MandatoryFields paths must name the XML attributes of the two Required properties.
     /// </summary>
     [System.SerializableAttribute()]
-    [XmlManagedMsg.ProtoContractAttribute()]
-    [XmlManagedMsg.ProtoClassAttribute(2020507230)]
+    [XmlManagedMsg.ProtoContract()]
+    [XmlManagedMsg.ProtoClass(2020507230)]
     [System.Xml.Serialization.XmlRootAttribute("TorlaTia_AmazonCredentialContent", Namespace="", IsNullable=false)]
     [XmlManagedMsg.MandatoryFields(new string[] {
             "/TorlaTia_AmazonCredentialContent/@accessKeyId",

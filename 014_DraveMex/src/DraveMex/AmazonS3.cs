@@ -14,7 +14,7 @@ namespace DraveMex
     [ProtoContract]
     [ProtoClass(2024080228L)]
     [System.Xml.Serialization.XmlRootAttribute("CVModels_AmazonS3", Namespace="", IsNullable=false)]
-    public class AmazonS3 : DraveMex.ProcessingInfoBase {
+    public class AmazonS3 : ProcessingInfoBase {
         private System.Collections.Generic.List<DraveMex.DedupePath> deduplicationDBLocationField;
         private string bucketField;
         private DraveMex.IdName mediaAgentField;

@@ -10,7 +10,7 @@ namespace DraveMex
   /// change the root element, but changing this string breaks existing XML.
   /// </summary>
   [global::System.Serializable, global::XmlManagedMsg.ProtoContract, global::XmlManagedMsg.ProtoClass(2013788315L), global::System.Xml.Serialization.XmlRootAttribute("CVModels_AmazonS3BucketContentResp", Namespace="", IsNullable=false)]
-  public class AmazonS3BucketContentResp : global::DraveMex.ProcessingInfoBase {
+  public class AmazonS3BucketContentResp : ProcessingInfoBase {
     
     private global::DraveMex.AccessType accessField;
     

@@ -1,8 +1,4 @@
-using CVCloudModels;
-using CvEntityBase;
-using CvManagedLogger;
 using System.Xml.Serialization;
-using static DraveMex.CVEnums;  
 
 
 namespace DraveMex

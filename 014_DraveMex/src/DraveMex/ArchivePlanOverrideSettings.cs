@@ -5,8 +5,6 @@ using XmlManagedMsg;
 using System.Xml;
 using System.Runtime.Serialization.Formatters.Binary;
 using ManagedMsg = XmlManagedMsg;
-using Nu2Net;
-using ManagedLogger;
 namespace DraveMex
 {
     /// <summary>

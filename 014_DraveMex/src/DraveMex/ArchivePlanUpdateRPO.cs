@@ -1,7 +1,6 @@
 using System;
 using System.Xml.Serialization;
 using System.Collections.Generic;
-using CvManagedLogger;
 using XmlManagedMsg;
 namespace DraveMex {
     

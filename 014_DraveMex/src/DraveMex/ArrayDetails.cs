@@ -13,7 +13,7 @@ namespace DraveMex
 	[global::System.Serializable()]
 	[ProtoContract]
 	[ProtoClass(2014627273)]
-	public partial class ArrayDetails : XmlManagedMsg.ProcessingInfoBase {
+	public partial class ArrayDetails : ProcessingInfoBase {
     
         private List<ISServerGroup> serverGroupsField;
     

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Xml.Serialization;
 using XmlManagedMsg;
 using System.Xml;
-using CvManagedLogger;
 
 namespace DraveMex
 {

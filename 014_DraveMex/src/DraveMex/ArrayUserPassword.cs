@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using CVConstants;
 using System.Xml.Serialization;
 using System.Web.Security;
 
@@ -17,7 +16,7 @@ namespace DraveMex
     [XmlManagedMsg.ProtoClass(2018662495L)]
     [XmlRootAttribute("CVModels_ArrayUserPassword", Namespace = "", IsNullable = false)]
     [XmlManagedMsg.MandatoryFields(new string[] { "/CVModels_ArrayUserPassword/@userName" })] 
-    public class ArrayUserPassword : DraveMex.ProcessingInfoBase
+    public class ArrayUserPassword : ProcessingInfoBase
     {
         // Backing fields stay null until assigned; the matching *FieldSpecified flags, not a null
         // check, record whether a value was ever set.

@@ -11,7 +11,7 @@ namespace DraveMex
 	[ProtoContract()]
 	[ProtoClass(2024961715L)]
 	[System.Xml.Serialization.XmlRootAttribute("TorlaTia_AutoRetireDevices", Namespace="", IsNullable=false)]
-	public class AutoRetireDevices : DraveMex.ProcessingInfoBase {
+	public class AutoRetireDevices : ProcessingInfoBase {
 		
 		/// <summary>
 		/// Defaults to 0 until assigned; the getter still returns 0 when unset, so callers must

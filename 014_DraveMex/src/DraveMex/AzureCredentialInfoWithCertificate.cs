@@ -7,7 +7,7 @@ namespace DraveMex
     [global::XmlManagedMsg.ProtoContract]
     [global::XmlManagedMsg.ProtoClass(2028692573)]
     [global::System.Xml.Serialization.XmlRootAttribute("CVModels_AzureCredentialInfoWithCertificate", Namespace = "", IsNullable = false)]
-    public class AzureCredentialInfoWithCertificate : global::DraveMex.ProcessingInfoBase
+    public class AzureCredentialInfoWithCertificate : ProcessingInfoBase
     {
         /// <summary>
         /// Each value field is paired with a Specified flag declared at the end of the class. The

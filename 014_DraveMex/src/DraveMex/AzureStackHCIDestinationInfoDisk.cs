@@ -6,7 +6,7 @@ namespace DraveMex
     [global::XmlManagedMsg.ProtoContract()]
     [global::XmlManagedMsg.ProtoClass((System.Int64)(2021102756L))]
     [global::System.Xml.Serialization.XmlRootAttribute(ElementName = "TorlaTia_AzureStackHCIDestinationInfoDisk", Namespace = "", IsNullable = false)]
-    public class AzureStackHCIDestinationInfoDisk : DraveMex.ProcessingInfoBase
+    public class AzureStackHCIDestinationInfoDisk : ProcessingInfoBase
     {
 
         /// <summary>

@@ -6,7 +6,7 @@ namespace DraveMex
     [global::XmlManagedMsg.ProtoContract()]
     [global::XmlManagedMsg.ProtoClass((System.Int64)(2023797498L))]
     [global::System.Xml.Serialization.XmlRootAttribute(ElementName = "TorlaTia_AzureStackHCIVMInfo", Namespace = "", IsNullable = false)]
-    public class AzureStackHCIVMInfo : DraveMex.ProcessingInfoBase
+    public class AzureStackHCIVMInfo : ProcessingInfoBase
     {
 
         /// <summary>

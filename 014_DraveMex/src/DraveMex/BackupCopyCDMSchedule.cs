@@ -1,9 +1,5 @@
 using System;
 using System.Xml.Serialization;
-using CvEntityBase;
-using CvManagedLogger;
-using CvManagedLogger.Enum;
-using static DraveMex.CVEnums;
 
 
 

@@ -2,7 +2,6 @@
 
 namespace DraveMex
 {
-    using CvManagedLogger;
     using System;
     using System.Xml;
     using System.Xml.Serialization;

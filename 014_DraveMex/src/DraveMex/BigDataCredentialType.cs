@@ -14,7 +14,7 @@ namespace DraveMex
 	[MandatoryFields(new string[] { "/CVModels_BigDataCredentialType/@databaseCredentialType", "/CVModels_BigDataCredentialType/@accountType" })]
 	[ProtoContract()]
 	[ProtoClass(2029992827L)]
-	public class BigDataCredentialType : XmlManagedMsg.ProcessingInfoBase
+	public class BigDataCredentialType : ProcessingInfoBase
 	{
 
 		// Both fields are marked Required and listed in MandatoryFields by path. Those paths spell

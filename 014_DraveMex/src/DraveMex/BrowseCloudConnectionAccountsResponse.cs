@@ -2,7 +2,6 @@ using System;
 using System.Xml.Serialization;
 using System.Collections.Generic;
 using XmlManagedMsg;
-using CVModelsMsgApi;
 namespace DraveMex {
 /// <summary>
 /// Reply message holding the browsed cloud accounts. The number 2020226896 appears in ProtoClass,

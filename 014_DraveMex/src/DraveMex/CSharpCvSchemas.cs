@@ -15,7 +15,7 @@ namespace DraveMex {
    [System.Xml.Serialization.XmlRootAttribute(  "CVModels_AWSOrganizationAPIErrorResponse", Namespace="", IsNullable=false)]
    [XmlManagedMsg.ProtoContract][XmlManagedMsg.ProtoClass(2016507711L)]
    [Serializable] 
-   public class AWSOrganizationAPIErrorResponse : DraveMex.ProcessingInfoBase { 
+   public class AWSOrganizationAPIErrorResponse : ProcessingInfoBase { 
       private AWSOrganizationErrorType errorTypeField;
       private string errorMessageField;
       [System.Xml.Serialization.XmlAttributeAttribute()][XmlManagedMsg.ProtoMember(10785122L)]
@@ -159,7 +159,7 @@ bool errorMessageFieldSpecified = false;
    [XmlManagedMsg.ProtoContract][XmlManagedMsg.ProtoClass(2022606119L)]
    [Serializable] 
    [XmlManagedMsg.MandatoryFields( new string[]{"/CVModels_AWSOrganizationCredential/@credentialType"})]
-   public class AWSOrganizationCredential : DraveMex.ProcessingInfoBase { 
+   public class AWSOrganizationCredential : ProcessingInfoBase { 
       private AWSOrganizationCredentialType credentialTypeField;
       private string awsIamRoleArnField;
       private string awsExternalIdField;
@@ -340,7 +340,7 @@ bool credentialIdFieldSpecified = false;
    [XmlManagedMsg.ProtoContract][XmlManagedMsg.ProtoClass(2018009246L)]
    [Serializable] 
    [XmlManagedMsg.MandatoryFields( new string[]{"/CVModels_ValidateAWSOrganizationCredentialRequest/credential/@credentialType","/CVModels_ValidateAWSOrganizationCredentialRequest/accessNodes"})]
-   public class ValidateAWSOrganizationCredentialRequest : DraveMex.ProcessingInfoBase { 
+   public class ValidateAWSOrganizationCredentialRequest : ProcessingInfoBase { 
       private AWSOrganizationCredential credentialField;
       private List<AccessNodeItem> accessNodesField;
       [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]

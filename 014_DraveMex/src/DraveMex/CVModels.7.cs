@@ -14,7 +14,7 @@ namespace DraveMex {
 	[XmlManagedMsg.ProtoContract()]
 	[XmlManagedMsg.ProtoClass(2020135920)]
 	[System.Xml.Serialization.XmlRootAttribute("CVModels_GatewayConnectionInfo", Namespace="", IsNullable=false)]
-	public class GatewayConnectionInfo : XmlManagedMsg.ProcessingInfoBase {
+	public class GatewayConnectionInfo : ProcessingInfoBase {
 		
 		private string hostnameField;
 		
@@ -274,7 +274,7 @@ namespace DraveMex {
 	[XmlManagedMsg.ProtoContract()]
 	[XmlManagedMsg.ProtoClass(2015475981)]
 	[System.Xml.Serialization.XmlRootAttribute("CVModels_AddUpdateRecoveryEntityRequest", Namespace="", IsNullable=false)]
-	public class AddUpdateRecoveryEntityRequest : XmlManagedMsg.ProcessingInfoBase {
+	public class AddUpdateRecoveryEntityRequest : ProcessingInfoBase {
 		
 		private System.Collections.Generic.List<RecoveryEntity> entitiesField;
 		
@@ -467,7 +467,7 @@ namespace DraveMex {
 	[XmlManagedMsg.ProtoContract()]
 	[XmlManagedMsg.ProtoClass(2027378274)]
 	[System.Xml.Serialization.XmlRootAttribute("CVModels_CRRThreatScanAtRecovery", Namespace="", IsNullable=false)]
-	public class CRRThreatScanAtRecovery : XmlManagedMsg.ProcessingInfoBase {
+	public class CRRThreatScanAtRecovery : ProcessingInfoBase {
 		
 		private bool enableThreatScanField;
 		
@@ -747,7 +747,7 @@ namespace DraveMex {
 	[XmlManagedMsg.ProtoContract()]
 	[XmlManagedMsg.ProtoClass(2014084548)]
 	[System.Xml.Serialization.XmlRootAttribute("CVModels_RecoveryActionRequest", Namespace="", IsNullable=false)]
-	public class RecoveryActionRequest : XmlManagedMsg.ProcessingInfoBase {
+	public class RecoveryActionRequest : ProcessingInfoBase {
 		
 		/// <summary>
 		/// The id ends 6 for recoveryGroup, 9 for entities, 7 for threatScan and 3 for

@@ -7,8 +7,8 @@ namespace DraveMex
     
     
     [System.SerializableAttribute()]
-    [XmlManagedMsg.ProtoContractAttribute()]
-    [XmlManagedMsg.ProtoClassAttribute(2015493109)]
+    [XmlManagedMsg.ProtoContract()]
+    [XmlManagedMsg.ProtoClass(2015493109)]
     [System.Xml.Serialization.XmlRootAttribute("CVModels_VMList", Namespace="", IsNullable=false)]
     public class VMList : ProcessingInfoBase {
         
@@ -21,7 +21,7 @@ namespace DraveMex
         
         [System.Xml.Serialization.XmlElementAttribute("virtualMachines", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.ListAttribute("CVModelsMsg.VMSummary")]
-        [XmlManagedMsg.ProtoMemberAttribute(16551223)]
+        [XmlManagedMsg.ProtoMember(16551223)]
         public List<VMSummary> virtualMachines {
             get {
                 return this.virtualMachinesField;
@@ -46,7 +46,7 @@ namespace DraveMex
 
         public override XmlManagedMsg.Cdef getClassDef()
         {
-            // The numeric id must equal the ProtoClassAttribute value on the class.
+            // The numeric id must equal the ProtoClass value on the class.
             return new XmlManagedMsg.Cdef("VMList", "CVModelsMsg", 2015493109);
         }
 
@@ -248,7 +248,7 @@ namespace DraveMex
                 case XmlManagedMsg.AttributeEnum.ProtoContract:
                     return new XmlManagedMsg.ProtoContract();
                 case XmlManagedMsg.AttributeEnum.ProtoClass:
-                    // Same class id as the ProtoClassAttribute on the class.
+                    // Same class id as the ProtoClass on the class.
                     return new XmlManagedMsg.ProtoClass(2015493109);
                 case XmlManagedMsg.AttributeEnum.SerializableAttribute:
                     return new System.SerializableAttribute();

@@ -680,7 +680,7 @@ namespace DraveMex {
     [System.Xml.Serialization.XmlRootAttribute("CVModels_ContinuousReplicationGroup", Namespace="", IsNullable=false)]
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(2015081314L)]
-    [XmlManagedMsg.MandatoryFields((string[])new string []{"/CVModels_ContinuousReplicationGroup/recoveryOptions"})]
+    [XmlManagedMsg.MandatoryFields(new string []{"/CVModels_ContinuousReplicationGroup/recoveryOptions"})]
     public class ContinuousReplicationGroup : ProcessingInfoBase {
         
         private ReplicationGroupSummary summaryField;

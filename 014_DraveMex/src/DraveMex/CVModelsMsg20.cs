@@ -4,7 +4,6 @@ using System.Xml.Serialization;
 using System.Collections.Concurrent;
 using System.Xml.Schema;
 using XmlManagedMsg;
-using CvManagedLogger;
 using System.Web;
 namespace DraveMex{
 [Serializable()]

@@ -4,7 +4,6 @@ using System.Xml;
 using System.Xml.Serialization;
 using XmlManagedMsg;
 using System.CodeDom;
-using CvManagedLogger;
 namespace DraveMex {
     /// <summary>
     /// The ProtoClass id 2027618636 must equal the id in getClassDef and getClassAttribute. Every

@@ -9,7 +9,7 @@ namespace DraveMex {
     [ProtoContract]
     [ProtoClass(2021165115L)]
     [Serializable()]
-    public class ArrayLabel : DraveMex.ProcessingInfoBase {
+    public class ArrayLabel : ProcessingInfoBase {
         private string passwordField;
 
         private string nameField;
@@ -406,7 +406,7 @@ namespace DraveMex {
     [MandatoryFields(new string[] {
             "/CVModels_VendorDetails/@snapVendor",
             "/CVModels_VendorDetails/@name"})]
-    public class VendorDetails : DraveMex.ProcessingInfoBase {
+    public class VendorDetails : ProcessingInfoBase {
         private DraveMex.ArrayUserPassword credentialField;
 
         private string snapVendorField;

@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Xml;
 using System.Xml.Serialization;
 using XmlManagedMsg;
-using CVConfigOperationsMsg;
-using UIConstantsMsg;
 namespace  DraveMex
 {
 

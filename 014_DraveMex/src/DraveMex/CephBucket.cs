@@ -9,7 +9,7 @@ namespace DraveMex {
     [global::XmlManagedMsg.ProtoContract]
     [global::XmlManagedMsg.ProtoClass(2021871748)]
     [global::System.Xml.Serialization.XmlRootAttribute("TorlaTia_CephBucket", Namespace = "", IsNullable = false)]
-    public class CephBucket : global::DraveMex.ProcessingInfoBase {
+    public class CephBucket : ProcessingInfoBase {
 
         private string bucketField;
 

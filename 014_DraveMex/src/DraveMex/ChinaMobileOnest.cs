@@ -4,7 +4,6 @@ using System.Xml.Serialization;
 using System.Web;
 using CommonMsg;
 using XmlManagedMsg;
-using CVEnumMsg; 
 
 namespace DraveMex{
 [Serializable]

@@ -1,10 +1,4 @@
 using System.Xml.Serialization;
-using CvManagedLogger;
-using CvManagedLogger.Enum;
-using XmlAbstractMessageBase;
-using CVModelsUtils;
-using CvEntityBase;
-using static DraveMex.CVEnums;
 
 namespace DraveMex
 {

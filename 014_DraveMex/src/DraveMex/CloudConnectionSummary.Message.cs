@@ -1,4 +1,3 @@
-using CopyTool;
 using XmlManagedMsg;
 using System;
 using System.Xml;

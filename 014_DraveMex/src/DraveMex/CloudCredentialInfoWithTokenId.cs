@@ -5,7 +5,6 @@ namespace DraveMex {
   using System.Xml.XPath;
   using System.Xml.Serialization;
   using XmlManagedMsg;
-  using CvManagedLogger;
 
   /// <summary>
   ///Includes Credential information when TokenId is used to encrypt and decrypt data associated with it.

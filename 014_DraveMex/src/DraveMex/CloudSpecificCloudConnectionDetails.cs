@@ -2,7 +2,6 @@ using System;
 using System.Xml.Serialization;
 using System.Collections.Generic;
 using XmlManagedMsg;
-using CVModelsMsgApi;
 namespace DraveMex {
 /// <summary>
 /// Holds per-cloud connection settings, with one slot for AWS and one for Azure. Each slot has its

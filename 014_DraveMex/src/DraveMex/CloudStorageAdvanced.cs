@@ -5,7 +5,7 @@ namespace DraveMex{
     /// definition lookups, so all of these must stay in step.
     /// </summary>
     [System.SerializableAttribute()]
-    [XmlManagedMsg.ProtoContractAttribute()]
+    [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(2027856104L)]
     [System.Xml.Serialization.XmlRootAttribute("CVModels_CloudStorageAdvanced", Namespace="", IsNullable=false)]
     public class CloudStorageAdvanced : ProcessingInfoBase {

@@ -3,10 +3,7 @@ namespace DraveMex {
 	using System.Collections.Generic;
 	
 	using XmlManagedMsg;
-	using RalriRel;
-	using StructuredDataMsg;
 	using System.Xml.Serialization;
-	using SynoZo;
 	using System.Xml.XPath;
 	
 						[Serializable]

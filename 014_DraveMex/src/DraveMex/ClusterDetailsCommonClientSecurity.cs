@@ -12,7 +12,7 @@ namespace DraveMex {
     [XmlManagedMsg.ProtoContract]
     [XmlManagedMsg.ProtoClass(2023680542)]
     [System.Xml.Serialization.XmlRootAttribute("CVModels_ClusterDetailsCommonClientSecurity", Namespace="", IsNullable=false)]
-    public class ClusterDetailsCommonClientSecurity : DraveMex.ProcessingInfoBase {
+    public class ClusterDetailsCommonClientSecurity : ProcessingInfoBase {
         
         private System.Collections.Generic.List<string> ownersField;
         

@@ -11,7 +11,7 @@ namespace DraveMex {
     [XmlManagedMsg.ProtoContract]
     [XmlManagedMsg.ProtoClass(2029692445)]
     [System.Xml.Serialization.XmlRootAttribute("CVModels_ClusterDetailsCommonProps", Namespace="", IsNullable=false)]
-    public class ClusterDetailsCommonProps : DraveMex.ProcessingInfoBase {
+    public class ClusterDetailsCommonProps : ProcessingInfoBase {
         
         private DraveMex.ClusterDetailsCommonClientSecurity securityField;
         

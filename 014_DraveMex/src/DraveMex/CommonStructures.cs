@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Xml.Serialization;
 using System.Xml;
 using XmlManagedMsg;
-using CvLog;
 namespace DraveMex
 {
 /// <summary>

@@ -1,6 +1,4 @@
 using System.Xml.Serialization;
-using CvManagedLogger;
-using CvManagedLogger.Enum;
 
 namespace DraveMex
 {

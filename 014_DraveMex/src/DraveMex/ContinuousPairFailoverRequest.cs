@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using XmlManagedMsg;
 using System.Xml.Serialization;
 using System.Web;
-using CvManagedLogger;
 namespace DraveMex{
 	/// <summary>
 	/// Message asking for failover of one continuously replicated pair. Only recoverFrom and

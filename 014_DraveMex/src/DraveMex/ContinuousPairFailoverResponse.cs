@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using XmlManagedMsg;
 using System.Xml.Serialization;
 using System.Web;
-using CvManagedLogger;
 namespace DraveMex{
 	/// <summary>
 	/// This is the reply to a failover request. Its only field of its own is the job id, and it has

@@ -4,7 +4,6 @@ namespace DraveMex {
     using System.Xml;
     using System.Xml.Serialization;
     using XmlManagedMsg;
-    using CVManagedLogger;
     
     /// <summary>
     /// The XML root name, the ProtoClass id and the mandatory field paths are repeated as literals

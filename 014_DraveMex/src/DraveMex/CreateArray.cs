@@ -11,8 +11,8 @@ namespace DraveMex {
     [Serializable()]
     [XmlManagedMsg.ProtoClass(2018952861)]
     [System.Xml.Serialization.XmlRootAttribute("TorlaTia_CreateArray", Namespace = "", IsNullable = false)]
-    [XmlManagedMsg.ProtoContractAttribute]
-    public class CreateArray : DraveMex.ProcessingInfoBase {
+    [XmlManagedMsg.ProtoContract]
+    public class CreateArray : ProcessingInfoBase {
         
         /// <summary>
         /// Each list or object field has a companion Specified flag. Only the property setters set

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Collections.Concurrent;
-using CvManagedLogger;
 using XmlManagedMsg;
 using DraveMex;
 namespace DraveMex

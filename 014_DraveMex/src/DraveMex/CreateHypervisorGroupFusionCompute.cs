@@ -2,8 +2,6 @@ using System;
 
 namespace DraveMex {
 using DraveMex;
-using BraveZa;
-using BraveZa.CvLogger;
 using System.Collections.Generic;
 
 /// <summary>

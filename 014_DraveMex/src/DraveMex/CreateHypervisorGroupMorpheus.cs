@@ -5,10 +5,8 @@ namespace DraveMex
     using System.Xml.XPath;
     using System.Xml.Serialization;
 
-    using CvManagedLoggerComponent;
     using System.Collections.Generic;
 
-    using XmlPrePostProcessor;
     using XmlManagedMsg;
 
     using System.Diagnostics.CodeAnalysis;

@@ -8,8 +8,8 @@ namespace DraveMex {
     /// <remarks/>
     [System.Xml.Serialization.XmlRootAttribute("TorlaTia_CreateHypervisorGroupOpenstack", Namespace="", IsNullable=false)]
     [System.Serializable()]
-    [XmlManagedMsg.ProtoContractAttribute()]
-    [XmlManagedMsg.ProtoClassAttribute(2016176882)]
+    [XmlManagedMsg.ProtoContract()]
+    [XmlManagedMsg.ProtoClass(2016176882)]
     public class CreateHypervisorGroupOpenstack : ProcessingInfoBase {
         
         /// <summary>
@@ -49,7 +49,7 @@ namespace DraveMex {
         private string workloadTypeField;
         
         /// <remarks/>
-        [XmlManagedMsg.ProtoMemberAttribute(2232291)]
+        [XmlManagedMsg.ProtoMember(2232291)]
         [XmlManagedMsg.RequiredAttribute()]
         [XmlManagedMsg.TextAttribute(text="OpenStack KeyNote address")]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=39980613)]
@@ -69,7 +69,7 @@ namespace DraveMex {
         public bool iskeynoteAddressSet { get { return this.keynoteAddressFieldSpecified; } set { } }
 
         /// <remarks/>
-        [XmlManagedMsg.ProtoMemberAttribute(7090255)]
+        [XmlManagedMsg.ProtoMember(7090255)]
         [XmlManagedMsg.TextAttribute(text="if credential validation has to be skipped.")]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public bool skipCredentialValidation {
@@ -79,7 +79,7 @@ namespace DraveMex {
         public bool isskipCredentialValidationSet { get { return this.skipCredentialValidationFieldSpecified; } set { } }
 
         /// <remarks/>
-        [XmlManagedMsg.ProtoMemberAttribute(5061705)]
+        [XmlManagedMsg.ProtoMember(5061705)]
         [XmlManagedMsg.TextAttribute(text="ETCD Protection options for a cluster")]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public EtcdProtectionItem etcdProtection {
@@ -89,7 +89,7 @@ namespace DraveMex {
         public bool isetcdProtectionSet { get { return this.etcdProtectionFieldSpecified; } set { } }
 
         /// <remarks/>
-        [XmlManagedMsg.ProtoMemberAttribute(3744508)]
+        [XmlManagedMsg.ProtoMember(3744508)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public IdName credentials {
             get { return this.credentialsField; }
@@ -98,7 +98,7 @@ namespace DraveMex {
         public bool iscredentialsSet { get { return this.credentialsFieldSpecified; } set { } }
 
         /// <remarks/>
-        [XmlManagedMsg.ProtoMemberAttribute(8727469)]
+        [XmlManagedMsg.ProtoMember(8727469)]
         [XmlManagedMsg.ListAttribute("DraveMex.accessNodeModel")]
         [System.Xml.Serialization.XmlElementAttribute("accessNodes", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public List<accessNodeModel> accessNodes {
@@ -108,7 +108,7 @@ namespace DraveMex {
         public bool isaccessNodesSet { get { return this.accessNodesFieldSpecified; } set { } }
 
         /// <remarks/>
-        [XmlManagedMsg.ProtoMemberAttribute(13329634)]
+        [XmlManagedMsg.ProtoMember(13329634)]
         [XmlManagedMsg.TextAttribute(text="OpenStack Domain Name")]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=39980616)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
@@ -119,7 +119,7 @@ namespace DraveMex {
         public bool isopenstackDomainSet { get { return this.openstackDomainFieldSpecified; } set { } }
 
         /// <remarks/>
-        [XmlManagedMsg.ProtoMemberAttribute(14316017)]
+        [XmlManagedMsg.ProtoMember(14316017)]
         [XmlManagedMsg.TextAttribute(text="Describes if the infra has to be managed by pelvevel")]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public bool useHostedInfrastructure {
@@ -129,7 +129,7 @@ namespace DraveMex {
         public bool isuseHostedInfrastructureSet { get { return this.useHostedInfrastructureFieldSpecified; } set { } }
 
         /// <remarks/>
-        [XmlManagedMsg.ProtoMemberAttribute(14340849)]
+        [XmlManagedMsg.ProtoMember(14340849)]
         [XmlManagedMsg.RequiredAttribute()]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string hypervisorType {
@@ -139,7 +139,7 @@ namespace DraveMex {
         public bool ishypervisorTypeSet { get { return this.hypervisorTypeFieldSpecified; } set { } }
 
         /// <remarks/>
-        [XmlManagedMsg.ProtoMemberAttribute(1768694)]
+        [XmlManagedMsg.ProtoMember(1768694)]
         [XmlManagedMsg.TextAttribute(text="OpenStack userName (DEPRECATED; will be removed in future release)")]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=39980614)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
@@ -150,7 +150,7 @@ namespace DraveMex {
         public bool isuserNameSet { get { return this.userNameFieldSpecified; } set { } }
 
         /// <remarks/>
-        [XmlManagedMsg.ProtoMemberAttribute(4364396)]
+        [XmlManagedMsg.ProtoMember(4364396)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public IdName planEntity {
             get { return this.planEntityField; }
@@ -159,7 +159,7 @@ namespace DraveMex {
         public bool isplanEntitySet { get { return this.planEntityFieldSpecified; } set { } }
 
         /// <remarks/>
-        [XmlManagedMsg.ProtoMemberAttribute(13923621)]
+        [XmlManagedMsg.ProtoMember(13923621)]
         [XmlManagedMsg.TextAttribute(text="If workloadRegion is set, use only access nodes from that region when true (fail if" +
 @" none found). When false, prefer that region but use any node if needed.")]
         [System.Xml.Serialization.XmlAttributeAttribute()]
@@ -170,7 +170,7 @@ namespace DraveMex {
         public bool isforceAccessNodeRegionSet { get { return this.forceAccessNodeRegionFieldSpecified; } set { } }
 
         /// <remarks/>
-        [XmlManagedMsg.ProtoMemberAttribute(4174413)]
+        [XmlManagedMsg.ProtoMember(4174413)]
         [XmlManagedMsg.TextAttribute(text="Protect Cloud Config entities")]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public bool enableCloudConfigProtection {
@@ -180,7 +180,7 @@ namespace DraveMex {
         public bool isenableCloudConfigProtectionSet { get { return this.enableCloudConfigProtectionFieldSpecified; } set { } }
 
         /// <remarks/>
-        [XmlManagedMsg.ProtoMemberAttribute(9026203)]
+        [XmlManagedMsg.ProtoMember(9026203)]
         [XmlManagedMsg.TextAttribute(text="OpenStack password (DEPRECATED; will be removed in future release)")]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=39980615)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
@@ -191,7 +191,7 @@ namespace DraveMex {
         public bool ispasswordSet { get { return this.passwordFieldSpecified; } set { } }
 
         /// <remarks/>
-        [XmlManagedMsg.ProtoMemberAttribute(3373707)]
+        [XmlManagedMsg.ProtoMember(3373707)]
         [XmlManagedMsg.RequiredAttribute()]
         [XmlManagedMsg.TextAttribute(text="The name of the hypervisor group being created")]
         [System.Xml.Serialization.XmlAttributeAttribute()]
@@ -202,7 +202,7 @@ namespace DraveMex {
         public bool isnameSet { get { return this.nameFieldSpecified; } set { } }
 
         /// <remarks/>
-        [XmlManagedMsg.ProtoMemberAttribute(3209547)]
+        [XmlManagedMsg.ProtoMember(3209547)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public IdName workloadRegion {
             get { return this.workloadRegionField; }
@@ -211,7 +211,7 @@ namespace DraveMex {
         public bool isworkloadRegionSet { get { return this.workloadRegionFieldSpecified; } set { } }
 
         /// <remarks/>
-        [XmlManagedMsg.ProtoMemberAttribute(920401)]
+        [XmlManagedMsg.ProtoMember(920401)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string workloadType {
             get { return this.workloadTypeField; }

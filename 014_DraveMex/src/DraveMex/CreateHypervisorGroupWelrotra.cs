@@ -4,8 +4,6 @@ using System.Xml;
 using System.Xml.Serialization;
 using System.Xml.Schema;
 using XmlManagedMsg;
-using XmlManagedLogger;
-using CvManagedLogger;
 using System.Linq;
 using System.Web;
 using System.Web.Configuration;

@@ -4,7 +4,6 @@ using System.Xml.Serialization;
 using System.Xml.Schema;
 using XmlManagedMsg;
 using DraveMex;
-using CVEnumsMsg;
 
 namespace DraveMex
 {

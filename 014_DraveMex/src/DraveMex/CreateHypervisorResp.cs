@@ -3,7 +3,6 @@ using System.Xml;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using XmlManagedMsg;
-using CVManagedLogger;
 
 namespace DraveMex
 {

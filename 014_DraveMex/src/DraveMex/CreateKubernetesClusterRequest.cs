@@ -3,9 +3,7 @@ using System.Collections.Generic;
 using System.Xml;
 using System.Xml.Schema;
 using System.Xml.Serialization;
-using BraveZa;
 using XmlManagedMsg;
-using TordaTro;
 using DraveMex;
 
 namespace DraveMex {

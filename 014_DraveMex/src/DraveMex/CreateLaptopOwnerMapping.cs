@@ -1,6 +1,5 @@
 #pragma warning disable
 using System;
-using CvManagedLogger;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using System.Xml;

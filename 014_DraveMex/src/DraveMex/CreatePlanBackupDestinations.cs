@@ -5,7 +5,6 @@ namespace DraveMex
   using System.Xml.Serialization;
   using System.Xml;
   using XmlManagedMsg;
-  using CvManagedLogger;
   
   [Serializable()]
   [ProtoContract]

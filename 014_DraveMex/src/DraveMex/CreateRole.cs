@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using XmlManagedMsg;
-using CvManagedLogger;
 
 using System.Diagnostics.CodeAnalysis;
 

@@ -5,7 +5,6 @@ namespace DraveMex
     using System.Xml.Schema;
     using System.Collections.Generic;
     using System.Xml;
-    using BraveZa;
 	using XmlManagedMsg;
     
     

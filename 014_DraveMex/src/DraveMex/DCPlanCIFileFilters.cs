@@ -3,7 +3,6 @@ namespace DraveMex {
     using System.Collections.Generic;
     using XmlManagedMsg;
     using System.Xml.Serialization;
-    using CvManagedLogger;
     
     
     /// <summary>

@@ -8,7 +8,7 @@ namespace DraveMex {
     [XmlManagedMsg.ProtoContract]
     [XmlManagedMsg.ProtoClass(2020749664L)]
     [System.Xml.Serialization.XmlRootAttribute("CVModels_DCPlanCIpolicy", Namespace="", IsNullable=false)]
-    public class DCPlanCIpolicy : DraveMex.ProcessingInfoBase {
+    public class DCPlanCIpolicy : ProcessingInfoBase {
         
         /// <summary>
         /// Each field has a matching Specified flag that starts false and is set true only by the

@@ -7,7 +7,7 @@ namespace DraveMex {
     [XmlManagedMsg.ProtoContract]
     [XmlManagedMsg.ProtoClass(2013301306L)]
     [System.Xml.Serialization.XmlRootAttribute("CVModels_DCPlanEEPolicy", Namespace="", IsNullable=false)]
-    public class DCPlanEEPolicy : DraveMex.ProcessingInfoBase {
+    public class DCPlanEEPolicy : ProcessingInfoBase {
         
         /// <summary>
         /// The same Specified-flag pattern is used here: a flag becomes true on the first property

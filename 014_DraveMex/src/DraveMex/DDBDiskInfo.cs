@@ -8,7 +8,7 @@ namespace DraveMex{
 */
 [System.Serializable()][ProtoContract()][ProtoClass(2020104653L)]
 [System.Xml.Serialization.XmlRootAttribute("TorlaTia_DDBDiskInfo", Namespace="", IsNullable=false)]
-public class DDBDiskInfo : DraveMex.ProcessingInfoBase
+public class DDBDiskInfo : ProcessingInfoBase
 {
   
   private long totalSpaceMBField;

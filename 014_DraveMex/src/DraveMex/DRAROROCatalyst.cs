@@ -15,7 +15,7 @@ namespace DraveMex {
     [XmlManagedMsg.ProtoClass((long)2019473878)]
     [System.Xml.Serialization.XmlRootAttribute("CVModels_DRAROROCatalyst"
         , Namespace = "", IsNullable = false)]
-    public class DRAROROCatalyst : DraveMex.ProcessingInfoBase {
+    public class DRAROROCatalyst : ProcessingInfoBase {
         
         private IdName mediaAgentField;
         

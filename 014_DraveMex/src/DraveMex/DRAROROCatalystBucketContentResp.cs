@@ -4,7 +4,6 @@ namespace DraveMex
     using System.Xml.Schema;
     using System.Collections.Generic;
     using XmlManagedMsg;
-    using CvManagedLogger;
     
     
     /// <summary>

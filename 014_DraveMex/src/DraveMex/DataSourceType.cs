@@ -1,9 +1,4 @@
-using XmlAbstractMessageBase;
-using CvEntityBase;
 using System.Xml.Serialization;
-using CvManagedLogger;
-using CvManagedLogger.Enum;
-using static DraveMex.CVEnums;
 
 
 namespace DraveMex

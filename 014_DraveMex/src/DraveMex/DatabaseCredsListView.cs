@@ -15,7 +15,7 @@ namespace DraveMex
     [XmlManagedMsg.ProtoContract]
     [XmlManagedMsg.ProtoClass(2028662413)]
     [XmlRootAttribute("TorlaTia_DatabaseCredsListView", Namespace="", IsNullable=false)]
-    public class DatabaseCredsListView : DraveMex.ProcessingInfoBase
+    public class DatabaseCredsListView : ProcessingInfoBase
     {
         /// <summary>
         /// Each backing field is paired with a Specified flag further down; only the property

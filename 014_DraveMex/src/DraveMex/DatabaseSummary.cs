@@ -7,7 +7,7 @@ namespace DraveMex
     [XmlManagedMsg.ProtoClass(2020889995)]
     [XmlManagedMsg.ProtoContract()]
     [System.Xml.Serialization.XmlRootAttribute("TorlaTia_DatabaseSummary", Namespace = "", IsNullable = false)]
-    public class DatabaseSummary : DraveMex.ProcessingInfoBase
+    public class DatabaseSummary : ProcessingInfoBase
     {
         
         private IdName serverField;

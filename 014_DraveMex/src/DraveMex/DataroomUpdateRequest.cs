@@ -14,7 +14,7 @@ namespace DraveMex
     [System.Xml.Serialization.XmlRootAttribute("CVModels_DataroomUpdateRequest", Namespace = "", IsNullable = false)]
     [ProtoContract()]
     [ProtoClass(2024284641L)]
-    public class DataroomUpdateRequest : XmlManagedMsg.ProcessingInfoBase
+    public class DataroomUpdateRequest : ProcessingInfoBase
     {
         /// <summary>
         /// Every field in this class is serialized as an XML attribute, not as a child element.

@@ -14,7 +14,7 @@ namespace DraveMex
     [System.Xml.Serialization.XmlRootAttribute("CVModels_DataroomsResponse", Namespace = "", IsNullable = false)]
     [ProtoContract()]
     [ProtoClass(2029465551L)]
-    public class DataroomsResponse : XmlManagedMsg.ProcessingInfoBase
+    public class DataroomsResponse : ProcessingInfoBase
     {
         /// <summary>
         /// The error reply. Assigning null still marks it as set, but getFieldValue reports a null

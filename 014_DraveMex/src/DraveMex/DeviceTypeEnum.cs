@@ -1,5 +1,3 @@
-using CvManagedLogger;
-using CvManagedLogger.Enum;
 using System.Xml.Serialization;
 
 

@@ -1,11 +1,5 @@
-using CvEntityBase;
-using CvManagedLogger;
-using CvManagedLogger.Enum;
 using System.Xml.Serialization;
-using static DraveMex.CVEnums;
-using XmlAbstractMessageBase;
 using System.Net.NetworkInformation;
-using CVModelsUtils;
 
 namespace DraveMex
 {

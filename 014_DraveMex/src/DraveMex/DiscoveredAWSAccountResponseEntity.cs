@@ -2,7 +2,6 @@ using System;
 using System.Xml.Serialization;
 using System.Collections.Generic;
 using System.Xml;
-using CvManagedLogger;
 using XmlManagedMsg;
 using System.Security;
 

@@ -4,7 +4,6 @@ namespace DraveMex
     using System.Collections.Generic;
     using System.Xml.Serialization;
     using XmlManagedMsg;
-    using CvManagedBase;
 
 
     /// <summary>

@@ -6,7 +6,7 @@ namespace DraveMex
     [global::XmlManagedMsg.ProtoContract()]
     [global::XmlManagedMsg.ProtoClass(2017356452)]
     [global::System.Xml.Serialization.XmlRootAttribute("CVModels_DROperationScript", Namespace="", IsNullable=false)]
-    public class DROperationScript : global::DraveMex.ProcessingInfoBase
+    public class DROperationScript : ProcessingInfoBase
     {
         private string scriptContentField;
 
@@ -624,7 +624,7 @@ namespace DraveMex
     [global::XmlManagedMsg.ProtoContract()]
     [global::XmlManagedMsg.ProtoClass(2020908445)]
     [global::System.Xml.Serialization.XmlRootAttribute("CVModels_guestCredentialInfo", Namespace="", IsNullable=false)]
-    public class guestCredentialInfo : global::DraveMex.ProcessingInfoBase
+    public class guestCredentialInfo : ProcessingInfoBase
     {
         private global::DraveMex.UserNamePassword credentialsField;
 

@@ -14,7 +14,7 @@ namespace DraveMex {
     [ProtoContract()]
     [ProtoClass(2026825539)]
     [System.Xml.Serialization.XmlRootAttribute("CVModels_ServerBackupPlanRPO", Namespace="", IsNullable=false)]
-    public partial class ServerBackupPlanRPO: DraveMex.ProcessingInfoBase {
+    public partial class ServerBackupPlanRPO: ProcessingInfoBase {
         
         private bool doNotSubmitJobForFullBackupWindowField;
         private bool doNotSubmitJobForFullBackupWindowFieldSpecified = false;
@@ -490,7 +490,7 @@ namespace DraveMex {
 	[ProtoContract()]
 	[ProtoClass(2029519731)]
 	[System.Xml.Serialization.XmlRootAttribute("CVModels_PlanSchedules", Namespace="", IsNullable=false)]
-	public partial class PlanSchedules: DraveMex.ProcessingInfoBase {
+	public partial class PlanSchedules: ProcessingInfoBase {
 		
 		private System.Collections.Generic.List<DraveMex.PlanSchedule> schedulesField;
 		private bool schedulesFieldSpecified = false;

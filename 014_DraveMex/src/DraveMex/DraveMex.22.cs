@@ -3,8 +3,6 @@ using System.CodeDom.Compiler;
 using System.Xml;
 using System.Xml.Serialization;
 using System.Collections.Generic;
-using CVStatsHelper;
-using CvManagedLogger;
 using XmlManagedMsg;
 
 

@@ -1,7 +1,6 @@
 namespace DraveMex {
     using System;
     using System.Xml.Serialization;
-    using CvManagedLogger;
     using System.Collections.Generic;
     using System.Xml;
     using System.Xml.Schema;
@@ -17,7 +16,7 @@ namespace DraveMex {
     [System.Xml.Serialization.XmlRoot("CVModels_ProtectionRuleSummary", Namespace="", IsNullable = false)]    
     [XmlManagedMsg.ProtoContract]
     [XmlManagedMsg.ProtoClass(2027282513L)]
-    public class ProtectionRuleSummary : DraveMex.ProcessingInfoBase
+    public class ProtectionRuleSummary : ProcessingInfoBase
     {        
         private XmlManagedMsg.Cdef getClassDef0() {
             return new XmlManagedMsg.Cdef("ProtectionRuleSummary", "CVModelsMsg", 2027282513);
@@ -1187,7 +1186,7 @@ namespace DraveMex {
     [System.Xml.Serialization.XmlRoot("CVModels_WorkloadOptions", Namespace="", IsNullable = false)]    
     [XmlManagedMsg.ProtoContract]
     [XmlManagedMsg.ProtoClass(2018162439L)]
-    public class WorkloadOptions : DraveMex.ProcessingInfoBase
+    public class WorkloadOptions : ProcessingInfoBase
     {        
         /// <summary>
         /// The class id must stay equal to the ProtoClass value 2018162439 declared on the type.

@@ -1,5 +1,4 @@
 using XmlManagedMsg;
-using CvManagedLogger;
 using System;
 using DraveMex;
 

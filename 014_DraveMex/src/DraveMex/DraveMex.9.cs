@@ -14,7 +14,7 @@ namespace DraveMex {
    [XmlManagedMsg.ProtoClass(2016041443)]
    [System.SerializableAttribute()]
    [System.Xml.Serialization.XmlRootAttribute("CVModels_destinationLocation", Namespace="", IsNullable=false)]
-   public class destinationLocation : XmlManagedMsg.ProcessingInfoBase {
+   public class destinationLocation : ProcessingInfoBase {
       
       private library libraryField;
       
@@ -331,7 +331,7 @@ namespace DraveMex {
    [XmlManagedMsg.ProtoClass(2018484149)]
    [System.SerializableAttribute()]
    [System.Xml.Serialization.XmlRootAttribute("CVModels_location", Namespace="", IsNullable=false)]
-   public class location : XmlManagedMsg.ProcessingInfoBase {
+   public class location : ProcessingInfoBase {
       
       private string nameField;
       
@@ -614,7 +614,7 @@ namespace DraveMex {
    [XmlManagedMsg.ProtoClass(2028479675)]
    [System.SerializableAttribute()]
    [System.Xml.Serialization.XmlRootAttribute("CVModels_library", Namespace="", IsNullable=false)]
-   public class library : XmlManagedMsg.ProcessingInfoBase {
+   public class library : ProcessingInfoBase {
       
       private string nameField;
       
@@ -878,7 +878,7 @@ namespace DraveMex {
    [XmlManagedMsg.ProtoClass(2019018936)]
    [System.SerializableAttribute()]
    [System.Xml.Serialization.XmlRootAttribute("CVModels_shelfDetails", Namespace="", IsNullable=false)]
-   public class shelfDetails : XmlManagedMsg.ProcessingInfoBase {
+   public class shelfDetails : ProcessingInfoBase {
       
       private string nameField;
       

@@ -15,7 +15,7 @@ namespace DraveMex {
     [XmlRootAttribute("CVModels_AssociatedMAsForPlanResp", Namespace="", IsNullable=false)]
     [ProtoContract]
     [ProtoClass(2028448329L)]
-    public class AssociatedMAsForPlanResp : XmlManagedMsg.ProcessingInfoBase {
+    public class AssociatedMAsForPlanResp : ProcessingInfoBase {
     	
         private System.Collections.Generic.List<MediaAgentDetailsForPlan> mediaAgentsListField;
 

@@ -14,7 +14,7 @@ namespace DraveMex {
     [XmlRootAttribute("CVModels_GetSpareGroupListResp", Namespace="", IsNullable=false)]
     [ProtoContract]
     [ProtoClass(2025714028L)]
-    public class GetSpareGroupListResp : XmlManagedMsg.ProcessingInfoBase {
+    public class GetSpareGroupListResp : ProcessingInfoBase {
     	
         private System.Collections.Generic.List<SpareGroupDetails> spareGroupDetailsListField;
 

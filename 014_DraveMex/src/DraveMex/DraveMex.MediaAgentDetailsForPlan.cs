@@ -4,7 +4,6 @@ using System.Xml;
 using System.Xml.Serialization;
 using System.Xml.Schema;
 using XmlManagedMsg;
-using System.Web.Script.Serialization;
 namespace DraveMex {
     #pragma warning disable 1591
     /// <summary>
@@ -17,7 +16,7 @@ namespace DraveMex {
     [XmlRootAttribute("CVModels_MediaAgentDetailsForPlan", Namespace="", IsNullable=false)]
     [ProtoContract]
     [ProtoClass(2014962417L)]
-    public class MediaAgentDetailsForPlan : XmlManagedMsg.ProcessingInfoBase {
+    public class MediaAgentDetailsForPlan : ProcessingInfoBase {
     	
         /// <summary>
         /// Backing values start at the type defaults (null, 0, false). Only the matching Specified

@@ -10,7 +10,7 @@ namespace DraveMex
 	[ProtoContract()]
 	[ProtoClass(2022256564)]
 	[System.Xml.Serialization.XmlRoot("TorlaTia_NameGUID", Namespace="", IsNullable=false)]
-	public class NameGUID : DraveMex.ProcessingInfoBase
+	public class NameGUID : ProcessingInfoBase
 	{
 		private string GUIDField;
 		private string nameField;
@@ -201,7 +201,7 @@ namespace DraveMex
 	[ProtoContract()]
 	[ProtoClass(2028486847)]
 	[System.Xml.Serialization.XmlRoot("TorlaTia_EntityDetails", Namespace="", IsNullable=false)]
-	public class EntityDetails : DraveMex.ProcessingInfoBase
+	public class EntityDetails : ProcessingInfoBase
 	{
 		private System.Collections.Generic.List<IdName> entitiesField;
 		[System.Xml.Serialization.XmlElement("entities", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
@@ -349,7 +349,7 @@ namespace DraveMex
 	[ProtoContract()]
 	[ProtoClass(2019982025)]
 	[System.Xml.Serialization.XmlRoot("TorlaTia_PlanIdNameType", Namespace="", IsNullable=false)]
-	public class PlanIdNameType : DraveMex.ProcessingInfoBase
+	public class PlanIdNameType : ProcessingInfoBase
 	{
 		private string nameField;
 		private SubTypes subTypeField;
@@ -585,7 +585,7 @@ namespace DraveMex
 	[ProtoContract()]
 	[ProtoClass(2024891944)]
 	[System.Xml.Serialization.XmlRoot("TorlaTia_DayAndTime", Namespace="", IsNullable=false)]
-	public class DayAndTime : DraveMex.ProcessingInfoBase
+	public class DayAndTime : ProcessingInfoBase
 	{
 		private System.Collections.Generic.List<DayOfTheWeek> dayOfWeekField;
 		/// <summary>

@@ -10,7 +10,7 @@ namespace DraveMex {
     [System.Serializable()]
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(2018165932)]
-    public class DrivePoolDetailsResp : DraveMex.ProcessingInfoBase {
+    public class DrivePoolDetailsResp : ProcessingInfoBase {
         private string serialNumberField;
         
         /// <summary>

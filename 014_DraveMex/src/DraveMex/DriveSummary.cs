@@ -12,7 +12,7 @@ namespace DraveMex
 	[XmlManagedMsg.ProtoContract()] 
 	[XmlManagedMsg.ProtoClass(2013792988L)]
 	[System.Xml.Serialization.XmlRootAttribute("TorlaTia_DriveSummary", Namespace="", IsNullable=false)]
-	public class DriveSummary : XmlManagedMsg.ProcessingInfoBase
+	public class DriveSummary : ProcessingInfoBase
 	{
 		
 		/// <summary>

@@ -1,4 +1,3 @@
-using CommonObjMsg;
 using System;
 using System.Collections.Generic;
 using System.Xml;

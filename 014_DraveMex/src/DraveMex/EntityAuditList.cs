@@ -2,7 +2,6 @@ namespace DraveMex {
 	using System;
 	using System.Xml.Serialization;
 	using System.Collections.Generic;
-	using CvManagedLogger;
 	using XmlManagedMsg;
 
 

@@ -1,8 +1,4 @@
 using System.Xml.Serialization;
-using CvManagedLogger;
-using CvManagedLogger.Enum;
-using static DraveMex.CVEnums;
-using static DraveMex.CVTypes;
 
 
 

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using XmlManagedMsg;
-using XmlManagedMsg.Collections;
 using System.Xml.Serialization;
 using System.Xml.Schema;
 using System.Xml;

@@ -12,7 +12,7 @@ namespace DraveMex {
     [ XmlRoot( "CVModels_DRBackupRegionEntity", Namespace = "", IsNullable = false ) ]
     [ ProtoContract ]
     [ ProtoClass( 2024416263L ) ]
-    public partial class DRBackupRegionEntity: DraveMex.ProcessingInfoBase {
+    public partial class DRBackupRegionEntity: ProcessingInfoBase {
 
         /// <summary>
         /// Holds one region as two optional string XML attributes. Ids are regionCode 5484289,
@@ -400,7 +400,7 @@ namespace DraveMex {
     [ XmlRoot( "CVModels_DRBackupRegionsResponse", Namespace = "", IsNullable = false ) ]
     [ ProtoContract ]
     [ ProtoClass( 2021217104L ) ]
-    public partial class DRBackupRegionsResponse: DraveMex.ProcessingInfoBase {
+    public partial class DRBackupRegionsResponse: ProcessingInfoBase {
 
         /// <summary>
         /// Lists regions together with the code of the default region. Ids are regions 12367871,
@@ -778,7 +778,7 @@ namespace DraveMex {
     [ XmlRoot( "CVModels_CreateWorkloadServerPlanReq", Namespace = "", IsNullable = false ) ]
     [ ProtoContract ]
     [ ProtoClass( 2027960831L ) ]
-    public partial class CreateWorkloadServerPlanReq: DraveMex.ProcessingInfoBase {
+    public partial class CreateWorkloadServerPlanReq: ProcessingInfoBase {
 
         /// <summary>
         /// Request holding six optional fields: mediaAgents 7536402, workloadLocation 5060684,

@@ -36,7 +36,7 @@ namespace DraveMex {
         [global::XmlManagedMsg.Text(text = "Fully qualified domain name of the server")]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [global::XmlManagedMsg.LocaleMsgAttribute(messageId = 39982170)]
-        [global::XmlManagedMsg.ProtoMemberAttribute(1232979)]
+        [global::XmlManagedMsg.ProtoMember(1232979)]
         public string hostName {
             get {
                 return this.hostNameField;
@@ -64,7 +64,7 @@ namespace DraveMex {
         [global::XmlManagedMsg.Text(text = "Country code to which the server belongs")]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [global::XmlManagedMsg.LocaleMsgAttribute(messageId = 39982173)]
-        [global::XmlManagedMsg.ProtoMemberAttribute(16105123)]
+        [global::XmlManagedMsg.ProtoMember(16105123)]
         public string countryCode {
             get {
                 return this.countryCodeField;
@@ -90,7 +90,7 @@ namespace DraveMex {
         [global::XmlManagedMsg.Text(text = "Display name of the file server")]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [global::XmlManagedMsg.LocaleMsgAttribute(messageId = 39982169)]
-        [global::XmlManagedMsg.ProtoMemberAttribute(3373707)]
+        [global::XmlManagedMsg.ProtoMember(3373707)]
         public string name {
             get {
                 return this.nameField;
@@ -116,7 +116,7 @@ namespace DraveMex {
         [global::XmlManagedMsg.Text(text = "Ip Address of the server")]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [global::XmlManagedMsg.LocaleMsgAttribute(messageId = 39982171)]
-        [global::XmlManagedMsg.ProtoMemberAttribute(6642893)]
+        [global::XmlManagedMsg.ProtoMember(6642893)]
         public string ipAddress {
             get {
                 return this.ipAddressField;
@@ -142,7 +142,7 @@ namespace DraveMex {
         [global::XmlManagedMsg.Text(text = "Operating system of the server")]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [global::XmlManagedMsg.LocaleMsgAttribute(messageId = 39982172)]
-        [global::XmlManagedMsg.ProtoMemberAttribute(14515920)]
+        [global::XmlManagedMsg.ProtoMember(14515920)]
         public string operatingSystem {
             get {
                 return this.operatingSystemField;

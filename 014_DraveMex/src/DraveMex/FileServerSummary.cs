@@ -14,7 +14,7 @@ namespace DraveMex {
 [ProtoContract]
 [ProtoClass(2019570343)]
 [System.Xml.Serialization.XmlRootAttribute("CVModels_FileServerSummary", Namespace="", IsNullable=false)]
-	public class FileServerSummary : DraveMex.ProcessingInfoBase {
+	public class FileServerSummary : ProcessingInfoBase {
 /// <summary>
 /// Defaults to false. Check isconfiguredSet to tell an explicit false from a field that was never
 /// assigned.

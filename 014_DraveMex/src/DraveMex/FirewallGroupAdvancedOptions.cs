@@ -5,7 +5,6 @@ using System.Xml.XPath;
 using System.Xml.Schema;
 using System.Collections.Generic;
 using XmlManagedMsg;
-using CvManagedLogger;
 
 namespace DraveMex
 {

@@ -5,11 +5,11 @@ using XmlManagedMsg;
 
 namespace DraveMex
 {
-   [XmlManagedMsg.ProtoContractAttribute()]
-   [ProtoClassAttribute(2017717543)]
+   [XmlManagedMsg.ProtoContract()]
+   [ProtoClass(2017717543)]
    [System.Xml.Serialization.XmlRootAttribute("CVModels_GCPReplicationGroup", Namespace=@"", IsNullable=false)]
    [SerializableAttribute()]
-   public partial class GCPReplicationGroup : XmlManagedMsg.ProcessingInfoBase
+   public partial class GCPReplicationGroup : ProcessingInfoBase
 
    {
       
@@ -24,7 +24,7 @@ namespace DraveMex
 
       [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
       [XmlManagedMsg.TextAttribute(text="Summary of replication group")]
-      [XmlManagedMsg.ProtoMemberAttribute(4630438)]
+      [XmlManagedMsg.ProtoMember(4630438)]
       public ReplicationGroupSummary summary {
          get {
             return this.summaryField;
@@ -46,7 +46,7 @@ namespace DraveMex
 
       [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
       [XmlManagedMsg.TextAttribute(text="Frequency of replication")]
-      [XmlManagedMsg.ProtoMemberAttribute(113137)]
+      [XmlManagedMsg.ProtoMember(113137)]
       public Rpo rpo {
          get {
             return this.rpoField;
@@ -70,7 +70,7 @@ namespace DraveMex
       [XmlManagedMsg.RequiredAttribute()]
       [XmlManagedMsg.TextAttribute(text="Vendor type of this replication group. Values in enum are case sensitive")]
       [XmlManagedMsg.LocaleMsgAttribute(messageId=39982788)]
-      [XmlManagedMsg.ProtoMemberAttribute(2008392)]
+      [XmlManagedMsg.ProtoMember(2008392)]
       public string vendor {
          get {
             return this.vendorField;
@@ -92,7 +92,7 @@ namespace DraveMex
 
       [System.Xml.Serialization.XmlAttributeAttribute()]
       [XmlManagedMsg.TextAttribute(text="Replication group name")]
-      [XmlManagedMsg.ProtoMemberAttribute(3373707)]
+      [XmlManagedMsg.ProtoMember(3373707)]
       public string name {
          get {
             return this.nameField;
@@ -114,7 +114,7 @@ namespace DraveMex
 
       [System.Xml.Serialization.XmlAttributeAttribute()]
       [XmlManagedMsg.TextAttribute(text="Replication group id")]
-      [XmlManagedMsg.ProtoMemberAttribute(3355)]
+      [XmlManagedMsg.ProtoMember(3355)]
       public Int32 id {
          get {
             return this.idField;
@@ -136,7 +136,7 @@ namespace DraveMex
 
       [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
       [XmlManagedMsg.TextAttribute(text="List of storage configured for a replication group")]
-      [XmlManagedMsg.ProtoMemberAttribute(11551355)]
+      [XmlManagedMsg.ProtoMember(11551355)]
       public ReplicationGroupStorageList storage {
          get {
             return this.storageField;
@@ -159,7 +159,7 @@ namespace DraveMex
       [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
       [XmlManagedMsg.TextAttribute(text="Advanced options for GCP replication group")]
       [XmlManagedMsg.LocaleMsgAttribute(messageId=39982787)]
-      [XmlManagedMsg.ProtoMemberAttribute(12368695)]
+      [XmlManagedMsg.ProtoMember(12368695)]
       public ReplicationGroupAdvOptionsGCP advancedOption {
          get {
             return this.advancedOptionField;
@@ -181,7 +181,7 @@ namespace DraveMex
 
       [System.Xml.Serialization.XmlElementAttribute("replicationConfiguration", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
       [XmlManagedMsg.ListAttribute("CVModelsMsg.ReplicationConfigurationGCP")]
-      [XmlManagedMsg.ProtoMemberAttribute(15116426)]
+      [XmlManagedMsg.ProtoMember(15116426)]
       public List<ReplicationConfigurationGCP> replicationConfiguration {
          get {
             return this.replicationConfigurationField;

@@ -4,7 +4,6 @@ using System.Web.UI;
 using System.Xml;
 using System.Xml.Serialization;
 using XmlManagedMsg;
-using CvManagedLogger;
 
 
 namespace DraveMex

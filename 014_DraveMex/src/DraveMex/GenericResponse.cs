@@ -5,11 +5,11 @@ using XmlManagedMsg;
 
 namespace DraveMex
 {
-   [XmlManagedMsg.ProtoContractAttribute()]
-   [ProtoClassAttribute(2025681688)]
+   [XmlManagedMsg.ProtoContract()]
+   [ProtoClass(2025681688)]
    [System.Xml.Serialization.XmlRootAttribute("CVModels_GenericResponse", Namespace=@"", IsNullable=false)]
    [SerializableAttribute()]
-   public partial class GenericResponse : XmlManagedMsg.ProcessingInfoBase
+   public partial class GenericResponse : ProcessingInfoBase
 
    {
       
@@ -21,7 +21,7 @@ namespace DraveMex
       [XmlManagedMsg.TextAttribute(text="Tells about the error occured")]
       [System.Xml.Serialization.XmlAttributeAttribute()]
       [XmlManagedMsg.LocaleMsgAttribute(messageId=39982785)]
-      [XmlManagedMsg.ProtoMemberAttribute(12053727)]
+      [XmlManagedMsg.ProtoMember(12053727)]
       public string errorMessage {
          get {
             return this.errorMessageField;
@@ -44,7 +44,7 @@ namespace DraveMex
       [XmlManagedMsg.TextAttribute(text="Error code value")]
       [System.Xml.Serialization.XmlAttributeAttribute()]
       [XmlManagedMsg.LocaleMsgAttribute(messageId=39982786)]
-      [XmlManagedMsg.ProtoMemberAttribute(10268693)]
+      [XmlManagedMsg.ProtoMember(10268693)]
       public ErrorCode errorCode {
          get {
             return this.errorCodeField;

@@ -7,7 +7,7 @@ namespace DraveMex
 		 [XmlManagedMsg.ProtoContract]
 		 [XmlManagedMsg.ProtoClass(2028797069)]
 		[global::System.Xml.Serialization.XmlRootAttribute("TorlaTia_GetAccessTokenListResp", Namespace="", IsNullable=false)]
-		public partial class GetAccessTokenListResp : DraveMex.ProcessingInfoBase
+		public partial class GetAccessTokenListResp : ProcessingInfoBase
 		{
 		    #pragma warning disable 414
 		    /// <summary>

@@ -1,4 +1,3 @@
-using CvManagedLogger;
 using System;
 using System.Xml.Serialization;
 using System.Collections.Generic;

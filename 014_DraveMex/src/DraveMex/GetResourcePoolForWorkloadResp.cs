@@ -1,12 +1,9 @@
 namespace DraveMex
 {
-	using CVManagedLogger;
 	using System.Xml.Serialization;
 	using System.Collections.Generic;
-	using System.Web.Script.Serialization;
 	using System;
 	using System.Xml;
-	using System.ServiceModel;
 
 	using XmlManagedMsg;
 

@@ -12,7 +12,7 @@ namespace DraveMex {
     [System.Serializable()]
     [ProtoContract()]
     [ProtoClass(2023423377L)]
-    public class GetSpareGroupProperties: DraveMex.ProcessingInfoBase {
+    public class GetSpareGroupProperties: ProcessingInfoBase {
         /// <summary>
         /// As in the other message types, each flag turns true on the first assignment to its
         /// property and is read back by getFieldValue and the is...Set properties. Nothing here

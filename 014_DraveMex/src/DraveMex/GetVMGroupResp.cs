@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Xml.Serialization;
 using XmlManagedMsg;
-using CvManagedLogger;
 using System.Xml;
 namespace DraveMex {
 /// <summary>

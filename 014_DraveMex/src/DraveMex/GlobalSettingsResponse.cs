@@ -7,8 +7,8 @@ namespace DraveMex
 	using System.Xml.Schema;
 	
 	
-	[XmlManagedMsg.ProtoContractAttribute()]
-	[XmlManagedMsg.ProtoClassAttribute((long)2024517479L)]
+	[XmlManagedMsg.ProtoContract()]
+	[XmlManagedMsg.ProtoClass((long)2024517479L)]
 	[System.SerializableAttribute()]
 	[System.Xml.Serialization.XmlRootAttribute("CVModels_GlobalSettingsResponse", Namespace="", IsNullable=false)]
 	public class GlobalSettingsResponse : ProcessingInfoBase
@@ -22,7 +22,7 @@ namespace DraveMex
 		
        [System.Xml.Serialization.XmlElementAttribute("globalSettings", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
        [XmlManagedMsg.ListAttribute("CVModelsMsg.GlobalSettingsItem")]
-       [XmlManagedMsg.ProtoMemberAttribute((long)2478310L)]
+       [XmlManagedMsg.ProtoMember((long)2478310L)]
        public List<GlobalSettingsItem> globalSettings
        {
                get

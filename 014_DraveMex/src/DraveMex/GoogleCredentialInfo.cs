@@ -4,7 +4,6 @@ using System.Xml.Serialization;
 using System.Collections.Generic;
 using System.Xml;
 using XmlManagedMsg;
-using CvManagedLogger.Common.LogUtilities;
 namespace DraveMex{
 //Class GoogleCredentialInfo extends ProcessingInfoBase
 [System.Serializable]

@@ -3,9 +3,7 @@ using System.Collections.Generic;
 using System.Xml;
 using System.Xml.Schema;
 using System.Xml.Serialization;
-using System.Web.Script.Serialization;
 using XmlManagedMsg;
-using CvManagedLogger;
 namespace DraveMex
 {  	/// <summary>
 	/// <para>HDSContent is a ProcessingInfoBase</para>

@@ -204,7 +204,7 @@ namespace DraveMex {
         /// <param name="fieldId"> Unique message field Id</param>
         /// <param name="fieldValue">The value of the field</param>
         /// <returns>True if the field value is set</returns> 
-        public override bool getFieldValue(int fieldId,out object fieldValue) { 
+        public override bool getFieldValue(int fieldId,ref object fieldValue) { 
             // Dispatch on the last decimal digit of the id first, then match the exact id. For
             // example, 3575610 % 10 = 0 and 10874463 % 10 = 3. An id that lands in a bucket but
             // matches no case breaks out of the switch and goes to the base class, as does any
@@ -734,7 +734,7 @@ namespace DraveMex {
         /// <param name="fieldId"> Unique message field Id</param>
         /// <param name="fieldValue">The value of the field</param>
         /// <returns>True if the field value is set</returns> 
-        public override bool getFieldValue(int fieldId,out object fieldValue) { 
+        public override bool getFieldValue(int fieldId,ref object fieldValue) { 
             switch (fieldId%10) {
                 case 0:
                     switch (fieldId) {
@@ -956,7 +956,7 @@ namespace DraveMex {
         /// <param name="fieldId"> Unique message field Id</param>
         /// <param name="fieldValue">The value of the field</param>
         /// <returns>True if the field value is set</returns> 
-        public override bool getFieldValue(int fieldId,out object fieldValue) { 
+        public override bool getFieldValue(int fieldId,ref object fieldValue) { 
             switch (fieldId%10) {
                 
             }

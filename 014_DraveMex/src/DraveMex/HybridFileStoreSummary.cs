@@ -18,7 +18,7 @@ using System.Xml.Schema;
 [ProtoContract()]
 [ProtoClass(2029093213L)]
 [XmlRootAttribute("CVModels_HybridFileStoreSummary", Namespace="", IsNullable=false)]
-public class HybridFileStoreSummary : DraveMex.ProcessingInfoBase
+public class HybridFileStoreSummary : ProcessingInfoBase
 {
 private string statusSummaryField;
 private DraveMex.IdName indexServerField;

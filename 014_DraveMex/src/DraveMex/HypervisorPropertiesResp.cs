@@ -4,7 +4,7 @@ namespace DraveMex {
     /// through XML serialization. Presence of every field is tracked separately from its value.
     /// </summary>
     [System.SerializableAttribute()]
-    [XmlManagedMsg.ProtoContractAttribute()]
+    [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(2028665530L)]
     [System.Xml.Serialization.XmlRootAttribute("CVModels_HypervisorPropertiesResp", Namespace="", IsNullable=false)]
     public class HypervisorPropertiesResp : ProcessingInfoBase {
@@ -97,7 +97,7 @@ namespace DraveMex {
         /// namespace.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMemberAttribute(936782L)]
+        [XmlManagedMsg.ProtoMember(936782L)]
         public ActivityControlOptions activityControl {
             get {
                 return this.activityControlField;
@@ -121,7 +121,7 @@ namespace DraveMex {
         
 
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMemberAttribute(8567843L)]
+        [XmlManagedMsg.ProtoMember(8567843L)]
         public hypervisorSettings settings {
             get {
                 return this.settingsField;
@@ -140,7 +140,7 @@ namespace DraveMex {
         
 
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMemberAttribute(2455364L)]
+        [XmlManagedMsg.ProtoMember(2455364L)]
         public accessNodeListModel accessNodeList {
             get {
                 return this.accessNodeListField;
@@ -159,7 +159,7 @@ namespace DraveMex {
         
 
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMemberAttribute(1479829L)]
+        [XmlManagedMsg.ProtoMember(1479829L)]
         public IdName instance {
             get {
                 return this.instanceField;
@@ -184,7 +184,7 @@ namespace DraveMex {
         [XmlManagedMsg.TextAttribute(text="This gives the creation time of the Hypervisor client.")]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=39980730L)]
-        [XmlManagedMsg.ProtoMemberAttribute(8957516L)]
+        [XmlManagedMsg.ProtoMember(8957516L)]
         public int creationTime {
             get {
                 return this.creationTimeField;
@@ -203,7 +203,7 @@ namespace DraveMex {
         
 
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMemberAttribute(3744508L)]
+        [XmlManagedMsg.ProtoMember(3744508L)]
         public VMExistingCredential credentials {
             get {
                 return this.credentialsField;
@@ -222,7 +222,7 @@ namespace DraveMex {
         
 
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMemberAttribute(11588277L)]
+        [XmlManagedMsg.ProtoMember(11588277L)]
         public hypervisorCommonProps hypervisorCommonProperties {
             get {
                 return this.hypervisorCommonPropertiesField;
@@ -243,7 +243,7 @@ namespace DraveMex {
         [XmlManagedMsg.TextAttribute(text="Display Name")]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=39980729L)]
-        [XmlManagedMsg.ProtoMemberAttribute(2872941L)]
+        [XmlManagedMsg.ProtoMember(2872941L)]
         public string displayName {
             get {
                 return this.displayNameField;
@@ -262,7 +262,7 @@ namespace DraveMex {
         
 
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMemberAttribute(7974334L)]
+        [XmlManagedMsg.ProtoMember(7974334L)]
         public IdName defaultIXTETECUnixMediaAgent {
             get {
                 return this.defaultIXTETECUnixMediaAgentField;
@@ -281,7 +281,7 @@ namespace DraveMex {
         
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(14340849L)]
+        [XmlManagedMsg.ProtoMember(14340849L)]
         public VSVendor hypervisorType {
             get {
                 return this.hypervisorTypeField;
@@ -302,7 +302,7 @@ namespace DraveMex {
         [XmlManagedMsg.TextAttribute(text="True if using hosted infrastructure")]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=39980731L)]
-        [XmlManagedMsg.ProtoMemberAttribute(14316017L)]
+        [XmlManagedMsg.ProtoMember(14316017L)]
         public bool useHostedInfrastructure {
             get {
                 return this.useHostedInfrastructureField;
@@ -321,7 +321,7 @@ namespace DraveMex {
         
 
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMemberAttribute(3737832L)]
+        [XmlManagedMsg.ProtoMember(3737832L)]
         public hypervisorGeneralProperties general {
             get {
                 return this.generalField;
@@ -340,7 +340,7 @@ namespace DraveMex {
         
 
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMemberAttribute(10724181L)]
+        [XmlManagedMsg.ProtoMember(10724181L)]
         public hypervisorAccountDetails accountDetails {
             get {
                 return this.accountDetailsField;
@@ -361,7 +361,7 @@ namespace DraveMex {
         [XmlManagedMsg.TextAttribute(text="Hypervisor Name")]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=39980728L)]
-        [XmlManagedMsg.ProtoMemberAttribute(3373707L)]
+        [XmlManagedMsg.ProtoMember(3373707L)]
         public string name {
             get {
                 return this.nameField;
@@ -380,7 +380,7 @@ namespace DraveMex {
         
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(3355L)]
+        [XmlManagedMsg.ProtoMember(3355L)]
         public int id {
             get {
                 return this.idField;
@@ -404,7 +404,7 @@ namespace DraveMex {
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute("clientGroups", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.ListAttribute("DraveMex.IdName")]
-        [XmlManagedMsg.ProtoMemberAttribute(292223L)]
+        [XmlManagedMsg.ProtoMember(292223L)]
         public System.Collections.Generic.List<IdName> clientGroups {
             get {
                 return this.clientGroupsField;
@@ -423,7 +423,7 @@ namespace DraveMex {
         
 
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMemberAttribute(7512649L)]
+        [XmlManagedMsg.ProtoMember(7512649L)]
         public IdName manageSnapshot {
             get {
                 return this.manageSnapshotField;
@@ -444,7 +444,7 @@ namespace DraveMex {
         [XmlManagedMsg.TextAttribute(text="Provides the SLA status.")]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=39980727L)]
-        [XmlManagedMsg.ProtoMemberAttribute(13488114L)]
+        [XmlManagedMsg.ProtoMember(13488114L)]
         public SLAStatus status {
             get {
                 return this.statusField;
@@ -464,7 +464,7 @@ namespace DraveMex {
 
         [System.Xml.Serialization.XmlElementAttribute("vmGroups", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.ListAttribute("DraveMex.IdNameStatus")]
-        [XmlManagedMsg.ProtoMemberAttribute(7647083L)]
+        [XmlManagedMsg.ProtoMember(7647083L)]
         public System.Collections.Generic.List<IdNameStatus> vmGroups {
             get {
                 return this.vmGroupsField;
@@ -1115,7 +1115,7 @@ namespace DraveMex {
                                 localeMsgAttribute.messageId = 39980729L;
                                 return localeMsgAttribute;
                             case XmlManagedMsg.AttributeEnum.ProtoMember:
-                                return new XmlManagedMsg.ProtoMemberAttribute(2872941);
+                                return new XmlManagedMsg.ProtoMember(2872941);
                         }
                         // Null means the field exists but does not carry the requested attribute
                         // kind. This is distinct from falling through to the base class, which
@@ -1131,7 +1131,7 @@ namespace DraveMex {
                                 xmlElementAttribute.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
                                 return xmlElementAttribute;
                             case XmlManagedMsg.AttributeEnum.ProtoMember:
-                                return new XmlManagedMsg.ProtoMemberAttribute(10724181);
+                                return new XmlManagedMsg.ProtoMember(10724181);
                         }
                         return null;
                     }
@@ -1146,7 +1146,7 @@ namespace DraveMex {
                                 xmlElementAttribute.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
                                 return xmlElementAttribute;
                             case XmlManagedMsg.AttributeEnum.ProtoMember:
-                                return new XmlManagedMsg.ProtoMemberAttribute(936782);
+                                return new XmlManagedMsg.ProtoMember(936782);
                         }
                         return null;
                     }
@@ -1159,7 +1159,7 @@ namespace DraveMex {
                                 xmlElementAttribute.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
                                 return xmlElementAttribute;
                             case XmlManagedMsg.AttributeEnum.ProtoMember:
-                                return new XmlManagedMsg.ProtoMemberAttribute(3737832);
+                                return new XmlManagedMsg.ProtoMember(3737832);
                         }
                         return null;
                     }
@@ -1174,7 +1174,7 @@ namespace DraveMex {
                                 xmlElementAttribute.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
                                 return xmlElementAttribute;
                             case XmlManagedMsg.AttributeEnum.ProtoMember:
-                                return new XmlManagedMsg.ProtoMemberAttribute(8567843);
+                                return new XmlManagedMsg.ProtoMember(8567843);
                         }
                         return null;
                     }
@@ -1192,7 +1192,7 @@ namespace DraveMex {
                             case XmlManagedMsg.AttributeEnum.ListAttribute:
                                 return new XmlManagedMsg.ListAttribute("DraveMex.IdName");
                             case XmlManagedMsg.AttributeEnum.ProtoMember:
-                                return new XmlManagedMsg.ProtoMemberAttribute(292223);
+                                return new XmlManagedMsg.ProtoMember(292223);
                         }
                         return null;
                     }
@@ -1207,7 +1207,7 @@ namespace DraveMex {
                             case XmlManagedMsg.AttributeEnum.ListAttribute:
                                 return new XmlManagedMsg.ListAttribute("DraveMex.IdNameStatus");
                             case XmlManagedMsg.AttributeEnum.ProtoMember:
-                                return new XmlManagedMsg.ProtoMemberAttribute(7647083);
+                                return new XmlManagedMsg.ProtoMember(7647083);
                         }
                         return null;
                     }
@@ -1222,7 +1222,7 @@ namespace DraveMex {
                                 xmlElementAttribute.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
                                 return xmlElementAttribute;
                             case XmlManagedMsg.AttributeEnum.ProtoMember:
-                                return new XmlManagedMsg.ProtoMemberAttribute(2455364);
+                                return new XmlManagedMsg.ProtoMember(2455364);
                         }
                         return null;
                     }
@@ -1235,7 +1235,7 @@ namespace DraveMex {
                                 xmlElementAttribute.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
                                 return xmlElementAttribute;
                             case XmlManagedMsg.AttributeEnum.ProtoMember:
-                                return new XmlManagedMsg.ProtoMemberAttribute(7974334);
+                                return new XmlManagedMsg.ProtoMember(7974334);
                         }
                         return null;
                     }
@@ -1254,7 +1254,7 @@ namespace DraveMex {
                                 localeMsgAttribute.messageId = 39980727L;
                                 return localeMsgAttribute;
                             case XmlManagedMsg.AttributeEnum.ProtoMember:
-                                return new XmlManagedMsg.ProtoMemberAttribute(13488114);
+                                return new XmlManagedMsg.ProtoMember(13488114);
                         }
                         return null;
                     }
@@ -1267,7 +1267,7 @@ namespace DraveMex {
                             case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.ProtoMember:
-                                return new XmlManagedMsg.ProtoMemberAttribute(3355);
+                                return new XmlManagedMsg.ProtoMember(3355);
                         }
                         return null;
                     }
@@ -1288,7 +1288,7 @@ namespace DraveMex {
                                 localeMsgAttribute.messageId = 39980730L;
                                 return localeMsgAttribute;
                             case XmlManagedMsg.AttributeEnum.ProtoMember:
-                                return new XmlManagedMsg.ProtoMemberAttribute(8957516);
+                                return new XmlManagedMsg.ProtoMember(8957516);
                         }
                         return null;
                     }
@@ -1303,7 +1303,7 @@ namespace DraveMex {
                                 xmlElementAttribute.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
                                 return xmlElementAttribute;
                             case XmlManagedMsg.AttributeEnum.ProtoMember:
-                                return new XmlManagedMsg.ProtoMemberAttribute(11588277);
+                                return new XmlManagedMsg.ProtoMember(11588277);
                         }
                         return null;
                     }
@@ -1322,7 +1322,7 @@ namespace DraveMex {
                                 localeMsgAttribute.messageId = 39980731L;
                                 return localeMsgAttribute;
                             case XmlManagedMsg.AttributeEnum.ProtoMember:
-                                return new XmlManagedMsg.ProtoMemberAttribute(14316017);
+                                return new XmlManagedMsg.ProtoMember(14316017);
                         }
                         return null;
                     }
@@ -1341,7 +1341,7 @@ namespace DraveMex {
                                 localeMsgAttribute.messageId = 39980728L;
                                 return localeMsgAttribute;
                             case XmlManagedMsg.AttributeEnum.ProtoMember:
-                                return new XmlManagedMsg.ProtoMemberAttribute(3373707);
+                                return new XmlManagedMsg.ProtoMember(3373707);
                         }
                         return null;
                     }
@@ -1356,7 +1356,7 @@ namespace DraveMex {
                                 xmlElementAttribute.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
                                 return xmlElementAttribute;
                             case XmlManagedMsg.AttributeEnum.ProtoMember:
-                                return new XmlManagedMsg.ProtoMemberAttribute(3744508);
+                                return new XmlManagedMsg.ProtoMember(3744508);
                         }
                         return null;
                     }
@@ -1371,7 +1371,7 @@ namespace DraveMex {
                                 xmlElementAttribute.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
                                 return xmlElementAttribute;
                             case XmlManagedMsg.AttributeEnum.ProtoMember:
-                                return new XmlManagedMsg.ProtoMemberAttribute(1479829);
+                                return new XmlManagedMsg.ProtoMember(1479829);
                         }
                         return null;
                     }
@@ -1382,7 +1382,7 @@ namespace DraveMex {
                             case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.ProtoMember:
-                                return new XmlManagedMsg.ProtoMemberAttribute(14340849);
+                                return new XmlManagedMsg.ProtoMember(14340849);
                         }
                         return null;
                     }
@@ -1395,7 +1395,7 @@ namespace DraveMex {
                                 xmlElementAttribute.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
                                 return xmlElementAttribute;
                             case XmlManagedMsg.AttributeEnum.ProtoMember:
-                                return new XmlManagedMsg.ProtoMemberAttribute(7512649);
+                                return new XmlManagedMsg.ProtoMember(7512649);
                         }
                         return null;
                     }
@@ -1414,9 +1414,9 @@ namespace DraveMex {
             switch (attributeName)
             {
                 case XmlManagedMsg.AttributeEnum.ProtoContract:
-                    return new XmlManagedMsg.ProtoContractAttribute();
+                    return new XmlManagedMsg.ProtoContract();
                 case XmlManagedMsg.AttributeEnum.ProtoClass:
-                    return new XmlManagedMsg.ProtoClassAttribute(2028665530);
+                    return new XmlManagedMsg.ProtoClass(2028665530);
                 case XmlManagedMsg.AttributeEnum.SerializableAttribute:
                     return new System.SerializableAttribute();
                 case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

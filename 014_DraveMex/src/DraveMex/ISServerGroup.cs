@@ -13,7 +13,7 @@ namespace DraveMex
 	[global::System.Serializable()]
 	[ProtoContract]
 	[ProtoClass(2027227506)]
-	public partial class ISServerGroup : XmlManagedMsg.ProcessingInfoBase {
+	public partial class ISServerGroup : ProcessingInfoBase {
     
         private int mediaAgentCountField;
     

@@ -1,5 +1,4 @@
 using System;
-using XmlManagedLogger;
 using XmlManagedMsg;
 using System.Collections.Generic;
 

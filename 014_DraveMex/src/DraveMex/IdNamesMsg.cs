@@ -15,7 +15,7 @@ namespace DraveMex{
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(2026127399L)]
     [System.Xml.Serialization.XmlRootAttribute("CVModels_IdNameDisplayName", Namespace="", IsNullable=false)]
-    public class IdNameDisplayName : DraveMex.ProcessingInfoBase {
+    public class IdNameDisplayName : ProcessingInfoBase {
         
         /// <summary>
         /// Backing fields start at the type default (null or 0) and their flags start false. A
@@ -353,7 +353,7 @@ namespace DraveMex{
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(2015455830L)]
     [System.Xml.Serialization.XmlRootAttribute("CVModels_IdNameDisplayNameCompany", Namespace="", IsNullable=false)]
-    public class IdNameDisplayNameCompany : DraveMex.ProcessingInfoBase {
+    public class IdNameDisplayNameCompany : ProcessingInfoBase {
         
         private string displayNameField;
         
@@ -698,7 +698,7 @@ namespace DraveMex{
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(2017215168L)]
     [System.Xml.Serialization.XmlRootAttribute("CVModels_IdNameType", Namespace="", IsNullable=false)]
-    public class IdNameType : DraveMex.ProcessingInfoBase {
+    public class IdNameType : ProcessingInfoBase {
         
         private string nameField;
         
@@ -991,7 +991,7 @@ namespace DraveMex{
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(2027373001L)]
     [System.Xml.Serialization.XmlRootAttribute("CVModels_IdNameGUIDType", Namespace="", IsNullable=false)]
-    public class IdNameGUIDType : DraveMex.ProcessingInfoBase {
+    public class IdNameGUIDType : ProcessingInfoBase {
         
         private string nameField;
         

@@ -28,7 +28,7 @@ namespace DraveMex {
         [global::XmlManagedMsg.Text(text = "Flag to signify if data collection job needs to be invoked after addition of identity server")]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [global::XmlManagedMsg.LocaleMsgAttribute(messageId = 39982175)]
-        [global::XmlManagedMsg.ProtoMemberAttribute(2075370)]
+        [global::XmlManagedMsg.ProtoMember(2075370)]
         public bool startDataCollection {
             get {
                 return this.startDataCollectionField;
@@ -56,7 +56,7 @@ namespace DraveMex {
         [System.Xml.Serialization.XmlElementAttribute("identityServers", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [global::XmlManagedMsg.List("String")]
         [global::XmlManagedMsg.LocaleMsgAttribute(messageId = 39982174)]
-        [global::XmlManagedMsg.ProtoMemberAttribute(5582578)]
+        [global::XmlManagedMsg.ProtoMember(5582578)]
         public System.Collections.Generic.List<string> identityServers {
             get {
                 return this.identityServersField;

@@ -1,10 +1,4 @@
 using System.Xml.Serialization;
-using CvManagedLogger;
-using CvManagedLogger.Enum;
-using static DraveMex.CVEnums;
-using XmlAbstractMessageBase;
-using CVModelsUtils;
-using CvEntityBase;
 
 
 namespace DraveMex

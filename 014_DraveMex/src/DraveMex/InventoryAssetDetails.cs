@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using CVConstants;
 using System.Xml.Serialization;
 using System.Web.Security;
 
@@ -15,7 +14,7 @@ namespace DraveMex
     [Serializable]
     [XmlManagedMsg.ProtoClass(2014905486L)]
     [XmlRootAttribute("CVModels_InventoryAssetDetails", Namespace = "", IsNullable = false)]
-    public class InventoryAssetDetails : DraveMex.ProcessingInfoBase
+    public class InventoryAssetDetails : ProcessingInfoBase
     {
         /// <summary>
         /// Value-type fields start at 0 or the enum default. Whether a field was actually provided

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using CVConstants;
 using System.Xml.Serialization;
 using System.Web.Security;
 
@@ -15,7 +14,7 @@ namespace DraveMex
     [Serializable]
     [XmlManagedMsg.ProtoClass(2021171666L)]
     [XmlRootAttribute("CVModels_InventoryAssetList", Namespace = "", IsNullable = false)]
-    public class InventoryAssetList : DraveMex.ProcessingInfoBase
+    public class InventoryAssetList : ProcessingInfoBase
     {
         /// <summary>
         /// Stays null until assigned; nothing creates the list eagerly, so reading assets on a new

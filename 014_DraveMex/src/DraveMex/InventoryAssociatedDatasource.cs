@@ -15,7 +15,7 @@ namespace DraveMex
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(2027391303)]
     [System.Xml.Serialization.XmlRootAttribute("TorlaTia_InventoryAssociatedDatasource", Namespace = "", IsNullable = false)]
-    public class InventoryAssociatedDatasource : XmlManagedMsg.ProcessingInfoBase
+    public class InventoryAssociatedDatasource : ProcessingInfoBase
     {
         private ActivateApplication applicationField;
         private string nameField;

@@ -36,7 +36,7 @@ namespace DraveMex {
         [global::XmlManagedMsg.Text(text = "Summary of an index server")]
         [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [global::XmlManagedMsg.LocaleMsgAttribute(messageId = 39982167)]
-        [global::XmlManagedMsg.ProtoMemberAttribute(4251317)]
+        [global::XmlManagedMsg.ProtoMember(4251317)]
         public IndexServerSummary indexServer {
             get {
                 return this.indexServerField;
@@ -66,7 +66,7 @@ namespace DraveMex {
         [System.Xml.Serialization.XmlElementAttribute("identityServers", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [global::XmlManagedMsg.List("String")]
         [global::XmlManagedMsg.LocaleMsgAttribute(messageId = 39982168)]
-        [global::XmlManagedMsg.ProtoMemberAttribute(5582578)]
+        [global::XmlManagedMsg.ProtoMember(5582578)]
         public System.Collections.Generic.List<string> identityServers {
             get {
                 return this.identityServersField;
@@ -94,7 +94,7 @@ namespace DraveMex {
         [global::XmlManagedMsg.Text(text = "Name of the inventory")]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [global::XmlManagedMsg.LocaleMsgAttribute(messageId = 39982166)]
-        [global::XmlManagedMsg.ProtoMemberAttribute(3373707)]
+        [global::XmlManagedMsg.ProtoMember(3373707)]
         public string name {
             get {
                 return this.nameField;

@@ -16,7 +16,7 @@ namespace DraveMex
     [XmlManagedMsg.ProtoClass(2015290080)]
     [XmlManagedMsg.MandatoryFields(new string[] { "/TorlaTia_JobOperationOnCopyReq/@copyId", "/TorlaTia_JobOperationOnCopyReq/jobIds", "/TorlaTia_JobOperationOnCopyReq/@commcellId", "/TorlaTia_JobOperationOnCopyReq/@opType", "/TorlaTia_JobOperationOnCopyReq/@storagePolicyId" })]
     [System.Xml.Serialization.XmlRootAttribute("TorlaTia_JobOperationOnCopyReq", Namespace = "", IsNullable = false)]
-    public class JobOperationOnCopyReq : XmlManagedMsg.ProcessingInfoBase
+    public class JobOperationOnCopyReq : ProcessingInfoBase
     {
         // Each backing field has a matching FieldSpecified flag further down. The public setter
         // always raises that flag, and nothing in this class lowers it again.

@@ -13,7 +13,7 @@ using global::System.Xml.Linq;
 [global::XmlManagedMsg.ProtoContract()]
 [global::XmlManagedMsg.ProtoClass(2025683406L)]
 [System.Xml.Serialization.XmlRootAttribute("CVModels_JobOperationOnCopyResp", Namespace="", IsNullable=false)]
-public class JobOperationOnCopyResp : global::DraveMex.ProcessingInfoBase {
+public class JobOperationOnCopyResp : ProcessingInfoBase {
     /// <summary>
     /// Specified flags record whether a setter ran. For the bool fields this is the only way to
     /// tell false apart from never sent.

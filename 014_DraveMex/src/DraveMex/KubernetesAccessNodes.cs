@@ -11,7 +11,7 @@ namespace DraveMex {
     [XmlManagedMsg.ProtoContract]
     [XmlManagedMsg.ProtoClass(2019471463)]
     [System.Xml.Serialization.XmlRootAttribute("CVModels_KubernetesAccessNodes", Namespace="", IsNullable=false)]
-    public class KubernetesAccessNodes : DraveMex.ProcessingInfoBase {
+    public class KubernetesAccessNodes : ProcessingInfoBase {
         
         private System.Collections.Generic.List<DraveMex.IdNameType> accessNodesField;
         

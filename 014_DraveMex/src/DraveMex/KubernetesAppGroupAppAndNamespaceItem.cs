@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 
-using XmlManagedMsg.Common; 
 using XmlManagedMsg;
 namespace DraveMex
 {
@@ -12,7 +11,7 @@ namespace DraveMex
 	[XmlRoot("TorlaTia_KubernetesAppGroupAppAndNamespaceItem", Namespace = "", IsNullable = false)]
 	[XmlManagedMsg.ProtoContract]
 	[XmlManagedMsg.ProtoClass(2029055412)]
-	public class KubernetesAppGroupAppAndNamespaceItem : XmlManagedMsg.Common.ProcessingInfoBase
+	public class KubernetesAppGroupAppAndNamespaceItem : ProcessingInfoBase
 	{
 		private IdName destinationClusterField;
 		

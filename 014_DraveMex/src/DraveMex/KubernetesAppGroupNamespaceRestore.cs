@@ -13,7 +13,7 @@ namespace DraveMex
     [ProtoContract]
     [ProtoClass(2019451703L)]
     [System.Xml.Serialization.XmlRootAttribute("CVModels_KubernetesAppGroupNamespaceRestore", Namespace="", IsNullable=false)]
-    public class KubernetesAppGroupNamespaceRestore : DraveMex.ProcessingInfoBase
+    public class KubernetesAppGroupNamespaceRestore : ProcessingInfoBase
     {
         bool restoreApplicationsField;
         DraveMex.IdName destinationClusterField;

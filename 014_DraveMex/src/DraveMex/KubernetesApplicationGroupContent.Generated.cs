@@ -11,7 +11,7 @@ namespace DraveMex
    [XmlManagedMsg.ProtoClass(2018211876L)]
     [System.Serializable()]
    [XmlRoot("TorlaTia_KubernetesApplicationGroupContent", Namespace = "", IsNullable = false)]
-   public  class KubernetesApplicationGroupContent : XmlManagedMsg.ProcessingInfoBase
+   public  class KubernetesApplicationGroupContent : ProcessingInfoBase
    {
 
       public KubernetesApplicationGroupContent()

@@ -11,7 +11,7 @@ namespace DraveMex
    [XmlManagedMsg.ProtoClass(2014828320L)]
     [System.Serializable()]
    [XmlRoot("TorlaTia_KubernetesApplicationGroupFilterItem", Namespace = "", IsNullable = false)]
-   public  class KubernetesApplicationGroupFilterItem : XmlManagedMsg.ProcessingInfoBase
+   public  class KubernetesApplicationGroupFilterItem : ProcessingInfoBase
    {
 
       public KubernetesApplicationGroupFilterItem()

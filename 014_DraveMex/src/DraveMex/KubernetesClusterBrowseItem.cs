@@ -11,7 +11,7 @@ namespace DraveMex {
     [XmlManagedMsg.ProtoContract]
     [XmlManagedMsg.ProtoClass(2019430289)]
     [System.Xml.Serialization.XmlRootAttribute("CVModels_KubernetesClusterBrowseItem", Namespace="", IsNullable=false)]
-    public class KubernetesClusterBrowseItem : DraveMex.ProcessingInfoBase {
+    public class KubernetesClusterBrowseItem : ProcessingInfoBase {
         
         private string kindField;
         

@@ -6,7 +6,6 @@ using System.Xml;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 using XmlManagedMsg;
-using CvManagedLogger;
 
 namespace DraveMex
 {
@@ -18,7 +17,7 @@ namespace DraveMex
 [ProtoContract()]
 [ProtoClass(2020953402)]
 [XmlRoot("CVModels_KubernetesBrowseClusterResp", Namespace="", IsNullable=false)]
-public class KubernetesBrowseClusterResp : global::DraveMex.ProcessingInfoBase {
+public class KubernetesBrowseClusterResp : ProcessingInfoBase {
 		private List<global::DraveMex.KubernetesClusterBrowseItem> itemsField;
 		private bool itemsFieldSpecified = false;
 
@@ -292,7 +291,7 @@ public class KubernetesBrowseClusterResp : global::DraveMex.ProcessingInfoBase {
 [ProtoContract()]
 [ProtoClass(2019453036)]
 [XmlRoot("CVModels_GetApplicationGroupsList", Namespace="", IsNullable=false)]
-public class GetApplicationGroupsList : global::DraveMex.ProcessingInfoBase {
+public class GetApplicationGroupsList : ProcessingInfoBase {
 		private int applicationGroupCountField;
 		private List<global::DraveMex.KubernetesApplicationGroupItem> applicationGroupsField;
 		private bool applicationGroupCountFieldSpecified = false;
@@ -570,7 +569,7 @@ public class GetApplicationGroupsList : global::DraveMex.ProcessingInfoBase {
 [ProtoContract()]
 [ProtoClass(2028838502)]
 [XmlRoot("CVModels_ApplicationGroupWorkerResourcesOptions", Namespace="", IsNullable=false)]
-public class ApplicationGroupWorkerResourcesOptions : global::DraveMex.ProcessingInfoBase {
+public class ApplicationGroupWorkerResourcesOptions : ProcessingInfoBase {
 		private string memoryRequestsField;
 		private string memoryLimitsField;
 		private string cpuLimitsField;

@@ -3,7 +3,6 @@ using System.Xml.Serialization;
 using System.Collections.Generic;
 using System.Xml;
 using System.Xml.Schema;
-using CvManagedLogger;
 using XmlManagedMsg;
 
     
@@ -19,7 +18,7 @@ namespace DraveMex{
 [ProtoClass(2024594664L)][ProtoContract]
 [MandatoryFields("/CVModels_LDAPRequest/@password", "/CVModels_LDAPRequest/@username")]
 [XmlRootAttribute("CVModels_LDAPRequest", Namespace="", IsNullable=false)]
-public class LDAPRequest : DraveMex.ProcessingInfoBase
+public class LDAPRequest : ProcessingInfoBase
 {
     
     /// <summary>

@@ -2,7 +2,6 @@ namespace DraveMex {
     using System.Xml.Schema;
     using System.Xml.Serialization;
     using XmlManagedMsg;
-    using CvManagedLogger;
     
      /////<summary>
      /////  LaptopPlanInheritSettings

@@ -11,7 +11,7 @@ namespace DraveMex
 	[ProtoContract()]
 	[ProtoClass(2027080186L)]
 	[System.Xml.Serialization.XmlRootAttribute("TorlaTia_LaptopPlanNetworkResources", Namespace="", IsNullable=false)]
-	public class LaptopPlanNetworkResources : DraveMex.ProcessingInfoBase {
+	public class LaptopPlanNetworkResources : ProcessingInfoBase {
 		
 		/// <summary>
 		/// A plain int: 0 is both the unset default and a possible value, so isthrottleSendSet must

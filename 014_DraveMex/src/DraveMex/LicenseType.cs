@@ -1,7 +1,4 @@
 using System.Xml.Serialization;
-using XmlAbstractMessageBase;
-using CvManagedLogger;
-using CvManagedLogger.Enum;
 
 namespace DraveMex
 {

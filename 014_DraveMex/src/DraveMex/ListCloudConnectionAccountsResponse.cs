@@ -2,7 +2,6 @@ using System;
 using System.Xml.Serialization;
 using System.Collections.Generic;
 using XmlManagedMsg;
-using CVModelsMsgApi;
 namespace DraveMex {
 /// <summary>
 /// Reply message carrying both account details and plain accounts. The number 2020827836 must stay

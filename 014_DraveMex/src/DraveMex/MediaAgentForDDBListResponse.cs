@@ -3,8 +3,6 @@ using System.Xml.Serialization;
 using XmlManagedMsg;
 using System.Collections.Generic;
 using System.Xml;
-using CvManagedMsgBase;
-using CvManagedLogger;
 
 
 namespace DraveMex

@@ -14,7 +14,7 @@ namespace DraveMex {
 [ProtoContract]
 [ProtoClass(2017414637L)]
 [XmlRoot("CVModels_ActiveDirectoryClientsV2Resp", Namespace="", IsNullable=false)]
-public class ActiveDirectoryClientsV2Resp : XmlManagedMsg.ProcessingInfoBase {
+public class ActiveDirectoryClientsV2Resp : ProcessingInfoBase {
   /// <summary>
   /// These flags start false and become true on the first assignment. They are the only record of
   /// whether a field was set.
@@ -351,7 +351,7 @@ public class ActiveDirectoryClientsV2Resp : XmlManagedMsg.ProcessingInfoBase {
 [ProtoContract]
 [ProtoClass(2015295433L)]
 [XmlRoot("CVModels_RetireClientRequest", Namespace="", IsNullable=false)]
-public class RetireClientRequest : XmlManagedMsg.ProcessingInfoBase {
+public class RetireClientRequest : ProcessingInfoBase {
   private bool retireClientFieldSpecified = false;
   private bool packagesFieldSpecified = false;
   private bool retireClientField;
@@ -595,7 +595,7 @@ public class RetireClientRequest : XmlManagedMsg.ProcessingInfoBase {
 [ProtoContract]
 [ProtoClass(2028451399L)]
 [XmlRoot("CVModels_RetireClientResponse", Namespace="", IsNullable=false)]
-public class RetireClientResponse : XmlManagedMsg.ProcessingInfoBase {
+public class RetireClientResponse : ProcessingInfoBase {
   private bool jobIdFieldSpecified = false;
   private bool errorFieldSpecified = false;
   private int jobIdField;

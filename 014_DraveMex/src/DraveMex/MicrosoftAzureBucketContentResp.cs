@@ -11,7 +11,7 @@ namespace DraveMex {
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(2018116414L)]
     [System.Xml.Serialization.XmlRootAttribute("CVModels_MicrosoftAzureBucketContentResp", Namespace="", IsNullable=false)]
-    public class MicrosoftAzureBucketContentResp : DraveMex.ProcessingInfoBase {
+    public class MicrosoftAzureBucketContentResp : ProcessingInfoBase {
         
         private string containerField;
         

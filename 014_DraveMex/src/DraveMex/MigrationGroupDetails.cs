@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Xml.Serialization;
 
 using XmlManagedMsg;
-using BraveZa;
 
 
 namespace DraveMex {

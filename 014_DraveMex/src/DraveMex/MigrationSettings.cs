@@ -5,7 +5,6 @@ using System.Xml;
 using System.Collections.Generic;
 using DraveMex;
 using XmlManagedMsg;
-using CvManagedLogger;
 
 
 

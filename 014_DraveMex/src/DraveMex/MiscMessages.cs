@@ -1,11 +1,5 @@
 using System.Xml.Serialization;
 using System.Security.AccessControl;
-using CvEntityBase;
-using XmlAbstractMessageBase;
-using CVModelsUtils;
-using CvManagedLogger.Enum;
-using CvManagedLogger;
-using static DraveMex.CVEnums;
 
 
 namespace DraveMex

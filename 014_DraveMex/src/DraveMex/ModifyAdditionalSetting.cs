@@ -6,8 +6,8 @@ namespace DraveMex
 	using System;
 	
 	
-	[XmlManagedMsg.ProtoContractAttribute()]
-	[XmlManagedMsg.ProtoClassAttribute((long)2015391343L)]
+	[XmlManagedMsg.ProtoContract()]
+	[XmlManagedMsg.ProtoClass((long)2015391343L)]
 	[System.SerializableAttribute()]
 	[System.Xml.Serialization.XmlRootAttribute("CVModels_ModifyAdditionalSetting", Namespace="", IsNullable=false)]
 	[XmlManagedMsg.MandatoryFields(new string[] {"/CVModels_ModifyAdditionalSetting/@name", "/CVModels_ModifyAdditionalSetting/@category", "/CVModels_ModifyAdditionalSetting/@type"})]
@@ -38,7 +38,7 @@ namespace DraveMex
        [XmlManagedMsg.TextAttribute( text="New value which will be set for the specified setting, there can be fixed acceptables values for some settings. To get more details about what are acceptable value for a setting, use GET GlobalSettings or GET EntitySettings." )]
        [System.Xml.Serialization.XmlAttributeAttribute()]
        [XmlManagedMsg.LocaleMsgAttribute(messageId=39981126L)]
-       [XmlManagedMsg.ProtoMemberAttribute((long)9501617L)]
+       [XmlManagedMsg.ProtoMember((long)9501617L)]
        public string newValue
        {
                get
@@ -70,7 +70,7 @@ namespace DraveMex
        [XmlManagedMsg.TextAttribute( text="Name of the setting to be modified. This cannot be modified but is required to identify the setting for which the new value is to be set." )]
        [System.Xml.Serialization.XmlAttributeAttribute()]
        [XmlManagedMsg.LocaleMsgAttribute(messageId=39981123L)]
-       [XmlManagedMsg.ProtoMemberAttribute((long)3373707L)]
+       [XmlManagedMsg.ProtoMember((long)3373707L)]
        public string name
        {
                get
@@ -97,7 +97,7 @@ namespace DraveMex
        [XmlManagedMsg.TextAttribute( text="To reset the value of any already modified setting, set this to true to reset the value and regain default behaviour" )]
        [System.Xml.Serialization.XmlAttributeAttribute()]
        [XmlManagedMsg.LocaleMsgAttribute(messageId=39981128L)]
-       [XmlManagedMsg.ProtoMemberAttribute((long)7740751L)]
+       [XmlManagedMsg.ProtoMember((long)7740751L)]
        public bool reset
        {
                get
@@ -126,7 +126,7 @@ namespace DraveMex
        [XmlManagedMsg.TextAttribute( text="Comment to specify why this value was set for the specified setting" )]
        [System.Xml.Serialization.XmlAttributeAttribute()]
        [XmlManagedMsg.LocaleMsgAttribute(messageId=39981127L)]
-       [XmlManagedMsg.ProtoMemberAttribute((long)10874463L)]
+       [XmlManagedMsg.ProtoMember((long)10874463L)]
        public string comment
        {
                get
@@ -154,7 +154,7 @@ namespace DraveMex
        [XmlManagedMsg.TextAttribute( text="Category of the setting to be modified. This cannot be modified but is required to identify the setting for which the new value is to be set." )]
        [System.Xml.Serialization.XmlAttributeAttribute()]
        [XmlManagedMsg.LocaleMsgAttribute(messageId=39981124L)]
-       [XmlManagedMsg.ProtoMemberAttribute((long)179454L)]
+       [XmlManagedMsg.ProtoMember((long)179454L)]
        public string category
        {
                get
@@ -182,7 +182,7 @@ namespace DraveMex
        [XmlManagedMsg.TextAttribute( text="Type of the setting to be modified. This cannot be modified but is required to identify the setting for which the new value is to be set." )]
        [System.Xml.Serialization.XmlAttributeAttribute()]
        [XmlManagedMsg.LocaleMsgAttribute(messageId=39981125L)]
-       [XmlManagedMsg.ProtoMemberAttribute((long)3575610L)]
+       [XmlManagedMsg.ProtoMember((long)3575610L)]
        public string type
        {
                get

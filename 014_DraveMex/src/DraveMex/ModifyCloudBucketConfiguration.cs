@@ -5,7 +5,7 @@ namespace DraveMex
     /// id-based field access as the other message classes.
     /// </summary>
     [System.SerializableAttribute()]
-    [XmlManagedMsg.ProtoContractAttribute()]
+    [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(2021387697L)]
     [System.Xml.Serialization.XmlRootAttribute("CVModels_ModifyCloudBucketConfiguration", Namespace = "", IsNullable = false)]
     public class ModifyCloudBucketConfiguration : ProcessingInfoBase

@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using System.Xml.Serialization;
 using System.IO;
 using XmlManagedMsg;
-using CVManagedLogger;
 
 
 namespace DraveMex

@@ -5,7 +5,6 @@ using System.Xml;
 using System.Xml.Schema;
 using XmlManagedMsg;
 using System.Web;
-using CvManagedLogger;
 
 namespace DraveMex {
 #region class VendorResp

@@ -17,7 +17,7 @@ using global::System.Xml.Linq;
 [System.Xml.Serialization.XmlRootAttribute("CVModels_NetworkDetails", Namespace="", IsNullable=false)]
 [global::XmlManagedMsg.MandatoryFields(new string[] {
         "/CVModels_NetworkDetails/@name"})]
-public class NetworkDetails : global::DraveMex.ProcessingInfoBase {
+public class NetworkDetails : ProcessingInfoBase {
     // Each Specified flag starts false and becomes true only through the property setter, even
     // when the value set is null. A flag stays true once set, because nothing here clears it.
     private bool nameserversFieldSpecified = false;

@@ -2,7 +2,6 @@ namespace DraveMex
 {
     using System;
     using System.Collections.Generic;
-    using XMLManagerMessages.ExceptionAttributes;
     using XmlManagedMsg;
 
 
@@ -14,7 +13,7 @@ namespace DraveMex
     [ProtoContract()]
     [ProtoClass(2025531833)]
     [System.Xml.Serialization.XmlRootAttribute("CVModels_NetworkName", Namespace="", IsNullable=false)]
-    public class NetworkName : DraveMex.ProcessingInfoBase
+    public class NetworkName : ProcessingInfoBase
     {
         
         private string networkNameField;

@@ -2,7 +2,6 @@ using System;
 using System.Xml.Serialization;
 using System.Collections.Generic;
 using XmlManagedMsg;
-using BraveZa;
 namespace DraveMex {
 /// <summary>
 /// This is the reply to a create-vault request. It carries either the created store entity or error

@@ -5,7 +5,6 @@ using System.Xml.Schema;
 using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
 using XmlManagedMsg;
-using CVLogger;
 namespace DraveMex{
 /// <summary>
 /// This message type can be used in two ways: through XmlSerializer, via the attributes, or through

@@ -3,8 +3,6 @@ using System.Xml.Serialization;
 using System.Xml.Schema;
 using System.Collections.Generic;
 using XmlManagedMsg;
-using CVMsgXmlFilters;
-using CvManagedLogger;
 
 namespace DraveMex
 {

@@ -1,5 +1,4 @@
 using System;
-using CVLib;
 using System.Xml.Serialization;
 using XmlManagedMsg;
 namespace DraveMex

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using XmlManagedMsg;
-using ObraRia;
 
 namespace DraveMex
 {
@@ -14,7 +13,7 @@ namespace DraveMex
 [XmlManagedMsg.ProtoContract]
 [XmlManagedMsg.ProtoClass(2029970419)]
 [XmlRoot("TorlaTia_Office365ExchangeCustomCategoryCondition", Namespace="", IsNullable=false)]
-public class Office365ExchangeCustomCategoryCondition : XmlManagedMsg.ProcessingInfoBase
+public class Office365ExchangeCustomCategoryCondition : ProcessingInfoBase
 { 
 
 	// message fields

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using CVLib;
 using System.Xml.Serialization;
 using XmlManagedMsg;
 namespace DraveMex

@@ -15,7 +15,7 @@ namespace DraveMex
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(2027522498)]
     [System.Xml.Serialization.XmlRootAttribute("CVModels_Office365OnedriveBackupReq", Namespace="", IsNullable=false)]
-    public class Office365OnedriveBackupReq : XmlManagedMsg.ProcessingInfoBase
+    public class Office365OnedriveBackupReq : ProcessingInfoBase
     {
         
         /// <summary>

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using XmlManagedMsg;
-using ObraRia;
 
 namespace DraveMex
 {
@@ -14,7 +13,7 @@ namespace DraveMex
 [XmlManagedMsg.ProtoContract]
 [XmlManagedMsg.ProtoClass(2024517138)]
 [XmlRoot("TorlaTia_Office365OnedriveCustomCategoryCondition", Namespace="", IsNullable=false)]
-public class Office365OnedriveCustomCategoryCondition : XmlManagedMsg.ProcessingInfoBase
+public class Office365OnedriveCustomCategoryCondition : ProcessingInfoBase
 { 
 
 	// message fields

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using XmlManagedMsg;
-using ObraRia;
 
 namespace DraveMex
 {
@@ -15,7 +14,7 @@ namespace DraveMex
 [XmlManagedMsg.ProtoClass(2016001749)]
 [XmlRoot("TorlaTia_Office365OnedriveCustomCategoryReq", Namespace="", IsNullable=false)]
 [XmlManagedMsg.MandatoryFields(new string[] {"/TorlaTia_Office365OnedriveCustomCategoryReq/office365Plan", "/TorlaTia_Office365OnedriveCustomCategoryReq/@name", "/TorlaTia_Office365OnedriveCustomCategoryReq/conditions[1]/@ruleOperator", "/TorlaTia_Office365OnedriveCustomCategoryReq/conditions[1]/@ruleValue", "/TorlaTia_Office365OnedriveCustomCategoryReq/conditions[1]/@ruleName"})]
-public class Office365OnedriveCustomCategoryReq : XmlManagedMsg.ProcessingInfoBase
+public class Office365OnedriveCustomCategoryReq : ProcessingInfoBase
 { 
 
 	// message fields

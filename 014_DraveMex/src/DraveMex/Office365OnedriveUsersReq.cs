@@ -5,7 +5,6 @@ namespace DraveMex
     using System.Xml.Serialization;
     using System.Xml.Schema;
     using System.Collections.Generic;
-    using XmlManagedMsg.Helper;
     
     
     /// <summary>

@@ -16,7 +16,7 @@ namespace DraveMex
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(2024407989)]
     [System.Xml.Serialization.XmlRootAttribute("CVModels_Office365SharepointBackupReq", Namespace="", IsNullable=false)]
-    public class Office365SharepointBackupReq : XmlManagedMsg.ProcessingInfoBase
+    public class Office365SharepointBackupReq : ProcessingInfoBase
     {
         
         /// <summary>

@@ -14,7 +14,7 @@ namespace DraveMex
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(2015084135)]
     [System.Xml.Serialization.XmlRootAttribute("CVModels_Office365SiteBkpRestoreEntity", Namespace="", IsNullable=false)]
-    public class Office365SiteBkpRestoreEntity : XmlManagedMsg.ProcessingInfoBase
+    public class Office365SiteBkpRestoreEntity : ProcessingInfoBase
     {
         
         /// <summary>

@@ -7,7 +7,6 @@ namespace DraveMex {
   using System.Xml;
   using System.Xml.Schema;
   using System.Xml.Serialization;
-  using XmlManagedLogger;
 
 /// <summary>
 /// Backup state of one site, carried both as XML and by numeric field id. Every property has a

@@ -5,7 +5,6 @@ using System.Xml;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 using XmlManagedMsg;
-using CvManagedLogger;
 
 namespace DraveMex {
     /// <summary>

@@ -1,5 +1,3 @@
-using CvEntityBase;
-using CvManagedLogger;
 using System.Xml.Serialization;
 
 namespace DraveMex

@@ -3,7 +3,6 @@ using System;
 using System.Collections.Generic;
 using System.Xml;
 using System.Xml.Schema;
-using BraveZa;
 using System.Xml.Serialization;
 
 namespace DraveMex {

@@ -13,7 +13,7 @@ namespace DraveMex {
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.MandatoryFields(new string[] {
             "/CVModels_OpenIdConnectUpdate/@type"})]
-    public class OpenIdConnectUpdate : XmlManagedMsg.ProcessingInfoBase {
+    public class OpenIdConnectUpdate : ProcessingInfoBase {
         
         private OpenIdConnectAssociations associationsField;
         

@@ -14,7 +14,7 @@ namespace DraveMex
         [ProtoContract]
 	[ProtoClass((int) ClassID.OpenStackBucket)]
 	[System.Xml.Serialization.XmlRootAttribute("CVModels_OpenStackBucket", Namespace="", IsNullable=false)]
-	public class OpenStackBucket : DraveMex.ProcessingInfoBase
+	public class OpenStackBucket : ProcessingInfoBase
 	{
 
 		private System.String containerField;

@@ -13,7 +13,7 @@ namespace DraveMex {
 [XmlManagedMsg.ProtoContract()]
 [XmlManagedMsg.ProtoClass(2020245905)]
 [System.Xml.Serialization.XmlRootAttribute("TorlaTia_OpenStackBucketContent", Namespace="", IsNullable=false)]
-public class OpenStackBucketContent : DraveMex.ProcessingInfoBase {
+public class OpenStackBucketContent : ProcessingInfoBase {
     
     /// <summary>
     /// Each backing field pairs with a ...FieldSpecified flag declared at the end of the class.

@@ -9,7 +9,7 @@ namespace DraveMex {
     [global::XmlManagedMsg.ProtoContract()]
 [global::XmlManagedMsg.ProtoClass(2025165221L)]
 [System.Xml.Serialization.XmlRootAttribute("CVModels_OracleCloudDestinationInfo", Namespace="", IsNullable=false)]
-public partial class OracleCloudDestinationInfo : global::DraveMex.ProcessingInfoBase {
+public partial class OracleCloudDestinationInfo : ProcessingInfoBase {
         /// <summary>
         /// Settings for restoring OCI instances. The instance list and the display-name prefix and
         /// suffix each carry a flag recording whether they were ever assigned.

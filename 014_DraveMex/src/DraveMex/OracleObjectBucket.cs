@@ -6,7 +6,6 @@ using System.Xml.XPath;
 using System.Xml.Serialization;
 using System.Xml.Schema;
 using System.Collections.Generic;
-using CVEnumMsg;
 using XmlManagedMsg;
 namespace  DraveMex
 {

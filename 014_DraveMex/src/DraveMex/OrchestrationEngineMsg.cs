@@ -10,7 +10,7 @@ namespace DraveMex
     [global::XmlManagedMsg.MandatoryFields(new string[] {
             "/TorlaTia_CreateAWSOrganizationRequest/credential/@credentialType",
             "/TorlaTia_CreateAWSOrganizationRequest/accessNodes"})]
-    public class CreateAWSOrganizationRequest : DraveMex.ProcessingInfoBase
+    public class CreateAWSOrganizationRequest : ProcessingInfoBase
     {
         
         // This is the request to create an AWS organization entry. credential and accessNodes are
@@ -582,7 +582,7 @@ namespace DraveMex
     [global::XmlManagedMsg.ProtoContract()]
     [global::XmlManagedMsg.ProtoClass(2017331859L)]
     [global::System.Xml.Serialization.XmlRootAttribute("TorlaTia_ListAWSOrganizationResponse", Namespace=@"", IsNullable=false)]
-    public class ListAWSOrganizationResponse : DraveMex.ProcessingInfoBase
+    public class ListAWSOrganizationResponse : ProcessingInfoBase
     {
         
         /// <summary>

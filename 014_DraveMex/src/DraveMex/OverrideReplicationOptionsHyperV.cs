@@ -13,7 +13,7 @@ namespace DraveMex
     [ProtoContract()]
     [ProtoClass(2022303560)]
     [System.Xml.Serialization.XmlRootAttribute("CVModels_OverrideReplicationOptionsHyperV", Namespace="", IsNullable=false)]
-    public class OverrideReplicationOptionsHyperV : DraveMex.ProcessingInfoBase
+    public class OverrideReplicationOptionsHyperV : ProcessingInfoBase
     {
         /// <summary>
         /// Null until assigned. getFieldValue turns a null list into an empty list that is reported

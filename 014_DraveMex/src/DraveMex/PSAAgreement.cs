@@ -14,7 +14,7 @@ namespace DraveMex
 [XmlManagedMsg.ProtoContract]
 [XmlManagedMsg.ProtoClass(2028653836L)]
 [System.Xml.Serialization.XmlRoot("TorlaTia_PSAAgreement", Namespace = "", IsNullable = false)]
-public class PSAAgreement : global::DraveMex.ProcessingInfoBase
+public class PSAAgreement : ProcessingInfoBase
 {
     private string nameField;
     

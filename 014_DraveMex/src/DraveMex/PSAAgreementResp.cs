@@ -15,7 +15,7 @@ namespace DraveMex
 [XmlManagedMsg.ProtoContract]
 [XmlManagedMsg.ProtoClass(2022455036L)]
 [System.Xml.Serialization.XmlRoot("TorlaTia_PSAAgreementResp", Namespace = "", IsNullable = false)]
-public class PSAAgreementResp : global::DraveMex.ProcessingInfoBase
+public class PSAAgreementResp : ProcessingInfoBase
 {
     private List<global::DraveMex.PSAAgreement> agreementsField;
     

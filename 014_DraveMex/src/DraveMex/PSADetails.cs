@@ -15,7 +15,7 @@ namespace DraveMex
 [XmlManagedMsg.ProtoContract]
 [XmlManagedMsg.ProtoClass(2019640772L)]
 [System.Xml.Serialization.XmlRoot("TorlaTia_PSADetails", Namespace = "", IsNullable = false)]
-public class PSADetails : global::DraveMex.ProcessingInfoBase
+public class PSADetails : ProcessingInfoBase
 {
     private string apiVersionField;
     

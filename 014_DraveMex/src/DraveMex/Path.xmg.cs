@@ -5,7 +5,6 @@ namespace DraveMex
     using System;
     using System.Net.Sockets;
     using System.Collections.Generic;
-    using CvManagedLogger;
     using System.IO;
     using System.Web;
     using System.Xml.XPath;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using XmlManagedMsg;
 using System.Xml.Serialization;
 using System.Web;
-using CvManagedLogger;
 namespace DraveMex{
 	/// <summary>
 	/// This is a request to delete monitored pairs. Only pairIds is mandatory, and its path names a

@@ -12,7 +12,7 @@ namespace DraveMex
 	[ProtoContract()]
 	[ProtoClass(2022564447L)]
 	[System.Xml.Serialization.XmlRootAttribute("TorlaTia_PermissionResp", Namespace="", IsNullable=false)]
-	public class PermissionResp : DraveMex.ProcessingInfoBase {
+	public class PermissionResp : ProcessingInfoBase {
 		
 		/// <summary>
 		/// Defaults to 0 until assigned; use ispermissionIdSet to tell an explicit 0 from absence.

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using XmlManagedMsg;
-using CvManagedLogger;
 
 using System.Diagnostics.CodeAnalysis;
 

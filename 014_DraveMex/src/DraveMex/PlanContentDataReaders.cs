@@ -8,7 +8,7 @@ namespace DraveMex{
 	[XmlManagedMsg.ProtoContract]
 	[XmlManagedMsg.ProtoClass(2023443958L)]
 	[System.Xml.Serialization.XmlRoot("TorlaTia_PlanContentDataReaders", Namespace="", IsNullable=false)]
-	public class PlanContentDataReaders : DraveMex.ProcessingInfoBase{ 
+	public class PlanContentDataReaders : ProcessingInfoBase{ 
 		private int countField;
 		private bool useOptimalField;
 

@@ -5,7 +5,6 @@ using System.Xml;
 using System.Xml.Schema;
 using System.IO;
 using XmlManagedMsg;           
-using LocaleModels;          
 namespace DraveMex
 {
     /// <summary>
@@ -16,7 +15,7 @@ namespace DraveMex
     [System.Xml.Serialization.XmlRootAttribute("CVModels_PlanFileSearch", Namespace="", IsNullable=false)]
     [XmlManagedMsg.ProtoContract]
     [XmlManagedMsg.ProtoClass(2021936749)]
-    public class PlanFileSearch : XmlManagedMsg.ProcessingInfoBase
+    public class PlanFileSearch : ProcessingInfoBase
     {
         
         private bool enabledField;

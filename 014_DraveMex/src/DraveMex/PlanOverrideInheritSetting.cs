@@ -1,7 +1,6 @@
 namespace DraveMex {
     using System.Xml.Serialization;
     using XmlManagedMsg;
-    using CvManagedLogger;
     
      /////<summary>
      /////  PlanOverrideInheritSetting

@@ -1,6 +1,5 @@
 namespace DraveMex {
     using System;
-    using CvManagedLogger;
     using XmlManagedMsg;
     using System.Collections.Generic;
     using System.Xml.Serialization;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Xml;
 using System.Xml.Serialization;
 using System.Xml.Schema;
-using CvManagedLogger;
 
 
 using XmlManagedMsg;
@@ -14,7 +13,7 @@ namespace DraveMex
 	[XmlManagedMsg.ProtoContract()]
 	[XmlManagedMsg.ProtoClass(2018583860)]
 	[System.Xml.Serialization.XmlRootAttribute("CVModels_ProtectionRuleListResponse", Namespace="", IsNullable=false)]
-	public class ProtectionRuleListResponse : XmlManagedMsg.ProcessingInfoBase { 
+	public class ProtectionRuleListResponse : ProcessingInfoBase { 
 		private System.Collections.Generic.List<DraveMex.ProtectionRuleSummary> protectionRulesField;
 		[System.Xml.Serialization.XmlElementAttribute("protectionRules", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
 		[XmlManagedMsg.List("DraveMex.ProtectionRuleSummary")]

@@ -7,7 +7,7 @@ namespace DraveMex {
     [ProtoContract]
     [ProtoClass(2021029932L)]
     [System.Xml.Serialization.XmlRootAttribute("TorlaTia_ProtectionRuleWorkload", Namespace="", IsNullable=false)]
-    public partial class ProtectionRuleWorkload : DraveMex.ProcessingInfoBase {
+    public partial class ProtectionRuleWorkload : ProcessingInfoBase {
         
         private DraveMex.WorkloadOptions workloadOptionsField;
         

@@ -11,7 +11,7 @@ namespace DraveMex {
     [XmlManagedMsg.ProtoContract]
     [XmlManagedMsg.ProtoClass(2023841489L)]
     [System.Xml.Serialization.XmlRootAttribute("TorlaTia_ProvisioningOptions", Namespace="", IsNullable=false)]
-    public class ProvisioningOptions : DraveMex.ProcessingInfoBase {
+    public class ProvisioningOptions : ProcessingInfoBase {
         private int maxDisksField;
         private int maxNICsField;
         private int minDiskSpaceField;

@@ -19,7 +19,7 @@ namespace DraveMex
 	[XmlManagedMsg.ProtoContract()]
 	[XmlManagedMsg.ProtoClass(2014311971)]
     [System.Xml.Serialization.XmlRootAttribute("TorlaTia_RENRILIOAtmos", Namespace="", IsNullable=false)]
-    public class RENRILIOAtmos : DraveMex.ProcessingInfoBase
+    public class RENRILIOAtmos : ProcessingInfoBase
 	{
 							
 		/// <summary>

@@ -3,9 +3,7 @@ namespace DraveMex
 	using System;
 	using System.Xml.Serialization;
 	using System.Xml.Schema;
-	using CvManagedLogger;
 	using System.Web;
-	using CvManagedMsg;
 	/// <summary>
 	/// Settings for one cloud container. Each field keeps a separate flag that records whether it
 	/// was assigned, so an unset field can be told apart from one holding null, zero or an empty

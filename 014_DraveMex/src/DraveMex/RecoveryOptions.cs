@@ -18,7 +18,7 @@ namespace DraveMex
     XmlManagedMsg.ProtoClass(2022020393L), 
     System.Xml.Serialization.XmlRootAttribute("CVModels_RecoveryOptions", Namespace="", IsNullable=false)
     ]
-    public class RecoveryOptions : DraveMex.ProcessingInfoBase
+    public class RecoveryOptions : ProcessingInfoBase
     {
         /// <summary>
         /// The flags start false and only the value setters turn them true. Nothing in this class

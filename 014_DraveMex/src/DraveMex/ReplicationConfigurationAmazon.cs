@@ -8,7 +8,7 @@ namespace DraveMex
     [XmlManagedMsg.ProtoContract]
     [XmlManagedMsg.ProtoClass(2028476238)]
     [System.Xml.Serialization.XmlRootAttribute("TorlaTia_ReplicationConfigurationAmazon", Namespace = "", IsNullable = false)]    
-    public class ReplicationConfigurationAmazon : DraveMex.ProcessingInfoBase
+    public class ReplicationConfigurationAmazon : ProcessingInfoBase
     {
         /// <summary>
         /// Each value field below has a matching Specified flag. The flag records whether the

@@ -1,9 +1,6 @@
 using System;
 using System.Collections.Generic;
 using XmlManagedMsg;
-using Text = XmlManagedMsg.TextAttribute;
-using LocaleMsg = XmlManagedMsg.LocaleMsgAttribute;
-using List = XmlManagedMsg.ListAttribute;
 
 namespace DraveMex
 {

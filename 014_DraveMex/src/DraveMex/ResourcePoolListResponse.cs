@@ -18,7 +18,7 @@ using System.Xml.Schema;
 [ProtoContract()]
 [ProtoClass(2013371785L)]
 [XmlRootAttribute("CVModels_ResourcePoolListResponse", Namespace="", IsNullable=false)]
-public class ResourcePoolListResponse : DraveMex.ProcessingInfoBase
+public class ResourcePoolListResponse : ProcessingInfoBase
 {
 private List<DraveMex.ResourcePoolSummary> resourcePoolsField;
 private bool resourcePoolsFieldSpecified = false;

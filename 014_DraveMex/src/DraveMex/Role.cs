@@ -3,7 +3,6 @@ using System.Xml.Serialization;
 using System.Collections.Generic;
 using System.Xml;
 using XmlManagedMsg;
-using CvManagedLogger;
 using XmlManagedMsg;
 namespace DraveMex
 {

@@ -25,7 +25,7 @@ namespace DraveMex
 [System.Xml.Serialization.XmlRootAttribute("CVModels_RunbookResources", Namespace="", IsNullable = false)]
 /// <summary>Resources associated with a Runbook DVSA</summary>
 [XmlManagedMsg.ProtoContract()]
-public class RunbookResources:XmlManagedMsg.ProcessingInfoBase 
+public class RunbookResources:ProcessingInfoBase 
 {
 
     

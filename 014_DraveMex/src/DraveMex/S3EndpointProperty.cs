@@ -9,7 +9,7 @@ namespace DraveMex
 	[global::XmlManagedMsg.ProtoContract()]
 	[global::XmlManagedMsg.ProtoClass(2025769194)]
 	[System.Xml.Serialization.XmlRootAttribute("CVModels_S3EndpointProperty", Namespace="", IsNullable=false)]
-	public class S3EndpointProperty : global::XmlManagedMsg.ProcessingInfoBase
+	public class S3EndpointProperty : ProcessingInfoBase
 	{
 		private S3EndpointStatePoperty clientPropsField;
 		private bool clientPropsFieldSpecified = false;

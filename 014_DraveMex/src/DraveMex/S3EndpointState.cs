@@ -9,7 +9,7 @@ namespace DraveMex
 	[global::XmlManagedMsg.ProtoContract()]
 	[global::XmlManagedMsg.ProtoClass(2015279516)]
 	[System.Xml.Serialization.XmlRootAttribute("CVModels_S3EndpointState", Namespace="", IsNullable=false)]
-	public class S3EndpointState : global::XmlManagedMsg.ProcessingInfoBase
+	public class S3EndpointState : ProcessingInfoBase
 	{
 		private List<S3EndpointProperty> clientPropertiesField;
 		private bool clientPropertiesFieldSpecified = false;

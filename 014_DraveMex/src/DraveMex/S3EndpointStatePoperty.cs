@@ -10,7 +10,7 @@ namespace DraveMex
 	[global::XmlManagedMsg.ProtoContract()]
 	[global::XmlManagedMsg.ProtoClass(2021448839)]
 	[System.Xml.Serialization.XmlRootAttribute("CVModels_S3EndpointStatePoperty", Namespace="", IsNullable=false)]
-	public class S3EndpointStatePoperty : global::XmlManagedMsg.ProcessingInfoBase
+	public class S3EndpointStatePoperty : ProcessingInfoBase
 	{
 		private cvs3EndpointProp cvs3EndpointPropField;
 		private bool cvs3EndpointPropFieldSpecified = false;

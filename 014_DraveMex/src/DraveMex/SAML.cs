@@ -14,7 +14,7 @@ namespace DraveMex
 	[XmlManagedMsg.ProtoContract]
 	[System.SerializableAttribute()]
 	[System.Xml.Serialization.XmlRootAttribute("CVModels_SAML", Namespace="", IsNullable=false)]
-	public class SAML : DraveMex.ProcessingInfoBase
+	public class SAML : ProcessingInfoBase
 	{
 		private DraveMex.SAMLAssociations associationsField;
 		/// <summary>

@@ -19,7 +19,7 @@ namespace DraveMex
     [XmlManagedMsg.ProtoClass(2025489695)]
     [System.Xml.Serialization.XmlRootAttribute("CVModels_SAMLAssociations", Namespace="", IsNullable=false)]
     [System.SerializableAttribute()]
-    public class SAMLAssociations : DraveMex.ProcessingInfoBase
+    public class SAMLAssociations : ProcessingInfoBase
     {
         private System.Collections.Generic.List<IdName> userGroupsField;
 

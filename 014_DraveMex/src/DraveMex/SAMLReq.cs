@@ -19,7 +19,7 @@ namespace DraveMex {
             "/CVModels_SAMLReq/identityProviderMetaData/@certificateData",
             "/CVModels_SAMLReq/identityProviderMetaData/@SAMLProtocolVersion",
             "/CVModels_SAMLReq/identityProviderMetaData/@entityId"})]
-    public class SAMLReq : XmlManagedMsg.ProcessingInfoBase {
+    public class SAMLReq : ProcessingInfoBase {
         
         private SAMLAssociations associationsField;
         

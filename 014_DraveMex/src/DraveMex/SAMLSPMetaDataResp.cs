@@ -18,7 +18,7 @@ namespace DraveMex
     [XmlManagedMsg.ProtoClass(2024157289)]
     [System.Xml.Serialization.XmlRootAttribute("CVModels_SAMLSPMetaDataResp", Namespace="", IsNullable=false)]
     [System.SerializableAttribute()]
-    public class SAMLSPMetaDataResp : DraveMex.ProcessingInfoBase
+    public class SAMLSPMetaDataResp : ProcessingInfoBase
     {
         private string singleLogoutUrlField;
 

@@ -9,8 +9,8 @@ namespace DraveMex {
     /// Required properties under the XmlRoot element name.
     /// </summary>
     [System.SerializableAttribute()]
-    [XmlManagedMsg.ProtoContractAttribute()]
-    [XmlManagedMsg.ProtoClassAttribute(2017872995)]
+    [XmlManagedMsg.ProtoContract()]
+    [XmlManagedMsg.ProtoClass(2017872995)]
     [System.Xml.Serialization.XmlRootAttribute("TorlaTia_SalesforceCredentialContent", Namespace="", IsNullable=false)]
     [XmlManagedMsg.MandatoryFields(new string[] {
             "/TorlaTia_SalesforceCredentialContent/@consumerSecret",

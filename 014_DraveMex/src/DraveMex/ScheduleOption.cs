@@ -4,7 +4,6 @@ using System.Collections.Generic;
 
 using XmlManagedMsg;
 
-using CVCommMsg;
 using DraveMex;
 
 

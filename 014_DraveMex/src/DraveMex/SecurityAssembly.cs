@@ -28,7 +28,7 @@ namespace DraveMex
 [System.Xml.Serialization.XmlRootAttribute("CVModels_SecurityAssembly", Namespace="", IsNullable = false)]
 /// <summary>Security Assembly DVSA</summary>
 [XmlManagedMsg.ProtoContract()]
-public class SecurityAssembly:XmlManagedMsg.ProcessingInfoBase 
+public class SecurityAssembly:ProcessingInfoBase 
 {
 
     
@@ -563,7 +563,7 @@ public class SecurityAssembly:XmlManagedMsg.ProcessingInfoBase
 [XmlManagedMsg.ProtoClass(2014456964)]
 [System.Xml.Serialization.XmlRootAttribute("CVModels_SecurityAssemblies", Namespace="", IsNullable = false)]
 [XmlManagedMsg.ProtoContract()]
-public class SecurityAssemblies:XmlManagedMsg.ProcessingInfoBase 
+public class SecurityAssemblies:ProcessingInfoBase 
 {
 
     

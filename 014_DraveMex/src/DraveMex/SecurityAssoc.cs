@@ -4,7 +4,6 @@ namespace DraveMex
 	using System.Collections.Generic;
 	using System.Xml;
 	using System.Xml.Serialization;
-	using CvManagedLogger;
 	using XmlManagedMsg;
 	
 	

@@ -2,10 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using System.Web.Security;
-using XmlManaged.Encodings;
 using System.Xml;
-using CvManaged;
-using CvManagedLogger;
 
 namespace DraveMex
 {

@@ -1,11 +1,5 @@
 using System;
-using Cdo;
-using CvNcsVal;
 using System.Xml.Serialization; 
-using CVRoot;
-using CVModelsCore;
-using CVModelsCf;
-using XmlMsg;
 using XmlManagedMsg;
 using System.Collections.Generic;
 

@@ -5,7 +5,6 @@ using System.Xml.Schema;
 
 namespace DraveMex
 {
-    using BraveZa;	
     using System;
     
     

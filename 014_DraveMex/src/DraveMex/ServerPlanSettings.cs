@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Xml;
 using System.Xml.Schema;
 using XmlManagedMsg;           
-using LocaleModels;          
 namespace DraveMex
 {
     /// <summary>
@@ -16,7 +15,7 @@ namespace DraveMex
     [System.Xml.Serialization.XmlRootAttribute("CVModels_ServerPlanSettings", Namespace="", IsNullable=false)]
     [XmlManagedMsg.ProtoContract]
     [XmlManagedMsg.ProtoClass(2027545967)]
-    public class ServerPlanSettings : XmlManagedMsg.ProcessingInfoBase
+    public class ServerPlanSettings : ProcessingInfoBase
     {
         
         private bool enableAdvancedViewField;

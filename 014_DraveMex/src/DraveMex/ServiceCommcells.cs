@@ -2,7 +2,6 @@ using System;
 using System.Xml.Serialization;
 using System.Xml;
 using System.Collections.Generic;
-using CvManagedLogger;
 using XmlManagedMsg;
 
 namespace DraveMex {

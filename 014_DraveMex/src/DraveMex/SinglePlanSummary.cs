@@ -14,7 +14,7 @@ namespace DraveMex
 	[XmlManagedMsg.ProtoContract()]
 	[XmlManagedMsg.ProtoClass(2020207285)]
 	[System.Xml.Serialization.XmlRootAttribute("CVModels_SinglePlanSummary", Namespace = "", IsNullable = false)]
-	public class SinglePlanSummary : XmlManagedMsg.ProcessingInfoBase
+	public class SinglePlanSummary : ProcessingInfoBase
 	{
 		private DraveMex.PlanType planTypeField;
 		private DraveMex.ServerPlan serverPlanField;

@@ -6,9 +6,7 @@ namespace DraveMex {
 	using LocalMsgAttribute = XmlManagedMsg.LocaleMsgAttribute;
 	using ProtoContract = XmlManagedMsg.ProtoContract;
 	using ProtoClass = XmlManagedMsg.ProtoClass;
-	using ProtoInclude = XmlManagedMsg.ProtoInclude;
 	using ProtoMember = XmlManagedMsg.ProtoMember;
-	using ProcessingInstruction = XmlManagedMsg.ProcessingInstruction;
 	using PrimitiveType = XmlManagedMsg.PrimitiveType;
 	using AttributeEnum = XmlManagedMsg.AttributeEnum;
 	using Cdef = XmlManagedMsg.Cdef;

@@ -1,12 +1,9 @@
 using System;
 using System.Xml;
 using System.Xml.Serialization;
-using System.Xml.Xsd;
 using System.Web.Services;
 using System.Collections.Generic;
 using XmlManagedMsg;
-using CVElement;
-using CVDecimal;
 namespace DraveMex {
 /// <summary>
 /// Request listing the snapshot volumes and mount volume ids for a multi-node unmount or clone

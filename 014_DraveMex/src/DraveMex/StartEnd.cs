@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using CVManagedLogger;
 using System.Xml.Serialization;
 using XmlManagedMsg;
 using System.Xml;

@@ -12,7 +12,7 @@ namespace DraveMex
     [XmlManagedMsg.ProtoContract()] 
     [XmlManagedMsg.ProtoClass(2016590866L)]
     [System.Xml.Serialization.XmlRootAttribute("TorlaTia_Status", Namespace="", IsNullable=false)]
-    public class Status : XmlManagedMsg.ProcessingInfoBase
+    public class Status : ProcessingInfoBase
     {
         private string offlineReasonField;
         

@@ -10,7 +10,7 @@ namespace DraveMex {
     [System.Serializable()]
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(2028479931)]
-    public class StroagePoolList : DraveMex.ProcessingInfoBase {
+    public class StroagePoolList : ProcessingInfoBase {
         /// <summary>
         /// Each backing field is paired with a FieldSpecified flag declared at the bottom of the
         /// class. The flag, not the value, records whether the field was ever assigned.

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Xml;
-using CVLogger;
 using System.Xml.Serialization;
 using System.Xml.Schema;
 namespace DraveMex {

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using XmlManagedMsg;
-using CvManagedLogger;
 namespace DraveMex {
     /// <summary>
     /// Generic response message carrying error text and code, a list of credential ids, a nested

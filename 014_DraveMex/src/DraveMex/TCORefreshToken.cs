@@ -8,7 +8,7 @@ namespace DraveMex {
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(2028388286L)]
     [System.Xml.Serialization.XmlRootAttribute("TorlaTia_TCORefreshToken", Namespace="", IsNullable=false)]
-    public partial class TCORefreshToken : XmlManagedMsg.ProcessingInfoBase
+    public partial class TCORefreshToken : ProcessingInfoBase
     {
 
         /// <summary>
@@ -481,7 +481,7 @@ namespace DraveMex {
     [XmlManagedMsg.MandatoryFields(new string[] {
         "/TorlaTia_CyberResilienceCredentialOperation/@id",
         "/TorlaTia_CyberResilienceCredentialOperation/@operation"})]
-    public partial class CyberResilienceCredentialOperation : XmlManagedMsg.ProcessingInfoBase
+    public partial class CyberResilienceCredentialOperation : ProcessingInfoBase
     {
 
         // Request for an operation on a stored credential, naming the credential by id and the

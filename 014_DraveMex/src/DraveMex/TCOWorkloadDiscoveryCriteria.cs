@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using XmlManagedMsg;
-using CvManagedLogger;
 namespace DraveMex {
     /// <summary>
     /// Message model describing how workloads are selected for discovery. Each property is paired

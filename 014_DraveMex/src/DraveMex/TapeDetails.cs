@@ -16,7 +16,7 @@ namespace DraveMex
   [global::XmlManagedMsg.ProtoContract()]
   [global::XmlManagedMsg.ProtoClass(2025280160)]
   [System.Xml.Serialization.XmlRootAttribute("CVModels_TapeDetails", Namespace = "", IsNullable = false)]
-  public class TapeDetails : global::DraveMex.ProcessingInfoBase
+  public class TapeDetails : ProcessingInfoBase
   {
     private string serialNumberField;
     private bool barcodeReaderField;

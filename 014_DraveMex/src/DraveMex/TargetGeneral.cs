@@ -46,7 +46,7 @@ namespace DraveMex {
         private bool targetFieldSpecified = false;
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [ProtoMemberAttribute((long)9598784)]
+        [ProtoMember((long)9598784)]
         public UsersAndGroups security {
             get {
                 return this.securityField;
@@ -73,7 +73,7 @@ namespace DraveMex {
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [ProtoMemberAttribute((long)13372712)]
+        [ProtoMember((long)13372712)]
         public DeployCleanroomResources deployCleanroomResources {
             get {
                 return this.deployCleanroomResourcesField;
@@ -93,7 +93,7 @@ namespace DraveMex {
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [ProtoMemberAttribute((long)12595991)]
+        [ProtoMember((long)12595991)]
         public HypervisorEntity hypervisor {
             get {
                 return this.hypervisorField;
@@ -115,7 +115,7 @@ namespace DraveMex {
         [Text(text="Prefix or Suffix appended to create display name for destination instance")]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [LocaleMsg(messageId=39983616)]
-        [ProtoMemberAttribute((long)89738)]
+        [ProtoMember((long)89738)]
         public VMDisplayName entityDisplayName {
             get {
                 return this.entityDisplayNameField;
@@ -135,7 +135,7 @@ namespace DraveMex {
         }
 
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [ProtoMemberAttribute((long)15435142)]
+        [ProtoMember((long)15435142)]
         public AccessNodeEntity accessNode {
             get {
                 return this.accessNodeField;
@@ -155,7 +155,7 @@ namespace DraveMex {
         }
 
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [ProtoMemberAttribute((long)8286609)]
+        [ProtoMember((long)8286609)]
         public TargetEntity target {
             get {
                 return this.targetField;

@@ -7,7 +7,7 @@ namespace DraveMex {
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(2025848934L)]
     [System.Xml.Serialization.XmlRootAttribute("TorlaTia_TargetRecovery", Namespace="", IsNullable=false)]
-    public class TargetRecovery : DraveMex.ProcessingInfoBase {
+    public class TargetRecovery : ProcessingInfoBase {
         
         private GuidNameType resourceGroupField;
         

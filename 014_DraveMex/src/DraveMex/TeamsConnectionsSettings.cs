@@ -1,4 +1,3 @@
-using CvManagedLogger;
 using System;
 using System.Collections.Generic;
 using System.Xml;

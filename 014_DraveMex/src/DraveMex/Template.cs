@@ -16,7 +16,7 @@ namespace DraveMex {
         
         private string vmGUIDField;
         
-        private Template.OSType operatingSystemField;
+        private DraveMex.OSType operatingSystemField;
         
         private string operatingSystemDisplayNameField;
         
@@ -87,7 +87,7 @@ namespace DraveMex {
         [XmlManagedMsg.LocaleMsg(messageId=39981518L)]
         [XmlManagedMsg.ProtoMember(14515920L)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        public Template.OSType operatingSystem {
+        public DraveMex.OSType operatingSystem {
             get {
                 return this.operatingSystemField;
             }
@@ -198,10 +198,10 @@ namespace DraveMex {
                                 return;
                             }
                             else if (fieldId == 14515920) {
-                                // The value must be a boxed Template.OSType. A boxed int throws
+                                // The value must be a boxed DraveMex.OSType. A boxed int throws
                                 // InvalidCastException, and null throws NullReferenceException
                                 // when it is unboxed.
-                                this.operatingSystem = ((Template.OSType)(fieldValue));
+                                this.operatingSystem = ((DraveMex.OSType)(fieldValue));
                                 return;
                             }
                             break;
@@ -467,7 +467,7 @@ namespace DraveMex {
         
         private string provisioningTypeField;
         
-        private DiskConfiguration.SourceDiskType sourceHardDiskTypeField;
+        private DraveMex.SourceDiskType sourceHardDiskTypeField;
         
         private string nameField;
         
@@ -543,7 +543,7 @@ namespace DraveMex {
         [XmlManagedMsg.LocaleMsg(messageId=39981525L)]
         [XmlManagedMsg.ProtoMember(10186813L)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        public DiskConfiguration.SourceDiskType sourceHardDiskType {
+        public DraveMex.SourceDiskType sourceHardDiskType {
             get {
                 return this.sourceHardDiskTypeField;
             }
@@ -691,10 +691,10 @@ namespace DraveMex {
                             }
                             break;
                         case 3: if (fieldId == 10186813) {
-                                // The value must be a boxed DiskConfiguration.SourceDiskType. A
+                                // The value must be a boxed DraveMex.SourceDiskType. A
                                 // boxed int throws InvalidCastException, and null throws
                                 // NullReferenceException.
-                                this.sourceHardDiskType = ((DraveMex.DiskConfiguration.SourceDiskType)(fieldValue));
+                                this.sourceHardDiskType = ((DraveMex.SourceDiskType)(fieldValue));
                                 return;
                             }
                             break;

@@ -3,7 +3,6 @@ using System.Xml.Schema;
 using System.Xml.Serialization;
 using System.Xml;
 using XmlManagedMsg;
-using ManagedLogger;
 using System.Collections.Generic;
 namespace DraveMex
 {

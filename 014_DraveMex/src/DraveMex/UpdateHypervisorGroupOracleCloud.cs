@@ -5,7 +5,6 @@ using System.Xml.Serialization;
 using System.Collections.Generic;
 using System.Security.Cryptography;
 using XmlManagedMsg;
-using CVManagedLogger;
 namespace DraveMex
 {
     /// <summary>

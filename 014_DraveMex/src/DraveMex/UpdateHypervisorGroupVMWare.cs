@@ -93,7 +93,7 @@ namespace DraveMex {
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [XmlManagedMsg.Text(text="Vcenter hostname")]
-        [XmlManagedMsg.LocaleMsg(messageId=39980650ul)]
+        [XmlManagedMsg.LocaleMsg(messageId=39980650L)]
         [XmlManagedMsg.ProtoMember(15717822)]
       public string vcenterHostName {
             get {
@@ -139,7 +139,7 @@ namespace DraveMex {
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [XmlManagedMsg.Text(text="Vcenter password")]
-        [XmlManagedMsg.LocaleMsg(messageId=39980652ul)]
+        [XmlManagedMsg.LocaleMsg(messageId=39980652L)]
         [XmlManagedMsg.ProtoMember(9026203)]
       public string password {
             get {
@@ -283,7 +283,7 @@ namespace DraveMex {
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [XmlManagedMsg.Text(text="Vcenter username")]
-        [XmlManagedMsg.LocaleMsg(messageId=39980651ul)]
+        [XmlManagedMsg.LocaleMsg(messageId=39980651L)]
         [XmlManagedMsg.ProtoMember(1768694)]
       public string userName {
             get {
@@ -708,7 +708,7 @@ namespace DraveMex {
                             case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.LocaleMsgAttribute:
-                                return new XmlManagedMsg.LocaleMsgAttribute() {messageId = 39980650ul};
+                                return new XmlManagedMsg.LocaleMsgAttribute() {messageId = 39980650L};
                             case XmlManagedMsg.AttributeEnum.ProtoMember:
                                 return new XmlManagedMsg.ProtoMember(15717822);
                         }
@@ -732,7 +732,7 @@ namespace DraveMex {
                             case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.LocaleMsgAttribute:
-                                return new XmlManagedMsg.LocaleMsgAttribute() {messageId = 39980652ul};
+                                return new XmlManagedMsg.LocaleMsgAttribute() {messageId = 39980652L};
                             case XmlManagedMsg.AttributeEnum.ProtoMember:
                                 return new XmlManagedMsg.ProtoMember(9026203);
                         }
@@ -767,7 +767,7 @@ namespace DraveMex {
                             case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.LocaleMsgAttribute:
-                                return new XmlManagedMsg.LocaleMsgAttribute() {messageId = 39980651ul};
+                                return new XmlManagedMsg.LocaleMsgAttribute() {messageId = 39980651L};
                             case XmlManagedMsg.AttributeEnum.ProtoMember:
                                 return new XmlManagedMsg.ProtoMember(1768694);
                         }

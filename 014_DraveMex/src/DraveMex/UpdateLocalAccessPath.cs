@@ -11,7 +11,7 @@ namespace DraveMex
     [global::XmlManagedMsg.ProtoClass(((long)(2020864331)))]
     [global::XmlManagedMsg.MandatoryFields(new string[] {
             "/CVModels_UpdateLocalAccessPath/mediaAgents"})]
-    public class UpdateLocalAccessPath : global::DraveMex.ProcessingInfoBase
+    public class UpdateLocalAccessPath : ProcessingInfoBase
     {
         private IdName mediaAgentsField;
         private string pathField;

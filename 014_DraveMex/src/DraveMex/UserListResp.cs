@@ -11,7 +11,7 @@ namespace DraveMex
     [XmlManagedMsg.ProtoContract]
     [XmlManagedMsg.ProtoClass(2017045145L)]
     [System.Xml.Serialization.XmlRootAttribute("CVModels_UserListResp", Namespace="", IsNullable=false)]
-    public class UserListResp : DraveMex.ProcessingInfoBase
+    public class UserListResp : ProcessingInfoBase
     {
         /// <summary>
         /// The int field cannot tell an explicit 0 from "never assigned", so

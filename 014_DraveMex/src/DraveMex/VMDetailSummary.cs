@@ -12,7 +12,7 @@ namespace DraveMex {
     [System.SerializableAttribute()]
     [ProtoContract()]
     [ProtoClass(2018762910L)]
-    public class VMDetailSummary : DraveMex.ProcessingInfoBase {
+    public class VMDetailSummary : ProcessingInfoBase {
         
         /// <summary>
         /// Every field below follows one pattern. A backing field is paired with a Specified flag

@@ -15,7 +15,7 @@ namespace DraveMex
     [XmlManagedMsg.ProtoClass(2015940734L)]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("CVModels_VMGroupSummary", Namespace="", IsNullable=false)]
-    public class VMGroupSummary : DraveMex.ProcessingInfoBase
+    public class VMGroupSummary : ProcessingInfoBase
     {
         
         /// <summary>

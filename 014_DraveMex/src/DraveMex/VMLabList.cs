@@ -5,7 +5,6 @@ using System.Xml;
 using XmlManagedMsg;
 using System.Web;
 using System.Xml.Schema;
-using ManagedLogger;
 namespace DraveMex
 {
 	///<summary>

@@ -12,7 +12,7 @@ namespace DraveMex {
     [XmlManagedMsg.ProtoClass(2027956977)]
     [Serializable]
     [XmlRoot("CVModels_VMSla", Namespace="", IsNullable=false)]
-    public class VMSla : DraveMex.ProcessingInfoBase {
+    public class VMSla : ProcessingInfoBase {
         private string reasonField;
         private bool reasonFieldSpecified = false;
         private string slaMayMissReasonField;

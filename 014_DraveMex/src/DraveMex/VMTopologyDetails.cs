@@ -17,7 +17,7 @@ namespace DraveMex
     [ProtoContract()]
     [ProtoClass(2026833180L)]
 
-    public class VMTopologyDetails : XmlManagedMsg.ProcessingInfoBase
+    public class VMTopologyDetails : ProcessingInfoBase
     {
         
         private System.Collections.Generic.List<DraveMex.IdName> serverGroupsField;

@@ -10,8 +10,8 @@ namespace DraveMex {
     [Serializable()]
     [XmlManagedMsg.ProtoClass(2014124350)]
     [System.Xml.Serialization.XmlRootAttribute("TorlaTia_VendorCapabilities", Namespace = "", IsNullable = false)]
-    [XmlManagedMsg.ProtoContractAttribute]
-    public class VendorCapabilities : DraveMex.ProcessingInfoBase {
+    [XmlManagedMsg.ProtoContract]
+    public class VendorCapabilities : ProcessingInfoBase {
         
         /// <summary>
         /// A bool defaults to false, so these value fields alone cannot tell an explicit false from

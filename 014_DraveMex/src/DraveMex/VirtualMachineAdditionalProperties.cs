@@ -4,16 +4,9 @@ using System.Net.NetworkInformation;
 using System.IO.Pipes;
 using System.Xml.Serialization;
 using System.Xml;
-using CVActivityLogMain;
-using MsgTypes;
-using BackupMessages;
-using ConfigurationManagement;
 using DraveMex;
 using XmlManagedMsg;
-using CvRwUtils;
-using CvEnumsMsg;
 using System.Web;
-using CvManagedLogger;
 namespace DraveMex{ 
 [global::System.SerializableAttribute()]
 [global::XmlManagedMsg.ProtoContract()]

@@ -16,7 +16,7 @@ namespace DraveMex
     [ProtoContract()]
     [ProtoClass(2022793180L)]
 
-    public class VolumeConfiguration : XmlManagedMsg.ProcessingInfoBase
+    public class VolumeConfiguration : ProcessingInfoBase
     {
 
         /// <summary>

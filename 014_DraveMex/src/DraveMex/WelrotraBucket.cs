@@ -9,7 +9,7 @@ namespace DraveMex {
     [global::XmlManagedMsg.ProtoContract()]
     [global::XmlManagedMsg.ProtoClass(2021622355)]
     [global::System.Xml.Serialization.XmlRootAttribute("CVModels_WelrotraBucket", Namespace="", IsNullable=false)]
-    public class WelrotraBucket : global::DraveMex.ProcessingInfoBase {
+    public class WelrotraBucket : ProcessingInfoBase {
         /// <summary>
         /// Each value field has a matching "Specified" flag. The flag records that a caller
         /// assigned the field, which tells "never set" apart from a default value such as null or

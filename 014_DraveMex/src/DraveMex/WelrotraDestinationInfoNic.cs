@@ -9,7 +9,7 @@ namespace DraveMex {
     [global::XmlManagedMsg.ProtoContract()]
 [global::XmlManagedMsg.ProtoClass(2016514421L)]
 [System.Xml.Serialization.XmlRootAttribute("CVModels_WelrotraDestinationInfoNic", Namespace="", IsNullable=false)]
-public partial class WelrotraDestinationInfoNic : global::DraveMex.ProcessingInfoBase {
+public partial class WelrotraDestinationInfoNic : ProcessingInfoBase {
         /// <summary>
         /// Restore settings for one network card. Each of the four strings is paired with a flag
         /// recording whether it was ever assigned, so an unassigned field can be told apart from

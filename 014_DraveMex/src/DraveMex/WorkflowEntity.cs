@@ -2,7 +2,6 @@
   using System.Xml.Serialization;
   using System.Xml.Schema;
   using XmlManagedMsg;
-  using XmlManagedLogger;
   using System.Collections.Generic;
 
 	namespace DraveMex {

@@ -9,7 +9,7 @@ namespace DraveMex
     [ProtoContract()]
     [ProtoClass(2018952347L)]
     [XmlRootAttribute("CVModels_XenDestinationInfo", Namespace = "", IsNullable = false)]
-    public partial class XenDestinationInfo : global::XmlManagedMsg.ProcessingInfoBase
+    public partial class XenDestinationInfo : ProcessingInfoBase
     {
 
         private string namePrefixField;

@@ -9,7 +9,7 @@ namespace DraveMex
     [ProtoContract()]
     [ProtoClass(2020278854L)]
     [XmlRootAttribute("CVModels_XenVMInfo", Namespace = "", IsNullable = false)]
-    public partial class XenVMInfo : global::XmlManagedMsg.ProcessingInfoBase
+    public partial class XenVMInfo : ProcessingInfoBase
     {
 
         private string sourceVMGuidField;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Xml.Serialization;
 using System.Xml;
 using System.Xml.Schema;
-using CVMgLogging;
 
 using XmlManagedMsg;
 
@@ -11,14 +10,14 @@ namespace DraveMex
 {
 	# region LocationsDetails
 	/// <summary>
-	/// The class id 2023756068 appears in ProtoClassAttribute, getClassDef and getClassAttribute,
+	/// The class id 2023756068 appears in ProtoClass, getClassDef and getClassAttribute,
 	/// and all three must stay equal.
 	/// </summary>
 	[global::XmlManagedMsg.ProtoContract()]
-	[global::XmlManagedMsg.ProtoClassAttribute(2023756068)]
+	[global::XmlManagedMsg.ProtoClass(2023756068)]
 	[XmlRoot("CVModels_LocationsDetails", Namespace="", IsNullable=false)]
 	[Serializable()]
-	public class LocationsDetails : global::XmlManagedMsg.ProcessingInfoBase 
+	public class LocationsDetails : ProcessingInfoBase 
 	{
 		#region Class fields 
 		private string nameField;
@@ -79,7 +78,7 @@ namespace DraveMex
 		#region Public properties
 
 		[XmlManagedMsg.Text(text="name of the location")]
-		[System.Xml.Serialization.XmlAttributeAttribute(), XmlManagedMsg.ProtoMemberAttribute(3373707), LocaleMsgAttribute(messageId = (long)39979713)]
+		[System.Xml.Serialization.XmlAttributeAttribute(), XmlManagedMsg.ProtoMember(3373707), LocaleMsgAttribute(messageId = (long)39979713)]
 		public string name
 		{
 			get { return this.nameField; }
@@ -87,7 +86,7 @@ namespace DraveMex
 		}
 
 		[XmlManagedMsg.Text(text="id of the location")]
-		[System.Xml.Serialization.XmlAttributeAttribute(), XmlManagedMsg.ProtoMemberAttribute(3355), LocaleMsgAttribute(messageId = (long)39979712)]
+		[System.Xml.Serialization.XmlAttributeAttribute(), XmlManagedMsg.ProtoMember(3355), LocaleMsgAttribute(messageId = (long)39979712)]
 		public int id
 		{
 			get { return this.idField; }
@@ -95,7 +94,7 @@ namespace DraveMex
 		}
 
 		[XmlManagedMsg.Text(text="Tells if this is a transit location")]
-		[System.Xml.Serialization.XmlAttributeAttribute(), XmlManagedMsg.ProtoMemberAttribute(14105929), LocaleMsgAttribute(messageId = (long)39979714)]
+		[System.Xml.Serialization.XmlAttributeAttribute(), XmlManagedMsg.ProtoMember(14105929), LocaleMsgAttribute(messageId = (long)39979714)]
 		public bool isTransit
 		{
 			get { return this.isTransitField; }
@@ -117,7 +116,7 @@ namespace DraveMex
 
 		/// <summary>
 		/// Name, namespace and id must agree with the class declaration and with
-		/// ProtoClassAttribute.
+		/// ProtoClass.
 		/// </summary>
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
@@ -514,10 +513,10 @@ namespace DraveMex
 	/// same in all three places.
 	/// </summary>
 	[global::XmlManagedMsg.ProtoContract()]
-	[global::XmlManagedMsg.ProtoClassAttribute(2022202400)]
+	[global::XmlManagedMsg.ProtoClass(2022202400)]
 	[XmlRoot("CVModels_TapeMediaDetails", Namespace="", IsNullable=false)]
 	[Serializable()]
-	public class TapeMediaDetails : global::XmlManagedMsg.ProcessingInfoBase 
+	public class TapeMediaDetails : ProcessingInfoBase 
 	{
 		#region Class fields 
 		private int totalMediaField;
@@ -621,7 +620,7 @@ namespace DraveMex
 		#region Public properties
 
 		[XmlManagedMsg.Text(text="number of media.")]
-		[System.Xml.Serialization.XmlAttributeAttribute(), XmlManagedMsg.ProtoMemberAttribute(15732480), LocaleMsgAttribute(messageId = (long)39979715)]
+		[System.Xml.Serialization.XmlAttributeAttribute(), XmlManagedMsg.ProtoMember(15732480), LocaleMsgAttribute(messageId = (long)39979715)]
 		public int totalMedia
 		{
 			get { return this.totalMediaField; }
@@ -629,7 +628,7 @@ namespace DraveMex
 		}
 
 		[XmlManagedMsg.Text(text="number of cleaned media.")]
-		[System.Xml.Serialization.XmlAttributeAttribute(), XmlManagedMsg.ProtoMemberAttribute(9167467), LocaleMsgAttribute(messageId = (long)39979717)]
+		[System.Xml.Serialization.XmlAttributeAttribute(), XmlManagedMsg.ProtoMember(9167467), LocaleMsgAttribute(messageId = (long)39979717)]
 		public int cleaningMedia
 		{
 			get { return this.cleaningMediaField; }
@@ -637,7 +636,7 @@ namespace DraveMex
 		}
 
 		[XmlManagedMsg.Text(text="number of spare media.")]
-		[System.Xml.Serialization.XmlAttributeAttribute(), XmlManagedMsg.ProtoMemberAttribute(9222989), LocaleMsgAttribute(messageId = (long)39979716)]
+		[System.Xml.Serialization.XmlAttributeAttribute(), XmlManagedMsg.ProtoMember(9222989), LocaleMsgAttribute(messageId = (long)39979716)]
 		public int spareMedia
 		{
 			get { return this.spareMediaField; }
@@ -645,7 +644,7 @@ namespace DraveMex
 		}
 
 		[XmlManagedMsg.Text(text="number of aged media.")]
-		[System.Xml.Serialization.XmlAttributeAttribute(), XmlManagedMsg.ProtoMemberAttribute(7183263), LocaleMsgAttribute(messageId = (long)39979718)]
+		[System.Xml.Serialization.XmlAttributeAttribute(), XmlManagedMsg.ProtoMember(7183263), LocaleMsgAttribute(messageId = (long)39979718)]
 		public int agedMedia
 		{
 			get { return this.agedMediaField; }
@@ -653,7 +652,7 @@ namespace DraveMex
 		}
 
 		[XmlManagedMsg.Text(text="number of assigned media.")]
-		[System.Xml.Serialization.XmlAttributeAttribute(), XmlManagedMsg.ProtoMemberAttribute(8315574), LocaleMsgAttribute(messageId = (long)39979719)]
+		[System.Xml.Serialization.XmlAttributeAttribute(), XmlManagedMsg.ProtoMember(8315574), LocaleMsgAttribute(messageId = (long)39979719)]
 		public int assignedMedia
 		{
 			get { return this.assignedMediaField; }
@@ -663,7 +662,7 @@ namespace DraveMex
 		[XmlManagedMsg.Text(text="list of VaultTrackPolicies.")]
 		[XmlManagedMsg.List("CVModelsMsg.VaultTrackerPolicies")]
 		[System.Xml.Serialization.XmlElement("vaultTrackerPolicies", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-		[XmlManagedMsg.ProtoMemberAttribute(3051542), LocaleMsgAttribute(messageId = (long)39979720)]
+		[XmlManagedMsg.ProtoMember(3051542), LocaleMsgAttribute(messageId = (long)39979720)]
 		public System.Collections.Generic.List<VaultTrackerPolicies> vaultTrackerPolicies
 		{
 			get { return this.vaultTrackerPoliciesField; }

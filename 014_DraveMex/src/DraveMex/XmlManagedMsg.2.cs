@@ -1,6 +1,5 @@
 using XmlManagedMsg;
 using System;
-using CvManagedLogger;
 using System.Collections.Generic;
 using System.Xml.Schema;
 using System.Xml.Serialization;

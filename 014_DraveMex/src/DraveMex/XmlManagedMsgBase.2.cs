@@ -5,7 +5,6 @@ using System.Xml.Serialization;
 
 using System.Diagnostics.CodeAnalysis;
 
-using BraveZa;
 using XmlManagedMsg;
 namespace DraveMex {
     /// <summary>

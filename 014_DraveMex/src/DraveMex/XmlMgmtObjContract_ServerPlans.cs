@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.IO;
 using System.Xml;
 using System.Xml.Serialization;
-using CVXmlNamespace;
 using XmlManagedMsg;
 #pragma warning disable 0168
 
@@ -13,7 +12,7 @@ namespace DraveMex
 	[XmlManagedMsg.ProtoClass(2015575731)]
 	[Serializable]
 	[XmlManagedMsg.ProtoContract()]
-	public class IsoInfo : DraveMex.ProcessingInfoBase
+	public class IsoInfo : ProcessingInfoBase
 	{
 		
 		private string isoPathField;
@@ -314,7 +313,7 @@ namespace DraveMex
 	[XmlManagedMsg.ProtoClass(2016057292)]
 	[Serializable]
 	[XmlManagedMsg.ProtoContract()]
-	public class Zone : DraveMex.ProcessingInfoBase
+	public class Zone : ProcessingInfoBase
 	{
 		
 		private string primaryZoneNameField;
@@ -592,7 +591,7 @@ namespace DraveMex
 	[XmlManagedMsg.ProtoClass(2022771569)]
 	[Serializable]
 	[XmlManagedMsg.ProtoContract()]
-	public class LiveMountOptions : DraveMex.ProcessingInfoBase
+	public class LiveMountOptions : ProcessingInfoBase
 	{
 		
 		private bool isLiveMountEnabledField;

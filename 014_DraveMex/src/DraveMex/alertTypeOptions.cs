@@ -1,5 +1,4 @@
 namespace DraveMex {
-    using TorlaTiaEnum;
     using System.Xml.Serialization;
     using System.Xml.Schema;
     using System.Xml;

@@ -3,7 +3,6 @@ using System.Xml.Serialization;
 using System.Collections.Generic;
 using DraveMex;
 using System.Xml;
-using CvManagedLogger;
 using System.Xml.Schema;
 namespace DraveMex{
 #region CVModels_NetworkOptions

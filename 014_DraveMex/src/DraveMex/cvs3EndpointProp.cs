@@ -6,7 +6,7 @@ namespace DraveMex
 	[global::XmlManagedMsg.ProtoContract()]
 	[global::XmlManagedMsg.ProtoClass(2019384331)]
 	[System.Xml.Serialization.XmlRootAttribute("CVModels_cvs3EndpointProp", Namespace="", IsNullable=false)]
-	public class cvs3EndpointProp : global::XmlManagedMsg.ProcessingInfoBase
+	public class cvs3EndpointProp : ProcessingInfoBase
 	{
 		/// <summary>
 		/// Each value has a paired flag that tells an unset field from a real 0 or false. Only the

@@ -12,7 +12,7 @@ namespace DraveMex {
     [System.Serializable()]
     [ProtoContract()]
     [ProtoClass(2029949417L)]
-    public class externalUserGroup: DraveMex.ProcessingInfoBase {
+    public class externalUserGroup: ProcessingInfoBase {
         /// <summary>
         /// Each flag records whether its property setter has run, so an explicit zero or null can
         /// be told apart from a value that was never given. The flags start false and nothing in

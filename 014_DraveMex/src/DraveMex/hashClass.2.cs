@@ -4,10 +4,7 @@ using System.Collections.Generic;
 using System.Web;
 
 using XmlManagedMsg;
-using XmlManagedMsgBase;
-using EmptyMsg;
 using AnnotationMsg;
-using StatusMsg;
 
 
 

@@ -6,10 +6,8 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 
 
-using CommServeMsg;
 using XmlManagedMsg;
 using CommonMsg;
-using CvManagedLogger;
 
 namespace DraveMex
 {

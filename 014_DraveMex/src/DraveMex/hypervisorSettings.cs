@@ -2,7 +2,6 @@ using XmlManagedMsg;
 using System;
 using System.Xml.Serialization;
 using System.Collections.Generic;
-using CvManagedLogger;
 using System.Xml.Schema;
 using System.Web;
 namespace DraveMex{

@@ -13,7 +13,7 @@ namespace DraveMex {
     [XmlManagedMsg.ProtoClass(2022255608)]
     [Serializable]
     [XmlRoot("CVModels_lastBackup", Namespace="", IsNullable=false)]
-    public class lastBackup : DraveMex.ProcessingInfoBase {
+    public class lastBackup : ProcessingInfoBase {
         /// <summary>
         /// The field ids used throughout this class are the ProtoMember numbers on the properties.
         /// Changing one means changing it in every switch, in getNameToFieldId, getFieldDef,

@@ -14,6 +14,18 @@ namespace XmlManagedMsg
             _classId = classId;
             _isEnum = false;
         }
+        public Cdef(string className, string namespaceName, long classId)
+            : this(className, namespaceName, (int)classId)
+        {
+        }
+        public Cdef(string className, string namespaceName, ulong classId)
+            : this(className, namespaceName, (int)classId)
+        {
+        }
+        /// <summary>
+        /// Generated switches test a field id modulo this range, i.e. its last decimal digit.
+        /// </summary>
+        public const int fieldIdSuffixRange = 10;
 		public Cdef(string className, string namespaceName, int classId, bool isEnum)
 		{
 			_className = className;
@@ -35,6 +47,14 @@ namespace XmlManagedMsg
 		public bool IsEnum
 		{
 			get { return _isEnum; }
+		}
+		public string name
+		{
+			get { return _className; }
+		}
+		public long id
+		{
+			get { return _classId; }
 		}
 		public string ClassName
 		{
@@ -70,6 +90,40 @@ namespace XmlManagedMsg
         public Fdef(string name_)
         {
             _name = name_;
+        }
+
+        public Fdef(string name_, PrimitiveType type_, uint hashId_)
+            : this(name_, type_, hashId_, false, false)
+        {
+        }
+
+        public Fdef(string name_, PrimitiveType type_, long hashId_)
+            : this(name_, type_, (uint)hashId_, false, false)
+        {
+        }
+
+        public Fdef(string name_, PrimitiveType type_, uint hashId_, bool isList_)
+            : this(name_, type_, hashId_, isList_, false)
+        {
+        }
+
+        public Fdef(string name_, PrimitiveType type_, long hashId_, bool isList_)
+            : this(name_, type_, (uint)hashId_, isList_, false)
+        {
+        }
+
+        public Fdef(string name_, PrimitiveType type_, long hashId_, bool isList_, bool isEnum_)
+            : this(name_, type_, (uint)hashId_, isList_, isEnum_)
+        {
+        }
+
+        /// <summary>
+        /// A map key or value entry: it has no id of its own.
+        /// </summary>
+        public Fdef(string name_, PrimitiveType type_)
+        {
+            _name = name_;
+            _primitiveType = type_;
         }
 
         public Fdef(string name_, PrimitiveType type_, uint hashId_, bool isList_, bool isEnum_)
@@ -170,6 +224,29 @@ namespace XmlManagedMsg
             get { return _offset; }
             set { _offset = value; }
         }
+    }
+    /// <summary>
+    /// Generated switches test a field id modulo CLASS_COUNTER_DIGIT, i.e. its last decimal digit.
+    /// </summary>
+    public static class DefaultProperties
+    {
+        public const int CLASS_COUNTER_DIGIT = 10;
+    }
+    /// <summary>
+    /// Last decimal digit of a field id.
+    /// </summary>
+    public enum FieldTag
+    {
+        FID_MOD_0 = 0,
+        FID_MOD_1 = 1,
+        FID_MOD_2 = 2,
+        FID_MOD_3 = 3,
+        FID_MOD_4 = 4,
+        FID_MOD_5 = 5,
+        FID_MOD_6 = 6,
+        FID_MOD_7 = 7,
+        FID_MOD_8 = 8,
+        FID_MOD_9 = 9
     }
     public static class size_hash_id
     {

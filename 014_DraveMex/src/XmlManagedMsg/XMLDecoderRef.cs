@@ -1,9 +1,4 @@
 using AnnotationMsg;
-using AnnotationXMLEnumMsg;
-using CrestronTouchPointMessages;
-using GenericNotificationMsg;
-using I3ExtensionMessages;
-using PresentationMsg;
 using System;
 using System.Collections;
 using System.Collections.Generic;

@@ -1,10 +1,4 @@
 using AnnotationMsg;
-using AnnotationXMLEnumMsg;
-using CrestronTouchPointMessages;
-using CvManagedLogger;
-using GenericNotificationMsg;
-using I3ExtensionMessages;
-using PresentationMsg;
 using System;
 using System.IO;
 using System.Text;

@@ -5,7 +5,6 @@ using System.Xml;
 using System.Xml.Serialization;
 using System.IO;
 using System.Runtime.Serialization.Json;
-using CvManagedLogger;
 
 namespace XmlManagedMsg
 {

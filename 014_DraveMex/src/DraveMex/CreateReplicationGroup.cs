@@ -1,0 +1,28 @@
+using System;
+using System.Collections.Generic;
+using XmlManagedMsg;
+
+namespace DraveMex
+{
+    /// <summary>
+    /// Message registered in hashClass under class id 2019825487. No field of it is known in this
+    /// tree, so it carries only the fields of ProcessingInfoBase.
+    /// </summary>
+    [System.SerializableAttribute()]
+    [ProtoContract]
+    [ProtoClass(2019825487)]
+    [System.Xml.Serialization.XmlRootAttribute("CVModels_CreateReplicationGroup", Namespace = "", IsNullable = false)]
+    public class CreateReplicationGroup : ProcessingInfoBase
+    {
+        #region proto
+        public override Cdef getClassDef() { return new Cdef("CreateReplicationGroup", "CVModelsMsg", 2019825487); }
+
+        public override System.Attribute getClassAttribute(AttributeEnum attributeName) {switch (attributeName) {
+                case AttributeEnum.ProtoContract :return new ProtoContract();
+                case AttributeEnum.ProtoClass :return new ProtoClass(2019825487);
+                case AttributeEnum.SerializableAttribute : return new System.SerializableAttribute();
+                case AttributeEnum.XmlRootAttribute : return new System.Xml.Serialization.XmlRootAttribute("CVModels_CreateReplicationGroup")
+            {Namespace="", IsNullable=false};}return null;}
+        #endregion
+    }
+}

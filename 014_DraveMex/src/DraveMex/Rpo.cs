@@ -1,0 +1,28 @@
+using System;
+using System.Collections.Generic;
+using XmlManagedMsg;
+
+namespace DraveMex
+{
+    /// <summary>
+    /// Message registered in hashClass under class id 2013348305. No field of it is known in this
+    /// tree, so it carries only the fields of ProcessingInfoBase.
+    /// </summary>
+    [System.SerializableAttribute()]
+    [ProtoContract]
+    [ProtoClass(2013348305)]
+    [System.Xml.Serialization.XmlRootAttribute("CVModels_Rpo", Namespace = "", IsNullable = false)]
+    public class Rpo : ProcessingInfoBase
+    {
+        #region proto
+        public override Cdef getClassDef() { return new Cdef("Rpo", "CVModelsMsg", 2013348305); }
+
+        public override System.Attribute getClassAttribute(AttributeEnum attributeName) {switch (attributeName) {
+                case AttributeEnum.ProtoContract :return new ProtoContract();
+                case AttributeEnum.ProtoClass :return new ProtoClass(2013348305);
+                case AttributeEnum.SerializableAttribute : return new System.SerializableAttribute();
+                case AttributeEnum.XmlRootAttribute : return new System.Xml.Serialization.XmlRootAttribute("CVModels_Rpo")
+            {Namespace="", IsNullable=false};}return null;}
+        #endregion
+    }
+}

@@ -1,0 +1,28 @@
+using System;
+using System.Collections.Generic;
+using XmlManagedMsg;
+
+namespace DraveMex
+{
+    /// <summary>
+    /// Message registered in hashClass under class id 2014206064. No field of it is known in this
+    /// tree, so it carries only the fields of ProcessingInfoBase.
+    /// </summary>
+    [System.SerializableAttribute()]
+    [ProtoContract]
+    [ProtoClass(2014206064)]
+    [System.Xml.Serialization.XmlRootAttribute("CVModels_StorageCopy", Namespace = "", IsNullable = false)]
+    public class StorageCopy : ProcessingInfoBase
+    {
+        #region proto
+        public override Cdef getClassDef() { return new Cdef("StorageCopy", "CVModelsMsg", 2014206064); }
+
+        public override System.Attribute getClassAttribute(AttributeEnum attributeName) {switch (attributeName) {
+                case AttributeEnum.ProtoContract :return new ProtoContract();
+                case AttributeEnum.ProtoClass :return new ProtoClass(2014206064);
+                case AttributeEnum.SerializableAttribute : return new System.SerializableAttribute();
+                case AttributeEnum.XmlRootAttribute : return new System.Xml.Serialization.XmlRootAttribute("CVModels_StorageCopy")
+            {Namespace="", IsNullable=false};}return null;}
+        #endregion
+    }
+}
