@@ -623,11 +623,6 @@ namespace SolrIRPlugin
         /// </summary>
         public ulong JobId { get; set; }
 
-        /// <summary>
-        /// Is Solr Server set in Cloud mode
-        /// </summary>
-        public bool IsCloudMode { get { return isSolrCloudMode; } }
-
         #endregion
 
         #region Internal/Protected Methods

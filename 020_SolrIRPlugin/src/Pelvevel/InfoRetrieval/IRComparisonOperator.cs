@@ -1,0 +1,10 @@
+namespace Pelvevel.InfoRetrieval
+{
+    /// <summary>
+    /// Comparison of a facet bin against its value.
+    /// </summary>
+    public enum IRComparisonOperator
+    {
+        FTEquals
+    }
+}
