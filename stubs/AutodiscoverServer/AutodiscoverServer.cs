@@ -261,7 +261,7 @@ namespace AutodiscoverServer
             }
             else
             {
-                sb.Append("<Response><Error Time=\"" + DateTime.UtcNow.ToString("HH:mm:ss") + "\" Id=\"" + Port + "\"><ErrorCode>500</ErrorCode>");
+                sb.Append("<Response><Error><ErrorCode>500</ErrorCode>");
                 sb.Append("<Message>The e-mail address cannot be found.</Message><DebugData /></Error></Response>");
             }
             sb.Append("</Autodiscover>");
