@@ -321,7 +321,7 @@ namespace LibCvOneDrive
                     BatchResponse answer;
                     try
                     {
-                        answer = JsonConvert.DeserializeObject<BatchResponse>(
+                        answer = OneDriveClient.Deserialize<BatchResponse>(
                             onedrive.m_client.SendJsonAsync(HttpMethod.Post, "/$batch", batch).Result);
                     }
                     catch (Exception e)

@@ -278,12 +278,12 @@ namespace LibCvOneDrive
             var body = new JObject { ["name"] = name, ["folder"] = new JObject(), ["@microsoft.graph.conflictBehavior"] = "rename" };
             try
             {
-                return JsonConvert.DeserializeObject<FileOrFolder>(m_client.SendJsonAsync(HttpMethod.Post, url, body.ToString()).GetAwaiter().GetResult());
+                return OneDriveClient.Deserialize<FileOrFolder>(m_client.SendJsonAsync(HttpMethod.Post, url, body.ToString()).GetAwaiter().GetResult());
             }
             catch (HttpServerException e)
             {
                 JToken error = null;
-                try { error = JObject.Parse(e.ResponseBody)["error"]; } catch (JsonException) { }
+                try { error = OneDriveClient.Parse(e.ResponseBody)["error"]; } catch (JsonException) { }
                 errorInfo = new ErrorInfo { httpCode = e.GetHttpCode(), code = (string)error?["code"], message = (string)error?["message"] ?? e.Message };
                 Logger.logMsg("CreateFolder", Logger.ERROR, "User: {0}: {1}", CurrentEnterpriseUserId, e.Message);
                 return null;
@@ -297,7 +297,7 @@ namespace LibCvOneDrive
             using (var response = m_client.SendBytesAsync(HttpMethod.Put, ItemPath(CurrentEnterpriseUserId, parentId, name) + "/content", data, 0, data.Length,
                 h => h.ContentType = new MediaTypeHeaderValue("application/octet-stream"), true).GetAwaiter().GetResult())
             {
-                return JsonConvert.DeserializeObject<FileOrFolder>(response.Content.ReadAsStringAsync().GetAwaiter().GetResult());
+                return OneDriveClient.Deserialize<FileOrFolder>(response.Content.ReadAsStringAsync().GetAwaiter().GetResult());
             }
         }
 
@@ -326,7 +326,7 @@ namespace LibCvOneDrive
                     },
                 },
             };
-            ResumableUpload session = JsonConvert.DeserializeObject<ResumableUpload>(m_client.SendJsonAsync(HttpMethod.Post,
+            ResumableUpload session = OneDriveClient.Deserialize<ResumableUpload>(m_client.SendJsonAsync(HttpMethod.Post,
                 ItemPath(CurrentEnterpriseUserId, parentId, info.Name) + "/createUploadSession", body).GetAwaiter().GetResult());
 
             long total = info.Length, offset = 0;
@@ -347,15 +347,15 @@ namespace LibCvOneDrive
                         {
                             string text = response.Content.ReadAsStringAsync().GetAwaiter().GetResult();
                             if (response.StatusCode != HttpStatusCode.Accepted)
-                                return JsonConvert.DeserializeObject<FileOrFolder>(text);
-                            offset = NextExpectedStart(JsonConvert.DeserializeObject<ResumableUpload>(text));
+                                return OneDriveClient.Deserialize<FileOrFolder>(text);
+                            offset = NextExpectedStart(OneDriveClient.Deserialize<ResumableUpload>(text));
                         }
                     }
                     catch (Exception e) when (++failures < OneDriveClient.MaxRetry && !(e is HttpServerException hse && hse.GetHttpCode() < 500))
                     {
                         Logger.logMsg("ResumableUpload", 2, "User: {0}: fragment at {1} of [{2}] failed: {3}", CurrentEnterpriseUserId, from, info.Name, e.GetBaseException().Message);
                         using (var response = m_client.SendAsync(() => new HttpRequestMessage(HttpMethod.Get, session.uploadUrl), null, false).GetAwaiter().GetResult())
-                            offset = NextExpectedStart(JsonConvert.DeserializeObject<ResumableUpload>(response.Content.ReadAsStringAsync().GetAwaiter().GetResult()));
+                            offset = NextExpectedStart(OneDriveClient.Deserialize<ResumableUpload>(response.Content.ReadAsStringAsync().GetAwaiter().GetResult()));
                     }
                 }
             }

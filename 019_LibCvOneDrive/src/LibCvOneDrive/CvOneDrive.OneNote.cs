@@ -121,7 +121,7 @@ namespace LibCvOneDrive
             {
                 mOneNoteApiThrottleManager.IncreaseApiCallCount();
                 string answer = m_client.SendJsonAsync(HttpMethod.Post, url, new CreateOnenoteItemBody { displayName = name }).GetAwaiter().GetResult();
-                return (string)JObject.Parse(answer)["id"] ?? "";
+                return (string)OneDriveClient.Parse(answer)["id"] ?? "";
             }
             catch (Exception e)
             {
@@ -210,7 +210,7 @@ namespace LibCvOneDrive
                     Content = PageContent("Presentation", new StringContent(html, Encoding.UTF8, "text/html"), resources),
                 }).GetAwaiter().GetResult())
                 {
-                    string id = (string)JObject.Parse(response.Content.ReadAsStringAsync().GetAwaiter().GetResult())["id"];
+                    string id = (string)OneDriveClient.Parse(response.Content.ReadAsStringAsync().GetAwaiter().GetResult())["id"];
                     Logger.logMsg("CreatePage", 3, "User: {0}: page [{1}] created in section [{2}]", userId, id, sectionId);
                     return id;
                 }

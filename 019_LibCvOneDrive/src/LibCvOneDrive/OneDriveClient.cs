@@ -31,7 +31,19 @@ namespace LibCvOneDrive
         /// <summary>For server-given addresses (download and upload URLs) that must not get the token.</summary>
         private static readonly HttpClient s_plainClient = new HttpClient(new HttpClientHandler());
 
-        internal static readonly JsonSerializerSettings JsonSettings = new JsonSerializerSettings { NullValueHandling = NullValueHandling.Ignore };
+        internal static readonly JsonSerializerSettings JsonSettings = new JsonSerializerSettings { NullValueHandling = NullValueHandling.Ignore, DateParseHandling = DateParseHandling.None };
+
+        /// <summary>Reads Graph JSON keeping date strings as the service wrote them.</summary>
+        public static T Deserialize<T>(string json)
+        {
+            return JsonConvert.DeserializeObject<T>(json, JsonSettings);
+        }
+
+        public static JObject Parse(string json)
+        {
+            using (var reader = new JsonTextReader(new System.IO.StringReader(json)) { DateParseHandling = DateParseHandling.None })
+                return JObject.Load(reader);
+        }
 
         public OneDriveClient(CvOneDrive onedrive)
         {
@@ -97,7 +109,7 @@ namespace LibCvOneDrive
 
         public async Task<T> GetAsync<T>(string url, string accessToken = null)
         {
-            return JsonConvert.DeserializeObject<T>(await GetStringAsync(url, accessToken).ConfigureAwait(false));
+            return Deserialize<T>(await GetStringAsync(url, accessToken).ConfigureAwait(false));
         }
 
         /// <summary>Sends a JSON body (or none) and returns the answer's text.</summary>
@@ -143,7 +155,7 @@ namespace LibCvOneDrive
         {
             while (!string.IsNullOrEmpty(url))
             {
-                var page = JObject.Parse(await GetStringAsync(url, accessToken).ConfigureAwait(false));
+                var page = OneDriveClient.Parse(await GetStringAsync(url, accessToken).ConfigureAwait(false));
                 if (!onPage((page["value"] as JArray) ?? new JArray())) return;
                 url = (string)page["@odata.nextLink"];
             }
@@ -173,7 +185,7 @@ namespace LibCvOneDrive
                 string body = await response.Content.ReadAsStringAsync().ConfigureAwait(false);
                 if (!response.IsSuccessStatusCode)
                     throw new HttpServerException((int)response.StatusCode, "Sign-in failed: " + body, body);
-                return JObject.Parse(body);
+                return OneDriveClient.Parse(body);
             }
         }
     }
