@@ -5,7 +5,6 @@ using System.Xml.Serialization;
 using Cdata = System.Xml.XmlCDataSection;
 using XmlAttribute = System.Xml.Serialization.XmlAttributeAttribute;
 using SchemaForm = System.Xml.Schema.XmlSchemaForm;
-using Protokeys = XmlManagedMsg.ProtoKeyValuePair;
 namespace AppMsg
 {
 /// <summary>

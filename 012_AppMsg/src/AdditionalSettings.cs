@@ -10,8 +10,8 @@ namespace AppMsg {
     /// </summary>
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("App_AdditionalSettings", Namespace="", IsNullable=false)]
-    [XmlManagedMsg.ProtoContractAttribute()]
-    [XmlManagedMsg.ProtoClassAttribute(519486858)]
+    [XmlManagedMsg.ProtoContract()]
+    [XmlManagedMsg.ProtoClass(519486858)]
     public class AdditionalSettings : ProcessingInfoBase {
         private List<EnityRegKeyInfo> enityRegKeyInfoField;
         
@@ -28,7 +28,7 @@ namespace AppMsg {
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute("enityRegKeyInfo", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.ListAttribute("AppMsg.EnityRegKeyInfo")]
-        [XmlManagedMsg.ProtoMemberAttribute(15368638)]
+        [XmlManagedMsg.ProtoMember(15368638)]
         public List<EnityRegKeyInfo> enityRegKeyInfo {
             get {
                 return this.enityRegKeyInfoField;
@@ -51,7 +51,7 @@ namespace AppMsg {
         /// Written as an XML attribute. A null value produces no attribute in the output.
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(6440330)]
+        [XmlManagedMsg.ProtoMember(6440330)]
         public string keyName {
             get {
                 return this.keyNameField;
@@ -200,7 +200,7 @@ namespace AppMsg {
                             case AttributeEnum.XmlAttributeAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case AttributeEnum.ProtoMemberAttribute:
-                                return new XmlManagedMsg.ProtoMemberAttribute(6440330);
+                                return new XmlManagedMsg.ProtoMember(6440330);
                             default:
                                 return null;
                         }
@@ -214,7 +214,7 @@ namespace AppMsg {
                             case AttributeEnum.ListAttribute:
                                 return new XmlManagedMsg.ListAttribute("AppMsg.EnityRegKeyInfo");
                             case AttributeEnum.ProtoMemberAttribute:
-                                return new XmlManagedMsg.ProtoMemberAttribute(15368638);
+                                return new XmlManagedMsg.ProtoMember(15368638);
                             default:
                                 return null;
                         }
@@ -227,9 +227,9 @@ namespace AppMsg {
         public override System.Attribute getClassAttribute(AttributeEnum attributeName) {
             switch (attributeName) {
                 case AttributeEnum.ProtoContractAttribute:
-                    return new XmlManagedMsg.ProtoContractAttribute();
+                    return new XmlManagedMsg.ProtoContract();
                 case AttributeEnum.ProtoClassAttribute:
-                    return new XmlManagedMsg.ProtoClassAttribute(519486858);
+                    return new XmlManagedMsg.ProtoClass(519486858);
                 case AttributeEnum.SerializableAttribute:
                     return new System.SerializableAttribute();
                 case AttributeEnum.XmlRootAttribute:

@@ -8,7 +8,6 @@ using CvEntitiesMsg;
 using XmlManagedMsg;
 
 namespace AppMsg {
-    using SLAStatus = AppMsg.SLAStatus;
     /* BEGIN ADDITIONAL USING(S) */
     /* END ADDITIONAL USING(S) */
     ///<summary>

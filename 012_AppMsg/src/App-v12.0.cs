@@ -6,7 +6,6 @@ using System.Xml;
 using CvEntitiesMsg;
 using AppMsg;
 
-using XmlManagedMsg = XmlManagedMsg;
 
 namespace AppMsg {
 	#pragma warning disable 1591 

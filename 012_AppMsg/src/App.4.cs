@@ -329,7 +329,7 @@ namespace AppMsg
 
         private List<RunbookScript> customPostRecoveryVMScriptsField;
 
-        private List<DorreTo.CredentialEntity> guestCredentialsField;
+        private List<CvEntitiesMsg.CredentialEntity> guestCredentialsField;
 
         private bool threatScanEnabledField;
 
@@ -359,10 +359,10 @@ namespace AppMsg
         }
         
         [System.Xml.Serialization.XmlElementAttribute("guestCredentials", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ListAttribute("DorreTo.CredentialEntity")]
+        [XmlManagedMsg.ListAttribute("CvEntitiesMsg.CredentialEntity")]
         [ProtoMember(7734788)]
 
-        public List<DorreTo.CredentialEntity> guestCredentials {
+        public List<CvEntitiesMsg.CredentialEntity> guestCredentials {
             get {
                 return this.guestCredentialsField;
             }
@@ -469,7 +469,7 @@ namespace AppMsg
                         // The null handling matches customPostRecoveryVMScripts: an empty list is
                         // returned and the result is false.
                         if (this.guestCredentials==null){
-                            fieldValue=new List<DorreTo.CredentialEntity>();
+                            fieldValue=new List<CvEntitiesMsg.CredentialEntity>();
                             return false;
                         }else{
                             fieldValue=this.guestCredentials;
@@ -504,7 +504,7 @@ namespace AppMsg
                     break;
                 case 8:
                     if (fieldId==7734788){
-                        this.guestCredentials=(List<DorreTo.CredentialEntity>)fieldValue;
+                        this.guestCredentials=(List<CvEntitiesMsg.CredentialEntity>)fieldValue;
                         return;
                     }
                     break;
@@ -533,7 +533,7 @@ namespace AppMsg
                     if (fieldId==15393451) return new RunbookScript();
                     break;
                 case 8:
-                    if (fieldId==7734788) return new DorreTo.CredentialEntity();
+                    if (fieldId==7734788) return new CvEntitiesMsg.CredentialEntity();
                     break;
             }
             return null;
@@ -616,7 +616,7 @@ namespace AppMsg
                 case 8:
                     if (fieldId==7734788) switch (attributeName) {
                         case (AttributeEnum.XmlElement): return new XmlElementAttribute("guestCredentials"){ Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
-                        case (AttributeEnum.XmlList): return new XmlManagedMsg.ListAttribute("DorreTo.CredentialEntity");
+                        case (AttributeEnum.XmlList): return new XmlManagedMsg.ListAttribute("CvEntitiesMsg.CredentialEntity");
                         case (AttributeEnum.ProtoMember): return new ProtoMember(7734788);
                         default: return null;
                     }

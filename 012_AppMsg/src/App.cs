@@ -382,13 +382,13 @@ namespace AppMsg
 		bool stateFieldSpecified = false;
 		bool entityFieldSpecified = false;
 
-		private DorreTo.ClientGroupEntity clientGroupField;
+		private CvEntitiesMsg.ClientGroupEntity clientGroupField;
 		
 
 		[LocaleMsg(messageId=36308515L)]
 		[ProtoMember(5421428L)]
 		[System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-		public DorreTo.ClientGroupEntity clientGroup 
+		public CvEntitiesMsg.ClientGroupEntity clientGroup 
 		{
 			get { return clientGroupField; }
 			set 
@@ -403,14 +403,14 @@ namespace AppMsg
 			get  { return clientGroupFieldSpecified; }
 			set { }
 		}
-		private DorreTo.ClientEntity clientField;
+		private CvEntitiesMsg.ClientEntity clientField;
 		
 
 		[TextAttribute(text="Client")]
 		[LocaleMsg(messageId=36308514L)]
 		[ProtoMember(1242059L)]
 		[System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-		public DorreTo.ClientEntity client 
+		public CvEntitiesMsg.ClientEntity client 
 		{
 			get { return clientField; }
 			set 
@@ -447,7 +447,7 @@ namespace AppMsg
 			get  { return stateFieldSpecified; }
 			set { }
 		}
-		private DorreTo.GenericEntity entityField;
+		private CvEntitiesMsg.GenericEntity entityField;
 		
 
 		[TextAttribute(text="Entity")]
@@ -455,7 +455,7 @@ namespace AppMsg
 		[LocaleMsg(messageId=36308516L)]
 		[ProtoMember(10347491L)]
 		[System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-		public DorreTo.GenericEntity entity 
+		public CvEntitiesMsg.GenericEntity entity 
 		{
 			get { return entityField; }
 			set 
@@ -488,7 +488,7 @@ namespace AppMsg
 							// set to null, when isentitySet is true but this still returns false.
 							if (entity == null)
 							{
-								fieldValue = new DorreTo.GenericEntity();
+								fieldValue = new CvEntitiesMsg.GenericEntity();
 								return false;
 							}
 							 fieldValue = entity;
@@ -505,7 +505,7 @@ namespace AppMsg
 							// even when it was explicitly set to null.
 							if (clientGroup == null)
 							{
-								fieldValue = new DorreTo.ClientGroupEntity();
+								fieldValue = new CvEntitiesMsg.ClientGroupEntity();
 								return false;
 							}
 							 fieldValue = clientGroup;
@@ -520,7 +520,7 @@ namespace AppMsg
 						case 1242059:
 							if (client == null)
 							{
-								fieldValue = new DorreTo.ClientEntity();
+								fieldValue = new CvEntitiesMsg.ClientEntity();
 								return false;
 							}
 							 fieldValue = client;
@@ -549,7 +549,7 @@ namespace AppMsg
 						case 10347491:
 							// A reference cast accepts null, which stores null and marks entity as
 							// set. Any other type throws InvalidCastException.
-							entity = (DorreTo.GenericEntity) fieldValue;
+							entity = (CvEntitiesMsg.GenericEntity) fieldValue;
 						return;
 						default: 
 						break;
@@ -559,7 +559,7 @@ namespace AppMsg
 					switch(fieldId)
 					{
 						case 5421428:
-							clientGroup = (DorreTo.ClientGroupEntity) fieldValue;
+							clientGroup = (CvEntitiesMsg.ClientGroupEntity) fieldValue;
 						return;
 						default: 
 						break;
@@ -569,7 +569,7 @@ namespace AppMsg
 					switch(fieldId)
 					{
 						case 1242059:
-							client = (DorreTo.ClientEntity) fieldValue;
+							client = (CvEntitiesMsg.ClientEntity) fieldValue;
 						return;
 						case 9094289:
 							// The boxed value must be a RestrictionType or its underlying integral
@@ -817,7 +817,7 @@ namespace AppMsg
 		bool networkTypeFieldSpecified = false;
 		bool connectionTypeFieldSpecified = false;
 
-		private DorreTo.GenericEntity proxyEntityField;
+		private CvEntitiesMsg.GenericEntity proxyEntityField;
 		
 
 		[CustomComparerAttribute(functionName="GenericEntityComparer")]
@@ -825,7 +825,7 @@ namespace AppMsg
 		[LocaleMsg(messageId=36308539L)]
 		[ProtoMember(13668337L)]
 		[System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-		public DorreTo.GenericEntity proxyEntity 
+		public CvEntitiesMsg.GenericEntity proxyEntity 
 		{
 			get { return proxyEntityField; }
 			set 
@@ -922,7 +922,7 @@ namespace AppMsg
 							// when it was explicitly set to null.
 							if (proxyEntity == null)
 							{
-								fieldValue = new DorreTo.GenericEntity();
+								fieldValue = new CvEntitiesMsg.GenericEntity();
 								return false;
 							}
 							 fieldValue = proxyEntity;
@@ -968,7 +968,7 @@ namespace AppMsg
 						case 13668337:
 							// A null proxyEntity is stored and marks the field as set.
 							// getFieldValue still reports it as not set because the value is null.
-							proxyEntity = (DorreTo.GenericEntity) fieldValue;
+							proxyEntity = (CvEntitiesMsg.GenericEntity) fieldValue;
 						return;
 						default: 
 						break;

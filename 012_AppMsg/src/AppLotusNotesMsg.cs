@@ -50,7 +50,7 @@ namespace AppMsg {
         /// exactly; for example, 3277677 % 10 = 7. Ids not handled here go to ProcessingInfoBase.
         /// The return value is the Specified flag, not the field value.
         /// </summary>
-        public override bool getFieldValue(int fieldId, out object fieldValue) {
+        public override bool getFieldValue(int fieldId, ref object fieldValue) {
             switch ((fieldId % 10)) {
                 case 7:
                     // The digit only narrows the search. The full id must still match, because
@@ -61,7 +61,7 @@ namespace AppMsg {
                     }
                     break;
             }
-            return base.getFieldValue(fieldId, out fieldValue);
+            return base.getFieldValue(fieldId, ref fieldValue);
         }
         /// <summary>
         /// Assigns through the property, so the field is also marked as set. A value of the wrong
@@ -233,7 +233,7 @@ namespace AppMsg {
         /// 11971258 % 10 = 8 selects the bucket, and the exact id is then compared. When the field
         /// is unset, the initial USER_MAILBOXES is returned together with false.
         /// </summary>
-        public override bool getFieldValue(int fieldId, out object fieldValue) {
+        public override bool getFieldValue(int fieldId, ref object fieldValue) {
             switch ((fieldId % 10)) {
                 case 8:
                     if ((fieldId == 11971258)) {
@@ -242,7 +242,7 @@ namespace AppMsg {
                     }
                     break;
             }
-            return base.getFieldValue(fieldId, out fieldValue);
+            return base.getFieldValue(fieldId, ref fieldValue);
         }
         /// <summary>
         /// The cast throws if fieldValue is null or not an ExchangeOnePassBackupsetType, so no

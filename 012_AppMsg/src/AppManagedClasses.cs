@@ -13,8 +13,8 @@ namespace AppMsg{
     /// </summary>
     [global::System.SerializableAttribute()]
     [global::System.Xml.Serialization.XmlRootAttribute("App_GetUserProfilesRequest", Namespace = "", IsNullable = false)]
-    [global::XmlManagedMsg.ProtoClassAttribute(507341028)]
-    [global::XmlManagedMsg.ProtoContractAttribute()]
+    [global::XmlManagedMsg.ProtoClass(507341028)]
+    [global::XmlManagedMsg.ProtoContract()]
     public class GetUserProfilesRequest : ProcessingInfoBase {
 
         private CvEntitiesMsg.SubClientEntity entityField;
@@ -27,7 +27,7 @@ namespace AppMsg{
         /// </summary>
         [global::System.Xml.Serialization.XmlElementAttribute(Form=global::System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=36313882L)]
-        [global::XmlManagedMsg.ProtoMemberAttribute(10347491u)]
+        [global::XmlManagedMsg.ProtoMember(10347491u)]
         
         public CvEntitiesMsg.SubClientEntity entity {
             get {
@@ -241,8 +241,8 @@ namespace AppMsg{
 	/// </summary>
 	[global::System.SerializableAttribute()]
     [global::System.Xml.Serialization.XmlRootAttribute("App_GetUserProfilesResponse", Namespace = "", IsNullable = false)]
-    [global::XmlManagedMsg.ProtoClassAttribute(513239180)]
-    [global::XmlManagedMsg.ProtoContractAttribute()]
+    [global::XmlManagedMsg.ProtoClass(513239180)]
+    [global::XmlManagedMsg.ProtoContract()]
     public class GetUserProfilesResponse : ProcessingInfoBase {
 
         private System.Collections.Generic.List<string> userProfilesField;
@@ -253,7 +253,7 @@ namespace AppMsg{
         [global::System.Xml.Serialization.XmlElementAttribute("userProfiles", Form=global::System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [global::XmlManagedMsg.ListAttribute("String")]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=36313883L)]
-        [global::XmlManagedMsg.ProtoMemberAttribute(8192213u)]
+        [global::XmlManagedMsg.ProtoMember(8192213u)]
          
         
         
@@ -443,8 +443,8 @@ namespace AppMsg{
 	/// </summary>
 	[global::System.SerializableAttribute()]
     [global::System.Xml.Serialization.XmlRootAttribute("App_CustomProperties", Namespace = "", IsNullable = false)]
-    [global::XmlManagedMsg.ProtoClassAttribute(511401892)]
-    [global::XmlManagedMsg.ProtoContractAttribute()]
+    [global::XmlManagedMsg.ProtoClass(511401892)]
+    [global::XmlManagedMsg.ProtoContract()]
     public class CustomProperties : ProcessingInfoBase {
 
         private NameValueMaps customPropsField;
@@ -453,7 +453,7 @@ namespace AppMsg{
 
         [global::System.Xml.Serialization.XmlElementAttribute(Form=global::System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=36313884L)]
-        [global::XmlManagedMsg.ProtoMemberAttribute(3722367u)]
+        [global::XmlManagedMsg.ProtoMember(3722367u)]
         
         public NameValueMaps customProps {
             get {
@@ -632,8 +632,8 @@ namespace AppMsg{
 	/// </summary>
 	[global::System.SerializableAttribute()]
     [global::System.Xml.Serialization.XmlRootAttribute("App_GetCustomPropertyResp", Namespace = "", IsNullable = false)]
-    [global::XmlManagedMsg.ProtoClassAttribute(510962476)]
-    [global::XmlManagedMsg.ProtoContractAttribute()]
+    [global::XmlManagedMsg.ProtoClass(510962476)]
+    [global::XmlManagedMsg.ProtoContract()]
     public class GetCustomPropertyResp : ProcessingInfoBase {
 
         private GenericResp errorField;
@@ -646,7 +646,7 @@ namespace AppMsg{
 
         [global::System.Xml.Serialization.XmlElementAttribute(Form=global::System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=36313885L)]
-        [global::XmlManagedMsg.ProtoMemberAttribute(12898824u)]
+        [global::XmlManagedMsg.ProtoMember(12898824u)]
         
         public GenericResp error {
             get {
@@ -670,7 +670,7 @@ namespace AppMsg{
 		
         [global::System.Xml.Serialization.XmlElementAttribute(Form=global::System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=36313886L)]
-        [global::XmlManagedMsg.ProtoMemberAttribute(6277488u)]
+        [global::XmlManagedMsg.ProtoMember(6277488u)]
         
         public CustomProperties props {
             get {

@@ -234,11 +234,11 @@ namespace AppMsg
         /// Unlike the other fields, this is a nested message written as an XML element, not an
         /// attribute.
         /// </summary>
-        private DorreTo.SubClientEntity entityField;
+        private CvEntitiesMsg.SubClientEntity entityField;
 
         [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.ProtoMember(10347491)]
-        public DorreTo.SubClientEntity entity
+        public CvEntitiesMsg.SubClientEntity entity
         {
             get { return this.entityField; }
             set
@@ -312,7 +312,7 @@ namespace AppMsg
                         // it as unset.
                         if (this.entity == null)
                         {
-                            fieldValue = new DorreTo.SubClientEntity();
+                            fieldValue = new CvEntitiesMsg.SubClientEntity();
                             return false;
                         }
                         fieldValue = this.entity;
@@ -408,7 +408,7 @@ namespace AppMsg
                     }
                     else if (fieldId == 10347491)
                     {
-                        this.entity = (DorreTo.SubClientEntity)fieldValue;
+                        this.entity = (CvEntitiesMsg.SubClientEntity)fieldValue;
                         return;
                     }
                     break;

@@ -29,7 +29,7 @@ namespace AppMsg
         
         private int sessionidField;
         
-        private CvEntitiesMsg.LocaleEntity localeField;
+        private DorreTo.LocaleEntity localeField;
         
         private System.Collections.Generic.List<ExportFile> exportFilesField;
 
@@ -165,7 +165,7 @@ namespace AppMsg
         [XmlElement(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [LocaleMsg(messageId=36311612L)]
         [ProtoMember(9834074L)]
-        public CvEntitiesMsg.LocaleEntity locale
+        public DorreTo.LocaleEntity locale
         {
             get
             {
@@ -242,7 +242,7 @@ namespace AppMsg
                         // As with the list, a null locale is replaced by a new empty LocaleEntity
                         // and reported as unset, whatever the flag says.
                         if (this.locale == null) {
-                            fieldValue = new CvEntitiesMsg.LocaleEntity();
+                            fieldValue = new DorreTo.LocaleEntity();
                             return false;
                         }
                         fieldValue = this.locale;
@@ -319,7 +319,7 @@ namespace AppMsg
                 }
                 case 4: {
                     if (fieldId == 9834074) {
-                        this.locale = (CvEntitiesMsg.LocaleEntity)fieldValue;
+                        this.locale = (DorreTo.LocaleEntity)fieldValue;
                         return;
                     }
                     break;

@@ -505,7 +505,7 @@ public class CustomProviderTypeReq : ProcessingInfoBase
 {
 private AppMsg.ListOperationType attributeOperationTypeField;
 private AppMsg.CustomProviderType customProviderField;
-private AppMsg.CommonMsg.OperationType operationField;
+private CommonMsg.OperationType operationField;
 
 /// Operation Type applicable to address list change
 [XmlAttribute, ProtoMember(12480517)]
@@ -529,7 +529,7 @@ public bool iscustomProviderSet { get { return customProviderFieldSpecified; } s
 
 /// operation type for customer provider req
 [XmlAttribute, ProtoMember(1758567)]
-public AppMsg.CommonMsg.OperationType operation
+public CommonMsg.OperationType operation
 { get { return operationField; } set { operationField = value; operationFieldSpecified = true; } }
 
 /// <summary>
@@ -585,7 +585,7 @@ private bool operationFieldSpecified = false;
                     return;
                 }
                 if( fieldId == 1758567 ) {
-                    operation = (AppMsg.CommonMsg.OperationType)fieldValue;
+                    operation = (CommonMsg.OperationType)fieldValue;
                     return;
                 }
                 break;

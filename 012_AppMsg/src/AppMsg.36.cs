@@ -32,10 +32,10 @@ namespace AppMsg {
     private string nameField;
     private int idField;
     private bool areInfrastructureOptionsValidField;
-    private DorreTo.RegionEntity regionField;
+    private CvEntitiesMsg.RegionEntity regionField;
     private AppMsg.ConnectionDetails connectionDetailsField;
-    private DorreTo.ClientEntity accessNodeField;
-    private DorreTo.ClientGroupEntity accessNodeGroupField;
+    private CvEntitiesMsg.ClientEntity accessNodeField;
+    private CvEntitiesMsg.ClientGroupEntity accessNodeGroupField;
     [XmlAttribute()]
     [ProtoMember(11391903)]
     public AppMsg.DeploymentType deploymentType {
@@ -128,7 +128,7 @@ namespace AppMsg {
     }
     [XmlElement(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
     [ProtoMember(4728564)]
-    public DorreTo.RegionEntity region {
+    public CvEntitiesMsg.RegionEntity region {
       get {
         return this.regionField;
       }
@@ -162,7 +162,7 @@ namespace AppMsg {
     }
     [XmlElement(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
     [ProtoMember(15435142)]
-    public DorreTo.ClientEntity accessNode {
+    public CvEntitiesMsg.ClientEntity accessNode {
       get {
         return this.accessNodeField;
       }
@@ -179,7 +179,7 @@ namespace AppMsg {
     }
     [XmlElement(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
     [ProtoMember(4654233)]
-    public DorreTo.ClientGroupEntity accessNodeGroup {
+    public CvEntitiesMsg.ClientGroupEntity accessNodeGroup {
       get {
         return this.accessNodeGroupField;
       }
@@ -226,7 +226,7 @@ namespace AppMsg {
         case 2:
         if ((fieldId == 15435142)) {
           if ((this.accessNode == null)) {
-            fieldValue = new DorreTo.ClientEntity();
+            fieldValue = new CvEntitiesMsg.ClientEntity();
             return false;
           }
           else {
@@ -245,7 +245,7 @@ namespace AppMsg {
         }
         if ((fieldId == 4654233)) {
           if ((this.accessNodeGroup == null)) {
-            fieldValue = new DorreTo.ClientGroupEntity();
+            fieldValue = new CvEntitiesMsg.ClientGroupEntity();
             return false;
           }
           else {
@@ -257,7 +257,7 @@ namespace AppMsg {
         case 4:
         if ((fieldId == 4728564)) {
           if ((this.region == null)) {
-            fieldValue = new DorreTo.RegionEntity();
+            fieldValue = new CvEntitiesMsg.RegionEntity();
             return false;
           }
           else {
@@ -310,7 +310,7 @@ namespace AppMsg {
         break;
         case 2:
         if ((fieldId == 15435142)) {
-          this.accessNode = ((DorreTo.ClientEntity)(fieldValue));
+          this.accessNode = ((CvEntitiesMsg.ClientEntity)(fieldValue));
           return;
         }
         break;
@@ -322,13 +322,13 @@ namespace AppMsg {
           return;
         }
         if ((fieldId == 4654233)) {
-          this.accessNodeGroup = ((DorreTo.ClientGroupEntity)(fieldValue));
+          this.accessNodeGroup = ((CvEntitiesMsg.ClientGroupEntity)(fieldValue));
           return;
         }
         break;
         case 4:
         if ((fieldId == 4728564)) {
-          this.region = ((DorreTo.RegionEntity)(fieldValue));
+          this.region = ((CvEntitiesMsg.RegionEntity)(fieldValue));
           return;
         }
         break;

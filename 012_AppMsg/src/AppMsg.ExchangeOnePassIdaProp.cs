@@ -3,13 +3,6 @@ using System.Xml.Schema;
 using System.Xml.Serialization;
 using XmlManagedMsg;
 using System.Collections.Generic;
-using CCMIMemberOf = XmlManagedMsg.ProtoMember.MemberOf;
-using CCMIGetIndex = XmlManagedMsg.ProtoMember.GetIndex;
-using CCMIGetList = XmlManagedMsg.ProtoMember.GetList;
-using CCMIGetStruct = XmlManagedMsg.ProtoMember.GetStruct;
-using CCMSSetIndex = XmlManagedMsg.ProtoMember.SetIndex;
-using CCMSSetList = XmlManagedMsg.ProtoMember.SetList;
-using CCMSSetStruct = XmlManagedMsg.ProtoMember.SetStruct;
 
 namespace AppMsg
 {

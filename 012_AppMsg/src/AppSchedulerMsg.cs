@@ -281,13 +281,13 @@ namespace AppMsg
     [Serializable, ProtoContract, XmlRoot("App_UpdateEventsReq", Namespace="", IsNullable=false), ProtoClass(0x1e5a8ddcL)]
     public class UpdateEventsReq : ProcessingInfoBase
     {
-        private List<DorreTo.GenericEntity> entitiesField;
+        private List<CvEntitiesMsg.GenericEntity> entitiesField;
         private List<DeletedEvent> DeletedEventsField;
         private bool entitiesFieldSpecified = false;
         private bool DeletedEventsFieldSpecified = false;
 
-        [ListAttribute("DorreTo.GenericEntity"), ProtoMember((long) 0xb447c1L), LocaleMsg(messageId=0x22a259a), XmlElement("entities", Form=XmlSchemaForm.Unqualified)]
-        public List<DorreTo.GenericEntity> entities
+        [ListAttribute("CvEntitiesMsg.GenericEntity"), ProtoMember((long) 0xb447c1L), LocaleMsg(messageId=0x22a259a), XmlElement("entities", Form=XmlSchemaForm.Unqualified)]
+        public List<CvEntitiesMsg.GenericEntity> entities
         {
             get
             {
@@ -395,7 +395,7 @@ namespace AppMsg
                         // Same rule as DeletedEvents: a new empty list that is not kept.
                         if (null == entities)
                         {
-                            fieldValue = new List<DorreTo.GenericEntity>();
+                            fieldValue = new List<CvEntitiesMsg.GenericEntity>();
                             return false;
                         }
                         fieldValue = this.entities;
@@ -446,7 +446,7 @@ namespace AppMsg
                                 return new XmlElementAttribute { ElementName="entities", Form=XmlSchemaForm.Unqualified };
 
                             case AttributeEnum.AttributeList:
-                                return new ListAttribute("DorreTo.GenericEntity");
+                                return new ListAttribute("CvEntitiesMsg.GenericEntity");
 
                             case AttributeEnum.AttributeLocaleMsg:
                                 return new LocaleMsgAttribute { messageId = 0x22a259aL };
@@ -513,7 +513,7 @@ namespace AppMsg
                 case 9:
                     if (fieldId == 0xb447c1)
                     {
-                        return new DorreTo.GenericEntity();
+                        return new CvEntitiesMsg.GenericEntity();
                     }
                     return null;
             }
@@ -570,7 +570,7 @@ namespace AppMsg
                 case 9:
                     if (fieldId == 0xb447c1)
                     {
-                        this.entities = (List<DorreTo.GenericEntity>) fieldValue;
+                        this.entities = (List<CvEntitiesMsg.GenericEntity>) fieldValue;
                         return;
                     }
                     break;

@@ -24,7 +24,7 @@ namespace AppMsg {
         private string authCodeField;
         private bool authCodeFieldSpecified = false;
         
-        private CredentialEntity credentialEntityField;
+        private CvEntitiesMsg.CredentialEntity credentialEntityField;
         private bool credentialEntityFieldSpecified = false;
 
         [XmlAttribute()]
@@ -78,7 +78,7 @@ namespace AppMsg {
 
         [XmlElement(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [ProtoMember(16_177_946)]
-        public CredentialEntity credentialEntity {
+        public CvEntitiesMsg.CredentialEntity credentialEntity {
             get {
                 return this.credentialEntityField;
             }
@@ -117,7 +117,7 @@ namespace AppMsg {
                         // A null credentialEntity yields a new empty instance and false. Callers
                         // never get null for this field, though they can for the two strings.
                         if (this.credentialEntity == null) {
-                            fieldValue = new CredentialEntity();
+                            fieldValue = new CvEntitiesMsg.CredentialEntity();
                             return false;
                         }
                         else {
@@ -150,7 +150,7 @@ namespace AppMsg {
                     break;
                 case (16_177_946 % 10):
                     if (fieldId == 16_177_946) {
-                        this.credentialEntity = (CredentialEntity) fieldValue;
+                        this.credentialEntity = (CvEntitiesMsg.CredentialEntity) fieldValue;
                         return;
                     }
                     break;

@@ -39,7 +39,7 @@ namespace AppMsg {
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMemberAttribute(11474636)]
+        [XmlManagedMsg.ProtoMember(11474636)]
         public CvEntitiesMsg.StoragePolicyEntity defaultStoragePolicy {
             get {
                 return this.defaultStoragePolicyField;
@@ -64,7 +64,7 @@ namespace AppMsg {
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMemberAttribute(2005879)]
+        [XmlManagedMsg.ProtoMember(2005879)]
         public CvEntitiesMsg.WorkloadEntity workload {
             get {
                 return this.workloadField;
@@ -83,7 +83,7 @@ namespace AppMsg {
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMemberAttribute(10959997)]
+        [XmlManagedMsg.ProtoMember(10959997)]
         public CvEntitiesMsg.CompanyEntity company {
             get {
                 return this.companyField;
@@ -106,7 +106,7 @@ namespace AppMsg {
         /// getFieldAttribute must give the same answer for this id.
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(13177043)]
+        [XmlManagedMsg.ProtoMember(13177043)]
         public bool configureNewStoragePolicy {
             get {
                 return this.configureNewStoragePolicyField;
@@ -127,7 +127,7 @@ namespace AppMsg {
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMemberAttribute(4728564)]
+        [XmlManagedMsg.ProtoMember(4728564)]
         public CvEntitiesMsg.RegionEntity region {
             get {
                 return this.regionField;
@@ -146,7 +146,7 @@ namespace AppMsg {
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMemberAttribute(3443497)]
+        [XmlManagedMsg.ProtoMember(3443497)]
         public CvEntitiesMsg.PlanEntity plan {
             get {
                 return this.planField;

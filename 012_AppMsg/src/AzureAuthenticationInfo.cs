@@ -8,8 +8,8 @@ namespace AppMsg {
     /// getClassAttribute.
     /// </summary>
     [System.SerializableAttribute()]
-    [XmlManagedMsg.ProtoContractAttribute()]
-    [XmlManagedMsg.ProtoClassAttribute(518885397)]
+    [XmlManagedMsg.ProtoContract()]
+    [XmlManagedMsg.ProtoClass(518885397)]
     [System.Xml.Serialization.XmlRootAttribute("App_AzureAuthenticationInfo", Namespace="", IsNullable=false)]
     public class AzureAuthenticationInfo : ProcessingInfoBase {
         
@@ -31,7 +31,7 @@ namespace AppMsg {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(10316156)]
+        [XmlManagedMsg.ProtoMember(10316156)]
         public string authorizingUserName {
             get {
                 return this.authorizingUserNameField;
@@ -57,7 +57,7 @@ namespace AppMsg {
         /// <remarks/>
         [XmlManagedMsg.SensitiveAttribute()]
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(5696437)]
+        [XmlManagedMsg.ProtoMember(5696437)]
         public string authCode {
             get {
                 return this.authCodeField;
@@ -80,7 +80,7 @@ namespace AppMsg {
         /// <remarks/>
         [XmlManagedMsg.SensitiveAttribute()]
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(1302791)]
+        [XmlManagedMsg.ProtoMember(1302791)]
         public byte[] encodedAccessToken {
             get {
                 return this.encodedAccessTokenField;
@@ -243,7 +243,7 @@ namespace AppMsg {
                             case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.ProtoMemberAttribute:
-                                return new XmlManagedMsg.ProtoMemberAttribute(1302791);
+                                return new XmlManagedMsg.ProtoMember(1302791);
                             // An attribute the field does not carry returns null here; the base
                             // class is not asked.
                             default:
@@ -257,7 +257,7 @@ namespace AppMsg {
                             case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.ProtoMemberAttribute:
-                                return new XmlManagedMsg.ProtoMemberAttribute(10316156);
+                                return new XmlManagedMsg.ProtoMember(10316156);
                             default:
                                 return null;
                         }
@@ -271,7 +271,7 @@ namespace AppMsg {
                             case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.ProtoMemberAttribute:
-                                return new XmlManagedMsg.ProtoMemberAttribute(5696437);
+                                return new XmlManagedMsg.ProtoMember(5696437);
                             default:
                                 return null;
                         }
@@ -284,9 +284,9 @@ namespace AppMsg {
         public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
             switch (attributeName) {
                 case XmlManagedMsg.AttributeEnum.ProtoContractAttribute:
-                    return new XmlManagedMsg.ProtoContractAttribute();
+                    return new XmlManagedMsg.ProtoContract();
                 case XmlManagedMsg.AttributeEnum.ProtoClassAttribute:
-                    return new XmlManagedMsg.ProtoClassAttribute(518885397);
+                    return new XmlManagedMsg.ProtoClass(518885397);
                 case XmlManagedMsg.AttributeEnum.SerializableAttribute:
                     return new System.SerializableAttribute();
                 case XmlManagedMsg.AttributeEnum.RootAttribute:

@@ -6,8 +6,8 @@ namespace AppMsg {
     /// set flag each. The ProtoClass id 517084154 must match getClassDef and getClassAttribute.
     /// </summary>
     [System.SerializableAttribute()]
-    [XmlManagedMsg.ProtoContractAttribute()]
-    [XmlManagedMsg.ProtoClassAttribute(517084154)]
+    [XmlManagedMsg.ProtoContract()]
+    [XmlManagedMsg.ProtoClass(517084154)]
     [System.Xml.Serialization.XmlRootAttribute("App_AzureSubscriptionInfo", Namespace="", IsNullable=false)]
     public class AzureSubscriptionInfo : ProcessingInfoBase {
         
@@ -25,7 +25,7 @@ namespace AppMsg {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(2872941)]
+        [XmlManagedMsg.ProtoMember(2872941)]
         public string displayName {
             get {
                 return this.displayNameField;
@@ -50,7 +50,7 @@ namespace AppMsg {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(3355)]
+        [XmlManagedMsg.ProtoMember(3355)]
         public string id {
             get {
                 return this.idField;
@@ -186,7 +186,7 @@ namespace AppMsg {
                             case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.ProtoMemberAttribute:
-                                return new XmlManagedMsg.ProtoMemberAttribute(2872941);
+                                return new XmlManagedMsg.ProtoMember(2872941);
                             default:
                                 return null;
                         }
@@ -198,7 +198,7 @@ namespace AppMsg {
                             case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.ProtoMemberAttribute:
-                                return new XmlManagedMsg.ProtoMemberAttribute(3355);
+                                return new XmlManagedMsg.ProtoMember(3355);
                             default:
                                 return null;
                         }
@@ -211,9 +211,9 @@ namespace AppMsg {
         public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
             switch (attributeName) {
                 case XmlManagedMsg.AttributeEnum.ProtoContractAttribute:
-                    return new XmlManagedMsg.ProtoContractAttribute();
+                    return new XmlManagedMsg.ProtoContract();
                 case XmlManagedMsg.AttributeEnum.ProtoClassAttribute:
-                    return new XmlManagedMsg.ProtoClassAttribute(517084154);
+                    return new XmlManagedMsg.ProtoClass(517084154);
                 case XmlManagedMsg.AttributeEnum.SerializableAttribute:
                     return new System.SerializableAttribute();
                 case XmlManagedMsg.AttributeEnum.RootAttribute:

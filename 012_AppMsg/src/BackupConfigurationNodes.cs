@@ -23,7 +23,7 @@ namespace AppMsg {
   /// setter, so an unset field can be told apart from one set to its default value.
   /// </summary>
   private bool dataPathMAFieldSpecified = false;
-  private List<DorreTo.GenericEntity> backupDataAccessNodesField;
+  private List<CvEntitiesMsg.GenericEntity> backupDataAccessNodesField;
   private bool backupDataAccessNodesFieldSpecified = false;
   private int minVersionField;
   private bool minVersionFieldSpecified = false;
@@ -62,10 +62,10 @@ namespace AppMsg {
   }
   [TextAttribute(text="Generic Data Access Nodes for Backup")]
   [XmlElement("backupDataAccessNodes", Form=XmlSchemaForm.Unqualified)]
-  [ListAttribute("DorreTo.GenericEntity")]
+  [ListAttribute("CvEntitiesMsg.GenericEntity")]
   [LocaleMsgAttribute(messageId=36314220)]
   [ProtoMember(2104193)]
-  public List<DorreTo.GenericEntity> backupDataAccessNodes
+  public List<CvEntitiesMsg.GenericEntity> backupDataAccessNodes
   {
     get
     {
@@ -184,7 +184,7 @@ namespace AppMsg {
      // A null list yields a fresh empty list and false, so callers never get null back for this
      // field.
      if (backupDataAccessNodes == null) {
-      fieldValue = new List<DorreTo.GenericEntity>();
+      fieldValue = new List<CvEntitiesMsg.GenericEntity>();
       return(false);
      } else {
       fieldValue = backupDataAccessNodes;
@@ -243,7 +243,7 @@ namespace AppMsg {
    case 3:
     switch(fieldId) {
     case 2104193:
-     backupDataAccessNodes = (List<DorreTo.GenericEntity>)fieldValue;
+     backupDataAccessNodes = (List<CvEntitiesMsg.GenericEntity>)fieldValue;
      break;
     default:
      base.setFieldValue(fieldId, fieldValue);
@@ -303,7 +303,7 @@ namespace AppMsg {
    case 3:
     switch(fieldId) {
     case 2104193:
-     return new DorreTo.GenericEntity();
+     return new CvEntitiesMsg.GenericEntity();
     }
     break;
    }
@@ -427,7 +427,7 @@ namespace AppMsg {
               Form=XmlSchemaForm.Unqualified
       };
      case AttributeEnum.ListAttribute:
-      return new ListAttribute("DorreTo.GenericEntity");
+      return new ListAttribute("CvEntitiesMsg.GenericEntity");
      case AttributeEnum.LocaleMsgAttribute:
       return new LocaleMsgAttribute() {
               messageId=36314220

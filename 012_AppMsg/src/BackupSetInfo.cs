@@ -53,7 +53,7 @@ namespace AppMsg {
         
         private bool useContentFromPlanField;
         
-        private DorreTo.StoragePolicyEntity dataStoragePolicyField;
+        private CvEntitiesMsg.StoragePolicyEntity dataStoragePolicyField;
         
         private bool removePlanAssociationField;
         
@@ -67,9 +67,9 @@ namespace AppMsg {
         
         private FSBackupSetProps fsBackupSetField;
         
-        private DorreTo.CredentialEntity credentialEntityField;
+        private CvEntitiesMsg.CredentialEntity credentialEntityField;
         
-        private DorreTo.PlanEntity planEntityField;
+        private CvEntitiesMsg.PlanEntity planEntityField;
         
         private ulong lastBackupTimeField;
         
@@ -79,7 +79,7 @@ namespace AppMsg {
         
         private CommonBackupSetProps commonBackupSetField;
         
-        private DorreTo.BackupSetEntity backupSetEntityField;
+        private CvEntitiesMsg.BackupSetEntity backupSetEntityField;
         
         private System.Collections.Generic.List<SubClientInfo> subClientListField;
         
@@ -539,7 +539,7 @@ namespace AppMsg {
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.ProtoMember(1855491)]
         [XmlManagedMsg.LocaleMsg(messageId=36314261)]
-        public DorreTo.StoragePolicyEntity dataStoragePolicy {
+        public CvEntitiesMsg.StoragePolicyEntity dataStoragePolicy {
             get {
                 return this.dataStoragePolicyField;
             }
@@ -698,7 +698,7 @@ namespace AppMsg {
 
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.ProtoMember(16177946)]
-        public DorreTo.CredentialEntity credentialEntity {
+        public CvEntitiesMsg.CredentialEntity credentialEntity {
             get {
                 return this.credentialEntityField;
             }
@@ -720,7 +720,7 @@ namespace AppMsg {
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.ProtoMember(4364396)]
         [XmlManagedMsg.LocaleMsg(messageId=36314265)]
-        public DorreTo.PlanEntity planEntity {
+        public CvEntitiesMsg.PlanEntity planEntity {
             get {
                 return this.planEntityField;
             }
@@ -832,7 +832,7 @@ namespace AppMsg {
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.ProtoMember(16203587)]
         [XmlManagedMsg.LocaleMsg(messageId=36307026)]
-        public DorreTo.BackupSetEntity backupSetEntity {
+        public CvEntitiesMsg.BackupSetEntity backupSetEntity {
             get {
                 return this.backupSetEntityField;
             }
@@ -1114,7 +1114,7 @@ namespace AppMsg {
                     }
                     if ((fieldId == 1855491)) {
                         if ((this.dataStoragePolicy == null)) {
-                            fieldValue = new DorreTo.StoragePolicyEntity();
+                            fieldValue = new CvEntitiesMsg.StoragePolicyEntity();
                             return false;
                         }
                         fieldValue = this.dataStoragePolicy;
@@ -1263,7 +1263,7 @@ namespace AppMsg {
                     }
                     if ((fieldId == 16177946)) {
                         if ((this.credentialEntity == null)) {
-                            fieldValue = new DorreTo.CredentialEntity();
+                            fieldValue = new CvEntitiesMsg.CredentialEntity();
                             return false;
                         }
                         fieldValue = this.credentialEntity;
@@ -1271,7 +1271,7 @@ namespace AppMsg {
                     }
                     if ((fieldId == 4364396)) {
                         if ((this.planEntity == null)) {
-                            fieldValue = new DorreTo.PlanEntity();
+                            fieldValue = new CvEntitiesMsg.PlanEntity();
                             return false;
                         }
                         fieldValue = this.planEntity;
@@ -1302,7 +1302,7 @@ namespace AppMsg {
                     }
                     if ((fieldId == 16203587)) {
                         if ((this.backupSetEntity == null)) {
-                            fieldValue = new DorreTo.BackupSetEntity();
+                            fieldValue = new CvEntitiesMsg.BackupSetEntity();
                             return false;
                         }
                         fieldValue = this.backupSetEntity;
@@ -1425,7 +1425,7 @@ namespace AppMsg {
                         return;
                     }
                     if ((fieldId == 1855491)) {
-                        this.dataStoragePolicy = ((DorreTo.StoragePolicyEntity)(fieldValue));
+                        this.dataStoragePolicy = ((CvEntitiesMsg.StoragePolicyEntity)(fieldValue));
                         return;
                     }
                     break;
@@ -1523,11 +1523,11 @@ namespace AppMsg {
                         return;
                     }
                     if ((fieldId == 16177946)) {
-                        this.credentialEntity = ((DorreTo.CredentialEntity)(fieldValue));
+                        this.credentialEntity = ((CvEntitiesMsg.CredentialEntity)(fieldValue));
                         return;
                     }
                     if ((fieldId == 4364396)) {
-                        this.planEntity = ((DorreTo.PlanEntity)(fieldValue));
+                        this.planEntity = ((CvEntitiesMsg.PlanEntity)(fieldValue));
                         return;
                     }
                     if ((fieldId == 12596276)) {
@@ -1552,7 +1552,7 @@ namespace AppMsg {
                         return;
                     }
                     if ((fieldId == 16203587)) {
-                        this.backupSetEntity = ((DorreTo.BackupSetEntity)(fieldValue));
+                        this.backupSetEntity = ((CvEntitiesMsg.BackupSetEntity)(fieldValue));
                         return;
                     }
                     break;

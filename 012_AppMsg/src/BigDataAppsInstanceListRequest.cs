@@ -52,7 +52,7 @@ namespace AppMsg
             return cdefV;
         }
         
-        public override bool getFieldValue(int fieldId, [System.Runtime.InteropServices.OutAttribute()] out object fieldValue) {
+        public override bool getFieldValue(int fieldId, ref object fieldValue) {
             // Lookups dispatch first on the last digit of the id, then on the full id. 16091220
             // ends in 0, so it sits under case 0. A new field must go under the case for its own
             // last digit, or it falls through to the base class.
@@ -67,10 +67,10 @@ namespace AppMsg
                             // default, but false tells the caller to treat the filter as absent.
                             return clusterTypeFieldSpecified;
                         default:
-                            return base.getFieldValue(fieldId, out fieldValue);
+                            return base.getFieldValue(fieldId, ref fieldValue);
                     }
                 default:
-                    return base.getFieldValue(fieldId, out fieldValue);
+                    return base.getFieldValue(fieldId, ref fieldValue);
             }
         }
         

@@ -1,6 +1,5 @@
 namespace AppMsg
 {
-    using CvEntitiesMsg = CvEntities.Messages;
     
     
     /// <summary>

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 using XmlManagedMsg;
-using ProtoEnum = XmlManagedMsg.ProtoEnum;
 namespace AppMsg
 {
     // classID = 510488317

@@ -4,7 +4,6 @@ using System.Xml;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 using XmlManagedMsg;
-using ProtoEnum = XmlManagedMsg.ProtoEnum;
 using CvEntitiesMsg;
 namespace AppMsg
 {

@@ -21,7 +21,7 @@ namespace AppMsg {
             /// As in the other message classes, each property keeps a "Specified" flag, so a value
             /// left at its default can be told apart from one never set.
             /// </summary>
-            private DorreTo.GenericEntity proxyEntityField;
+            private CvEntitiesMsg.GenericEntity proxyEntityField;
             
             private bool externalGrpManualConfigField;
             
@@ -39,7 +39,7 @@ namespace AppMsg {
             [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
             [XmlManagedMsg.LocaleMsgAttribute(messageId=36317583)]
             [XmlManagedMsg.ProtoMember(13668337)]
-            public DorreTo.GenericEntity proxyEntity {
+            public CvEntitiesMsg.GenericEntity proxyEntity {
                 get {
                     return this.proxyEntityField;
                 }
@@ -180,7 +180,7 @@ namespace AppMsg {
         			if(fieldId == 13668337) {
         				// A null entity yields a new empty GenericEntity and false, so callers
         				// never receive null for this field.
-        				if(this.proxyEntity == null) { fieldValue = new DorreTo.GenericEntity(); return false; }
+        				if(this.proxyEntity == null) { fieldValue = new CvEntitiesMsg.GenericEntity(); return false; }
         fieldValue = this.proxyEntity;
         		return proxyEntityFieldSpecified;
         			}
@@ -226,7 +226,7 @@ namespace AppMsg {
         			break;
         		case 7:
         			if(fieldId == 13668337) {
-        this.proxyEntity = (DorreTo.GenericEntity)fieldValue;
+        this.proxyEntity = (CvEntitiesMsg.GenericEntity)fieldValue;
         				return; }
         			break;
         		case 8:

@@ -1,8 +1,8 @@
 namespace AppMsg {
 
     /// <remarks/>
-    [XmlManagedMsg.ProtoContractAttribute()]
-    [XmlManagedMsg.ProtoClassAttribute((long)512373801UL)]
+    [XmlManagedMsg.ProtoContract()]
+    [XmlManagedMsg.ProtoClass((long)512373801UL)]
     [System.Xml.Serialization.XmlRootAttribute("App_PostgresRestoreOptions", Namespace="", IsNullable=false)]
     [System.Serializable()]
     public class PostgresRestoreOptions : ProcessingInfoBase {
@@ -32,7 +32,7 @@ namespace AppMsg {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMemberAttribute((long)10469229UL)]
+        [XmlManagedMsg.ProtoMember((long)10469229UL)]
         public StageFreeRestoreEntity restoreObject {
             get {
                 return this.restoreObjectField;
@@ -62,7 +62,7 @@ namespace AppMsg {
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMemberAttribute((long)13974550UL)]
+        [XmlManagedMsg.ProtoMember((long)13974550UL)]
         public CvEntitiesMsg.CVDate restoreToTime {
             get {
                 return this.restoreToTimeField;
@@ -87,7 +87,7 @@ namespace AppMsg {
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("restoreTables", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.ListAttribute("String")]
-        [XmlManagedMsg.ProtoMemberAttribute((long)1464979UL)]
+        [XmlManagedMsg.ProtoMember((long)1464979UL)]
         public System.Collections.Generic.List<string> restoreTables {
             get {
                 return this.restoreTablesField;
@@ -111,7 +111,7 @@ namespace AppMsg {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute((long)13839108UL)]
+        [XmlManagedMsg.ProtoMember((long)13839108UL)]
         public bool imported {
             get {
                 return this.importedField;
@@ -362,7 +362,7 @@ namespace AppMsg {
                                         Form = System.Xml.Schema.XmlSchemaForm.Unqualified,
                                     };
                                 case (XmlManagedMsg.AttributeEnum) 13:
-                                    return new XmlManagedMsg.ProtoMemberAttribute((long)13974550UL);
+                                    return new XmlManagedMsg.ProtoMember((long)13974550UL);
                                 default:
                                     return null;
                                 }
@@ -377,7 +377,7 @@ namespace AppMsg {
                                 case (XmlManagedMsg.AttributeEnum) 36:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
                                 case (XmlManagedMsg.AttributeEnum) 13:
-                                    return new XmlManagedMsg.ProtoMemberAttribute((long)13839108UL);
+                                    return new XmlManagedMsg.ProtoMember((long)13839108UL);
                                 default:
                                     return null;
                                 }
@@ -394,7 +394,7 @@ namespace AppMsg {
                                         Form = System.Xml.Schema.XmlSchemaForm.Unqualified,
                                     };
                                 case (XmlManagedMsg.AttributeEnum) 13:
-                                    return new XmlManagedMsg.ProtoMemberAttribute((long)10469229UL);
+                                    return new XmlManagedMsg.ProtoMember((long)10469229UL);
                                 default:
                                     return null;
                                 }
@@ -407,7 +407,7 @@ namespace AppMsg {
                                 case (XmlManagedMsg.AttributeEnum) 25:
                                     return new XmlManagedMsg.ListAttribute("String");
                                 case (XmlManagedMsg.AttributeEnum) 13:
-                                    return new XmlManagedMsg.ProtoMemberAttribute((long)1464979UL);
+                                    return new XmlManagedMsg.ProtoMember((long)1464979UL);
                                 default:
                                     return null;
                                 }
@@ -424,9 +424,9 @@ namespace AppMsg {
             // consulting the base class. They must match the attributes on the class declaration.
             switch (attributeName) {
                 case (XmlManagedMsg.AttributeEnum) 15:
-                    return new XmlManagedMsg.ProtoContractAttribute();
+                    return new XmlManagedMsg.ProtoContract();
                 case (XmlManagedMsg.AttributeEnum) 14:
-                    return new XmlManagedMsg.ProtoClassAttribute((long)512373801UL);
+                    return new XmlManagedMsg.ProtoClass((long)512373801UL);
                 case (XmlManagedMsg.AttributeEnum) 34:
                     return new System.SerializableAttribute();
                 case (XmlManagedMsg.AttributeEnum) 35:
@@ -440,8 +440,8 @@ namespace AppMsg {
     }
 
     /// <remarks/>
-    [XmlManagedMsg.ProtoContractAttribute()]
-    [XmlManagedMsg.ProtoClassAttribute((long)505359410UL)]
+    [XmlManagedMsg.ProtoContract()]
+    [XmlManagedMsg.ProtoClass((long)505359410UL)]
     [System.Xml.Serialization.XmlRootAttribute("App_GpfsFileSetConfig", Namespace="", IsNullable=false)]
     [System.Serializable()]
     public class GpfsFileSetConfig : ProcessingInfoBase {
@@ -463,7 +463,7 @@ namespace AppMsg {
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=36315748L)]
-        [XmlManagedMsg.ProtoMemberAttribute((long)3433509UL)]
+        [XmlManagedMsg.ProtoMember((long)3433509UL)]
         public string path {
             get {
                 return this.pathField;
@@ -488,7 +488,7 @@ namespace AppMsg {
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=36315747L)]
-        [XmlManagedMsg.ProtoMemberAttribute((long)3373707UL)]
+        [XmlManagedMsg.ProtoMember((long)3373707UL)]
         public string name {
             get {
                 return this.nameField;
@@ -647,7 +647,7 @@ namespace AppMsg {
                                         messageId = 36315747L,
                                     };
                                 case (XmlManagedMsg.AttributeEnum) 13:
-                                    return new XmlManagedMsg.ProtoMemberAttribute((long)3373707UL);
+                                    return new XmlManagedMsg.ProtoMember((long)3373707UL);
                                 default:
                                     return null;
                                 }
@@ -666,7 +666,7 @@ namespace AppMsg {
                                         messageId = 36315748L,
                                     };
                                 case (XmlManagedMsg.AttributeEnum) 13:
-                                    return new XmlManagedMsg.ProtoMemberAttribute((long)3433509UL);
+                                    return new XmlManagedMsg.ProtoMember((long)3433509UL);
                                 default:
                                     return null;
                                 }
@@ -681,9 +681,9 @@ namespace AppMsg {
         public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
             switch (attributeName) {
                 case (XmlManagedMsg.AttributeEnum) 15:
-                    return new XmlManagedMsg.ProtoContractAttribute();
+                    return new XmlManagedMsg.ProtoContract();
                 case (XmlManagedMsg.AttributeEnum) 14:
-                    return new XmlManagedMsg.ProtoClassAttribute((long)505359410UL);
+                    return new XmlManagedMsg.ProtoClass((long)505359410UL);
                 case (XmlManagedMsg.AttributeEnum) 34:
                     return new System.SerializableAttribute();
                 case (XmlManagedMsg.AttributeEnum) 35:
@@ -697,8 +697,8 @@ namespace AppMsg {
     }
 
     /// <remarks/>
-    [XmlManagedMsg.ProtoContractAttribute()]
-    [XmlManagedMsg.ProtoClassAttribute((long)512616432UL)]
+    [XmlManagedMsg.ProtoContract()]
+    [XmlManagedMsg.ProtoClass((long)512616432UL)]
     [System.Xml.Serialization.XmlRootAttribute("App_GpfsFileSetConfigList", Namespace="", IsNullable=false)]
     [System.Serializable()]
     public class GpfsFileSetConfigList : ProcessingInfoBase {
@@ -722,7 +722,7 @@ namespace AppMsg {
         [System.Xml.Serialization.XmlElementAttribute("fileSetList", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.ListAttribute("AppMsg.GpfsFileSetConfig")]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=36315749L)]
-        [XmlManagedMsg.ProtoMemberAttribute((long)7970564UL)]
+        [XmlManagedMsg.ProtoMember((long)7970564UL)]
         public System.Collections.Generic.List<GpfsFileSetConfig> fileSetList {
             get {
                 return this.fileSetListField;
@@ -869,7 +869,7 @@ namespace AppMsg {
                                         messageId = 36315749L,
                                     };
                                 case (XmlManagedMsg.AttributeEnum) 13:
-                                    return new XmlManagedMsg.ProtoMemberAttribute((long)7970564UL);
+                                    return new XmlManagedMsg.ProtoMember((long)7970564UL);
                                 default:
                                     return null;
                                 }
@@ -884,9 +884,9 @@ namespace AppMsg {
         public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
             switch (attributeName) {
                 case (XmlManagedMsg.AttributeEnum) 15:
-                    return new XmlManagedMsg.ProtoContractAttribute();
+                    return new XmlManagedMsg.ProtoContract();
                 case (XmlManagedMsg.AttributeEnum) 14:
-                    return new XmlManagedMsg.ProtoClassAttribute((long)512616432UL);
+                    return new XmlManagedMsg.ProtoClass((long)512616432UL);
                 case (XmlManagedMsg.AttributeEnum) 34:
                     return new System.SerializableAttribute();
                 case (XmlManagedMsg.AttributeEnum) 35:
@@ -900,8 +900,8 @@ namespace AppMsg {
     }
 
     /// <remarks/>
-    [XmlManagedMsg.ProtoContractAttribute()]
-    [XmlManagedMsg.ProtoClassAttribute((long)519877833UL)]
+    [XmlManagedMsg.ProtoContract()]
+    [XmlManagedMsg.ProtoClass((long)519877833UL)]
     [System.Xml.Serialization.XmlRootAttribute("App_CassandraClientMap", Namespace="", IsNullable=false)]
     [System.Serializable()]
     public class CassandraClientMap : ProcessingInfoBase {
@@ -924,7 +924,7 @@ namespace AppMsg {
         [XmlManagedMsg.TextAttribute(text="Source")]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=36315750L)]
-        [XmlManagedMsg.ProtoMemberAttribute((long)9463835UL)]
+        [XmlManagedMsg.ProtoMember((long)9463835UL)]
         public CvEntitiesMsg.ClientEntity source {
             get {
                 return this.sourceField;
@@ -947,7 +947,7 @@ namespace AppMsg {
         [XmlManagedMsg.TextAttribute(text="Target")]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=36315751L)]
-        [XmlManagedMsg.ProtoMemberAttribute((long)8286609UL)]
+        [XmlManagedMsg.ProtoMember((long)8286609UL)]
         public CvEntitiesMsg.ClientEntity target {
             get {
                 return this.targetField;
@@ -1117,7 +1117,7 @@ namespace AppMsg {
                                         messageId = 36315750L,
                                     };
                                 case (XmlManagedMsg.AttributeEnum) 13:
-                                    return new XmlManagedMsg.ProtoMemberAttribute((long)9463835UL);
+                                    return new XmlManagedMsg.ProtoMember((long)9463835UL);
                                 default:
                                     return null;
                                 }
@@ -1142,7 +1142,7 @@ namespace AppMsg {
                                         messageId = 36315751L,
                                     };
                                 case (XmlManagedMsg.AttributeEnum) 13:
-                                    return new XmlManagedMsg.ProtoMemberAttribute((long)8286609UL);
+                                    return new XmlManagedMsg.ProtoMember((long)8286609UL);
                                 default:
                                     return null;
                                 }
@@ -1157,9 +1157,9 @@ namespace AppMsg {
         public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
             switch (attributeName) {
                 case (XmlManagedMsg.AttributeEnum) 15:
-                    return new XmlManagedMsg.ProtoContractAttribute();
+                    return new XmlManagedMsg.ProtoContract();
                 case (XmlManagedMsg.AttributeEnum) 14:
-                    return new XmlManagedMsg.ProtoClassAttribute((long)519877833UL);
+                    return new XmlManagedMsg.ProtoClass((long)519877833UL);
                 case (XmlManagedMsg.AttributeEnum) 34:
                     return new System.SerializableAttribute();
                 case (XmlManagedMsg.AttributeEnum) 35:

@@ -18,8 +18,8 @@ namespace AppMsg {
     /// accessors find a field by its id alone, and a shared id would hide the base field.
     /// </summary>
     [System.Xml.Serialization.XmlRootAttribute("App_CassandraNode", Namespace="", IsNullable=false)]
-    [XmlManagedMsg.ProtoClassAttribute(519534538L)]
-    [XmlManagedMsg.ProtoContractAttribute()]
+    [XmlManagedMsg.ProtoClass(519534538L)]
+    [XmlManagedMsg.ProtoContract()]
     [System.SerializableAttribute()]
     public class CassandraNode : ProcessingInfoBase {
         private string nodeNameField;

@@ -25,7 +25,7 @@ namespace AppMsg
 		
 		private string networkNameField;
 		
-		private ClientEntity clientField;
+		private CvEntitiesMsg.ClientEntity clientField;
 		
 		/// <summary>
 		/// The ports are unsigned 32-bit with no range check, so values above 65535 are stored as
@@ -153,7 +153,7 @@ namespace AppMsg
       [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
       [XmlManagedMsg.LocaleMsgAttribute(messageId=36309147L)]
       [XmlManagedMsg.ProtoMember(1242059L)]
-		public ClientEntity client
+		public CvEntitiesMsg.ClientEntity client
 		{
 			get
 			{
@@ -292,7 +292,7 @@ namespace AppMsg
 						// A null client reads as a new empty ClientEntity with false. That
 						// instance is not stored, so changes made to it are lost.
 						if ((null == this.client)) {
-							fieldValue = new ClientEntity();
+							fieldValue = new CvEntitiesMsg.ClientEntity();
 							return false;
 						}
 						fieldValue = this.client;
@@ -352,7 +352,7 @@ namespace AppMsg
 					if ((fieldId == 1242059)) {
 						// Keeps the given ClientEntity reference itself. Null is accepted and
 						// marks the field set, though reads then report it as not set.
-						this.client = ((ClientEntity)(fieldValue));
+						this.client = ((CvEntitiesMsg.ClientEntity)(fieldValue));
 						return;
 					}
 					break;

@@ -17,10 +17,10 @@ namespace AppMsg {
         private bool geoLocationFieldSpecified = false;
         
         /// <summary>
-        /// Typed as DorreTo.RegionEntity, which comes from another namespace. setFieldValue and
+        /// Typed as CvEntitiesMsg.RegionEntity, which comes from another namespace. setFieldValue and
         /// getFieldValue must use that same type.
         /// </summary>
-        private DorreTo.RegionEntity regionField;
+        private CvEntitiesMsg.RegionEntity regionField;
         
         private bool regionFieldSpecified = false;
         
@@ -46,7 +46,7 @@ namespace AppMsg {
         
         [XmlManagedMsg.ProtoMember(4728564L)]
         [System.Xml.Serialization.XmlElement(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public DorreTo.RegionEntity region {
+        public CvEntitiesMsg.RegionEntity region {
             get {
                 return regionField;
             }
@@ -99,7 +99,7 @@ namespace AppMsg {
               {
                 if (null == region)
                 {
-                  fieldValue = new DorreTo.RegionEntity();
+                  fieldValue = new CvEntitiesMsg.RegionEntity();
                   return false;
                 }
                 else
@@ -132,7 +132,7 @@ namespace AppMsg {
             {
               if (4728564L == fieldId)
               {
-                region = (DorreTo.RegionEntity)(fieldValue);
+                region = (CvEntitiesMsg.RegionEntity)(fieldValue);
                 return;
               }
             }

@@ -11,8 +11,8 @@ namespace AppMsg {
     /// </summary>
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("App_CometIDPGenericResp", Namespace="", IsNullable=false)]
-    [XmlManagedMsg.ProtoContractAttribute()]
-    [XmlManagedMsg.ProtoClassAttribute(514292290)]
+    [XmlManagedMsg.ProtoContract()]
+    [XmlManagedMsg.ProtoClass(514292290)]
     public class CometIDPGenericResp : ProcessingInfoBase {
         private List<CometCcGenericResp> ccGenericRespListField;
         
@@ -24,7 +24,7 @@ namespace AppMsg {
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute("ccGenericRespList", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.ListAttribute("AppMsg.CometCcGenericResp")]
-        [XmlManagedMsg.ProtoMemberAttribute(13049605)]
+        [XmlManagedMsg.ProtoMember(13049605)]
         public List<CometCcGenericResp> ccGenericRespList {
             get {
                 return this.ccGenericRespListField;
@@ -154,7 +154,7 @@ namespace AppMsg {
                             case AttributeEnum.ListAttribute:
                                 return new XmlManagedMsg.ListAttribute("AppMsg.CometCcGenericResp");
                             case AttributeEnum.ProtoMemberAttribute:
-                                return new XmlManagedMsg.ProtoMemberAttribute(13049605);
+                                return new XmlManagedMsg.ProtoMember(13049605);
                             default:
                                 return null;
                         }
@@ -167,9 +167,9 @@ namespace AppMsg {
         public override System.Attribute getClassAttribute(AttributeEnum attributeName) {
             switch (attributeName) {
                 case AttributeEnum.ProtoContractAttribute:
-                    return new XmlManagedMsg.ProtoContractAttribute();
+                    return new XmlManagedMsg.ProtoContract();
                 case AttributeEnum.ProtoClassAttribute:
-                    return new XmlManagedMsg.ProtoClassAttribute(514292290);
+                    return new XmlManagedMsg.ProtoClass(514292290);
                 case AttributeEnum.SerializableAttribute:
                     return new System.SerializableAttribute();
                 case AttributeEnum.XmlRootAttribute:

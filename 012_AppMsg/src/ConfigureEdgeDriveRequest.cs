@@ -21,7 +21,7 @@ namespace AppMsg {
         
         private SyncClientDetail clientInfoField;
         
-        private DorreTo.ClientEntity clientToUseField;
+        private CvEntitiesMsg.ClientEntity clientToUseField;
         
         /// <summary>
         /// contentStoreType is written as an XML attribute, not a child element. That is why
@@ -84,7 +84,7 @@ namespace AppMsg {
         [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [LocaleMsgAttribute(messageId=36313490)]
         [ProtoMember(535553)]
-        public DorreTo.ClientEntity clientToUse {
+        public CvEntitiesMsg.ClientEntity clientToUse {
             get {
                 return this.clientToUseField;
             }
@@ -120,7 +120,7 @@ namespace AppMsg {
                         case 535553: {
                             // An unset clientToUse yields a non-null empty placeholder and false.
                             if (clientToUse == null) {
-                                fieldValue = new DorreTo.ClientEntity();
+                                fieldValue = new CvEntitiesMsg.ClientEntity();
                                 return false;
                             } else {
                                 fieldValue = clientToUse;
@@ -169,7 +169,7 @@ namespace AppMsg {
                         case 535553: {
                             // A value of the wrong type throws InvalidCastException. Null is
                             // accepted and counts as set.
-                            clientToUse = (DorreTo.ClientEntity)fieldValue;
+                            clientToUse = (CvEntitiesMsg.ClientEntity)fieldValue;
                             return;
                         }
                     }

@@ -8,7 +8,7 @@ namespace AppMsg {
     [XmlManagedMsg.ProtoClass(516171740)]
     [System.Xml.Serialization.XmlRootAttribute("App_RegisterDistributedStorageResponse", Namespace="", IsNullable=false)]
     public class RegisterDistributedStorageResponse : ProcessingInfoBase {
-        private CvEntitiesMsg.DistributedStorageEntity distributedStorageField;
+        private DorreTo.DistributedStorageEntity distributedStorageField;
         
         /// <summary>
         /// This flag is set only by the property setter and is never cleared. Assigning null
@@ -22,7 +22,7 @@ namespace AppMsg {
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.ProtoMember(13178456)]
-        public CvEntitiesMsg.DistributedStorageEntity distributedStorage {
+        public DorreTo.DistributedStorageEntity distributedStorage {
             get {
                 return this.distributedStorageField;
             }
@@ -107,7 +107,7 @@ namespace AppMsg {
                         case 13178456:
                             if ((this.distributedStorage == null))
                             {
-                                fieldValue = new CvEntitiesMsg.DistributedStorageEntity();
+                                fieldValue = new DorreTo.DistributedStorageEntity();
                                 return false;
                             }
                             fieldValue = this.distributedStorage;
@@ -145,7 +145,7 @@ namespace AppMsg {
                     switch (fieldId)
                     {
                         case 13178456:
-                            this.distributedStorage = ((CvEntitiesMsg.DistributedStorageEntity)(fieldValue));
+                            this.distributedStorage = ((DorreTo.DistributedStorageEntity)(fieldValue));
                             return;
                         default:
                             break;
@@ -339,13 +339,13 @@ namespace AppMsg {
     [XmlManagedMsg.ProtoClass(510794124)]
     [System.Xml.Serialization.XmlRootAttribute("App_DeleteDistributedStorageRequest", Namespace="", IsNullable=false)]
     public class DeleteDistributedStorageRequest : ProcessingInfoBase {
-        private CvEntitiesMsg.DistributedStorageEntity distributedStorageField;
+        private DorreTo.DistributedStorageEntity distributedStorageField;
         
         private bool distributedStorageFieldSpecified = false;
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.ProtoMember(13178456)]
-        public CvEntitiesMsg.DistributedStorageEntity distributedStorage {
+        public DorreTo.DistributedStorageEntity distributedStorage {
             get {
                 return this.distributedStorageField;
             }
@@ -380,7 +380,7 @@ namespace AppMsg {
                             // placeholder entity instead of null.
                             if ((this.distributedStorage == null))
                             {
-                                fieldValue = new CvEntitiesMsg.DistributedStorageEntity();
+                                fieldValue = new DorreTo.DistributedStorageEntity();
                                 return false;
                             }
                             fieldValue = this.distributedStorage;
@@ -403,7 +403,7 @@ namespace AppMsg {
                         case 13178456:
                             // Writing through the property marks the field as specified, even when
                             // fieldValue is null.
-                            this.distributedStorage = ((CvEntitiesMsg.DistributedStorageEntity)(fieldValue));
+                            this.distributedStorage = ((DorreTo.DistributedStorageEntity)(fieldValue));
                             return;
                         default:
                             break;
@@ -740,7 +740,7 @@ namespace AppMsg {
     [XmlManagedMsg.ProtoClass(507892353)]
     [System.Xml.Serialization.XmlRootAttribute("App_GetDistributedStorageRequest", Namespace="", IsNullable=false)]
     public class GetDistributedStorageRequest : ProcessingInfoBase {
-        private CvEntitiesMsg.DistributedStorageEntity distributedStorageField;
+        private DorreTo.DistributedStorageEntity distributedStorageField;
         
         private bool distributedStorageFieldSpecified = false;
         
@@ -754,7 +754,7 @@ namespace AppMsg {
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.ProtoMember(13178456)]
-        public CvEntitiesMsg.DistributedStorageEntity distributedStorage {
+        public DorreTo.DistributedStorageEntity distributedStorage {
             get {
                 return this.distributedStorageField;
             }
@@ -855,7 +855,7 @@ namespace AppMsg {
                         case 13178456:
                             if ((this.distributedStorage == null))
                             {
-                                fieldValue = new CvEntitiesMsg.DistributedStorageEntity();
+                                fieldValue = new DorreTo.DistributedStorageEntity();
                                 return false;
                             }
                             fieldValue = this.distributedStorage;
@@ -898,7 +898,7 @@ namespace AppMsg {
                     switch (fieldId)
                     {
                         case 13178456:
-                            this.distributedStorage = ((CvEntitiesMsg.DistributedStorageEntity)(fieldValue));
+                            this.distributedStorage = ((DorreTo.DistributedStorageEntity)(fieldValue));
                             return;
                         default:
                             break;

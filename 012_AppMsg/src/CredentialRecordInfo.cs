@@ -8,8 +8,8 @@ namespace AppMsg {
 /// makes lookups by id or name fall through to the base class.
 /// </summary>
 [global::System.SerializableAttribute()]
-[global::XmlManagedMsg.ProtoContractAttribute()]
-[global::XmlManagedMsg.ProtoClassAttribute(513436790L)]
+[global::XmlManagedMsg.ProtoContract()]
+[global::XmlManagedMsg.ProtoClass(513436790L)]
 [global::System.Xml.Serialization.XmlRootAttribute("App_CredentialRecordInfo", Namespace="", IsNullable=false)]
 public class CredentialRecordInfo : ProcessingInfoBase {
     /// <summary>
@@ -39,7 +39,7 @@ public class CredentialRecordInfo : ProcessingInfoBase {
     /// further down serialise as XML attributes of the record element.
     /// </summary>
     [global::System.Xml.Serialization.XmlElementAttribute(Form=global::System.Xml.Schema.XmlSchemaForm.Unqualified)]
-    [global::XmlManagedMsg.ProtoMemberAttribute(5420050L)]
+    [global::XmlManagedMsg.ProtoMember(5420050L)]
     public Associations associations {
         get {
             return this.associationsField;
@@ -66,7 +66,7 @@ public class CredentialRecordInfo : ProcessingInfoBase {
     
     [global::System.Xml.Serialization.XmlElementAttribute(Form=global::System.Xml.Schema.XmlSchemaForm.Unqualified)]
     [global::XmlManagedMsg.LocaleMsgAttribute(messageId=36317737L)]
-    [global::XmlManagedMsg.ProtoMemberAttribute(2381445L)]
+    [global::XmlManagedMsg.ProtoMember(2381445L)]
     public AdditionalCredInfo additionalInformation {
         get {
             return this.additionalInformationField;
@@ -91,7 +91,7 @@ public class CredentialRecordInfo : ProcessingInfoBase {
     
     [global::System.Xml.Serialization.XmlElementAttribute(Form=global::System.Xml.Schema.XmlSchemaForm.Unqualified)]
     [global::XmlManagedMsg.LocaleMsgAttribute(messageId=36317741L)]
-    [global::XmlManagedMsg.ProtoMemberAttribute(7839602L)]
+    [global::XmlManagedMsg.ProtoMember(7839602L)]
     public SecurityAssociationForEntityList securityAssociations {
         get {
             return this.securityAssociationsField;
@@ -121,7 +121,7 @@ public class CredentialRecordInfo : ProcessingInfoBase {
     [global::System.Xml.Serialization.XmlAttributeAttribute()]
     [global::XmlManagedMsg.DefaultValueAttribute(defaultValue=CredentialType.WINDOWSACCOUNT)]
     [global::XmlManagedMsg.LocaleMsgAttribute(messageId=36317736L)]
-    [global::XmlManagedMsg.ProtoMemberAttribute(13492011L)]
+    [global::XmlManagedMsg.ProtoMember(13492011L)]
     public CredentialType recordType {
         get {
             return this.recordTypeField;
@@ -146,7 +146,7 @@ public class CredentialRecordInfo : ProcessingInfoBase {
     
     [global::System.Xml.Serialization.XmlElementAttribute(Form=global::System.Xml.Schema.XmlSchemaForm.Unqualified)]
     [global::XmlManagedMsg.LocaleMsgAttribute(messageId=36317740L)]
-    [global::XmlManagedMsg.ProtoMemberAttribute(13627015L)]
+    [global::XmlManagedMsg.ProtoMember(13627015L)]
     public CredentialFlags flags {
         get {
             return this.flagsField;
@@ -169,7 +169,7 @@ public class CredentialRecordInfo : ProcessingInfoBase {
     }
     
     [global::System.Xml.Serialization.XmlAttributeAttribute()]
-    [global::XmlManagedMsg.ProtoMemberAttribute(6696206L)]
+    [global::XmlManagedMsg.ProtoMember(6696206L)]
     public int associationCount {
         get {
             return this.associationCountField;
@@ -197,7 +197,7 @@ public class CredentialRecordInfo : ProcessingInfoBase {
     /// </summary>
     [global::System.Xml.Serialization.XmlAttributeAttribute()]
     [global::XmlManagedMsg.LocaleMsgAttribute(messageId=36317738L)]
-    [global::XmlManagedMsg.ProtoMemberAttribute(3507196L)]
+    [global::XmlManagedMsg.ProtoMember(3507196L)]
     public string description {
         get {
             return this.descriptionField;
@@ -221,7 +221,7 @@ public class CredentialRecordInfo : ProcessingInfoBase {
     
     [global::System.Xml.Serialization.XmlElementAttribute(Form=global::System.Xml.Schema.XmlSchemaForm.Unqualified)]
     [global::XmlManagedMsg.LocaleMsgAttribute(messageId=36317734L)]
-    [global::XmlManagedMsg.ProtoMemberAttribute(8477262L)]
+    [global::XmlManagedMsg.ProtoMember(8477262L)]
     public CreateAsAccountInfo createAs {
         get {
             return this.createAsField;
@@ -245,7 +245,7 @@ public class CredentialRecordInfo : ProcessingInfoBase {
     
     [global::System.Xml.Serialization.XmlElementAttribute(Form=global::System.Xml.Schema.XmlSchemaForm.Unqualified)]
     [global::XmlManagedMsg.LocaleMsgAttribute(messageId=36317733L)]
-    [global::XmlManagedMsg.ProtoMemberAttribute(10445704L)]
+    [global::XmlManagedMsg.ProtoMember(10445704L)]
     public global::CvEntitiesMsg.CredentialEntity credentialRecord {
         get {
             return this.credentialRecordField;
@@ -270,7 +270,7 @@ public class CredentialRecordInfo : ProcessingInfoBase {
     
     [global::System.Xml.Serialization.XmlElementAttribute(Form=global::System.Xml.Schema.XmlSchemaForm.Unqualified)]
     [global::XmlManagedMsg.LocaleMsgAttribute(messageId=36317735L)]
-    [global::XmlManagedMsg.ProtoMemberAttribute(4615249L)]
+    [global::XmlManagedMsg.ProtoMember(4615249L)]
     public global::CommonMsg.UserPassword record {
         get {
             return this.recordField;
@@ -298,7 +298,7 @@ public class CredentialRecordInfo : ProcessingInfoBase {
     /// </summary>
     [global::System.Xml.Serialization.XmlAttributeAttribute()]
     [global::XmlManagedMsg.LocaleMsgAttribute(messageId=36317739L)]
-    [global::XmlManagedMsg.ProtoMemberAttribute(13406677L)]
+    [global::XmlManagedMsg.ProtoMember(13406677L)]
     public uint createdTime {
         get {
             return this.createdTimeField;
@@ -325,7 +325,7 @@ public class CredentialRecordInfo : ProcessingInfoBase {
     /// createdTime.
     /// </summary>
     [global::System.Xml.Serialization.XmlAttributeAttribute()]
-    [global::XmlManagedMsg.ProtoMemberAttribute(6852018L)]
+    [global::XmlManagedMsg.ProtoMember(6852018L)]
     public uint lastUpdatedTime {
         get {
             return this.lastUpdatedTimeField;
@@ -351,7 +351,7 @@ public class CredentialRecordInfo : ProcessingInfoBase {
     /// A signed int with no range check, so zero and negative values are stored as given.
     /// </summary>
     [global::System.Xml.Serialization.XmlAttributeAttribute()]
-    [global::XmlManagedMsg.ProtoMemberAttribute(5345322L)]
+    [global::XmlManagedMsg.ProtoMember(5345322L)]
     public int expiryDays {
         get {
             return this.expiryDaysField;
@@ -878,7 +878,7 @@ public class CredentialRecordInfo : ProcessingInfoBase {
                         case global::XmlManagedMsg.AttributeEnum.typeXmlElems :
                             return new global::System.Xml.Serialization.XmlElementAttribute(){Form = global::System.Xml.Schema.XmlSchemaForm.Unqualified};
                         case global::XmlManagedMsg.AttributeEnum.typeProtoMember:
-                            return new global::XmlManagedMsg.ProtoMemberAttribute(5420050L);
+                            return new global::XmlManagedMsg.ProtoMember(5420050L);
                         default:
                             return null;
                     }
@@ -900,7 +900,7 @@ public class CredentialRecordInfo : ProcessingInfoBase {
                         case global::XmlManagedMsg.AttributeEnum.typeLocaleMsg:
                             return new global::XmlManagedMsg.LocaleMsgAttribute(){messageId = 36317736L};
                         case global::XmlManagedMsg.AttributeEnum.typeProtoMember:
-                            return new global::XmlManagedMsg.ProtoMemberAttribute(13492011L);
+                            return new global::XmlManagedMsg.ProtoMember(13492011L);
                         default:
                             return null;
                     }
@@ -918,7 +918,7 @@ public class CredentialRecordInfo : ProcessingInfoBase {
                         case global::XmlManagedMsg.AttributeEnum.typeLocaleMsg:
                             return new global::XmlManagedMsg.LocaleMsgAttribute(){messageId = 36317741L};
                         case global::XmlManagedMsg.AttributeEnum.typeProtoMember:
-                            return new global::XmlManagedMsg.ProtoMemberAttribute(7839602L);
+                            return new global::XmlManagedMsg.ProtoMember(7839602L);
                         default:
                             return null;
                     }
@@ -932,7 +932,7 @@ public class CredentialRecordInfo : ProcessingInfoBase {
                         case global::XmlManagedMsg.AttributeEnum.typeLocaleMsg:
                             return new global::XmlManagedMsg.LocaleMsgAttribute(){messageId = 36317734L};
                         case global::XmlManagedMsg.AttributeEnum.typeProtoMember:
-                            return new global::XmlManagedMsg.ProtoMemberAttribute(8477262L);
+                            return new global::XmlManagedMsg.ProtoMember(8477262L);
                         default:
                             return null;
                     }
@@ -944,7 +944,7 @@ public class CredentialRecordInfo : ProcessingInfoBase {
                         case global::XmlManagedMsg.AttributeEnum.typeXmlAttributes :
                             return new global::System.Xml.Serialization.XmlAttributeAttribute();
                         case global::XmlManagedMsg.AttributeEnum.typeProtoMember:
-                            return new global::XmlManagedMsg.ProtoMemberAttribute(5345322L);
+                            return new global::XmlManagedMsg.ProtoMember(5345322L);
                         default:
                             return null;
                     }
@@ -962,7 +962,7 @@ public class CredentialRecordInfo : ProcessingInfoBase {
                         case global::XmlManagedMsg.AttributeEnum.typeLocaleMsg:
                             return new global::XmlManagedMsg.LocaleMsgAttribute(){messageId = 36317733L};
                         case global::XmlManagedMsg.AttributeEnum.typeProtoMember:
-                            return new global::XmlManagedMsg.ProtoMemberAttribute(10445704L);
+                            return new global::XmlManagedMsg.ProtoMember(10445704L);
                         default:
                             return null;
                     }
@@ -980,7 +980,7 @@ public class CredentialRecordInfo : ProcessingInfoBase {
                         case global::XmlManagedMsg.AttributeEnum.typeLocaleMsg:
                             return new global::XmlManagedMsg.LocaleMsgAttribute(){messageId = 36317737L};
                         case global::XmlManagedMsg.AttributeEnum.typeProtoMember:
-                            return new global::XmlManagedMsg.ProtoMemberAttribute(2381445L);
+                            return new global::XmlManagedMsg.ProtoMember(2381445L);
                         default:
                             return null;
                     }
@@ -994,7 +994,7 @@ public class CredentialRecordInfo : ProcessingInfoBase {
                         case global::XmlManagedMsg.AttributeEnum.typeLocaleMsg:
                             return new global::XmlManagedMsg.LocaleMsgAttribute(){messageId = 36317740L};
                         case global::XmlManagedMsg.AttributeEnum.typeProtoMember:
-                            return new global::XmlManagedMsg.ProtoMemberAttribute(13627015L);
+                            return new global::XmlManagedMsg.ProtoMember(13627015L);
                         default:
                             return null;
                     }
@@ -1010,7 +1010,7 @@ public class CredentialRecordInfo : ProcessingInfoBase {
                         case global::XmlManagedMsg.AttributeEnum.typeXmlAttributes :
                             return new global::System.Xml.Serialization.XmlAttributeAttribute();
                         case global::XmlManagedMsg.AttributeEnum.typeProtoMember:
-                            return new global::XmlManagedMsg.ProtoMemberAttribute(6696206L);
+                            return new global::XmlManagedMsg.ProtoMember(6696206L);
                         default:
                             return null;
                     }
@@ -1024,7 +1024,7 @@ public class CredentialRecordInfo : ProcessingInfoBase {
                         case global::XmlManagedMsg.AttributeEnum.typeLocaleMsg:
                             return new global::XmlManagedMsg.LocaleMsgAttribute(){messageId = 36317738L};
                         case global::XmlManagedMsg.AttributeEnum.typeProtoMember:
-                            return new global::XmlManagedMsg.ProtoMemberAttribute(3507196L);
+                            return new global::XmlManagedMsg.ProtoMember(3507196L);
                         default:
                             return null;
                     }
@@ -1042,7 +1042,7 @@ public class CredentialRecordInfo : ProcessingInfoBase {
                         case global::XmlManagedMsg.AttributeEnum.typeLocaleMsg:
                             return new global::XmlManagedMsg.LocaleMsgAttribute(){messageId = 36317739L};
                         case global::XmlManagedMsg.AttributeEnum.typeProtoMember:
-                            return new global::XmlManagedMsg.ProtoMemberAttribute(13406677L);
+                            return new global::XmlManagedMsg.ProtoMember(13406677L);
                         default:
                             return null;
                     }
@@ -1058,7 +1058,7 @@ public class CredentialRecordInfo : ProcessingInfoBase {
                         case global::XmlManagedMsg.AttributeEnum.typeXmlAttributes :
                             return new global::System.Xml.Serialization.XmlAttributeAttribute();
                         case global::XmlManagedMsg.AttributeEnum.typeProtoMember:
-                            return new global::XmlManagedMsg.ProtoMemberAttribute(6852018L);
+                            return new global::XmlManagedMsg.ProtoMember(6852018L);
                         default:
                             return null;
                     }
@@ -1076,7 +1076,7 @@ public class CredentialRecordInfo : ProcessingInfoBase {
                         case global::XmlManagedMsg.AttributeEnum.typeLocaleMsg:
                             return new global::XmlManagedMsg.LocaleMsgAttribute(){messageId = 36317735L};
                         case global::XmlManagedMsg.AttributeEnum.typeProtoMember:
-                            return new global::XmlManagedMsg.ProtoMemberAttribute(4615249L);
+                            return new global::XmlManagedMsg.ProtoMember(4615249L);
                         default:
                             return null;
                     }
@@ -1095,9 +1095,9 @@ public class CredentialRecordInfo : ProcessingInfoBase {
         switch( attributeName )
         {
             case global::XmlManagedMsg.AttributeEnum.typeProtoClass:
-                return new global::XmlManagedMsg.ProtoClassAttribute(513436790L);
+                return new global::XmlManagedMsg.ProtoClass(513436790L);
             case global::XmlManagedMsg.AttributeEnum.typeProtoContract:
-                return new global::XmlManagedMsg.ProtoContractAttribute();
+                return new global::XmlManagedMsg.ProtoContract();
             case global::XmlManagedMsg.AttributeEnum.typeSerializable:
                 return new global::System.SerializableAttribute();
             case global::XmlManagedMsg.AttributeEnum.typeXmlRoot:

@@ -26,7 +26,7 @@ namespace AppMsg
         /// The port is a plain int. Nothing here checks its range, and negative values or values
         /// above 65535 are stored as given.
         /// </summary>
-        [XmlManagedMsg.ProtoMemberAttribute((int)(4633463))]
+        [XmlManagedMsg.ProtoMember((int)(4633463))]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public int crePort {
             get {
@@ -44,7 +44,7 @@ namespace AppMsg
         /// Serialized as an unqualified child element rather than an attribute, because the value
         /// is an object.
         /// </summary>
-        [XmlManagedMsg.ProtoMemberAttribute((int)(1242059))]
+        [XmlManagedMsg.ProtoMember((int)(1242059))]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public CvEntitiesMsg.ClientEntity client {
             get {
@@ -61,7 +61,7 @@ namespace AppMsg
         /// </summary>
         public bool isclientSet { get{return clientFieldSpecified;} set{}}
         
-        [XmlManagedMsg.ProtoMemberAttribute((int)(6648761))]
+        [XmlManagedMsg.ProtoMember((int)(6648761))]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string creUrl {
             get {

@@ -12,8 +12,8 @@ namespace AppMsg {
 		/// </summary>
 		[System.Xml.Serialization.XmlRootAttribute("App_DBClusterSettings", Namespace = "", IsNullable = false)]
 		[System.SerializableAttribute()]
-		[XmlManagedMsg.ProtoClassAttribute(517503967L)]
-		[XmlManagedMsg.ProtoContractAttribute()]
+		[XmlManagedMsg.ProtoClass(517503967L)]
+		[XmlManagedMsg.ProtoContract()]
 		public class DBClusterSettings : ProcessingInfoBase {
 				private System.Collections.Generic.List<AppMsg.DBClusterNode> clusterNodesField;
 				
@@ -41,7 +41,7 @@ namespace AppMsg {
 				private bool useMasterForDataBkpFieldSpecified = false;
 				
 				[System.Xml.Serialization.XmlElementAttribute("clusterNodes", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-				[XmlManagedMsg.ProtoMemberAttribute(6438103L)]
+				[XmlManagedMsg.ProtoMember(6438103L)]
 				[XmlManagedMsg.LocaleMsgAttribute(messageId = 36318473L)]
 				[XmlManagedMsg.ListAttribute("AppMsg.DBClusterNode")]
 				[XmlManagedMsg.TextAttribute(text = "Cluster Instances")]
@@ -70,7 +70,7 @@ namespace AppMsg {
 				}
 				
 				[System.Xml.Serialization.XmlAttributeAttribute()]
-				[XmlManagedMsg.ProtoMemberAttribute(11878595L)]
+				[XmlManagedMsg.ProtoMember(11878595L)]
 				[XmlManagedMsg.LocaleMsgAttribute(messageId = 36318475L)]
 				[XmlManagedMsg.TextAttribute(text = "Use Master For Log Backup")]
 				public bool useMasterForLogBkp {
@@ -96,7 +96,7 @@ namespace AppMsg {
 				}
 				
 				[System.Xml.Serialization.XmlAttributeAttribute()]
-				[XmlManagedMsg.ProtoMemberAttribute(3414930L)]
+				[XmlManagedMsg.ProtoMember(3414930L)]
 				[XmlManagedMsg.LocaleMsgAttribute(messageId = 36318476L)]
 				[XmlManagedMsg.TextAttribute(text = "Enable Failover To Master")]
 				public bool enableFailOverToMaster {
@@ -122,7 +122,7 @@ namespace AppMsg {
 				}
 				
 				[System.Xml.Serialization.XmlAttributeAttribute()]
-				[XmlManagedMsg.ProtoMemberAttribute(7464857L)]
+				[XmlManagedMsg.ProtoMember(7464857L)]
 				[XmlManagedMsg.LocaleMsgAttribute(messageId = 36318472L)]
 				[XmlManagedMsg.TextAttribute(text = "Enable Cluster Backup")]
 				public bool enableClusterBackup {
@@ -148,7 +148,7 @@ namespace AppMsg {
 				}
 				
 				[System.Xml.Serialization.XmlAttributeAttribute()]
-				[XmlManagedMsg.ProtoMemberAttribute(10605533L)]
+				[XmlManagedMsg.ProtoMember(10605533L)]
 				[XmlManagedMsg.LocaleMsgAttribute(messageId = 36318474L)]
 				[XmlManagedMsg.TextAttribute(text = "Use Master For Data Backup")]
 				public bool useMasterForDataBkp {
@@ -418,7 +418,7 @@ namespace AppMsg {
 														}
 														case AttributeEnum.ProtoMemberAttribute:
 														{
-																XmlManagedMsg.ProtoMemberAttribute protoMemberAttribute = new XmlManagedMsg.ProtoMemberAttribute(3414930);
+																XmlManagedMsg.ProtoMember protoMemberAttribute = new XmlManagedMsg.ProtoMember(3414930);
 																return protoMemberAttribute;
 														}
 														// For a known field, an attribute kind it does not
@@ -468,7 +468,7 @@ namespace AppMsg {
 														}
 														case AttributeEnum.ProtoMemberAttribute:
 														{
-																XmlManagedMsg.ProtoMemberAttribute protoMemberAttribute = new XmlManagedMsg.ProtoMemberAttribute(6438103);
+																XmlManagedMsg.ProtoMember protoMemberAttribute = new XmlManagedMsg.ProtoMember(6438103);
 																return protoMemberAttribute;
 														}
 														default:
@@ -500,7 +500,7 @@ namespace AppMsg {
 														}
 														case AttributeEnum.ProtoMemberAttribute:
 														{
-																XmlManagedMsg.ProtoMemberAttribute protoMemberAttribute = new XmlManagedMsg.ProtoMemberAttribute(10605533);
+																XmlManagedMsg.ProtoMember protoMemberAttribute = new XmlManagedMsg.ProtoMember(10605533);
 																return protoMemberAttribute;
 														}
 														default:
@@ -534,7 +534,7 @@ namespace AppMsg {
 														}
 														case AttributeEnum.ProtoMemberAttribute:
 														{
-																XmlManagedMsg.ProtoMemberAttribute protoMemberAttribute = new XmlManagedMsg.ProtoMemberAttribute(11878595);
+																XmlManagedMsg.ProtoMember protoMemberAttribute = new XmlManagedMsg.ProtoMember(11878595);
 																return protoMemberAttribute;
 														}
 														default:
@@ -568,7 +568,7 @@ namespace AppMsg {
 														}
 														case AttributeEnum.ProtoMemberAttribute:
 														{
-																XmlManagedMsg.ProtoMemberAttribute protoMemberAttribute = new XmlManagedMsg.ProtoMemberAttribute(7464857);
+																XmlManagedMsg.ProtoMember protoMemberAttribute = new XmlManagedMsg.ProtoMember(7464857);
 																return protoMemberAttribute;
 														}
 														default:
@@ -593,14 +593,14 @@ namespace AppMsg {
 						switch(attributeName) {
 								case AttributeEnum.ProtoContractAttribute:
 								{
-										XmlManagedMsg.ProtoContractAttribute protoContractAttribute = new XmlManagedMsg.ProtoContractAttribute();
+										XmlManagedMsg.ProtoContract protoContractAttribute = new XmlManagedMsg.ProtoContract();
 										return protoContractAttribute;
 								}
 								case AttributeEnum.ProtoClassAttribute:
 								{
 										// The value must stay equal to the class id returned by
 										// getClassDef.
-										XmlManagedMsg.ProtoClassAttribute protoClassAttribute = new XmlManagedMsg.ProtoClassAttribute(517503967);
+										XmlManagedMsg.ProtoClass protoClassAttribute = new XmlManagedMsg.ProtoClass(517503967);
 										return protoClassAttribute;
 								}
 								case AttributeEnum.SerializableAttribute:

@@ -2,7 +2,6 @@ namespace AppMsg
 {
     using System.Collections.Generic;
     using System.ComponentModel;
-    using CvMsgUtil = XmlManagedMsg.CvMsgUtil;
     using XmlManagedMsg;
     
     

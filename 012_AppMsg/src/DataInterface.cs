@@ -8,7 +8,7 @@ namespace AppMsg {
 	/// interface strings.
 	/// </summary>
 	[System.SerializableAttribute()]
-	[XmlManagedMsg.ProtoContractAttribute()]
+	[XmlManagedMsg.ProtoContract()]
 	[XmlManagedMsg.ProtoClass(519687311L)]
 	[System.Xml.Serialization.XmlRootAttribute("App_DataInterface", Namespace="", IsNullable=false)]
 	public class DataInterface : ProcessingInfoBase {
@@ -18,7 +18,7 @@ namespace AppMsg {
 		private string InterfaceField;
 		[System.Xml.Serialization.XmlAttributeAttribute()]
 		[XmlManagedMsg.LocaleMsgAttribute(messageId = 36306965L)]
-		[XmlManagedMsg.ProtoMemberAttribute(16751206L)]
+		[XmlManagedMsg.ProtoMember(16751206L)]
 		public  int ClientId { 
 			get {
 				return this.ClientIdField;
@@ -40,7 +40,7 @@ namespace AppMsg {
 		}
 		[System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
 		[XmlManagedMsg.LocaleMsgAttribute(messageId = 36307841L)]
-		[XmlManagedMsg.ProtoMemberAttribute(1242059L)]
+		[XmlManagedMsg.ProtoMember(1242059L)]
 		public CvEntitiesMsg.ClientEntity client {
 			get {
 				return this.clientField;
@@ -60,7 +60,7 @@ namespace AppMsg {
 		}
 		[System.Xml.Serialization.XmlAttributeAttribute()]
 		[XmlManagedMsg.LocaleMsgAttribute(messageId = 36307842L)]
-		[XmlManagedMsg.ProtoMemberAttribute(3321262L)]
+		[XmlManagedMsg.ProtoMember(3321262L)]
 		public string clientInterface {
 			get {
 				return this.clientInterfaceField;
@@ -84,7 +84,7 @@ namespace AppMsg {
 		/// </summary>
 		[System.Xml.Serialization.XmlAttributeAttribute()]
 		[XmlManagedMsg.LocaleMsgAttribute(messageId = 36306966L)]
-		[XmlManagedMsg.ProtoMemberAttribute(6786329L)]
+		[XmlManagedMsg.ProtoMember(6786329L)]
 		public  string Interface { 
 			get {
 				return this.InterfaceField;
@@ -206,7 +206,7 @@ if (client == null) {fieldValue = new CvEntitiesMsg.ClientEntity(); return false
 			switch(attributeName) {
 			case (AttributeEnum.XMLSERIALIZER_XMLATTRIBUTE): return new System.Xml.Serialization.XmlAttributeAttribute();
 			case (AttributeEnum.XMLKSAN_LOCALEMSG): return new LocaleMsgAttribute() { messageId = 36307842 };
-			case (AttributeEnum.PROTOBUFNET_PROTOMEMBER): return new ProtoMemberAttribute(3321262);
+			case (AttributeEnum.PROTOBUFNET_PROTOMEMBER): return new ProtoMember(3321262);
 			default: return null;
 			}
 		} break;
@@ -214,7 +214,7 @@ if (client == null) {fieldValue = new CvEntitiesMsg.ClientEntity(); return false
 			switch(attributeName) {
 			case (AttributeEnum.XMLSERIALIZER_XMLATTRIBUTE): return new System.Xml.Serialization.XmlAttributeAttribute();
 			case (AttributeEnum.XMLKSAN_LOCALEMSG): return new LocaleMsgAttribute() { messageId = 36306965 };
-			case (AttributeEnum.PROTOBUFNET_PROTOMEMBER): return new ProtoMemberAttribute(16751206);
+			case (AttributeEnum.PROTOBUFNET_PROTOMEMBER): return new ProtoMember(16751206);
 			default: return null;
 			}
 		} break;
@@ -224,7 +224,7 @@ if (client == null) {fieldValue = new CvEntitiesMsg.ClientEntity(); return false
 			switch(attributeName) {
 			case (AttributeEnum.XMLSERIALIZER_XMLELEMENT): return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
 			case (AttributeEnum.XMLKSAN_LOCALEMSG): return new LocaleMsgAttribute() { messageId = 36307841 };
-			case (AttributeEnum.PROTOBUFNET_PROTOMEMBER): return new ProtoMemberAttribute(1242059);
+			case (AttributeEnum.PROTOBUFNET_PROTOMEMBER): return new ProtoMember(1242059);
 			default: return null;
 			}
 		} 
@@ -232,7 +232,7 @@ if (client == null) {fieldValue = new CvEntitiesMsg.ClientEntity(); return false
 			switch(attributeName) {
 			case (AttributeEnum.XMLSERIALIZER_XMLATTRIBUTE): return new System.Xml.Serialization.XmlAttributeAttribute();
 			case (AttributeEnum.XMLKSAN_LOCALEMSG): return new LocaleMsgAttribute() { messageId = 36306966 };
-			case (AttributeEnum.PROTOBUFNET_PROTOMEMBER): return new ProtoMemberAttribute(6786329);
+			case (AttributeEnum.PROTOBUFNET_PROTOMEMBER): return new ProtoMember(6786329);
 			default: return null;
 			}
 		} break;
@@ -241,8 +241,8 @@ if (client == null) {fieldValue = new CvEntitiesMsg.ClientEntity(); return false
 		}
 		public override Attribute getClassAttribute(AttributeEnum attributeName) {
 			switch (attributeName) {
-	case AttributeEnum.PROTOBUFNET_PROTOCONTRACT: return new ProtoContractAttribute();
-	case AttributeEnum.PROTOBUFNET_PROTOCLASS: return new ProtoClassAttribute(519687311L);
+	case AttributeEnum.PROTOBUFNET_PROTOCONTRACT: return new ProtoContract();
+	case AttributeEnum.PROTOBUFNET_PROTOCLASS: return new ProtoClass(519687311L);
 	case AttributeEnum.XMLSERIALIZER_XMLROOT: return new System.Xml.Serialization.XmlRootAttribute("App_DataInterface") { Namespace = "", IsNullable = false };
 	case AttributeEnum.SYSTEM_SERIALIZABLE: return new System.SerializableAttribute();
 			}

@@ -58,7 +58,7 @@ public class DeleteCVFSS3BucketRequest : ProcessingInfoBase
     /// <summary>
     /// get the value of the specified member.
     /// </summary>
-    public override bool getFieldValue(int fieldId, out object fieldValue)
+    public override bool getFieldValue(int fieldId, ref object fieldValue)
     {
         // Ids are grouped by last digit: 14305770 % 10 is 0, so the bucket lives under case 0. A
         // new field ending in another digit needs its own case.
@@ -78,10 +78,10 @@ public class DeleteCVFSS3BucketRequest : ProcessingInfoBase
                         }
                         
                     default:
-                        return base.getFieldValue(fieldId, out fieldValue);
+                        return base.getFieldValue(fieldId, ref fieldValue);
                 }
            default:
-                return base.getFieldValue(fieldId, out fieldValue);
+                return base.getFieldValue(fieldId, ref fieldValue);
         }
     }
 

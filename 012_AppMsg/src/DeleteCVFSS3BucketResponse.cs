@@ -61,7 +61,7 @@ public class DeleteCVFSS3BucketResponse : ProcessingInfoBase
     /// <summary>
     /// get the value of the specified member.
     /// </summary>
-    public override bool getFieldValue(int fieldId, out object fieldValue)
+    public override bool getFieldValue(int fieldId, ref object fieldValue)
     {
         // Ids are grouped by their last decimal digit before the exact match: 11998273 % 10 is 3.
         // A field placed under the wrong digit falls through to the base class.
@@ -81,10 +81,10 @@ public class DeleteCVFSS3BucketResponse : ProcessingInfoBase
                         }
                         
                     default:
-                        return base.getFieldValue(fieldId, out fieldValue);
+                        return base.getFieldValue(fieldId, ref fieldValue);
                 }
            default:
-                return base.getFieldValue(fieldId, out fieldValue);
+                return base.getFieldValue(fieldId, ref fieldValue);
         }
     }
 

@@ -23,7 +23,7 @@ namespace AppMsg {
 		/// </summary>
 		private bool canManageField = false;
 
-		private CvEntitiesMsg.DistributedStorageEntity distributedStorageField;
+		private DorreTo.DistributedStorageEntity distributedStorageField;
 
 		private EntitySecurity securityField;
 
@@ -101,7 +101,7 @@ namespace AppMsg {
 
 		[System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
 		[ProtoMember(13178456)]
-		public CvEntitiesMsg.DistributedStorageEntity distributedStorage {
+		public DorreTo.DistributedStorageEntity distributedStorage {
 			get {
 				return this.distributedStorageField;
 			}
@@ -402,7 +402,7 @@ namespace AppMsg {
                 case 6:
                     if (fieldId == 13178456) {
                         if ((this.distributedStorage == null)) {
-                            fieldValue = new CvEntitiesMsg.DistributedStorageEntity();
+                            fieldValue = new DorreTo.DistributedStorageEntity();
                             return false;
                         }
                         fieldValue = this.distributedStorage;
@@ -482,7 +482,7 @@ namespace AppMsg {
                     break;
                 case 6:
                     if (fieldId == 13178456) {
-                        this.distributedStorage = ((CvEntitiesMsg.DistributedStorageEntity)(fieldValue));
+                        this.distributedStorage = ((DorreTo.DistributedStorageEntity)(fieldValue));
                         return;
                     }
                     break;

@@ -24,7 +24,7 @@ namespace AppMsg
         
         private string docbaseVersionField;
         
-        private NorroFenMsg.ClientEntity dbClientField;
+        private CvEntitiesMsg.ClientEntity dbClientField;
         
         private bool distributedField;
         
@@ -166,7 +166,7 @@ namespace AppMsg
         [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [LocaleMsgAttribute(messageId = 36313351)]
         [ProtoMember(9442793)]
-        public NorroFenMsg.ClientEntity dbClient
+        public CvEntitiesMsg.ClientEntity dbClient
         {
             get
             {
@@ -357,7 +357,7 @@ namespace AppMsg
                         // callers never receive null. The empty instance is a placeholder and is
                         // not stored back into the field.
                         if (this.dbClient == null) {
-                            fieldValue = new NorroFenMsg.ClientEntity(); return false;
+                            fieldValue = new CvEntitiesMsg.ClientEntity(); return false;
                         }
                         fieldValue = this.dbClient;
                         return this.dbClientFieldSpecified;
@@ -469,7 +469,7 @@ namespace AppMsg
                     
                     if (fieldId == 9442793)
                     {
-                        this.dbClient = (NorroFenMsg.ClientEntity) fieldValue;
+                        this.dbClient = (CvEntitiesMsg.ClientEntity) fieldValue;
                         return;
                     }
                     

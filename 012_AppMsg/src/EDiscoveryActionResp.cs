@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Xml;
 using System.Xml.Serialization;
 
-using XmlManagedMsg = global::XmlManagedMsg;
 using AppMsg = global::AppMsg;
 namespace AppMsg {
     

@@ -11,8 +11,8 @@ namespace AppMsg {
     /// </summary>
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("App_EnityRegKeyInfo", Namespace="", IsNullable=false)]
-    [XmlManagedMsg.ProtoContractAttribute()]
-    [XmlManagedMsg.ProtoClassAttribute(511523230)]
+    [XmlManagedMsg.ProtoContract()]
+    [XmlManagedMsg.ProtoClass(511523230)]
     public class EnityRegKeyInfo : ProcessingInfoBase {
         private RegistryKeyInfo registryKeyField;
         
@@ -27,7 +27,7 @@ namespace AppMsg {
         /// registryKey. Unqualified writes it without a namespace.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMemberAttribute(9613538)]
+        [XmlManagedMsg.ProtoMember(9613538)]
         public RegistryKeyInfo registryKey {
             get {
                 return this.registryKeyField;
@@ -49,7 +49,7 @@ namespace AppMsg {
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMemberAttribute(9835313)]
+        [XmlManagedMsg.ProtoMember(9835313)]
         public GenericEntity entityInfo {
             get {
                 return this.entityInfoField;
@@ -195,7 +195,7 @@ namespace AppMsg {
                             case AttributeEnum.XmlElementAttribute:
                                 return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             case AttributeEnum.ProtoMemberAttribute:
-                                return new XmlManagedMsg.ProtoMemberAttribute(9835313);
+                                return new XmlManagedMsg.ProtoMember(9835313);
                             default:
                                 return null;
                         }
@@ -207,7 +207,7 @@ namespace AppMsg {
                             case AttributeEnum.XmlElementAttribute:
                                 return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             case AttributeEnum.ProtoMemberAttribute:
-                                return new XmlManagedMsg.ProtoMemberAttribute(9613538);
+                                return new XmlManagedMsg.ProtoMember(9613538);
                             default:
                                 return null;
                         }
@@ -220,9 +220,9 @@ namespace AppMsg {
         public override System.Attribute getClassAttribute(AttributeEnum attributeName) {
             switch (attributeName) {
                 case AttributeEnum.ProtoContractAttribute:
-                    return new XmlManagedMsg.ProtoContractAttribute();
+                    return new XmlManagedMsg.ProtoContract();
                 case AttributeEnum.ProtoClassAttribute:
-                    return new XmlManagedMsg.ProtoClassAttribute(511523230);
+                    return new XmlManagedMsg.ProtoClass(511523230);
                 case AttributeEnum.SerializableAttribute:
                     return new System.SerializableAttribute();
                 case AttributeEnum.XmlRootAttribute:

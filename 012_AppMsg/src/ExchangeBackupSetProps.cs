@@ -159,7 +159,7 @@ namespace AppMsg {
         /// Groups ids by their last digit. For example, 618604 % 10 = 4 and 1247120 % 10 = 0. Ids
         /// 5177756 and 10405646 both end in 6, so that bucket tests each id in turn.
         /// </summary>
-        public override bool getFieldValue(int fieldId, out object fieldValue) {
+        public override bool getFieldValue(int fieldId, ref object fieldValue) {
             switch ((fieldId % 10)) {
                 case 0:
                     if ((fieldId == 1247120)) {
@@ -207,7 +207,7 @@ namespace AppMsg {
                     }
                     break;
             }
-            return base.getFieldValue(fieldId, out fieldValue);
+            return base.getFieldValue(fieldId, ref fieldValue);
         }
         /// <summary>
         /// Every branch assigns through the property, so the matching Specified flag becomes true.

@@ -18,9 +18,9 @@ namespace AppMsg {
         private string startupPathField;
         private ScriptType scriptTypeField;
         private int waitTimeOutField;
-        private DorreTo.ClientEntity clientField;
+        private CvEntitiesMsg.ClientEntity clientField;
         private string argumentsField;
-        private DorreTo.CredentialEntity credentialEntityField;
+        private CvEntitiesMsg.CredentialEntity credentialEntityField;
         private CommonMsg.UserPassword userImpersonationField;
         private string commandField;
         private string scriptField;
@@ -179,7 +179,7 @@ namespace AppMsg {
         [XmlElement(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.LocaleMsg(messageId=36311235)]
         [XmlManagedMsg.ProtoMember(1242059)]
-        public DorreTo.ClientEntity client {
+        public CvEntitiesMsg.ClientEntity client {
             get {
                 return this.clientField;
             }
@@ -218,7 +218,7 @@ namespace AppMsg {
 
         [XmlElement(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.ProtoMember(16177946)]
-        public DorreTo.CredentialEntity credentialEntity {
+        public CvEntitiesMsg.CredentialEntity credentialEntity {
             get {
                 return this.credentialEntityField;
             }
@@ -350,7 +350,7 @@ namespace AppMsg {
                 case 6: {
                     if (fieldId == 16177946) {
                         if ((this.credentialEntity == null)) {
-                            fieldValue = new DorreTo.CredentialEntity();
+                            fieldValue = new CvEntitiesMsg.CredentialEntity();
                             return false;
                         }
                         else {
@@ -397,7 +397,7 @@ namespace AppMsg {
                     }
                     if (fieldId == 1242059) {
                         if ((this.client == null)) {
-                            fieldValue = new DorreTo.ClientEntity();
+                            fieldValue = new CvEntitiesMsg.ClientEntity();
                             return false;
                         }
                         else {
@@ -453,7 +453,7 @@ namespace AppMsg {
                 }
                 case 6: {
                     if (fieldId == 16177946) {
-                        this.credentialEntity = ((DorreTo.CredentialEntity)(fieldValue));
+                        this.credentialEntity = ((CvEntitiesMsg.CredentialEntity)(fieldValue));
                         return;
                     }
                     break;
@@ -482,7 +482,7 @@ namespace AppMsg {
                         return;
                     }
                     if (fieldId == 1242059) {
-                        this.client = ((DorreTo.ClientEntity)(fieldValue));
+                        this.client = ((CvEntitiesMsg.ClientEntity)(fieldValue));
                         return;
                     }
                     break;

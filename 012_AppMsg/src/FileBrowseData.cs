@@ -6,7 +6,7 @@ namespace AppMsg {
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(505722401L)]
     [System.Xml.Serialization.XmlRootAttribute("App_FileBrowseData", Namespace="", IsNullable=false)]
-    public partial class FileBrowseData : XmlManagedMsg.ProtoMsgBase {
+    public partial class FileBrowseData : ProcessingInfoBase {
         
         /// <summary>
         /// Starts false so a new message reports the flag as not completed until a caller sets it.

@@ -20,7 +20,7 @@ namespace AppMsg
         
         private string extendedPropertiesField;
         
-        private DorreTo.FWTopologyEntity topologyEntityField;
+        private CvEntitiesMsg.FWTopologyEntity topologyEntityField;
         
         private TopologyType topologyTypeField;
         
@@ -157,7 +157,7 @@ namespace AppMsg
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [ProtoMember(4637490L)]
         [LocaleMsgAttribute(messageId=36316632L)]
-        public DorreTo.FWTopologyEntity topologyEntity
+        public CvEntitiesMsg.FWTopologyEntity topologyEntity
         {
             get
             {
@@ -427,7 +427,7 @@ namespace AppMsg
                         // stored back on this message, so changes made to it are lost.
                         if (((object)(this.topologyEntity) == null))
                         {
-                            fieldValue = new DorreTo.FWTopologyEntity();
+                            fieldValue = new CvEntitiesMsg.FWTopologyEntity();
                             return false;
                         }
                         fieldValue = this.topologyEntity;
@@ -553,7 +553,7 @@ namespace AppMsg
                 case 0:
                     if ((fieldId == 4637490))
                     {
-                        this.topologyEntity = ((DorreTo.FWTopologyEntity)(fieldValue));
+                        this.topologyEntity = ((CvEntitiesMsg.FWTopologyEntity)(fieldValue));
                         return;
                     }
                     break;

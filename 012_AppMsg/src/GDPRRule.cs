@@ -1,7 +1,6 @@
 namespace AppMsg
 {
     using System.Collections.Generic;
-    using CvMsgUtil = XmlManagedMsg.CvMsgUtil;
     using XmlManagedMsg;
     
     

@@ -14,8 +14,8 @@ namespace AppMsg
     /// </summary>
     [System.Xml.Serialization.XmlRootAttribute("App_GenericEntityResponse", Namespace="", IsNullable=false)]
     [System.Serializable()]
-    [ProtoContractAttribute()]
-    [ProtoClassAttribute(518941403)]
+    [ProtoContract()]
+    [ProtoClass(518941403)]
     public class GenericEntityResponse : ProcessingInfoBase {
         
         private string errorStringField;
@@ -35,7 +35,7 @@ namespace AppMsg
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [LocaleMsgAttribute(messageId=36307279)]
-        [ProtoMemberAttribute(13334585)]
+        [ProtoMember(13334585)]
         public string errorString {
             get {
                 return this.errorStringField;
@@ -62,7 +62,7 @@ namespace AppMsg
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [LocaleMsgAttribute(messageId=36308129)]
-        [ProtoMemberAttribute(5022633)]
+        [ProtoMember(5022633)]
         public int warningCode {
             get {
                 return this.warningCodeField;
@@ -86,7 +86,7 @@ namespace AppMsg
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [LocaleMsgAttribute(messageId=36307280)]
-        [ProtoMemberAttribute(10268693)]
+        [ProtoMember(10268693)]
         public long errorCode {
             get {
                 return this.errorCodeField;
@@ -110,7 +110,7 @@ namespace AppMsg
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [LocaleMsgAttribute(messageId=36308130)]
-        [ProtoMemberAttribute(6447307)]
+        [ProtoMember(6447307)]
         public string warningMessage {
             get {
                 return this.warningMessageField;
@@ -134,7 +134,7 @@ namespace AppMsg
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [LocaleMsgAttribute(messageId=36307278)]
-        [ProtoMemberAttribute(10347491)]
+        [ProtoMember(10347491)]
         public CvEntitiesMsg.GenericEntity entity {
             get {
                 return this.entityField;
@@ -322,7 +322,7 @@ namespace AppMsg
                                 attrLocaleMsg.messageId = 36307278 ;
                                 return attrLocaleMsg ; 
                             case AttributeEnum.ProtoMember:
-                                ProtoMemberAttribute attrProtoMember = new ProtoMemberAttribute (10347491 );
+                                ProtoMemberAttribute attrProtoMember = new ProtoMember (10347491 );
                                 return attrProtoMember ; 
                             default :return null;
                             }
@@ -339,7 +339,7 @@ namespace AppMsg
                                 attrLocaleMsg.messageId = 36308129 ;
                                 return attrLocaleMsg ; 
                             case AttributeEnum.ProtoMember:
-                                ProtoMemberAttribute attrProtoMember = new ProtoMemberAttribute (5022633 );
+                                ProtoMemberAttribute attrProtoMember = new ProtoMember (5022633 );
                                 return attrProtoMember ; 
                             default :return null;
                             }
@@ -354,7 +354,7 @@ namespace AppMsg
                                 attrLocaleMsg.messageId = 36307280 ;
                                 return attrLocaleMsg ; 
                             case AttributeEnum.ProtoMember:
-                                ProtoMemberAttribute attrProtoMember = new ProtoMemberAttribute (10268693 );
+                                ProtoMemberAttribute attrProtoMember = new ProtoMember (10268693 );
                                 return attrProtoMember ; 
                             default :return null;
                             }
@@ -371,7 +371,7 @@ namespace AppMsg
                                 attrLocaleMsg.messageId = 36307279 ;
                                 return attrLocaleMsg ; 
                             case AttributeEnum.ProtoMember:
-                                ProtoMemberAttribute attrProtoMember = new ProtoMemberAttribute (13334585 );
+                                ProtoMemberAttribute attrProtoMember = new ProtoMember (13334585 );
                                 return attrProtoMember ; 
                             default :return null;
                             }
@@ -388,7 +388,7 @@ namespace AppMsg
                                 attrLocaleMsg.messageId = 36308130 ;
                                 return attrLocaleMsg ; 
                             case AttributeEnum.ProtoMember:
-                                ProtoMemberAttribute attrProtoMember = new ProtoMemberAttribute (6447307 );
+                                ProtoMemberAttribute attrProtoMember = new ProtoMember (6447307 );
                                 return attrProtoMember ; 
                             default :return null;
                             }
@@ -405,10 +405,10 @@ namespace AppMsg
         public override System.Attribute getClassAttribute(AttributeEnum attributeName) {
             switch (attributeName) {
                 case AttributeEnum.ProtoContract: 
-                    ProtoContractAttribute attrProtoContract = new ProtoContractAttribute ();
+                    ProtoContractAttribute attrProtoContract = new ProtoContract ();
                     return attrProtoContract;
                 case AttributeEnum.ProtoClass: 
-                    ProtoClassAttribute attrProtoClass = new ProtoClassAttribute (518941403 );
+                    ProtoClassAttribute attrProtoClass = new ProtoClass (518941403 );
                     return attrProtoClass;
                 case AttributeEnum.Serializable: 
                     SerializableAttribute attrSerializable = new SerializableAttribute ();

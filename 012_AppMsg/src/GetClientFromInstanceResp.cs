@@ -10,8 +10,8 @@ using System.Collections.Generic;
 /// name or attribute changed in one place must be changed in the other.
 /// </summary>
 [System.SerializableAttribute()]
-[global::XmlManagedMsg.ProtoContractAttribute()]
-[global::XmlManagedMsg.ProtoClassAttribute((uint)514025360)]
+[global::XmlManagedMsg.ProtoContract()]
+[global::XmlManagedMsg.ProtoClass((uint)514025360)]
 [System.Xml.Serialization.XmlRootAttribute("App_GetClientFromInstanceResp", Namespace="", IsNullable=false)]
 public class GetClientFromInstanceResp : ProcessingInfoBase {
     private CvEntitiesMsg.ClientEntity clientField;
@@ -30,7 +30,7 @@ public class GetClientFromInstanceResp : ProcessingInfoBase {
     
     [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
     [XmlManagedMsg.LocaleMsgAttribute(messageId=(uint)36317526)]
-    [XmlManagedMsg.ProtoMemberAttribute((uint)1242059)]
+    [XmlManagedMsg.ProtoMember((uint)1242059)]
     public CvEntitiesMsg.ClientEntity client { 
         get { return this.clientField; } 
         set { 
@@ -49,7 +49,7 @@ public class GetClientFromInstanceResp : ProcessingInfoBase {
     
     [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
     [XmlManagedMsg.LocaleMsgAttribute(messageId=(uint)36317527)]
-    [XmlManagedMsg.ProtoMemberAttribute((uint)8984135)]
+    [XmlManagedMsg.ProtoMember((uint)8984135)]
     public GenericResp genericResp { 
         get { return this.genericRespField; } 
         set { 
@@ -198,7 +198,7 @@ public class GetClientFromInstanceResp : ProcessingInfoBase {
                                         messageId = (uint)36317527 
                             };
                         case AttributeEnum.ProtoMemberAttribute : 
-                            return new global::XmlManagedMsg.ProtoMemberAttribute((uint)8984135);
+                            return new global::XmlManagedMsg.ProtoMember((uint)8984135);
                     }
                     // An attribute kind this field does not carry gives null rather than the base
                     // class's answer.
@@ -217,7 +217,7 @@ public class GetClientFromInstanceResp : ProcessingInfoBase {
                                         messageId = (uint)36317526 
                             };
                         case AttributeEnum.ProtoMemberAttribute : 
-                            return new global::XmlManagedMsg.ProtoMemberAttribute((uint)1242059);
+                            return new global::XmlManagedMsg.ProtoMember((uint)1242059);
                     }
                     return null;
                 }
@@ -229,9 +229,9 @@ public class GetClientFromInstanceResp : ProcessingInfoBase {
     public override Attribute getClassAttribute(AttributeEnum attributeName){
         switch(attributeName){
             case AttributeEnum.ProtoContractAttribute : 
-                return new global::XmlManagedMsg.ProtoContractAttribute();
+                return new global::XmlManagedMsg.ProtoContract();
             case AttributeEnum.ProtoClassAttribute : 
-                return new global::XmlManagedMsg.ProtoClassAttribute((uint)514025360);
+                return new global::XmlManagedMsg.ProtoClass((uint)514025360);
             case AttributeEnum.SerializableAttribute : 
                 return new System.SerializableAttribute();
             case AttributeEnum.XmlRootAttribute : 

@@ -17,11 +17,11 @@ namespace AppMsg
     [XmlRoot("App_GetClientListForMigrationAssistantReq", Namespace="", IsNullable=false)]
     public class GetClientListForMigrationAssistantReq : ProcessingInfoBase
     {
-        private DorreTo.UserEntity userEntityField;
+        private CvEntitiesMsg.UserEntity userEntityField;
         private bool userEntityFieldSpecified = false;
 
         [XmlElement(Form=XmlSchemaForm.Unqualified), LocaleMsg(messageId=0x22a1881), ProtoMember((long) 0xae778eL)]
-        public DorreTo.UserEntity userEntity
+        public CvEntitiesMsg.UserEntity userEntity
         {
             get
             {
@@ -90,7 +90,7 @@ namespace AppMsg
                 // receive null. The fresh instance is not stored back into this request.
                 if (null == this.userEntity)
                 {
-                    fieldValue = new DorreTo.UserEntity();
+                    fieldValue = new CvEntitiesMsg.UserEntity();
                     return false;
                 }
                 fieldValue = this.userEntity;
@@ -188,7 +188,7 @@ namespace AppMsg
             {
                 // A value of any other type throws InvalidCastException. Null is accepted and
                 // marks the field as set.
-                this.userEntity = (DorreTo.UserEntity) fieldValue;
+                this.userEntity = (CvEntitiesMsg.UserEntity) fieldValue;
             }
             else
             {

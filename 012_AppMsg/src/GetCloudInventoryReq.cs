@@ -11,8 +11,8 @@ namespace AppMsg {
     /// base class.
     /// </summary>
     [System.SerializableAttribute()]
-    [XmlManagedMsg.ProtoContractAttribute()]
-    [XmlManagedMsg.ProtoClassAttribute(514236385L)]
+    [XmlManagedMsg.ProtoContract()]
+    [XmlManagedMsg.ProtoClass(514236385L)]
     [System.Xml.Serialization.XmlRootAttribute("App_GetCloudInventoryReq", Namespace="", IsNullable=false)]
     public class GetCloudInventoryReq : ProcessingInfoBase {
         
@@ -102,7 +102,7 @@ namespace AppMsg {
         /// Message-typed members are mapped as unqualified child elements.
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(16122039L)]
+        [XmlManagedMsg.ProtoMember(16122039L)]
         public CommonMsg.VSVendor cloudVendorType {
             get {
                 return this.cloudVendorTypeField;
@@ -128,7 +128,7 @@ namespace AppMsg {
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(542063L)]
+        [XmlManagedMsg.ProtoMember(542063L)]
         public CloudAppsInstanceType instanceType {
             get {
                 return this.instanceTypeField;
@@ -148,7 +148,7 @@ namespace AppMsg {
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMemberAttribute(15933819L)]
+        [XmlManagedMsg.ProtoMember(15933819L)]
         public CloudDBEntity filterEntity {
             get {
                 return this.filterEntityField;
@@ -168,7 +168,7 @@ namespace AppMsg {
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMemberAttribute(8727469L)]
+        [XmlManagedMsg.ProtoMember(8727469L)]
         public MemberServers accessNodes {
             get {
                 return this.accessNodesField;
@@ -188,7 +188,7 @@ namespace AppMsg {
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMemberAttribute(5572028L)]
+        [XmlManagedMsg.ProtoMember(5572028L)]
         public CloudDBEntity contentEntity {
             get {
                 return this.contentEntityField;
@@ -208,7 +208,7 @@ namespace AppMsg {
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMemberAttribute(6586254L)]
+        [XmlManagedMsg.ProtoMember(6586254L)]
         public CvEntitiesMsg.ClientEntity clientEntity {
             get {
                 return this.clientEntityField;
@@ -228,7 +228,7 @@ namespace AppMsg {
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMemberAttribute(7971477L)]
+        [XmlManagedMsg.ProtoMember(7971477L)]
         public CloudResourceDiscoveryTarget browseTargetType {
             get {
                 return this.browseTargetTypeField;
@@ -248,7 +248,7 @@ namespace AppMsg {
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMemberAttribute(1415768L)]
+        [XmlManagedMsg.ProtoMember(1415768L)]
         public AmazonInstanceInfo amazonCredentials {
             get {
                 return this.amazonCredentialsField;
@@ -272,7 +272,7 @@ namespace AppMsg {
         /// from an explicit false. Check isincludeEmptyAccountsSet to distinguish the two.
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(10859659L)]
+        [XmlManagedMsg.ProtoMember(10859659L)]
         public bool includeEmptyAccounts {
             get {
                 return this.includeEmptyAccountsField;
@@ -292,7 +292,7 @@ namespace AppMsg {
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMemberAttribute(13615742L)]
+        [XmlManagedMsg.ProtoMember(13615742L)]
         public AlibabaCloudInstanceInfo aliCredentials {
             get {
                 return this.aliCredentialsField;
@@ -312,7 +312,7 @@ namespace AppMsg {
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMemberAttribute(7103743L)]
+        [XmlManagedMsg.ProtoMember(7103743L)]
         public CloudInventoryInfo cloudInventoryFilter {
             get {
                 return this.cloudInventoryFilterField;
@@ -332,7 +332,7 @@ namespace AppMsg {
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMemberAttribute(9142044L)]
+        [XmlManagedMsg.ProtoMember(9142044L)]
         public CvEntitiesMsg.SubClientEntity appId {
             get {
                 return this.appIdField;
@@ -352,7 +352,7 @@ namespace AppMsg {
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMemberAttribute(7646275L)]
+        [XmlManagedMsg.ProtoMember(7646275L)]
         public HttpProxy httpsProxy {
             get {
                 return this.httpsProxyField;
@@ -372,7 +372,7 @@ namespace AppMsg {
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(4610239L)]
+        [XmlManagedMsg.ProtoMember(4610239L)]
         public bool useResourcePoolInfo {
             get {
                 return this.useResourcePoolInfoField;
@@ -397,7 +397,7 @@ namespace AppMsg {
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [XmlManagedMsg.DefaultValueAttribute(defaultValue=false)]
-        [XmlManagedMsg.ProtoMemberAttribute(9732207L)]
+        [XmlManagedMsg.ProtoMember(9732207L)]
         public bool discoverRedshiftServerlessClusters {
             get {
                 return this.discoverRedshiftServerlessClustersField;
@@ -421,7 +421,7 @@ namespace AppMsg {
         /// rather than testing for null.
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(4728564L)]
+        [XmlManagedMsg.ProtoMember(4728564L)]
         public string region {
             get {
                 return this.regionField;
@@ -441,7 +441,7 @@ namespace AppMsg {
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(3221967L)]
+        [XmlManagedMsg.ProtoMember(3221967L)]
         public string browsePath {
             get {
                 return this.browsePathField;
@@ -895,7 +895,7 @@ namespace AppMsg {
                                 // form, matching their property declaration.
                                 return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             case XmlManagedMsg.AttributeEnum.eProtoMemberAttribute:
-                                return new XmlManagedMsg.ProtoMemberAttribute(13615742L);
+                                return new XmlManagedMsg.ProtoMember(13615742L);
                         }
                         return null;
                     }
@@ -908,7 +908,7 @@ namespace AppMsg {
                                 // attribute.
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.eProtoMemberAttribute:
-                                return new XmlManagedMsg.ProtoMemberAttribute(542063L);
+                                return new XmlManagedMsg.ProtoMember(542063L);
                         }
                         return null;
                     }
@@ -917,7 +917,7 @@ namespace AppMsg {
                             case XmlManagedMsg.AttributeEnum.eElementAttribute:
                                 return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             case XmlManagedMsg.AttributeEnum.eProtoMemberAttribute:
-                                return new XmlManagedMsg.ProtoMemberAttribute(7103743L);
+                                return new XmlManagedMsg.ProtoMember(7103743L);
                         }
                         return null;
                     }
@@ -928,7 +928,7 @@ namespace AppMsg {
                             case XmlManagedMsg.AttributeEnum.eElementAttribute:
                                 return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             case XmlManagedMsg.AttributeEnum.eProtoMemberAttribute:
-                                return new XmlManagedMsg.ProtoMemberAttribute(6586254L);
+                                return new XmlManagedMsg.ProtoMember(6586254L);
                         }
                         return null;
                     }
@@ -937,7 +937,7 @@ namespace AppMsg {
                             case XmlManagedMsg.AttributeEnum.eElementAttribute:
                                 return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             case XmlManagedMsg.AttributeEnum.eProtoMemberAttribute:
-                                return new XmlManagedMsg.ProtoMemberAttribute(9142044L);
+                                return new XmlManagedMsg.ProtoMember(9142044L);
                         }
                         return null;
                     }
@@ -946,7 +946,7 @@ namespace AppMsg {
                             case XmlManagedMsg.AttributeEnum.eXmlAttributeAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.eProtoMemberAttribute:
-                                return new XmlManagedMsg.ProtoMemberAttribute(4728564L);
+                                return new XmlManagedMsg.ProtoMember(4728564L);
                         }
                         return null;
                     }
@@ -957,7 +957,7 @@ namespace AppMsg {
                             case XmlManagedMsg.AttributeEnum.eElementAttribute:
                                 return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             case XmlManagedMsg.AttributeEnum.eProtoMemberAttribute:
-                                return new XmlManagedMsg.ProtoMemberAttribute(7646275L);
+                                return new XmlManagedMsg.ProtoMember(7646275L);
                         }
                         return null;
                     }
@@ -968,7 +968,7 @@ namespace AppMsg {
                             case XmlManagedMsg.AttributeEnum.eElementAttribute:
                                 return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             case XmlManagedMsg.AttributeEnum.eProtoMemberAttribute:
-                                return new XmlManagedMsg.ProtoMemberAttribute(7971477L);
+                                return new XmlManagedMsg.ProtoMember(7971477L);
                         }
                         return null;
                     }
@@ -980,7 +980,7 @@ namespace AppMsg {
                             case XmlManagedMsg.AttributeEnum.eDefaultValueAttribute:
                                 return new XmlManagedMsg.DefaultValueAttribute() { defaultValue = false };
                             case XmlManagedMsg.AttributeEnum.eProtoMemberAttribute:
-                                return new XmlManagedMsg.ProtoMemberAttribute(9732207L);
+                                return new XmlManagedMsg.ProtoMember(9732207L);
                         }
                         return null;
                     }
@@ -989,7 +989,7 @@ namespace AppMsg {
                             case XmlManagedMsg.AttributeEnum.eXmlAttributeAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.eProtoMemberAttribute:
-                                return new XmlManagedMsg.ProtoMemberAttribute(3221967L);
+                                return new XmlManagedMsg.ProtoMember(3221967L);
                         }
                         return null;
                     }
@@ -1000,7 +1000,7 @@ namespace AppMsg {
                             case XmlManagedMsg.AttributeEnum.eElementAttribute:
                                 return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             case XmlManagedMsg.AttributeEnum.eProtoMemberAttribute:
-                                return new XmlManagedMsg.ProtoMemberAttribute(5572028L);
+                                return new XmlManagedMsg.ProtoMember(5572028L);
                         }
                         return null;
                     }
@@ -1009,7 +1009,7 @@ namespace AppMsg {
                             case XmlManagedMsg.AttributeEnum.eElementAttribute:
                                 return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             case XmlManagedMsg.AttributeEnum.eProtoMemberAttribute:
-                                return new XmlManagedMsg.ProtoMemberAttribute(1415768L);
+                                return new XmlManagedMsg.ProtoMember(1415768L);
                         }
                         return null;
                     }
@@ -1020,7 +1020,7 @@ namespace AppMsg {
                             case XmlManagedMsg.AttributeEnum.eXmlAttributeAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.eProtoMemberAttribute:
-                                return new XmlManagedMsg.ProtoMemberAttribute(16122039L);
+                                return new XmlManagedMsg.ProtoMember(16122039L);
                         }
                         return null;
                     }
@@ -1029,7 +1029,7 @@ namespace AppMsg {
                             case XmlManagedMsg.AttributeEnum.eElementAttribute:
                                 return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             case XmlManagedMsg.AttributeEnum.eProtoMemberAttribute:
-                                return new XmlManagedMsg.ProtoMemberAttribute(15933819L);
+                                return new XmlManagedMsg.ProtoMember(15933819L);
                         }
                         return null;
                     }
@@ -1038,7 +1038,7 @@ namespace AppMsg {
                             case XmlManagedMsg.AttributeEnum.eElementAttribute:
                                 return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             case XmlManagedMsg.AttributeEnum.eProtoMemberAttribute:
-                                return new XmlManagedMsg.ProtoMemberAttribute(8727469L);
+                                return new XmlManagedMsg.ProtoMember(8727469L);
                         }
                         return null;
                     }
@@ -1047,7 +1047,7 @@ namespace AppMsg {
                             case XmlManagedMsg.AttributeEnum.eXmlAttributeAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.eProtoMemberAttribute:
-                                return new XmlManagedMsg.ProtoMemberAttribute(10859659L);
+                                return new XmlManagedMsg.ProtoMember(10859659L);
                         }
                         return null;
                     }
@@ -1056,7 +1056,7 @@ namespace AppMsg {
                             case XmlManagedMsg.AttributeEnum.eXmlAttributeAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.eProtoMemberAttribute:
-                                return new XmlManagedMsg.ProtoMemberAttribute(4610239L);
+                                return new XmlManagedMsg.ProtoMember(4610239L);
                         }
                         return null;
                     }
@@ -1073,9 +1073,9 @@ namespace AppMsg {
         public override System.Attribute getClassAttribute( XmlManagedMsg.AttributeEnum  attributeName ) {
             switch(attributeName) {
                 case XmlManagedMsg.AttributeEnum.eProtoContractAttribute:
-                    return new XmlManagedMsg.ProtoContractAttribute();
+                    return new XmlManagedMsg.ProtoContract();
                 case XmlManagedMsg.AttributeEnum.eProtoClassAttribute:
-                    return new XmlManagedMsg.ProtoClassAttribute(514236385L);
+                    return new XmlManagedMsg.ProtoClass(514236385L);
                 case XmlManagedMsg.AttributeEnum.eSerializableAttribute:
                     return new System.SerializableAttribute();
                 case XmlManagedMsg.AttributeEnum.eXmlRootAttribute:

@@ -27,7 +27,7 @@ namespace AppMsg {
         
         private int firstEventIdField;
         
-        private CvEntitiesMsg.LocaleEntity localeField;
+        private DorreTo.LocaleEntity localeField;
         
         private CvEntitiesMsg.UserEntity userField;
         
@@ -162,7 +162,7 @@ namespace AppMsg {
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.LocaleMsg(messageId=36307820)]
         [XmlManagedMsg.ProtoMember(9834074)]
-        public CvEntitiesMsg.LocaleEntity locale {
+        public DorreTo.LocaleEntity locale {
             get {
                 return this.localeField;
             }
@@ -283,7 +283,7 @@ namespace AppMsg {
                         // to null.
                         if (this.locale == null)
                         {
-                            fieldValue = new CvEntitiesMsg.LocaleEntity();
+                            fieldValue = new DorreTo.LocaleEntity();
                             return false; 
                         }
                         else
@@ -358,7 +358,7 @@ namespace AppMsg {
                 case 4 :
                     if (fieldId == 9834074) 
                     {
-                        this.locale = (CvEntitiesMsg.LocaleEntity) fieldValue;
+                        this.locale = (DorreTo.LocaleEntity) fieldValue;
                         return;
                     }
                     break;

@@ -29,7 +29,7 @@ namespace AppMsg {
     private int indexStoreCloudIdField;
     [System.Xml.Serialization.XmlAttributeAttribute()]
     [XmlManagedMsg.LocaleMsgAttribute(messageId = 36318158L)]
-    [XmlManagedMsg.ProtoMemberAttribute(10603395L)]
+    [XmlManagedMsg.ProtoMember(10603395L)]
     public int dcPlanId {
       get {
         return this.dcPlanIdField;
@@ -53,7 +53,7 @@ namespace AppMsg {
     }
     [System.Xml.Serialization.XmlAttributeAttribute()]
     [XmlManagedMsg.LocaleMsgAttribute(messageId = 36318154L)]
-    [XmlManagedMsg.ProtoMemberAttribute(4460199L)]
+    [XmlManagedMsg.ProtoMember(4460199L)]
     public int minDocSize {
       get {
         return this.minDocSizeField;
@@ -74,7 +74,7 @@ namespace AppMsg {
     /// </summary>
     [System.Xml.Serialization.XmlAttributeAttribute()]
     [XmlManagedMsg.LocaleMsgAttribute(messageId = 36318163L)]
-    [XmlManagedMsg.ProtoMemberAttribute(2710218L)]
+    [XmlManagedMsg.ProtoMember(2710218L)]
     public string dataSourceUrl {
       get {
         return this.dataSourceUrlField;
@@ -92,7 +92,7 @@ namespace AppMsg {
     }
     [System.Xml.Serialization.XmlAttributeAttribute()]
     [XmlManagedMsg.LocaleMsgAttribute(messageId = 36318157L)]
-    [XmlManagedMsg.ProtoMemberAttribute(8778945L)]
+    [XmlManagedMsg.ProtoMember(8778945L)]
     public string excludeFilters {
       get {
         return this.excludeFiltersField;
@@ -110,7 +110,7 @@ namespace AppMsg {
     }
     [System.Xml.Serialization.XmlAttributeAttribute()]
     [XmlManagedMsg.LocaleMsgAttribute(messageId = 36318156L)]
-    [XmlManagedMsg.ProtoMemberAttribute(14604851L)]
+    [XmlManagedMsg.ProtoMember(14604851L)]
     public string includeFilters {
       get {
         return this.includeFiltersField;
@@ -128,7 +128,7 @@ namespace AppMsg {
     }
     [System.Xml.Serialization.XmlAttributeAttribute()]
     [XmlManagedMsg.LocaleMsgAttribute(messageId = 36318160L)]
-    [XmlManagedMsg.ProtoMemberAttribute(2997058L)]
+    [XmlManagedMsg.ProtoMember(2997058L)]
     public string literalProperties {
       get {
         return this.literalPropertiesField;
@@ -145,7 +145,7 @@ namespace AppMsg {
       set {}
     }
     [System.Xml.Serialization.XmlAttributeAttribute()]
-    [XmlManagedMsg.ProtoMemberAttribute(5531844L)]
+    [XmlManagedMsg.ProtoMember(5531844L)]
     public int caClientId {
       get {
         return this.caClientIdField;
@@ -163,7 +163,7 @@ namespace AppMsg {
     }
     [System.Xml.Serialization.XmlAttributeAttribute()]
     [XmlManagedMsg.LocaleMsgAttribute(messageId = 36318153L)]
-    [XmlManagedMsg.ProtoMemberAttribute(3334240L)]
+    [XmlManagedMsg.ProtoMember(3334240L)]
     public int dataSourceId {
       get {
         return this.dataSourceIdField;
@@ -181,7 +181,7 @@ namespace AppMsg {
     }
     [System.Xml.Serialization.XmlAttributeAttribute()]
     [XmlManagedMsg.LocaleMsgAttribute(messageId = 36318159L)]
-    [XmlManagedMsg.ProtoMemberAttribute(9920289L)]
+    [XmlManagedMsg.ProtoMember(9920289L)]
     public string entityList {
       get {
         return this.entityListField;
@@ -199,7 +199,7 @@ namespace AppMsg {
     }
     [System.Xml.Serialization.XmlAttributeAttribute()]
     [XmlManagedMsg.LocaleMsgAttribute(messageId = 36318162L)]
-    [XmlManagedMsg.ProtoMemberAttribute(10136460L)]
+    [XmlManagedMsg.ProtoMember(10136460L)]
     public int dcPolicyId {
       get {
         return this.dcPolicyIdField;
@@ -216,7 +216,7 @@ namespace AppMsg {
       set {}
     }
     [System.Xml.Serialization.XmlAttributeAttribute()]
-    [XmlManagedMsg.ProtoMemberAttribute(4494355L)]
+    [XmlManagedMsg.ProtoMember(4494355L)]
     public int ciPolicyOpType {
       get {
         return this.ciPolicyOpTypeField;
@@ -233,7 +233,7 @@ namespace AppMsg {
       set {}
     }
     [System.Xml.Serialization.XmlAttributeAttribute()]
-    [XmlManagedMsg.ProtoMemberAttribute(15455347L)]
+    [XmlManagedMsg.ProtoMember(15455347L)]
     public int ciPolicyId {
       get {
         return this.ciPolicyIdField;
@@ -251,7 +251,7 @@ namespace AppMsg {
     }
     [System.Xml.Serialization.XmlAttributeAttribute()]
     [XmlManagedMsg.LocaleMsgAttribute(messageId = 36318155L)]
-    [XmlManagedMsg.ProtoMemberAttribute(15488853L)]
+    [XmlManagedMsg.ProtoMember(15488853L)]
     public int maxDocSize {
       get {
         return this.maxDocSizeField;
@@ -269,7 +269,7 @@ namespace AppMsg {
     }
     [System.Xml.Serialization.XmlAttributeAttribute()]
     [XmlManagedMsg.LocaleMsgAttribute(messageId = 36318165L)]
-    [XmlManagedMsg.ProtoMemberAttribute(2920085L)]
+    [XmlManagedMsg.ProtoMember(2920085L)]
     public int indexStoreClientId {
       get {
         return this.indexStoreClientIdField;
@@ -286,7 +286,7 @@ namespace AppMsg {
       set {}
     }
     [System.Xml.Serialization.XmlAttributeAttribute()]
-    [XmlManagedMsg.ProtoMemberAttribute(6893746L)]
+    [XmlManagedMsg.ProtoMember(6893746L)]
     public int storagePoolId {
       get {
         return this.storagePoolIdField;
@@ -304,7 +304,7 @@ namespace AppMsg {
     }
     [System.Xml.Serialization.XmlAttributeAttribute()]
     [XmlManagedMsg.LocaleMsgAttribute(messageId = 36318164L)]
-    [XmlManagedMsg.ProtoMemberAttribute(3936257L)]
+    [XmlManagedMsg.ProtoMember(3936257L)]
     public int indexStoreCloudId {
       get {
         return this.indexStoreCloudIdField;

@@ -11,7 +11,7 @@ namespace AppMsg {
 	/// </summary>
 	[Serializable()]
 	[ProtoContract()]
-	[ProtoClassAttribute((Int64) 505222300)]
+	[ProtoClass((Int64) 505222300)]
 	[System.Xml.Serialization.XmlRootAttribute("App_GetEntityAuditReq", Namespace="", IsNullable=false)]
 	public class GetEntityAuditReq: ProcessingInfoBase
 	{
@@ -257,7 +257,7 @@ namespace AppMsg {
 	    case AttributeEnum.AttrClassProto:
 	      return new ProtoContract ();
 	    case AttributeEnum.AttrClassProtoClass:
-	      return new ProtoClassAttribute (505222300);
+	      return new ProtoClass (505222300);
 		case AttributeEnum.AttrClassXmlMessageSerializable:
 	      return new SerializableAttribute ();
 		case AttributeEnum.AttrClassXmlRoot:

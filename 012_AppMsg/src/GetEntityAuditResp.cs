@@ -11,7 +11,7 @@ namespace AppMsg {
 	/// </summary>
 	[Serializable()]
 	[ProtoContract()]
-	[ProtoClassAttribute((Int64) 512065426)]
+	[ProtoClass((Int64) 512065426)]
 	[System.Xml.Serialization.XmlRootAttribute("App_GetEntityAuditResp", Namespace="", IsNullable=false)]
 	public class GetEntityAuditResp: ProcessingInfoBase
 	{
@@ -267,7 +267,7 @@ namespace AppMsg {
 	    case AttributeEnum.AttrClassProto:
 	      return new ProtoContract ();
 	    case AttributeEnum.AttrClassProtoClass:
-	      return new ProtoClassAttribute (512065426);
+	      return new ProtoClass (512065426);
 		case AttributeEnum.AttrClassXmlMessageSerializable:
 	      return new SerializableAttribute ();
 		case AttributeEnum.AttrClassXmlRoot:

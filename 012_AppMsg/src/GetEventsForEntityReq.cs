@@ -27,7 +27,7 @@ namespace AppMsg
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [XmlManagedMsg.LocaleMsgAttribute(messageId = 36318027)]
-        [XmlManagedMsg.ProtoMemberAttribute(4100889)]
+        [XmlManagedMsg.ProtoMember(4100889)]
         public int maxEventCount
         {
             get
@@ -61,7 +61,7 @@ namespace AppMsg
         [System.Xml.Serialization.XmlElementAttribute("entity", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.ListAttribute("CvEntitiesMsg.GenericEntity")]
         [XmlManagedMsg.LocaleMsgAttribute(messageId = 36318028)]
-        [XmlManagedMsg.ProtoMemberAttribute(10347491)]
+        [XmlManagedMsg.ProtoMember(10347491)]
         public System.Collections.Generic.List<CvEntitiesMsg.GenericEntity> entity
         {
             get
@@ -268,7 +268,7 @@ namespace AppMsg
                             case XmlManagedMsg.AttributeEnum.LocaleMsg:
                                 return new XmlManagedMsg.LocaleMsgAttribute() { messageId = 36318028 };
                             case XmlManagedMsg.AttributeEnum.ProtoMember:
-                                return new XmlManagedMsg.ProtoMemberAttribute(10347491);
+                                return new XmlManagedMsg.ProtoMember(10347491);
                             default:
                                 return null;
                         }
@@ -286,7 +286,7 @@ namespace AppMsg
                             case XmlManagedMsg.AttributeEnum.LocaleMsg:
                                 return new XmlManagedMsg.LocaleMsgAttribute() { messageId = 36318027 };
                             case XmlManagedMsg.AttributeEnum.ProtoMember:
-                                return new XmlManagedMsg.ProtoMemberAttribute(4100889);
+                                return new XmlManagedMsg.ProtoMember(4100889);
                             default:
                                 return null;
                         }
@@ -304,9 +304,9 @@ namespace AppMsg
             switch (attributeName)
             {
                 case XmlManagedMsg.AttributeEnum.ProtoContract:
-                    return new XmlManagedMsg.ProtoContractAttribute();
+                    return new XmlManagedMsg.ProtoContract();
                 case XmlManagedMsg.AttributeEnum.ProtoClass:
-                    return new XmlManagedMsg.ProtoClassAttribute(503749761);
+                    return new XmlManagedMsg.ProtoClass(503749761);
                 
                 case XmlManagedMsg.AttributeEnum.Serializable:
                     return new System.SerializableAttribute();

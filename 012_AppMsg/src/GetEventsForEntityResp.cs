@@ -22,7 +22,7 @@ namespace AppMsg
 
         [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.LocaleMsgAttribute(messageId = 36318030)]
-        [XmlManagedMsg.ProtoMemberAttribute(12898824)]
+        [XmlManagedMsg.ProtoMember(12898824)]
         public GenericResp error
         {
             get
@@ -59,7 +59,7 @@ namespace AppMsg
         [System.Xml.Serialization.XmlElementAttribute("events", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.ListAttribute("AppMsg.CommservEvent")]
         [XmlManagedMsg.LocaleMsgAttribute(messageId = 36318029)]
-        [XmlManagedMsg.ProtoMemberAttribute(516377)]
+        [XmlManagedMsg.ProtoMember(516377)]
         public System.Collections.Generic.List<CommservEvent> events
         {
             get
@@ -267,7 +267,7 @@ namespace AppMsg
                             case XmlManagedMsg.AttributeEnum.LocaleMsg:
                                 return new XmlManagedMsg.LocaleMsgAttribute() { messageId = 36318030 };
                             case XmlManagedMsg.AttributeEnum.ProtoMember:
-                                return new XmlManagedMsg.ProtoMemberAttribute(12898824);
+                                return new XmlManagedMsg.ProtoMember(12898824);
                             default:
                                 return null;
                         }
@@ -285,7 +285,7 @@ namespace AppMsg
                             case XmlManagedMsg.AttributeEnum.LocaleMsg:
                                 return new XmlManagedMsg.LocaleMsgAttribute() { messageId = 36318029 };
                             case XmlManagedMsg.AttributeEnum.ProtoMember:
-                                return new XmlManagedMsg.ProtoMemberAttribute(516377);
+                                return new XmlManagedMsg.ProtoMember(516377);
                             default:
                                 return null;
                         }
@@ -302,9 +302,9 @@ namespace AppMsg
             switch (attributeName)
             {
                 case XmlManagedMsg.AttributeEnum.ProtoContract:
-                    return new XmlManagedMsg.ProtoContractAttribute();
+                    return new XmlManagedMsg.ProtoContract();
                 case XmlManagedMsg.AttributeEnum.ProtoClass:
-                    return new XmlManagedMsg.ProtoClassAttribute(516748365);
+                    return new XmlManagedMsg.ProtoClass(516748365);
                 
                 case XmlManagedMsg.AttributeEnum.Serializable:
                     return new System.SerializableAttribute();

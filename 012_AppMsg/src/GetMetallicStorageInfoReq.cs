@@ -11,8 +11,8 @@ namespace AppMsg {
     /// uses the same set-once flag pattern as MetallicStorageInfo.
     /// </summary>
     [System.SerializableAttribute()]
-    [XmlManagedMsg.ProtoContractAttribute()]
-    [XmlManagedMsg.ProtoClassAttribute(509305066L)]
+    [XmlManagedMsg.ProtoContract()]
+    [XmlManagedMsg.ProtoClass(509305066L)]
     [System.Xml.Serialization.XmlRootAttribute("App_GetMetallicStorageInfoReq", Namespace="", IsNullable=false)]
     public class GetMetallicStorageInfoReq : ProcessingInfoBase {
         
@@ -20,7 +20,7 @@ namespace AppMsg {
         /// The library is a nested message. It is written as an XML element named after the
         /// property, because no element name is given.
         /// </summary>
-        private DorreTo.LibraryEntity libraryField;
+        private CvEntitiesMsg.LibraryEntity libraryField;
         
         private bool libraryFieldSpecified = false;
         
@@ -40,8 +40,8 @@ namespace AppMsg {
         /// 15213755 must stay the same in every method below that switches on ids.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMemberAttribute((Int32)15213755)]
-        public DorreTo.LibraryEntity library {
+        [XmlManagedMsg.ProtoMember((Int32)15213755)]
+        public CvEntitiesMsg.LibraryEntity library {
             get {
                 return this.libraryField;
             }
@@ -62,7 +62,7 @@ namespace AppMsg {
         
         [System.Xml.Serialization.XmlElementAttribute("vendorIds", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.ListAttribute("AppMsg.StorageDeviceType")]
-        [XmlManagedMsg.ProtoMemberAttribute((Int32)4527184)]
+        [XmlManagedMsg.ProtoMember((Int32)4527184)]
         public System.Collections.Generic.List<StorageDeviceType> vendorIds {
             get {
                 return this.vendorIdsField;
@@ -84,7 +84,7 @@ namespace AppMsg {
         
         [System.Xml.Serialization.XmlElementAttribute("licenseTypes", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.ListAttribute("AppMsg.MetallicLicense")]
-        [XmlManagedMsg.ProtoMemberAttribute((Int32)8742072)]
+        [XmlManagedMsg.ProtoMember((Int32)8742072)]
         public System.Collections.Generic.List<MetallicLicense> licenseTypes {
             get {
                 return this.licenseTypesField;
@@ -149,7 +149,7 @@ namespace AppMsg {
                             // A null library yields a new, unstored LibraryEntity and false, so
                             // callers get a non-null object while the field still counts as unset.
                             if ((this.library == null)) {
-                                fieldValue = new DorreTo.LibraryEntity();
+                                fieldValue = new CvEntitiesMsg.LibraryEntity();
                                 return false;
                             }
                             fieldValue = this.library;
@@ -183,7 +183,7 @@ namespace AppMsg {
                 case 5:
                     switch (fieldId) {
                         case 15213755:
-                            this.library = ((DorreTo.LibraryEntity)(fieldValue));
+                            this.library = ((CvEntitiesMsg.LibraryEntity)(fieldValue));
                             return;
                     }
                     break;

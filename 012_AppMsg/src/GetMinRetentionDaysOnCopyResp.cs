@@ -4,7 +4,6 @@ using System;
 using System.Collections.Generic;
 using System.Xml.Schema;
 using System.Xml.Serialization;
-using XmlManagedMsg = global::XmlManagedMsg;
 
 
 namespace AppMsg {

@@ -28,7 +28,7 @@ namespace AppMsg
         [System.Xml.Serialization.XmlElementAttribute("jobIds", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.ListAttribute("long")]
         [XmlManagedMsg.LocaleMsgAttribute(messageId = 36318025)]
-        [XmlManagedMsg.ProtoMemberAttribute(2854331)]
+        [XmlManagedMsg.ProtoMember(2854331)]
         public System.Collections.Generic.List<long> jobIds
         {
             get
@@ -62,7 +62,7 @@ namespace AppMsg
 
         [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.LocaleMsgAttribute(messageId = 36318026)]
-        [XmlManagedMsg.ProtoMemberAttribute(12898824)]
+        [XmlManagedMsg.ProtoMember(12898824)]
         public GenericResp error
         {
             get
@@ -275,7 +275,7 @@ namespace AppMsg
                             case XmlManagedMsg.AttributeEnum.LocaleMsg:
                                 return new XmlManagedMsg.LocaleMsgAttribute() { messageId = 36318025 };
                             case XmlManagedMsg.AttributeEnum.ProtoMember:
-                                return new XmlManagedMsg.ProtoMemberAttribute(2854331);
+                                return new XmlManagedMsg.ProtoMember(2854331);
                             default:
                                 return null;
                         }
@@ -294,7 +294,7 @@ namespace AppMsg
                             case XmlManagedMsg.AttributeEnum.LocaleMsg:
                                 return new XmlManagedMsg.LocaleMsgAttribute() { messageId = 36318026 };
                             case XmlManagedMsg.AttributeEnum.ProtoMember:
-                                return new XmlManagedMsg.ProtoMemberAttribute(12898824);
+                                return new XmlManagedMsg.ProtoMember(12898824);
                             default:
                                 return null;
                         }
@@ -311,9 +311,9 @@ namespace AppMsg
             switch (attributeName)
             {
                 case XmlManagedMsg.AttributeEnum.ProtoContract:
-                    return new XmlManagedMsg.ProtoContractAttribute();
+                    return new XmlManagedMsg.ProtoContract();
                 case XmlManagedMsg.AttributeEnum.ProtoClass:
-                    return new XmlManagedMsg.ProtoClassAttribute(513752113);
+                    return new XmlManagedMsg.ProtoClass(513752113);
                 
                 case XmlManagedMsg.AttributeEnum.Serializable:
                     return new System.SerializableAttribute();

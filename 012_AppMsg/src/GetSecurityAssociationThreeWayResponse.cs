@@ -5,8 +5,8 @@ namespace AppMsg
     /// <remarks/>
     [global::System.SerializableAttribute()]
     [global::System.Xml.Serialization.XmlRootAttribute("App_GetSecurityAssociationThreeWayResponse", Namespace = "", IsNullable = false)]
-    [global::XmlManagedMsg.ProtoClassAttribute(513029117L)]
-    [global::XmlManagedMsg.ProtoContractAttribute()]
+    [global::XmlManagedMsg.ProtoClass(513029117L)]
+    [global::XmlManagedMsg.ProtoContract()]
     public class GetSecurityAssociationThreeWayResponse : ProcessingInfoBase
     {
 
@@ -26,7 +26,7 @@ namespace AppMsg
         /// <remarks/>
         [global::System.Xml.Serialization.XmlElementAttribute("associations", Form = global::System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [global::XmlManagedMsg.ListAttribute("AppMsg.SecurityAssociationsThreeWayAssociation")]
-        [global::XmlManagedMsg.ProtoMemberAttribute(5420050L)]
+        [global::XmlManagedMsg.ProtoMember(5420050L)]
         public global::System.Collections.Generic.List<SecurityAssociationsThreeWayAssociation> associations
         {
             get

@@ -42,13 +42,13 @@ namespace AppMsg {
         }
         private bool groupsFieldSpecified = false;
 
-        private System.Collections.Generic.List<ServerGroup> groupsField;
+        private System.Collections.Generic.List<DraveMex.ServerGroup> groupsField;
 
         [System.Xml.Serialization.XmlElementAttribute("groups", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [ListAttribute("AppMsg.ServerGroup")]
+        [ListAttribute("DraveMex.ServerGroup")]
         [LocaleMsgAttribute(messageId=36309823)]
         [ProtoMember(4053460L)]
-        public System.Collections.Generic.List<ServerGroup> groups {
+        public System.Collections.Generic.List<DraveMex.ServerGroup> groups {
             get {
                 return this.groupsField;
             }
@@ -94,7 +94,7 @@ namespace AppMsg {
                         if (groups == null) {
                             // A null list is reported as an empty list with false, so callers
                             // never receive null but can tell the field was never set.
-                            fieldValue = new System.Collections.Generic.List<ServerGroup>();
+                            fieldValue = new System.Collections.Generic.List<DraveMex.ServerGroup>();
                             return false;
                         }
                         else {
@@ -130,7 +130,7 @@ namespace AppMsg {
                         // Assigning through the property marks groups as set even when the value
                         // is null; a value that is not a List of ServerGroup throws
                         // InvalidCastException.
-                        groups = (System.Collections.Generic.List<ServerGroup>)fieldValue;
+                        groups = (System.Collections.Generic.List<DraveMex.ServerGroup>)fieldValue;
                         return;
                     }
                     break;
@@ -167,7 +167,7 @@ namespace AppMsg {
                     if (fieldId == 4053460) {
                         // Each call returns a new empty ServerGroup to be filled as one element of
                         // the groups list.
-                        return new ServerGroup();
+                        return new DraveMex.ServerGroup();
                     }
                     break;
             }
@@ -264,7 +264,7 @@ namespace AppMsg {
                             // serializer can read them without reflection; keep both in step.
                             return new System.Xml.Serialization.XmlElementAttribute("groups") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             case XmlManagedMsg.AttributeEnum.LISTATTRIBUTE:
-                            return new ListAttribute("AppMsg.ServerGroup");
+                            return new ListAttribute("DraveMex.ServerGroup");
                             case XmlManagedMsg.AttributeEnum.LOCALEMSGATTRIBUTE:
                             return new LocaleMsgAttribute () { messageId = 36309823 };
                             case XmlManagedMsg.AttributeEnum.PROTOMEMBER:

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using Adf = XmlManagedMsg;
 using AttributeType = XmlManagedMsg.AttributeEnum;
-using MetadataType = XmlManagedMsg.Metadata;
 
 namespace AppMsg
 {

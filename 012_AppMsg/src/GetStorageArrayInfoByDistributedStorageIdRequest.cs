@@ -13,7 +13,7 @@ namespace AppMsg {
     [ProtoContract, ProtoClass(516924419)]
     [XmlRoot("App_GetStorageArrayInfoByDistributedStorageIdRequest", Namespace="", IsNullable=false)]
     public class GetStorageArrayInfoByDistributedStorageIdRequest : ProcessingInfoBase {
-        private CvEntitiesMsg.DistributedStorageEntity distributedStorageField;
+        private DorreTo.DistributedStorageEntity distributedStorageField;
         private bool distributedStorageFieldSpecified = false;
         
         /// <summary>
@@ -23,7 +23,7 @@ namespace AppMsg {
         /// </summary>
         [XmlElement(Form=XmlSchemaForm.Unqualified)]
         [ProtoMember(13178456)]
-        public CvEntitiesMsg.DistributedStorageEntity distributedStorage {
+        public DorreTo.DistributedStorageEntity distributedStorage {
             get {
                 return this.distributedStorageField;
             }
@@ -60,7 +60,7 @@ namespace AppMsg {
                         // A null entity yields a new DistributedStorageEntity and false, so
                         // callers never receive null here.
                         if (distributedStorage == null) {
-                            fieldValue = new CvEntitiesMsg.DistributedStorageEntity();
+                            fieldValue = new DorreTo.DistributedStorageEntity();
                             return false;
                         } else {
                             fieldValue = distributedStorage;
@@ -79,7 +79,7 @@ namespace AppMsg {
                     if (fieldId == 13178456) {
                         // A value of any other type throws InvalidCastException. Null passes the
                         // cast and marks the field as set.
-                        distributedStorage = (CvEntitiesMsg.DistributedStorageEntity)fieldValue;
+                        distributedStorage = (DorreTo.DistributedStorageEntity)fieldValue;
                         return;
                     }
                     break;

@@ -15,8 +15,8 @@ namespace AppMsg
 /// </summary>
 [Serializable()]
 [XmlRootAttribute("App_GetVSAChildVMsClientEntityResp", Namespace="", IsNullable = false)]
-[ProtoContractAttribute()]
-[ProtoClassAttribute(510814956)]
+[ProtoContract()]
+[ProtoClass(510814956)]
     public class GetVSAChildVMsClientEntityResp : ProcessingInfoBase
     {
         /// <summary>
@@ -34,7 +34,7 @@ namespace AppMsg
         /// </summary>
         [XmlElementAttribute("vmClientBackupRegionList", Form = XmlSchemaForm.Unqualified)]
         [ListAttribute("AppMsg.VMClientToBackupRegionMap")]
-        [ProtoMemberAttribute(5128854)]
+        [ProtoMember(5128854)]
         public List<VMClientToBackupRegionMap> vmClientBackupRegionList
         {
             get
@@ -72,7 +72,7 @@ namespace AppMsg
         /// if infra entities are found
         /// </summary>
         [XmlAttributeAttribute()]
-        [ProtoMemberAttribute(12915804)]
+        [ProtoMember(12915804)]
         public bool isInfraFound
         {
             get
@@ -103,7 +103,7 @@ namespace AppMsg
         /// </summary>
         [XmlElementAttribute(Form = XmlSchemaForm.Unqualified)]
         [LocaleMsgAttribute(messageId=36317196)]
-        [ProtoMemberAttribute(12898824)]
+        [ProtoMember(12898824)]
         public GenericResp error
         {
             get
@@ -128,7 +128,7 @@ namespace AppMsg
         /// if plan is elastic plan
         /// </summary>
         [XmlAttributeAttribute()]
-        [ProtoMemberAttribute(5823508)]
+        [ProtoMember(5823508)]
         public bool isElasticPlan
         {
             get
@@ -156,7 +156,7 @@ namespace AppMsg
         [XmlElementAttribute("vmClients", Form = XmlSchemaForm.Unqualified)]
         [ListAttribute("CvEntitiesMsg.SubClientEntity")]
         [LocaleMsgAttribute(messageId=36317195)]
-        [ProtoMemberAttribute(15688529)]
+        [ProtoMember(15688529)]
         public List<SubClientEntity> vmClients
         {
             get
@@ -451,7 +451,7 @@ namespace AppMsg
                                           return new XmlManagedMsg.ListAttribute("AppMsg.VMClientToBackupRegionMap");
 
                                      case AttributeEnum.ProtoMember:
-                                          return new ProtoMemberAttribute(5128854);
+                                          return new ProtoMember(5128854);
 
                                      default:
                                           return null;
@@ -464,7 +464,7 @@ namespace AppMsg
                                           return new System.Xml.Serialization.XmlAttributeAttribute();
 
                                      case AttributeEnum.ProtoMember:
-                                          return new ProtoMemberAttribute(12915804);
+                                          return new ProtoMember(12915804);
 
                                      default:
                                           return null;
@@ -480,7 +480,7 @@ namespace AppMsg
                                           return new LocaleMsgAttribute() { messageId = 36317196 };
 
                                      case AttributeEnum.ProtoMember:
-                                          return new ProtoMemberAttribute(12898824);
+                                          return new ProtoMember(12898824);
 
                                      default:
                                           return null;
@@ -498,7 +498,7 @@ namespace AppMsg
                                           return new System.Xml.Serialization.XmlAttributeAttribute();
 
                                      case AttributeEnum.ProtoMember:
-                                          return new ProtoMemberAttribute(5823508);
+                                          return new ProtoMember(5823508);
 
                                      default:
                                           return null;
@@ -522,7 +522,7 @@ namespace AppMsg
                                           return new LocaleMsgAttribute() { messageId = 36317195 };
 
                                      case AttributeEnum.ProtoMember:
-                                          return new ProtoMemberAttribute(15688529);
+                                          return new ProtoMember(15688529);
 
                                      default:
                                           return null;
@@ -541,9 +541,9 @@ namespace AppMsg
             switch (attributeName)
             {
                 case XmlManagedMsg.AttributeEnum.ProtoContract:
-                    return new ProtoContractAttribute {}; 
+                    return new ProtoContract {}; 
                 case XmlManagedMsg.AttributeEnum.ProtoClass:
-                    return new ProtoClassAttribute(510814956); 
+                    return new ProtoClass(510814956); 
                 case XmlManagedMsg.AttributeEnum.Serializable:
                     return new SerializableAttribute {}; 
                 case XmlManagedMsg.AttributeEnum.XmlRoot:

@@ -10,8 +10,8 @@ namespace AppMsg {
     /// </summary>
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("App_GetVSAClientGroupMemberListReq", Namespace="", IsNullable=false)]
-    [XmlManagedMsg.ProtoContractAttribute()]
-    [XmlManagedMsg.ProtoClassAttribute(509083232)]
+    [XmlManagedMsg.ProtoContract()]
+    [XmlManagedMsg.ProtoClass(509083232)]
     public class GetVSAClientGroupMemberListReq : ProcessingInfoBase {
         
         private int clientGroupIdField;
@@ -19,7 +19,7 @@ namespace AppMsg {
         private bool clientGroupIdFieldSpecified = false;
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(9057711)]
+        [XmlManagedMsg.ProtoMember(9057711)]
         public int clientGroupId {
             get {
                 return this.clientGroupIdField;
@@ -137,7 +137,7 @@ namespace AppMsg {
                             case AttributeEnum.XmlAttributeAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case AttributeEnum.ProtoMemberAttribute:
-                                return new XmlManagedMsg.ProtoMemberAttribute(9057711);
+                                return new XmlManagedMsg.ProtoMember(9057711);
                             default:
                                 // For a known field, an attribute kind it does not carry returns
                                 // null instead of deferring to the base class.
@@ -152,9 +152,9 @@ namespace AppMsg {
         public override System.Attribute getClassAttribute(AttributeEnum attributeName) {
             switch (attributeName) {
                 case AttributeEnum.ProtoContractAttribute:
-                    return new XmlManagedMsg.ProtoContractAttribute();
+                    return new XmlManagedMsg.ProtoContract();
                 case AttributeEnum.ProtoClassAttribute:
-                    return new XmlManagedMsg.ProtoClassAttribute(509083232);
+                    return new XmlManagedMsg.ProtoClass(509083232);
                 case AttributeEnum.SerializableAttribute:
                     return new System.SerializableAttribute();
                 case AttributeEnum.XmlRootAttribute:

@@ -12,8 +12,8 @@ namespace AppMsg
 /// </summary>
 [Serializable()]
 [XmlRootAttribute("App_GetVSAVMsToBeIndexedReq", Namespace="", IsNullable = false)]
-[ProtoContractAttribute()]
-[ProtoClassAttribute(507449337)]
+[ProtoContract()]
+[ProtoClass(507449337)]
     public class GetVSAVMsToBeIndexedReq : ProcessingInfoBase
     {
         /// <summary>
@@ -30,7 +30,7 @@ namespace AppMsg
         /// if this is fetching data first time with filters.
         /// </summary>
         [XmlAttributeAttribute()]
-        [ProtoMemberAttribute(1081538)]
+        [ProtoMember(1081538)]
         public bool isFirstQuery
         {
             get
@@ -61,7 +61,7 @@ namespace AppMsg
         /// 64-bit unsigned.
         /// </summary>
         [XmlAttributeAttribute()]
-        [ProtoMemberAttribute(11270185)]
+        [ProtoMember(11270185)]
         public int commcellId
         {
             get
@@ -87,7 +87,7 @@ namespace AppMsg
         /// converted before it reaches this property.
         /// </summary>
         [XmlAttributeAttribute()]
-        [ProtoMemberAttribute(2177347)]
+        [ProtoMember(2177347)]
         public ulong vmGroupId
         {
             get
@@ -109,7 +109,7 @@ namespace AppMsg
         }
         
         [XmlAttributeAttribute()]
-        [ProtoMemberAttribute(5802798)]
+        [ProtoMember(5802798)]
         public ulong parentJobId
         {
             get
@@ -131,7 +131,7 @@ namespace AppMsg
         }
         
         [XmlAttributeAttribute()]
-        [ProtoMemberAttribute(16513452)]
+        [ProtoMember(16513452)]
         public ulong fileIndexingJobId
         {
             get
@@ -393,7 +393,7 @@ namespace AppMsg
                                           return new System.Xml.Serialization.XmlAttributeAttribute();
 
                                      case AttributeEnum.ProtoMember:
-                                          return new ProtoMemberAttribute(16513452);
+                                          return new ProtoMember(16513452);
 
                                      default:
                                           return null;
@@ -411,7 +411,7 @@ namespace AppMsg
                                           return new System.Xml.Serialization.XmlAttributeAttribute();
 
                                      case AttributeEnum.ProtoMember:
-                                          return new ProtoMemberAttribute(11270185);
+                                          return new ProtoMember(11270185);
 
                                      default:
                                           return null;
@@ -429,7 +429,7 @@ namespace AppMsg
                                           return new System.Xml.Serialization.XmlAttributeAttribute();
 
                                      case AttributeEnum.ProtoMember:
-                                          return new ProtoMemberAttribute(2177347);
+                                          return new ProtoMember(2177347);
 
                                      default:
                                           return null;
@@ -447,7 +447,7 @@ namespace AppMsg
                                           return new System.Xml.Serialization.XmlAttributeAttribute();
 
                                      case AttributeEnum.ProtoMember:
-                                          return new ProtoMemberAttribute(1081538);
+                                          return new ProtoMember(1081538);
 
                                      default:
                                           return null;
@@ -460,7 +460,7 @@ namespace AppMsg
                                           return new System.Xml.Serialization.XmlAttributeAttribute();
 
                                      case AttributeEnum.ProtoMember:
-                                          return new ProtoMemberAttribute(5802798);
+                                          return new ProtoMember(5802798);
 
                                      default:
                                           return null;
@@ -479,9 +479,9 @@ namespace AppMsg
             switch (attributeName)
             {
                 case XmlManagedMsg.AttributeEnum.ProtoContract:
-                    return new ProtoContractAttribute {}; 
+                    return new ProtoContract {}; 
                 case XmlManagedMsg.AttributeEnum.ProtoClass:
-                    return new ProtoClassAttribute(507449337); 
+                    return new ProtoClass(507449337); 
                 case XmlManagedMsg.AttributeEnum.Serializable:
                     return new SerializableAttribute {}; 
                 case XmlManagedMsg.AttributeEnum.XmlRoot:

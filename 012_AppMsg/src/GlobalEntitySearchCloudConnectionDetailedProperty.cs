@@ -6,13 +6,13 @@ namespace AppMsg
 	/// getClassDef and getClassAttribute.
 	/// </summary>
 	[System.SerializableAttribute()]
-	[XmlManagedMsg.ProtoContractAttribute()]
-	[XmlManagedMsg.ProtoClassAttribute(504956682)]
+	[XmlManagedMsg.ProtoContract()]
+	[XmlManagedMsg.ProtoClass(504956682)]
 	[System.Xml.Serialization.XmlRootAttribute("App_GlobalEntitySearchCloudConnectionDetailedProperty", Namespace="", IsNullable=false)]
 	public class GlobalEntitySearchCloudConnectionDetailedProperty : ProcessingInfoBase	{
 		private AppMsg.CloudConnectionDetails cloudConnectionsField;
 		[System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-		[XmlManagedMsg.ProtoMemberAttribute(10462176)]
+		[XmlManagedMsg.ProtoMember(10462176)]
 		public AppMsg.CloudConnectionDetails cloudConnections
 		{
 			get
@@ -178,7 +178,7 @@ namespace AppMsg
 								}
 								case XmlManagedMsg.AttributeEnum.ProtoMemberAttr:
 								{
-									return new XmlManagedMsg.ProtoMemberAttribute(10462176);
+									return new XmlManagedMsg.ProtoMember(10462176);
 								}
 							}
 							// For a known field, an attribute kind it lacks returns null without
@@ -197,11 +197,11 @@ namespace AppMsg
 			{
 				case XmlManagedMsg.AttributeEnum.ProtoContractAttr:
 				{
-					return new XmlManagedMsg.ProtoContractAttribute();
+					return new XmlManagedMsg.ProtoContract();
 				}
 				case XmlManagedMsg.AttributeEnum.ProtoClassAttr:
 				{
-					return new XmlManagedMsg.ProtoClassAttribute(504956682);
+					return new XmlManagedMsg.ProtoClass(504956682);
 				}
 				case XmlManagedMsg.AttributeEnum.SerializableAttr:
 				{

@@ -6,14 +6,14 @@ namespace AppMsg
 	/// getClassAttribute, or binary and reflective lookups disagree.
 	/// </summary>
 	[System.SerializableAttribute()]
-	[XmlManagedMsg.ProtoContractAttribute()]
-	[XmlManagedMsg.ProtoClassAttribute(507462984)]
+	[XmlManagedMsg.ProtoContract()]
+	[XmlManagedMsg.ProtoClass(507462984)]
 	[System.Xml.Serialization.XmlRootAttribute("App_GlobalEntitySearchCommcellGroupDetailedProperty", Namespace="", IsNullable=false)]
 	public class GlobalEntitySearchCommcellGroupDetailedProperty : ProcessingInfoBase	{
-		private AppMsg.ServerGroup groupsField;
+		private DraveMex.ServerGroup groupsField;
 		[System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-		[XmlManagedMsg.ProtoMemberAttribute(4053460)]
-		public AppMsg.ServerGroup groups
+		[XmlManagedMsg.ProtoMember(4053460)]
+		public DraveMex.ServerGroup groups
 		{
 			get
 			{
@@ -59,7 +59,7 @@ namespace AppMsg
 							// false tells it nothing was stored.
 							if(this.groups==null)
 							{
-								fieldValue = new AppMsg.ServerGroup();
+								fieldValue = new DraveMex.ServerGroup();
 								return false;
 							}
 							fieldValue = this.groups;
@@ -87,7 +87,7 @@ namespace AppMsg
 						{
 							// Goes through the property so the specified flag is set; a value of
 							// another type throws InvalidCastException.
-							this.groups = (AppMsg.ServerGroup)fieldValue;
+							this.groups = (DraveMex.ServerGroup)fieldValue;
 							return;
 						}
 					}
@@ -179,7 +179,7 @@ namespace AppMsg
 								}
 								case XmlManagedMsg.AttributeEnum.ProtoMemberAttr:
 								{
-									return new XmlManagedMsg.ProtoMemberAttribute(4053460);
+									return new XmlManagedMsg.ProtoMember(4053460);
 								}
 							}
 							// Known field but an attribute it does not carry: null, not the base
@@ -198,11 +198,11 @@ namespace AppMsg
 			{
 				case XmlManagedMsg.AttributeEnum.ProtoContractAttr:
 				{
-					return new XmlManagedMsg.ProtoContractAttribute();
+					return new XmlManagedMsg.ProtoContract();
 				}
 				case XmlManagedMsg.AttributeEnum.ProtoClassAttr:
 				{
-					return new XmlManagedMsg.ProtoClassAttribute(507462984);
+					return new XmlManagedMsg.ProtoClass(507462984);
 				}
 				case XmlManagedMsg.AttributeEnum.SerializableAttr:
 				{

@@ -1,8 +1,8 @@
 using System;
 using System.Xml;
 namespace AppMsg {
-    [XmlManagedMsg.ProtoContractAttribute()]
-    [XmlManagedMsg.ProtoClassAttribute(516222704L)]
+    [XmlManagedMsg.ProtoContract()]
+    [XmlManagedMsg.ProtoClass(516222704L)]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("App_GlobalEntitySearchReq", Namespace="", IsNullable=false)]
     public class GlobalEntitySearchReq : ProcessingInfoBase {
@@ -30,7 +30,7 @@ namespace AppMsg {
         /// Each setter raises the matching Specified flag, even when it is given the default value.
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(188816L)]
+        [XmlManagedMsg.ProtoMember(188816L)]
         public int startIndex {
             get {
                 return this.startIndexField;
@@ -53,7 +53,7 @@ namespace AppMsg {
             }
         }
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(12953094L)]
+        [XmlManagedMsg.ProtoMember(12953094L)]
         public int exactMatch {
             get {
                 return this.exactMatchField;
@@ -71,7 +71,7 @@ namespace AppMsg {
             }
         }
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(14772677L)]
+        [XmlManagedMsg.ProtoMember(14772677L)]
         public int isMultiCommcellSearch {
             get {
                 return this.isMultiCommcellSearchField;
@@ -89,7 +89,7 @@ namespace AppMsg {
             }
         }
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(4543664L)]
+        [XmlManagedMsg.ProtoMember(4543664L)]
         public int detailed {
             get {
                 return this.detailedField;
@@ -107,7 +107,7 @@ namespace AppMsg {
             }
         }
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(7280840L)]
+        [XmlManagedMsg.ProtoMember(7280840L)]
         public string query {
             get {
                 return this.queryField;
@@ -127,7 +127,7 @@ namespace AppMsg {
 
         [System.Xml.Serialization.XmlElementAttribute("sbrireFentityType", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.ListAttribute("AppMsg.GlobalEntitySearchType")]
-        [XmlManagedMsg.ProtoMemberAttribute(8555909L)]
+        [XmlManagedMsg.ProtoMember(8555909L)]
         public System.Collections.Generic.List<GlobalEntitySearchType> sbrireFentityType {
             get {
                 return this.sbrireFentityTypeField;
@@ -145,7 +145,7 @@ namespace AppMsg {
             }
         }
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(2313147L)]
+        [XmlManagedMsg.ProtoMember(2313147L)]
         public int limit {
             get {
                 return this.limitField;
@@ -163,7 +163,7 @@ namespace AppMsg {
             }
         }
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMemberAttribute(1495662L)]
+        [XmlManagedMsg.ProtoMember(1495662L)]
         public CvEntitiesMsg.CommCellEntity commcell {
             get {
                 return this.commcellField;
@@ -181,7 +181,7 @@ namespace AppMsg {
             }
         }
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(2829894L)]
+        [XmlManagedMsg.ProtoMember(2829894L)]
         public int userId {
             get {
                 return this.userIdField;
@@ -505,7 +505,7 @@ namespace AppMsg {
                             case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.ProtoMember:
-                                return new XmlManagedMsg.ProtoMemberAttribute(7280840);
+                                return new XmlManagedMsg.ProtoMember(7280840);
                             default:
                                 return null;
                         }
@@ -521,7 +521,7 @@ namespace AppMsg {
                                         Form = System.Xml.Schema.XmlSchemaForm.Unqualified
                                 };
                             case XmlManagedMsg.AttributeEnum.ProtoMember:
-                                return new XmlManagedMsg.ProtoMemberAttribute(1495662);
+                                return new XmlManagedMsg.ProtoMember(1495662);
                             default:
                                 return null;
                         }
@@ -533,7 +533,7 @@ namespace AppMsg {
                             case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.ProtoMember:
-                                return new XmlManagedMsg.ProtoMemberAttribute(12953094);
+                                return new XmlManagedMsg.ProtoMember(12953094);
                             default:
                                 return null;
                         }
@@ -543,7 +543,7 @@ namespace AppMsg {
                             case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.ProtoMember:
-                                return new XmlManagedMsg.ProtoMemberAttribute(4543664);
+                                return new XmlManagedMsg.ProtoMember(4543664);
                             default:
                                 return null;
                         }
@@ -553,7 +553,7 @@ namespace AppMsg {
                             case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.ProtoMember:
-                                return new XmlManagedMsg.ProtoMemberAttribute(2829894);
+                                return new XmlManagedMsg.ProtoMember(2829894);
                             default:
                                 return null;
                         }
@@ -565,7 +565,7 @@ namespace AppMsg {
                             case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.ProtoMember:
-                                return new XmlManagedMsg.ProtoMemberAttribute(188816);
+                                return new XmlManagedMsg.ProtoMember(188816);
                             default:
                                 return null;
                         }
@@ -577,7 +577,7 @@ namespace AppMsg {
                             case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.ProtoMember:
-                                return new XmlManagedMsg.ProtoMemberAttribute(14772677);
+                                return new XmlManagedMsg.ProtoMember(14772677);
                             default:
                                 return null;
                         }
@@ -587,7 +587,7 @@ namespace AppMsg {
                             case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.ProtoMember:
-                                return new XmlManagedMsg.ProtoMemberAttribute(2313147);
+                                return new XmlManagedMsg.ProtoMember(2313147);
                             default:
                                 return null;
                         }
@@ -606,7 +606,7 @@ namespace AppMsg {
                             case XmlManagedMsg.AttributeEnum.List:
                                 return new XmlManagedMsg.ListAttribute("AppMsg.GlobalEntitySearchType");
                             case XmlManagedMsg.AttributeEnum.ProtoMember:
-                                return new XmlManagedMsg.ProtoMemberAttribute(8555909);
+                                return new XmlManagedMsg.ProtoMember(8555909);
                             default:
                                 return null;
                         }
@@ -629,9 +629,9 @@ namespace AppMsg {
                             IsNullable = false
                     };
                 case XmlManagedMsg.AttributeEnum.ProtoContract:
-                    return new XmlManagedMsg.ProtoContractAttribute();
+                    return new XmlManagedMsg.ProtoContract();
                 case XmlManagedMsg.AttributeEnum.ProtoClass:
-                    return new XmlManagedMsg.ProtoClassAttribute(516222704);
+                    return new XmlManagedMsg.ProtoClass(516222704);
             }
             return null;
         }

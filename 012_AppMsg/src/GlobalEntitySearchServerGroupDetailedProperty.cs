@@ -11,7 +11,7 @@ namespace AppMsg {
     [System.Xml.Serialization.XmlRootAttribute("App_GlobalEntitySearchServerGroupDetailedProperty", Namespace="", IsNullable=false)]
     public class GlobalEntitySearchServerGroupDetailedProperty : ProcessingInfoBase {
         
-        private ServerGroup groupsField;
+        private DraveMex.ServerGroup groupsField;
         /// <summary>
         /// Becomes true on any assignment through the groups property, even of null, and is never
         /// reset.
@@ -20,7 +20,7 @@ namespace AppMsg {
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.ProtoMember(4053460L)]
-        public ServerGroup groups {
+        public DraveMex.ServerGroup groups {
             get {
                 return this.groupsField;
             }
@@ -54,7 +54,7 @@ namespace AppMsg {
                         // Checked before the flag, so groups assigned null still reports false.
                         // The caller receives a new empty ServerGroup rather than null.
                         if ((this.groups == null)) {
-                            fieldValue = new ServerGroup();
+                            fieldValue = new DraveMex.ServerGroup();
                             return false;
                         }
                         fieldValue = groups;
@@ -71,7 +71,7 @@ namespace AppMsg {
                     if ((fieldId == 4053460)) {
                         // Null is stored and marks the field as set; a value that is not a
                         // ServerGroup throws InvalidCastException.
-                        this.groups = ((AppMsg.ServerGroup)(fieldValue));
+                        this.groups = ((DraveMex.ServerGroup)(fieldValue));
                         return;
                     }
                     break;

@@ -6,8 +6,8 @@ namespace AppMsg {
     
     // CODEGEN(App_GlobalGoogleDashboardResp:517507592) 
     [System.SerializableAttribute()]
-    [XmlManagedMsg.ProtoContractAttribute()]
-    [XmlManagedMsg.ProtoClassAttribute(517507592)]
+    [XmlManagedMsg.ProtoContract()]
+    [XmlManagedMsg.ProtoClass(517507592)]
     [System.Xml.Serialization.XmlRootAttribute("App_GlobalGoogleDashboardResp", Namespace="", IsNullable=false)]
     public class GlobalGoogleDashboardResp : ProcessingInfoBase {
         
@@ -616,7 +616,7 @@ namespace AppMsg {
                             case AttributeEnum.COLLECTION:
                                 return new ListAttribute("AppMsg.GoogleDashboardResp");
                             case AttributeEnum.PROTO_MEMBER:
-                                return new XmlManagedMsg.ProtoMemberAttribute(10591620);
+                                return new XmlManagedMsg.ProtoMember(10591620);
                             default:
                                 return null;
                         }
@@ -628,7 +628,7 @@ namespace AppMsg {
                             case AttributeEnum.XMLATTRIBUTE:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case AttributeEnum.PROTO_MEMBER:
-                                return new XmlManagedMsg.ProtoMemberAttribute(5022633);
+                                return new XmlManagedMsg.ProtoMember(5022633);
                             default:
                                 return null;
                         }
@@ -638,7 +638,7 @@ namespace AppMsg {
                             case AttributeEnum.XMLATTRIBUTE:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case AttributeEnum.PROTO_MEMBER:
-                                return new XmlManagedMsg.ProtoMemberAttribute(10268693);
+                                return new XmlManagedMsg.ProtoMember(10268693);
                             default:
                                 return null;
                         }
@@ -650,7 +650,7 @@ namespace AppMsg {
                             case AttributeEnum.XMLELEMENT:
                                 return new System.Xml.Serialization.XmlElementAttribute() { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
                             case AttributeEnum.PROTO_MEMBER:
-                                return new XmlManagedMsg.ProtoMemberAttribute(14649325);
+                                return new XmlManagedMsg.ProtoMember(14649325);
                             default:
                                 return null;
                         }
@@ -662,7 +662,7 @@ namespace AppMsg {
                             case AttributeEnum.XMLATTRIBUTE:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case AttributeEnum.PROTO_MEMBER:
-                                return new XmlManagedMsg.ProtoMemberAttribute(12053727);
+                                return new XmlManagedMsg.ProtoMember(12053727);
                             default:
                                 return null;
                         }
@@ -672,7 +672,7 @@ namespace AppMsg {
 							case AttributeEnum.XMLATTRIBUTE:
 								return new System.Xml.Serialization.XmlAttributeAttribute();
 							case AttributeEnum.PROTO_MEMBER:
-								return new XmlManagedMsg.ProtoMemberAttribute(6447307);
+								return new XmlManagedMsg.ProtoMember(6447307);
 							default:
 								return null;
 						}
@@ -682,7 +682,7 @@ namespace AppMsg {
 							case AttributeEnum.XMLATTRIBUTE:
 								return new System.Xml.Serialization.XmlAttributeAttribute();
 							case AttributeEnum.PROTO_MEMBER:
-								return new XmlManagedMsg.ProtoMemberAttribute(9493017);
+								return new XmlManagedMsg.ProtoMember(9493017);
 							default:
 								return null;
 						}
@@ -694,7 +694,7 @@ namespace AppMsg {
                             case AttributeEnum.XMLELEMENT:
                                 return new System.Xml.Serialization.XmlElementAttribute() { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
                             case AttributeEnum.PROTO_MEMBER:
-                                return new XmlManagedMsg.ProtoMemberAttribute(4084159);
+                                return new XmlManagedMsg.ProtoMember(4084159);
                             default:
                                 return null;
                         }
@@ -706,7 +706,7 @@ namespace AppMsg {
                             case AttributeEnum.COLLECTION:
                                 return new ListAttribute("AppMsg.Office365DashboardAgentSummary");
                             case AttributeEnum.PROTO_MEMBER:
-                                return new XmlManagedMsg.ProtoMemberAttribute(3964129);
+                                return new XmlManagedMsg.ProtoMember(3964129);
                             default:
                                 return null;
                         }
@@ -723,9 +723,9 @@ namespace AppMsg {
         public override System.Attribute getClassAttribute(AttributeEnum attributeName) {
             switch(attributeName) {
                 case AttributeEnum.PROTO_CONTRACT:
-                    return new ProtoContractAttribute();
+                    return new ProtoContract();
                 case AttributeEnum.PROTO_CLASS:
-                    return new ProtoClassAttribute(517507592);
+                    return new ProtoClass(517507592);
                 case AttributeEnum.SERIALIZABLE:
                     return new System.SerializableAttribute();
                 case AttributeEnum.XMLROOT:

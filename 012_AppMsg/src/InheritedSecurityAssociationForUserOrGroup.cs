@@ -6,8 +6,8 @@ namespace AppMsg
     [global::System.SerializableAttribute()]
     [global::System.Xml.Serialization.XmlRootAttribute("App_InheritedSecurityAssociationForUserOrGroup", Namespace = "", IsNullable = false)]
     [global::XmlManagedMsg.DoNotAuditAttribute()]
-    [global::XmlManagedMsg.ProtoClassAttribute(506403695L)]
-    [global::XmlManagedMsg.ProtoContractAttribute()]
+    [global::XmlManagedMsg.ProtoClass(506403695L)]
+    [global::XmlManagedMsg.ProtoContract()]
     public class InheritedSecurityAssociationForUserOrGroup : ProcessingInfoBase
     {
 
@@ -31,7 +31,7 @@ namespace AppMsg
         /// <remarks/>
         [global::System.Xml.Serialization.XmlElementAttribute(Form = global::System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [global::XmlManagedMsg.LocaleMsgAttribute(messageId = 36313798L)]
-        [global::XmlManagedMsg.ProtoMemberAttribute(2830637L)]
+        [global::XmlManagedMsg.ProtoMember(2830637L)]
         public CvEntitiesMsg.GenericEntity parentEntity
         {
             get
@@ -63,7 +63,7 @@ namespace AppMsg
         /// <remarks/>
         [global::System.Xml.Serialization.XmlElementAttribute(Form = global::System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [global::XmlManagedMsg.LocaleMsgAttribute(messageId = 36313797L)]
-        [global::XmlManagedMsg.ProtoMemberAttribute(13163649L)]
+        [global::XmlManagedMsg.ProtoMember(13163649L)]
         public SecurityAssociationForUserOrGroup association
         {
             get

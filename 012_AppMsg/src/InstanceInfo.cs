@@ -26,7 +26,7 @@ public class InstanceInfo : ProcessingInfoBase{
 
 	private ulong lastReferenceTimeField;
 
-	private DorreTo.InstanceEntity instEntityField;
+	private CvEntitiesMsg.InstanceEntity instEntityField;
 
 	private List<AppMsg.AttributeInfo> filterListField;
 
@@ -152,7 +152,7 @@ public class InstanceInfo : ProcessingInfoBase{
 	}
 
 	[LocaleMsg(messageId = 36307033), XmlElement(Form=XmlSchemaForm.Unqualified ), ProtoMember(256457), Text(text = "Instance Entity")]
-	public DorreTo.InstanceEntity instEntity {
+	public CvEntitiesMsg.InstanceEntity instEntity {
 		get {
 			return this.instEntityField;
 		}
@@ -283,7 +283,7 @@ public class InstanceInfo : ProcessingInfoBase{
 				if (fieldId == 256457)
 				{
 					if (instEntity == null){
-						fieldValue = new DorreTo.InstanceEntity();
+						fieldValue = new CvEntitiesMsg.InstanceEntity();
 						return false;
 					}
 					fieldValue = instEntity;
@@ -355,7 +355,7 @@ public class InstanceInfo : ProcessingInfoBase{
 				}
 				if (fieldId == 256457)
 				{
-					instEntity = (DorreTo.InstanceEntity)fieldValue;
+					instEntity = (CvEntitiesMsg.InstanceEntity)fieldValue;
 					return;
 				}
 				break;

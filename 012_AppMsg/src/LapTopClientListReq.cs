@@ -39,7 +39,7 @@ namespace AppMsg {
         
         private bool mailBoxGuidFieldSpecified = false;
         
-        private CvEntitiesMsg.LocaleEntity localeField;
+        private DorreTo.LocaleEntity localeField;
         
         private bool localeFieldSpecified = false;
         
@@ -156,7 +156,7 @@ namespace AppMsg {
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [LocaleMsgAttribute(messageId=36307321)]
         [ProtoMember(9834074)]
-        public CvEntitiesMsg.LocaleEntity locale {
+        public DorreTo.LocaleEntity locale {
             get {
                 return this.localeField;
             }
@@ -264,7 +264,7 @@ namespace AppMsg {
                         // A null locale yields a new empty LocaleEntity and false, so readers
                         // never receive null for this complex field.
                         if ((this.locale == null)) {
-                            fieldValue = new CvEntitiesMsg.LocaleEntity();
+                            fieldValue = new DorreTo.LocaleEntity();
                             return false;
                         }
                         fieldValue = this.locale;
@@ -332,7 +332,7 @@ namespace AppMsg {
                     break;
                 case 4:
                     if ((fieldId == 9834074)) {
-                        this.locale = ((CvEntitiesMsg.LocaleEntity)(fieldValue));
+                        this.locale = ((DorreTo.LocaleEntity)(fieldValue));
                         return;
                     }
                     break;

@@ -27,7 +27,7 @@ namespace AppMsg
         private bool contentsDeletedFieldSpecified = false;
         private bool enable_DR_AlertNotificationsField = default(bool);
         private bool enable_DR_AlertNotificationsFieldSpecified = false;
-        private LocaleEntity localeField = default(LocaleEntity);
+        private DorreTo.LocaleEntity localeField = default(DorreTo.LocaleEntity);
         private bool localeFieldSpecified = false;
         private UserEntity userField = default(UserEntity);
         private bool userFieldSpecified = false;
@@ -154,7 +154,7 @@ namespace AppMsg
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [LocaleMsg(messageId=36307328)]
         [ProtoMember(9834074)]
-        public LocaleEntity locale {
+        public DorreTo.LocaleEntity locale {
             get {
                 return this.localeField;
             }
@@ -259,7 +259,7 @@ namespace AppMsg
                 case 4:
                     if (fieldId == 9834074) {
                         if (locale == null) {
-                            fieldValue = new LocaleEntity();
+                            fieldValue = new DorreTo.LocaleEntity();
                             return false;
                         }
                         else {
@@ -340,7 +340,7 @@ namespace AppMsg
                     break;
                 case 4:
                     if (fieldId == 9834074) {
-                        locale = (LocaleEntity)fieldValue;
+                        locale = (DorreTo.LocaleEntity)fieldValue;
                         return;
                     }
                     break;

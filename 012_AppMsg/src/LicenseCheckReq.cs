@@ -13,8 +13,8 @@ namespace AppMsg
     /// </summary>
     [System.Xml.Serialization.XmlRootAttribute("App_LicenseCheckReq", Namespace="", IsNullable=false)]
     [System.Serializable()]
-    [ProtoContractAttribute()]
-    [ProtoClassAttribute(513060279)]
+    [ProtoContract()]
+    [ProtoClass(513060279)]
     public class LicenseCheckReq : ProcessingInfoBase {
         
         private int licAppTypeField;
@@ -29,7 +29,7 @@ namespace AppMsg
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [LocaleMsgAttribute(messageId=36314399)]
-        [ProtoMemberAttribute(505749)]
+        [ProtoMember(505749)]
         public int licAppType {
             get {
                 return this.licAppTypeField;
@@ -54,7 +54,7 @@ namespace AppMsg
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [LocaleMsgAttribute(messageId=36314397)]
-        [ProtoMemberAttribute(2438726)]
+        [ProtoMember(2438726)]
         public int clientId {
             get {
                 return this.clientIdField;
@@ -78,7 +78,7 @@ namespace AppMsg
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [LocaleMsgAttribute(messageId=36314398)]
-        [ProtoMemberAttribute(15266528)]
+        [ProtoMember(15266528)]
         public int licType {
             get {
                 return this.licTypeField;
@@ -228,7 +228,7 @@ namespace AppMsg
                                 attrLocaleMsg.messageId = 36314397 ;
                                 return attrLocaleMsg ; 
                             case AttributeEnum.ProtoMember:
-                                ProtoMemberAttribute attrProtoMember = new ProtoMemberAttribute (2438726 );
+                                ProtoMemberAttribute attrProtoMember = new ProtoMember (2438726 );
                                 return attrProtoMember ; 
                             default :return null;
                             }
@@ -245,7 +245,7 @@ namespace AppMsg
                                 attrLocaleMsg.messageId = 36314398 ;
                                 return attrLocaleMsg ; 
                             case AttributeEnum.ProtoMember:
-                                ProtoMemberAttribute attrProtoMember = new ProtoMemberAttribute (15266528 );
+                                ProtoMemberAttribute attrProtoMember = new ProtoMember (15266528 );
                                 return attrProtoMember ; 
                             default :return null;
                             }
@@ -262,7 +262,7 @@ namespace AppMsg
                                 attrLocaleMsg.messageId = 36314399 ;
                                 return attrLocaleMsg ; 
                             case AttributeEnum.ProtoMember:
-                                ProtoMemberAttribute attrProtoMember = new ProtoMemberAttribute (505749 );
+                                ProtoMemberAttribute attrProtoMember = new ProtoMember (505749 );
                                 return attrProtoMember ; 
                             default :return null;
                             }
@@ -278,10 +278,10 @@ namespace AppMsg
         public override System.Attribute getClassAttribute(AttributeEnum attributeName) {
             switch (attributeName) {
                 case AttributeEnum.ProtoContract: 
-                    ProtoContractAttribute attrProtoContract = new ProtoContractAttribute ();
+                    ProtoContractAttribute attrProtoContract = new ProtoContract ();
                     return attrProtoContract;
                 case AttributeEnum.ProtoClass: 
-                    ProtoClassAttribute attrProtoClass = new ProtoClassAttribute (513060279 );
+                    ProtoClassAttribute attrProtoClass = new ProtoClass (513060279 );
                     return attrProtoClass;
                 case AttributeEnum.Serializable: 
                     SerializableAttribute attrSerializable = new SerializableAttribute ();

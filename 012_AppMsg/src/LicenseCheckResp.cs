@@ -13,8 +13,8 @@ namespace AppMsg
     /// </summary>
     [System.Xml.Serialization.XmlRootAttribute("App_LicenseCheckResp", Namespace="", IsNullable=false)]
     [System.Serializable()]
-    [ProtoContractAttribute()]
-    [ProtoClassAttribute(503384535)]
+    [ProtoContract()]
+    [ProtoClass(503384535)]
     public class LicenseCheckResp : ProcessingInfoBase {
         
         private bool isValidField;
@@ -25,7 +25,7 @@ namespace AppMsg
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [LocaleMsgAttribute(messageId=36314400)]
-        [ProtoMemberAttribute(9780466)]
+        [ProtoMember(9780466)]
         public bool isValid {
             get {
                 return this.isValidField;
@@ -143,7 +143,7 @@ namespace AppMsg
                                 attrLocaleMsg.messageId = 36314400 ;
                                 return attrLocaleMsg ; 
                             case AttributeEnum.ProtoMember:
-                                ProtoMemberAttribute attrProtoMember = new ProtoMemberAttribute (9780466 );
+                                ProtoMemberAttribute attrProtoMember = new ProtoMember (9780466 );
                                 return attrProtoMember ; 
                             default :return null;
                             }
@@ -159,10 +159,10 @@ namespace AppMsg
         public override System.Attribute getClassAttribute(AttributeEnum attributeName) {
             switch (attributeName) {
                 case AttributeEnum.ProtoContract: 
-                    ProtoContractAttribute attrProtoContract = new ProtoContractAttribute ();
+                    ProtoContractAttribute attrProtoContract = new ProtoContract ();
                     return attrProtoContract;
                 case AttributeEnum.ProtoClass: 
-                    ProtoClassAttribute attrProtoClass = new ProtoClassAttribute (503384535 );
+                    ProtoClassAttribute attrProtoClass = new ProtoClass (503384535 );
                     return attrProtoClass;
                 case AttributeEnum.Serializable: 
                     SerializableAttribute attrSerializable = new SerializableAttribute ();

@@ -29,7 +29,7 @@ namespace AppMsg {
         /// This stays null until assigned. Readers should check isdisksSet or null before
         /// iterating.
         /// </summary>
-        private System.Collections.Generic.List<DDBDiskInfo> disksField;
+        private System.Collections.Generic.List<DraveMex.DDBDiskInfo> disksField;
         
         private bool disksFieldSpecified = false;
         
@@ -77,9 +77,9 @@ namespace AppMsg {
         }
         
         [System.Xml.Serialization.XmlElement("disks", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ListAttribute("AppMsg.DDBDiskInfo")]
+        [XmlManagedMsg.ListAttribute("DraveMex.DDBDiskInfo")]
         [XmlManagedMsg.ProtoMember(11708022L)]
-        public System.Collections.Generic.List<DDBDiskInfo> disks {
+        public System.Collections.Generic.List<DraveMex.DDBDiskInfo> disks {
             get {
                 return this.disksField;
             }
@@ -229,7 +229,7 @@ namespace AppMsg {
                         // null. It returns false even though disksFieldSpecified may be true after
                         // disks was set to null.
                         if ((this.disks == null)) {
-                            fieldValue = new System.Collections.Generic.List<DDBDiskInfo>();
+                            fieldValue = new System.Collections.Generic.List<DraveMex.DDBDiskInfo>();
                             return false;
                         }
                         else {
@@ -283,7 +283,7 @@ namespace AppMsg {
                     if ((fieldId == 11708022)) {
                         // The list is stored as given, not copied. Later changes by the caller
                         // show up in this message.
-                        this.disks = ((System.Collections.Generic.List<DDBDiskInfo>)(fieldValue));
+                        this.disks = ((System.Collections.Generic.List<DraveMex.DDBDiskInfo>)(fieldValue));
                         return;
                     }
                     break;
@@ -330,7 +330,7 @@ namespace AppMsg {
             switch (testVal) {
                 case 2:
                     if ((fieldId == 11708022)) {
-                        return new DDBDiskInfo();
+                        return new DraveMex.DDBDiskInfo();
                     }
                     return null;
                 default:
@@ -473,7 +473,7 @@ namespace AppMsg {
                                 // an attribute.
                                 return new System.Xml.Serialization.XmlElementAttribute("disks") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             case XmlManagedMsg.AttributeEnum.List:
-                                return new XmlManagedMsg.ListAttribute("AppMsg.DDBDiskInfo");
+                                return new XmlManagedMsg.ListAttribute("DraveMex.DDBDiskInfo");
                             case XmlManagedMsg.AttributeEnum.ProtoMember:
                                 return new XmlManagedMsg.ProtoMember(11708022);
                             default:

@@ -31,7 +31,7 @@ namespace AppMsg {
         
         private bool scaleComputeInfoFieldSpecified = false;
         
-        private DorreTo.ClientEntity clientEntityField;
+        private CvEntitiesMsg.ClientEntity clientEntityField;
         
         private bool clientEntityFieldSpecified = false;
         
@@ -47,7 +47,7 @@ namespace AppMsg {
         
         private bool userNameFieldSpecified = false;
         
-        private DorreTo.ClientGroupEntity clientGroupEntityField;
+        private CvEntitiesMsg.ClientGroupEntity clientGroupEntityField;
         
         private bool clientGroupEntityFieldSpecified = false;
         
@@ -106,7 +106,7 @@ namespace AppMsg {
         
         private bool nSubclientIdFieldSpecified = false;
         
-        private DorreTo.RegionEntity regionField;
+        private CvEntitiesMsg.RegionEntity regionField;
         
         private bool regionFieldSpecified = false;
         
@@ -200,7 +200,7 @@ namespace AppMsg {
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=36307336L)]
         [XmlManagedMsg.ProtoMember(6586254L)]
-        public DorreTo.ClientEntity clientEntity {
+        public CvEntitiesMsg.ClientEntity clientEntity {
             get {
                 return this.clientEntityField;
             }
@@ -278,7 +278,7 @@ namespace AppMsg {
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.ProtoMember(16360055L)]
-        public DorreTo.ClientGroupEntity clientGroupEntity {
+        public CvEntitiesMsg.ClientGroupEntity clientGroupEntity {
             get {
                 return this.clientGroupEntityField;
             }
@@ -553,7 +553,7 @@ namespace AppMsg {
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.ProtoMember(4728564L)]
-        public DorreTo.RegionEntity region {
+        public CvEntitiesMsg.RegionEntity region {
             get {
                 return this.regionField;
             }
@@ -667,7 +667,7 @@ namespace AppMsg {
                     // empty object and false. Callers therefore never receive null for struct
                     // fields, but must check the return value before trusting the contents.
                     if (this.clientEntity == null) {
-                        fieldValue = new DorreTo.ClientEntity();
+                        fieldValue = new CvEntitiesMsg.ClientEntity();
                         return false;
                     }
                     // The stored object itself is returned, not a copy. Changes made by the caller
@@ -685,7 +685,7 @@ namespace AppMsg {
                 }
                 if (fieldId == 4728564)  { // region
                     if (this.region == null) {
-                        fieldValue = new DorreTo.RegionEntity();
+                        fieldValue = new CvEntitiesMsg.RegionEntity();
                         return false;
                     }
                     fieldValue = this.region;
@@ -704,7 +704,7 @@ namespace AppMsg {
                 }
                 if (fieldId == 16360055)  { // clientGroupEntity
                     if (this.clientGroupEntity == null) {
-                        fieldValue = new DorreTo.ClientGroupEntity();
+                        fieldValue = new CvEntitiesMsg.ClientGroupEntity();
                         return false;
                     }
                     fieldValue = this.clientGroupEntity;
@@ -828,7 +828,7 @@ namespace AppMsg {
                 break;
             case 4:
                 if (fieldId == 6586254)  { // clientEntity
-                    this.clientEntity = (DorreTo.ClientEntity) fieldValue;
+                    this.clientEntity = (CvEntitiesMsg.ClientEntity) fieldValue;
                     return; 
                 }
                 if (fieldId == 1768694)  { // userName
@@ -840,7 +840,7 @@ namespace AppMsg {
                     return; 
                 }
                 if (fieldId == 4728564)  { // region
-                    this.region = (DorreTo.RegionEntity) fieldValue;
+                    this.region = (CvEntitiesMsg.RegionEntity) fieldValue;
                     return; 
                 }
                 
@@ -851,7 +851,7 @@ namespace AppMsg {
                     return; 
                 }
                 if (fieldId == 16360055)  { // clientGroupEntity
-                    this.clientGroupEntity = (DorreTo.ClientGroupEntity) fieldValue;
+                    this.clientGroupEntity = (CvEntitiesMsg.ClientGroupEntity) fieldValue;
                     return; 
                 }
                 if (fieldId == 10722065)  { // foldersOnly

@@ -77,7 +77,7 @@ namespace AppMsg {
         
         private System.Collections.Generic.List<CvEntitiesMsg.ClientGroupEntity> clientGroupsField;
         
-        private System.Collections.Generic.List<AppMsg.DDBDiskInfo> ddbDisksField;
+        private System.Collections.Generic.List<DraveMex.DDBDiskInfo> ddbDisksField;
         
         private CvEntitiesMsg.RegionEntity regionField;
         
@@ -739,9 +739,9 @@ namespace AppMsg {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("ddbDisks", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ListAttribute("AppMsg.DDBDiskInfo")]
+        [XmlManagedMsg.ListAttribute("DraveMex.DDBDiskInfo")]
         [XmlManagedMsg.ProtoMember(1003444)]
-        public System.Collections.Generic.List<AppMsg.DDBDiskInfo> ddbDisks {
+        public System.Collections.Generic.List<DraveMex.DDBDiskInfo> ddbDisks {
             get {
                 return this.ddbDisksField;
             }
@@ -956,7 +956,7 @@ namespace AppMsg {
                     }
                     if ((fieldId == 1003444)) {
                         if ((this.ddbDisks == null)) {
-                            fieldValue = new System.Collections.Generic.List<AppMsg.DDBDiskInfo>();
+                            fieldValue = new System.Collections.Generic.List<DraveMex.DDBDiskInfo>();
                             return false;
                         }
                         fieldValue = this.ddbDisks;
@@ -1151,7 +1151,7 @@ namespace AppMsg {
                         return;
                     }
                     if ((fieldId == 1003444)) {
-                        this.ddbDisks = ((System.Collections.Generic.List<AppMsg.DDBDiskInfo>)(fieldValue));
+                        this.ddbDisks = ((System.Collections.Generic.List<DraveMex.DDBDiskInfo>)(fieldValue));
                         return;
                     }
                     if ((fieldId == 4728564)) {
@@ -1262,7 +1262,7 @@ namespace AppMsg {
                     break;
                 case 4:
                     if ((fieldId == 1003444)) {
-                        return new AppMsg.DDBDiskInfo();
+                        return new DraveMex.DDBDiskInfo();
                     }
                     break;
                 case 8:
@@ -1731,7 +1731,7 @@ namespace AppMsg {
                             case XmlManagedMsg.AttributeEnum.XML_ELEMENT_ATTRIBUTE:
                                 return new System.Xml.Serialization.XmlElementAttribute("ddbDisks") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             case XmlManagedMsg.AttributeEnum.LIST_ATTRIBUTE:
-                                return new XmlManagedMsg.ListAttribute("AppMsg.DDBDiskInfo");
+                                return new XmlManagedMsg.ListAttribute("DraveMex.DDBDiskInfo");
                             case XmlManagedMsg.AttributeEnum.PROTO_MEMBER:
                                 return new XmlManagedMsg.ProtoMember(1003444);
                         }

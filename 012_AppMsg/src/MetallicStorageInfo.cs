@@ -12,8 +12,8 @@ namespace AppMsg {
     /// stays marked as set, even when assigned null or a default value.
     /// </summary>
     [System.SerializableAttribute()]
-    [XmlManagedMsg.ProtoContractAttribute()]
-    [XmlManagedMsg.ProtoClassAttribute(514774538L)]
+    [XmlManagedMsg.ProtoContract()]
+    [XmlManagedMsg.ProtoClass(514774538L)]
     [System.Xml.Serialization.XmlRootAttribute("App_MetallicStorageInfo", Namespace="", IsNullable=false)]
     public class MetallicStorageInfo : ProcessingInfoBase {
         
@@ -57,7 +57,7 @@ namespace AppMsg {
         
         private bool displayVendorIdFieldSpecified = false;
         
-        private System.Collections.Generic.List<DorreTo.RegionEntity> regionField;
+        private System.Collections.Generic.List<CvEntitiesMsg.RegionEntity> regionField;
         
         private bool regionFieldSpecified = false;
         
@@ -72,7 +72,7 @@ namespace AppMsg {
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute("replication", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.ListAttribute("AppMsg.MetallicReplication")]
-        [XmlManagedMsg.ProtoMemberAttribute((Int32)11274188)]
+        [XmlManagedMsg.ProtoMember((Int32)11274188)]
         public System.Collections.Generic.List<MetallicReplication> replication {
             get {
                 return this.replicationField;
@@ -101,7 +101,7 @@ namespace AppMsg {
         /// islicenseTypeSet to tell a default from an explicit value.
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute((Int32)13270811)]
+        [XmlManagedMsg.ProtoMember((Int32)13270811)]
         public MetallicLicense licenseType {
             get {
                 return this.licenseTypeField;
@@ -123,7 +123,7 @@ namespace AppMsg {
         
         [System.Xml.Serialization.XmlElementAttribute("storageClass", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.ListAttribute("AppMsg.MetallicStorageClass")]
-        [XmlManagedMsg.ProtoMemberAttribute((Int32)15715261)]
+        [XmlManagedMsg.ProtoMember((Int32)15715261)]
         public System.Collections.Generic.List<MetallicStorageClass> storageClass {
             get {
                 return this.storageClassField;
@@ -144,7 +144,7 @@ namespace AppMsg {
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute((Int32)6492518)]
+        [XmlManagedMsg.ProtoMember((Int32)6492518)]
         public int storageClassNumber {
             get {
                 return this.storageClassNumberField;
@@ -165,7 +165,7 @@ namespace AppMsg {
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute((Int32)6440330)]
+        [XmlManagedMsg.ProtoMember((Int32)6440330)]
         public string keyName {
             get {
                 return this.keyNameField;
@@ -190,7 +190,7 @@ namespace AppMsg {
         /// with separate ids and flags; setting one does not set the other.
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute((Int32)687235)]
+        [XmlManagedMsg.ProtoMember((Int32)687235)]
         public StorageDeviceType vendorId {
             get {
                 return this.vendorIdField;
@@ -211,7 +211,7 @@ namespace AppMsg {
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute((Int32)13506405)]
+        [XmlManagedMsg.ProtoMember((Int32)13506405)]
         public StorageDeviceType displayVendorId {
             get {
                 return this.displayVendorIdField;
@@ -232,9 +232,9 @@ namespace AppMsg {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("region", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ListAttribute("DorreTo.RegionEntity")]
-        [XmlManagedMsg.ProtoMemberAttribute((Int32)4728564)]
-        public System.Collections.Generic.List<DorreTo.RegionEntity> region {
+        [XmlManagedMsg.ListAttribute("CvEntitiesMsg.RegionEntity")]
+        [XmlManagedMsg.ProtoMember((Int32)4728564)]
+        public System.Collections.Generic.List<CvEntitiesMsg.RegionEntity> region {
             get {
                 return this.regionField;
             }
@@ -254,7 +254,7 @@ namespace AppMsg {
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute((Int32)1978162)]
+        [XmlManagedMsg.ProtoMember((Int32)1978162)]
         public string storageAccount {
             get {
                 return this.storageAccountField;
@@ -330,7 +330,7 @@ namespace AppMsg {
                     switch (fieldId) {
                         case 4728564:
                             if ((this.region == null)) {
-                                fieldValue = new System.Collections.Generic.List<DorreTo.RegionEntity>();
+                                fieldValue = new System.Collections.Generic.List<CvEntitiesMsg.RegionEntity>();
                                 return false;
                             }
                             fieldValue = this.region;
@@ -404,7 +404,7 @@ namespace AppMsg {
                 case 4:
                     switch (fieldId) {
                         case 4728564:
-                            this.region = ((System.Collections.Generic.List<DorreTo.RegionEntity>)(fieldValue));
+                            this.region = ((System.Collections.Generic.List<CvEntitiesMsg.RegionEntity>)(fieldValue));
                             return;
                     }
                     break;
@@ -460,7 +460,7 @@ namespace AppMsg {
                 case 4:
                     switch (fieldId) {
                         case 4728564:
-                            return new DorreTo.RegionEntity();
+                            return new CvEntitiesMsg.RegionEntity();
                     }
                     return null;
                 case 8:
@@ -658,7 +658,7 @@ namespace AppMsg {
                                 case XmlManagedMsg.AttributeEnum.XmlElement:
                                     return new System.Xml.Serialization.XmlElementAttribute("region") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                                 case XmlManagedMsg.AttributeEnum.ListMember:
-                                    return new XmlManagedMsg.ListAttribute("DorreTo.RegionEntity");
+                                    return new XmlManagedMsg.ListAttribute("CvEntitiesMsg.RegionEntity");
                                 case XmlManagedMsg.AttributeEnum.ProtoMember:
                                     {
                                         XmlManagedMsg.ProtoMember fdAttribute = new XmlManagedMsg.ProtoMember(4728564);

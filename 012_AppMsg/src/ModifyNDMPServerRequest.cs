@@ -72,14 +72,14 @@ namespace AppMsg
         	set { }
         }
 
-        private DorreTo.MediaAgentEntity detectMediaAgentField;
+        private CvEntitiesMsg.MediaAgentEntity detectMediaAgentField;
 
         private bool detectMediaAgentFieldSpecified = false;
 
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [LocaleMsg(messageId=36310490L)]
         [ProtoMember(13993092)]
-        public DorreTo.MediaAgentEntity detectMediaAgent
+        public CvEntitiesMsg.MediaAgentEntity detectMediaAgent
         {
         	get { return this.detectMediaAgentField; }
 
@@ -350,7 +350,7 @@ namespace AppMsg
                         // MediaAgentEntity and false.
                         if(null == this.detectMediaAgent)
                         {
-                            fieldValue = new DorreTo.MediaAgentEntity();
+                            fieldValue = new CvEntitiesMsg.MediaAgentEntity();
                             return false;
                         }
                         fieldValue = this.detectMediaAgent;
@@ -459,7 +459,7 @@ namespace AppMsg
                 {
                     if(13993092==fieldId)
                     {
-                        this.detectMediaAgent = (DorreTo.MediaAgentEntity)fieldValue;
+                        this.detectMediaAgent = (CvEntitiesMsg.MediaAgentEntity)fieldValue;
                         return;
                     }
                     break;

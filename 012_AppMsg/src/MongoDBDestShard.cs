@@ -34,11 +34,11 @@ namespace AppMsg
 
         private bool useDestAsSecondaryFieldSpecified = false;
 
-        private DorreTo.ClientEntity bkpPrimaryField;
+        private CvEntitiesMsg.ClientEntity bkpPrimaryField;
 
         private bool bkpPrimaryFieldSpecified = false;
 
-        private DorreTo.ClientEntity targetField;
+        private CvEntitiesMsg.ClientEntity targetField;
 
         private bool targetFieldSpecified = false;
 
@@ -97,7 +97,7 @@ namespace AppMsg
 
         private bool destShardNameFieldSpecified = false;
 
-        private DorreTo.ClientEntity bkpSecondaryField;
+        private CvEntitiesMsg.ClientEntity bkpSecondaryField;
 
         private bool bkpSecondaryFieldSpecified = false;
 
@@ -292,7 +292,7 @@ namespace AppMsg
         [XmlManagedMsg.LocaleMsgAttribute(messageId=36315762)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.ProtoMember(11598523)]
-        public DorreTo.ClientEntity bkpPrimary
+        public CvEntitiesMsg.ClientEntity bkpPrimary
         {
             get
             {
@@ -322,7 +322,7 @@ namespace AppMsg
         [XmlManagedMsg.LocaleMsgAttribute(messageId=36315754)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.ProtoMember(8286609)]
-        public DorreTo.ClientEntity target
+        public CvEntitiesMsg.ClientEntity target
         {
             get
             {
@@ -687,7 +687,7 @@ namespace AppMsg
         [XmlManagedMsg.LocaleMsgAttribute(messageId=36315758)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.ProtoMember(7345133)]
-        public DorreTo.ClientEntity bkpSecondary
+        public CvEntitiesMsg.ClientEntity bkpSecondary
         {
             get
             {
@@ -782,7 +782,7 @@ namespace AppMsg
               // would not guard them.
               if(this.bkpPrimary == null)
               {
-                fieldValue = new DorreTo.ClientEntity();
+                fieldValue = new CvEntitiesMsg.ClientEntity();
                 return false;
               }          
               fieldValue = bkpPrimary;
@@ -792,7 +792,7 @@ namespace AppMsg
               // and false, regardless of targetFieldSpecified.
               if(this.target == null)
               {
-                fieldValue = new DorreTo.ClientEntity();
+                fieldValue = new CvEntitiesMsg.ClientEntity();
                 return false;
               }          
               fieldValue = target;
@@ -838,7 +838,7 @@ namespace AppMsg
               // ClientEntity and false.
               if(this.bkpSecondary == null)
               {
-                fieldValue = new DorreTo.ClientEntity();
+                fieldValue = new CvEntitiesMsg.ClientEntity();
                 return false;
               }          
               fieldValue = bkpSecondary;
@@ -884,10 +884,10 @@ namespace AppMsg
             case 11598523: 
               // A null cast succeeds for a reference type, so this stores null and still marks
               // bkpPrimary as set; getFieldValue will then report it as unset.
-              bkpPrimary = (DorreTo.ClientEntity)fieldValue;
+              bkpPrimary = (CvEntitiesMsg.ClientEntity)fieldValue;
               break;            
             case 8286609: 
-              target = (DorreTo.ClientEntity)fieldValue;
+              target = (CvEntitiesMsg.ClientEntity)fieldValue;
               break;            
             case 8587980: 
               // Unboxing requires exactly uint; a boxed int such as 27017 from a generic parser
@@ -928,7 +928,7 @@ namespace AppMsg
               destShardName = (string)fieldValue;
               break;            
             case 7345133: 
-              bkpSecondary = (DorreTo.ClientEntity)fieldValue;
+              bkpSecondary = (CvEntitiesMsg.ClientEntity)fieldValue;
               break;            
             case 7137233: 
               bkpPortNumber = (uint)fieldValue;

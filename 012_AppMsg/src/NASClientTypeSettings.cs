@@ -9,7 +9,7 @@ namespace AppMsg {
 	/// differ.
 	/// </summary>
 	[System.SerializableAttribute()]
-	[XmlManagedMsg.ProtoContractAttribute()]
+	[XmlManagedMsg.ProtoContract()]
 	[XmlManagedMsg.ProtoClass(515468808L)]
 	[System.Xml.Serialization.XmlRootAttribute("App_NASClientTypeSettings", Namespace="", IsNullable=false)]
 	public class NASClientTypeSettings : ProcessingInfoBase {
@@ -17,7 +17,7 @@ namespace AppMsg {
 		private NASClusterSetting clusterSettingField;
 		[System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
 		[XmlManagedMsg.LocaleMsgAttribute(messageId = 36310384L)]
-		[XmlManagedMsg.ProtoMemberAttribute(5219039L)]
+		[XmlManagedMsg.ProtoMember(5219039L)]
 		public IdName selectedCluster {
 			get {
 				return this.selectedClusterField;
@@ -37,7 +37,7 @@ namespace AppMsg {
 		}
 		[System.Xml.Serialization.XmlAttributeAttribute()]
 		[XmlManagedMsg.LocaleMsgAttribute(messageId = 36310383L)]
-		[XmlManagedMsg.ProtoMemberAttribute(1918710L)]
+		[XmlManagedMsg.ProtoMember(1918710L)]
 		public NASClusterSetting clusterSetting {
 			get {
 				return this.clusterSettingField;
@@ -145,7 +145,7 @@ if (selectedCluster == null) {fieldValue = new IdName(); return false;}
 			switch(attributeName) {
 			case (AttributeEnum.XMLSERIALIZER_XMLATTRIBUTE): return new System.Xml.Serialization.XmlAttributeAttribute();
 			case (AttributeEnum.XMLKSAN_LOCALEMSG): return new LocaleMsgAttribute() { messageId = 36310383 };
-			case (AttributeEnum.PROTOBUFNET_PROTOMEMBER): return new ProtoMemberAttribute(1918710);
+			case (AttributeEnum.PROTOBUFNET_PROTOMEMBER): return new ProtoMember(1918710);
 			default: return null;
 			}
 		} break;
@@ -153,7 +153,7 @@ if (selectedCluster == null) {fieldValue = new IdName(); return false;}
 			switch(attributeName) {
 			case (AttributeEnum.XMLSERIALIZER_XMLELEMENT): return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
 			case (AttributeEnum.XMLKSAN_LOCALEMSG): return new LocaleMsgAttribute() { messageId = 36310384 };
-			case (AttributeEnum.PROTOBUFNET_PROTOMEMBER): return new ProtoMemberAttribute(5219039);
+			case (AttributeEnum.PROTOBUFNET_PROTOMEMBER): return new ProtoMember(5219039);
 			default: return null;
 			}
 		} break;
@@ -166,8 +166,8 @@ if (selectedCluster == null) {fieldValue = new IdName(); return false;}
 		/// </summary>
 		public override Attribute getClassAttribute(AttributeEnum attributeName) {
 			switch (attributeName) {
-	case AttributeEnum.PROTOBUFNET_PROTOCONTRACT: return new ProtoContractAttribute();
-	case AttributeEnum.PROTOBUFNET_PROTOCLASS: return new ProtoClassAttribute(515468808L);
+	case AttributeEnum.PROTOBUFNET_PROTOCONTRACT: return new ProtoContract();
+	case AttributeEnum.PROTOBUFNET_PROTOCLASS: return new ProtoClass(515468808L);
 	case AttributeEnum.XMLSERIALIZER_XMLROOT: return new System.Xml.Serialization.XmlRootAttribute("App_NASClientTypeSettings") { Namespace = "", IsNullable = false };
 	case AttributeEnum.SYSTEM_SERIALIZABLE: return new System.SerializableAttribute();
 			}

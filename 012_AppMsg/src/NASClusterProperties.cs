@@ -4,7 +4,7 @@ using System.Xml.Serialization;
 using XmlManagedMsg;
 namespace AppMsg {
 	[System.SerializableAttribute()]
-	[XmlManagedMsg.ProtoContractAttribute()]
+	[XmlManagedMsg.ProtoContract()]
 	[XmlManagedMsg.ProtoClass(515014061L)]
 	[System.Xml.Serialization.XmlRootAttribute("App_NASClusterProperties", Namespace="", IsNullable=false)]
 	public class NASClusterProperties : ProcessingInfoBase {
@@ -15,7 +15,7 @@ namespace AppMsg {
 		private NASClusterSetting clusterSettingField;
 		[System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
 		[XmlManagedMsg.LocaleMsgAttribute(messageId = 36310380L)]
-		[XmlManagedMsg.ProtoMemberAttribute(5219039L)]
+		[XmlManagedMsg.ProtoMember(5219039L)]
 		public IdName selectedCluster {
 			get {
 				return this.selectedClusterField;
@@ -39,7 +39,7 @@ namespace AppMsg {
 		}
 		[System.Xml.Serialization.XmlAttributeAttribute()]
 		[XmlManagedMsg.LocaleMsgAttribute(messageId = 36310382L)]
-		[XmlManagedMsg.ProtoMemberAttribute(6555012L)]
+		[XmlManagedMsg.ProtoMember(6555012L)]
 		public string vServerName {
 			get {
 				return this.vServerNameField;
@@ -60,7 +60,7 @@ namespace AppMsg {
 		[System.Xml.Serialization.XmlElementAttribute("vServerList", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
 		[XmlManagedMsg.ListAttribute("AppMsg.vServer")]
 		[XmlManagedMsg.LocaleMsgAttribute(messageId = 36310381L)]
-		[XmlManagedMsg.ProtoMemberAttribute(6503319L)]
+		[XmlManagedMsg.ProtoMember(6503319L)]
 		public List<vServer> vServerList {
 			get {
 				return this.vServerListField;
@@ -81,7 +81,7 @@ namespace AppMsg {
 		[System.Xml.Serialization.XmlElementAttribute("clusterList", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
 		[XmlManagedMsg.ListAttribute("AppMsg.IdName")]
 		[XmlManagedMsg.LocaleMsgAttribute(messageId = 36310379L)]
-		[XmlManagedMsg.ProtoMemberAttribute(15837624L)]
+		[XmlManagedMsg.ProtoMember(15837624L)]
 		public List<IdName> clusterList {
 			get {
 				return this.clusterListField;
@@ -105,7 +105,7 @@ namespace AppMsg {
 		/// </summary>
 		[System.Xml.Serialization.XmlAttributeAttribute()]
 		[XmlManagedMsg.LocaleMsgAttribute(messageId = 36310378L)]
-		[XmlManagedMsg.ProtoMemberAttribute(1918710L)]
+		[XmlManagedMsg.ProtoMember(1918710L)]
 		public NASClusterSetting clusterSetting {
 			get {
 				return this.clusterSettingField;
@@ -251,7 +251,7 @@ if (vServerList == null) {fieldValue = new List <vServer>(); return false;}
 			switch(attributeName) {
 			case (AttributeEnum.XMLSERIALIZER_XMLATTRIBUTE): return new System.Xml.Serialization.XmlAttributeAttribute();
 			case (AttributeEnum.XMLKSAN_LOCALEMSG): return new LocaleMsgAttribute() { messageId = 36310378 };
-			case (AttributeEnum.PROTOBUFNET_PROTOMEMBER): return new ProtoMemberAttribute(1918710);
+			case (AttributeEnum.PROTOBUFNET_PROTOMEMBER): return new ProtoMember(1918710);
 			default: return null;
 			}
 		} break;
@@ -259,7 +259,7 @@ if (vServerList == null) {fieldValue = new List <vServer>(); return false;}
 			switch(attributeName) {
 			case (AttributeEnum.XMLSERIALIZER_XMLATTRIBUTE): return new System.Xml.Serialization.XmlAttributeAttribute();
 			case (AttributeEnum.XMLKSAN_LOCALEMSG): return new LocaleMsgAttribute() { messageId = 36310382 };
-			case (AttributeEnum.PROTOBUFNET_PROTOMEMBER): return new ProtoMemberAttribute(6555012);
+			case (AttributeEnum.PROTOBUFNET_PROTOMEMBER): return new ProtoMember(6555012);
 			default: return null;
 			}
 		} break;
@@ -268,7 +268,7 @@ if (vServerList == null) {fieldValue = new List <vServer>(); return false;}
 			case (AttributeEnum.XMLSERIALIZER_XMLELEMENT): return new System.Xml.Serialization.XmlElementAttribute("clusterList") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
 			case (AttributeEnum.XMLKSAN_LIST): return new XmlManagedMsg.ListAttribute("AppMsg.IdName");
 			case (AttributeEnum.XMLKSAN_LOCALEMSG): return new LocaleMsgAttribute() { messageId = 36310379 };
-			case (AttributeEnum.PROTOBUFNET_PROTOMEMBER): return new ProtoMemberAttribute(15837624);
+			case (AttributeEnum.PROTOBUFNET_PROTOMEMBER): return new ProtoMember(15837624);
 			default: return null;
 			}
 		} break;
@@ -276,7 +276,7 @@ if (vServerList == null) {fieldValue = new List <vServer>(); return false;}
 			switch(attributeName) {
 			case (AttributeEnum.XMLSERIALIZER_XMLELEMENT): return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
 			case (AttributeEnum.XMLKSAN_LOCALEMSG): return new LocaleMsgAttribute() { messageId = 36310380 };
-			case (AttributeEnum.PROTOBUFNET_PROTOMEMBER): return new ProtoMemberAttribute(5219039);
+			case (AttributeEnum.PROTOBUFNET_PROTOMEMBER): return new ProtoMember(5219039);
 			default: return null;
 			}
 		} 
@@ -285,7 +285,7 @@ if (vServerList == null) {fieldValue = new List <vServer>(); return false;}
 			case (AttributeEnum.XMLSERIALIZER_XMLELEMENT): return new System.Xml.Serialization.XmlElementAttribute("vServerList") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
 			case (AttributeEnum.XMLKSAN_LIST): return new XmlManagedMsg.ListAttribute("AppMsg.vServer");
 			case (AttributeEnum.XMLKSAN_LOCALEMSG): return new LocaleMsgAttribute() { messageId = 36310381 };
-			case (AttributeEnum.PROTOBUFNET_PROTOMEMBER): return new ProtoMemberAttribute(6503319);
+			case (AttributeEnum.PROTOBUFNET_PROTOMEMBER): return new ProtoMember(6503319);
 			default: return null;
 			}
 		} break;
@@ -294,8 +294,8 @@ if (vServerList == null) {fieldValue = new List <vServer>(); return false;}
 		}
 		public override Attribute getClassAttribute(AttributeEnum attributeName) {
 			switch (attributeName) {
-	case AttributeEnum.PROTOBUFNET_PROTOCONTRACT: return new ProtoContractAttribute();
-	case AttributeEnum.PROTOBUFNET_PROTOCLASS: return new ProtoClassAttribute(515014061L);
+	case AttributeEnum.PROTOBUFNET_PROTOCONTRACT: return new ProtoContract();
+	case AttributeEnum.PROTOBUFNET_PROTOCLASS: return new ProtoClass(515014061L);
 	case AttributeEnum.XMLSERIALIZER_XMLROOT: return new System.Xml.Serialization.XmlRootAttribute("App_NASClusterProperties") { Namespace = "", IsNullable = false };
 	case AttributeEnum.SYSTEM_SERIALIZABLE: return new System.SerializableAttribute();
 			}

@@ -15,8 +15,8 @@ namespace AppMsg
 	/// </summary>
 	[System.Serializable]
 	[System.Xml.Serialization.XmlRootAttribute(Namespace="", IsNullable=false, ElementName="App_ObjectStorageSubclientEventScanInfo")]
-	[XmlManagedMsg.ProtoClassAttribute((uint)505269878U)]
-	[XmlManagedMsg.ProtoContractAttribute]
+	[XmlManagedMsg.ProtoClass((uint)505269878U)]
+	[XmlManagedMsg.ProtoContract]
 	public class ObjectStorageSubclientEventScanInfo : ProcessingInfoBase
 	{
 		
@@ -141,7 +141,7 @@ namespace AppMsg
 		/// getFieldDef, getAllFields and getFieldAttribute. Changing it in one place and not the
 		/// others makes the serializer lose the field.
 		/// </summary>
-		[XmlManagedMsg.ProtoMemberAttribute((uint)12462975U)]
+		[XmlManagedMsg.ProtoMember((uint)12462975U)]
 		[System.Xml.Serialization.XmlAttributeAttribute()]
 		public string tagContent
 		{
@@ -173,7 +173,7 @@ namespace AppMsg
 			}
 		}
 		
-		[XmlManagedMsg.ProtoMemberAttribute((uint)6557606U)]
+		[XmlManagedMsg.ProtoMember((uint)6557606U)]
 		[System.Xml.Serialization.XmlAttributeAttribute()]
 		public string queueLastModifiedTimeStamp
 		{
@@ -204,7 +204,7 @@ namespace AppMsg
 		/// empty list serialize differently from a populated one, and getFieldValue treats null as
 		/// unset.
 		/// </summary>
-		[XmlManagedMsg.ProtoMemberAttribute((uint)265600U)]
+		[XmlManagedMsg.ProtoMember((uint)265600U)]
 		[XmlManagedMsg.ListAttribute("String")]
 		[System.Xml.Serialization.XmlElementAttribute("expandedContent", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
 		public List<string> expandedContent
@@ -233,7 +233,7 @@ namespace AppMsg
 			}
 		}
 		
-		[XmlManagedMsg.ProtoMemberAttribute((uint)14110814U)]
+		[XmlManagedMsg.ProtoMember((uint)14110814U)]
 		[XmlManagedMsg.ListAttribute("String")]
 		[System.Xml.Serialization.XmlElementAttribute("deletedRules", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
 		public List<string> deletedRules
@@ -260,7 +260,7 @@ namespace AppMsg
 			}
 		}
 		
-		[XmlManagedMsg.ProtoMemberAttribute((uint)264974U)]
+		[XmlManagedMsg.ProtoMember((uint)264974U)]
 		[System.Xml.Serialization.XmlAttributeAttribute()]
 		public string scanAttemptedJob
 		{
@@ -286,7 +286,7 @@ namespace AppMsg
 			}
 		}
 		
-		[XmlManagedMsg.ProtoMemberAttribute((uint)3271995U)]
+		[XmlManagedMsg.ProtoMember((uint)3271995U)]
 		[System.Xml.Serialization.XmlAttributeAttribute()]
 		public string rulesDeletedJob
 		{
@@ -312,7 +312,7 @@ namespace AppMsg
 			}
 		}
 		
-		[XmlManagedMsg.ProtoMemberAttribute((uint)15686501U)]
+		[XmlManagedMsg.ProtoMember((uint)15686501U)]
 		[System.Xml.Serialization.XmlAttributeAttribute()]
 		public string queueRegion
 		{
@@ -338,7 +338,7 @@ namespace AppMsg
 			}
 		}
 		
-		[XmlManagedMsg.ProtoMemberAttribute((uint)11337248U)]
+		[XmlManagedMsg.ProtoMember((uint)11337248U)]
 		[XmlManagedMsg.ListAttribute("String")]
 		[System.Xml.Serialization.XmlElementAttribute("deletedContent", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
 		public List<string> deletedContent
@@ -365,7 +365,7 @@ namespace AppMsg
 			}
 		}
 		
-		[XmlManagedMsg.ProtoMemberAttribute((uint)6091538U)]
+		[XmlManagedMsg.ProtoMember((uint)6091538U)]
 		[System.Xml.Serialization.XmlAttributeAttribute()]
 		public string jobStartTime
 		{
@@ -391,7 +391,7 @@ namespace AppMsg
 			}
 		}
 		
-		[XmlManagedMsg.ProtoMemberAttribute((uint)13580831U)]
+		[XmlManagedMsg.ProtoMember((uint)13580831U)]
 		[System.Xml.Serialization.XmlAttributeAttribute()]
 		public string queueCreatedTimeStamp
 		{
@@ -421,7 +421,7 @@ namespace AppMsg
 		/// This is the only list whose items are messages rather than strings. getElementInstance
 		/// creates its items, and getFieldDef describes it as PtypeStruct.
 		/// </summary>
-		[XmlManagedMsg.ProtoMemberAttribute((uint)9569475U)]
+		[XmlManagedMsg.ProtoMember((uint)9569475U)]
 		[XmlManagedMsg.ListAttribute("AppMsg.ObjectStorageEventNotificationInfo")]
 		[System.Xml.Serialization.XmlElementAttribute("pathNotifications", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
 		public List<ObjectStorageEventNotificationInfo> pathNotifications
@@ -448,7 +448,7 @@ namespace AppMsg
 			}
 		}
 		
-		[XmlManagedMsg.ProtoMemberAttribute((uint)634264U)]
+		[XmlManagedMsg.ProtoMember((uint)634264U)]
 		[System.Xml.Serialization.XmlAttributeAttribute()]
 		public string jobid
 		{
@@ -474,7 +474,7 @@ namespace AppMsg
 			}
 		}
 		
-		[XmlManagedMsg.ProtoMemberAttribute((uint)11682083U)]
+		[XmlManagedMsg.ProtoMember((uint)11682083U)]
 		[System.Xml.Serialization.XmlAttributeAttribute()]
 		public string diskStagingPath
 		{
@@ -500,7 +500,7 @@ namespace AppMsg
 			}
 		}
 		
-		[XmlManagedMsg.ProtoMemberAttribute((uint)2756281U)]
+		[XmlManagedMsg.ProtoMember((uint)2756281U)]
 		[XmlManagedMsg.ListAttribute("String")]
 		[System.Xml.Serialization.XmlElementAttribute("newContent", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
 		public List<string> newContent
@@ -527,7 +527,7 @@ namespace AppMsg
 			}
 		}
 		
-		[XmlManagedMsg.ProtoMemberAttribute((uint)2868477U)]
+		[XmlManagedMsg.ProtoMember((uint)2868477U)]
 		[System.Xml.Serialization.XmlAttributeAttribute()]
 		public string namePrefix
 		{
@@ -553,7 +553,7 @@ namespace AppMsg
 			}
 		}
 		
-		[XmlManagedMsg.ProtoMemberAttribute((uint)6402871U)]
+		[XmlManagedMsg.ProtoMember((uint)6402871U)]
 		[XmlManagedMsg.ListAttribute("String")]
 		[System.Xml.Serialization.XmlElementAttribute("newRules", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
 		public List<string> newRules
@@ -580,7 +580,7 @@ namespace AppMsg
 			}
 		}
 		
-		[XmlManagedMsg.ProtoMemberAttribute((uint)5480843U)]
+		[XmlManagedMsg.ProtoMember((uint)5480843U)]
 		[System.Xml.Serialization.XmlAttributeAttribute()]
 		public string cloudStagingPath
 		{
@@ -606,7 +606,7 @@ namespace AppMsg
 			}
 		}
 		
-		[XmlManagedMsg.ProtoMemberAttribute((uint)7763756U)]
+		[XmlManagedMsg.ProtoMember((uint)7763756U)]
 		[System.Xml.Serialization.XmlAttributeAttribute()]
 		public bool noDataBackedUp
 		{
@@ -632,7 +632,7 @@ namespace AppMsg
 			}
 		}
 		
-		[XmlManagedMsg.ProtoMemberAttribute((uint)4946071U)]
+		[XmlManagedMsg.ProtoMember((uint)4946071U)]
 		[System.Xml.Serialization.XmlAttributeAttribute()]
 		public string jobType
 		{
@@ -658,7 +658,7 @@ namespace AppMsg
 			}
 		}
 		
-		[XmlManagedMsg.ProtoMemberAttribute((uint)1995454U)]
+		[XmlManagedMsg.ProtoMember((uint)1995454U)]
 		[XmlManagedMsg.ListAttribute("String")]
 		[System.Xml.Serialization.XmlElementAttribute("guiContent", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
 		public List<string> guiContent
@@ -685,7 +685,7 @@ namespace AppMsg
 			}
 		}
 		
-		[XmlManagedMsg.ProtoMemberAttribute((uint)12379996U)]
+		[XmlManagedMsg.ProtoMember((uint)12379996U)]
 		[XmlManagedMsg.ListAttribute("String")]
 		[System.Xml.Serialization.XmlElementAttribute("exceptionsToFilters", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
 		public List<string> exceptionsToFilters
@@ -712,7 +712,7 @@ namespace AppMsg
 			}
 		}
 		
-		[XmlManagedMsg.ProtoMemberAttribute((uint)9864562U)]
+		[XmlManagedMsg.ProtoMember((uint)9864562U)]
 		[System.Xml.Serialization.XmlAttributeAttribute()]
 		public string completedJob
 		{
@@ -742,7 +742,7 @@ namespace AppMsg
 		/// The name is kept exactly as spelled, because getNameToFieldId and getFieldDef match it
 		/// character for character.
 		/// </summary>
-		[XmlManagedMsg.ProtoMemberAttribute((uint)11075008U)]
+		[XmlManagedMsg.ProtoMember((uint)11075008U)]
 		[System.Xml.Serialization.XmlAttributeAttribute()]
 		public string scanRulesProcesedJob
 		{
@@ -768,7 +768,7 @@ namespace AppMsg
 			}
 		}
 		
-		[XmlManagedMsg.ProtoMemberAttribute((uint)10360822U)]
+		[XmlManagedMsg.ProtoMember((uint)10360822U)]
 		[System.Xml.Serialization.XmlAttributeAttribute()]
 		public bool deleteAll
 		{
@@ -794,7 +794,7 @@ namespace AppMsg
 			}
 		}
 		
-		[XmlManagedMsg.ProtoMemberAttribute((uint)1090555U)]
+		[XmlManagedMsg.ProtoMember((uint)1090555U)]
 		[XmlManagedMsg.ListAttribute("String")]
 		[System.Xml.Serialization.XmlElementAttribute("filters", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
 		public List<string> filters
@@ -821,7 +821,7 @@ namespace AppMsg
 			}
 		}
 		
-		[XmlManagedMsg.ProtoMemberAttribute((uint)7280913U)]
+		[XmlManagedMsg.ProtoMember((uint)7280913U)]
 		[System.Xml.Serialization.XmlAttributeAttribute()]
 		public string queue
 		{
@@ -847,7 +847,7 @@ namespace AppMsg
 			}
 		}
 		
-		[XmlManagedMsg.ProtoMemberAttribute((uint)11806667U)]
+		[XmlManagedMsg.ProtoMember((uint)11806667U)]
 		[System.Xml.Serialization.XmlAttributeAttribute()]
 		public string jobEndTime
 		{
@@ -1634,7 +1634,7 @@ namespace AppMsg
 							case XmlManagedMsg.AttributeEnum.ListAttribute:
 								return new XmlManagedMsg.ListAttribute("String");
 							case XmlManagedMsg.AttributeEnum.ProtoMember:
-								return new XmlManagedMsg.ProtoMemberAttribute((uint)265600);
+								return new XmlManagedMsg.ProtoMember((uint)265600);
 							default:
 								return null;
 						}
@@ -1648,7 +1648,7 @@ namespace AppMsg
 							case XmlManagedMsg.AttributeEnum.XmlAttribute:
 								return new System.Xml.Serialization.XmlAttributeAttribute();
 							case XmlManagedMsg.AttributeEnum.ProtoMember:
-								return new XmlManagedMsg.ProtoMemberAttribute((uint)15686501);
+								return new XmlManagedMsg.ProtoMember((uint)15686501);
 							default:
 								return null;
 						}
@@ -1660,7 +1660,7 @@ namespace AppMsg
 							case XmlManagedMsg.AttributeEnum.XmlAttribute:
 								return new System.Xml.Serialization.XmlAttributeAttribute();
 							case XmlManagedMsg.AttributeEnum.ProtoMember:
-								return new XmlManagedMsg.ProtoMemberAttribute((uint)13580831);
+								return new XmlManagedMsg.ProtoMember((uint)13580831);
 							default:
 								return null;
 						}
@@ -1674,7 +1674,7 @@ namespace AppMsg
 							case XmlManagedMsg.AttributeEnum.ListAttribute:
 								return new XmlManagedMsg.ListAttribute("String");
 							case XmlManagedMsg.AttributeEnum.ProtoMember:
-								return new XmlManagedMsg.ProtoMemberAttribute((uint)2756281);
+								return new XmlManagedMsg.ProtoMember((uint)2756281);
 							default:
 								return null;
 						}
@@ -1688,7 +1688,7 @@ namespace AppMsg
 							case XmlManagedMsg.AttributeEnum.ListAttribute:
 								return new XmlManagedMsg.ListAttribute("String");
 							case XmlManagedMsg.AttributeEnum.ProtoMember:
-								return new XmlManagedMsg.ProtoMemberAttribute((uint)6402871);
+								return new XmlManagedMsg.ProtoMember((uint)6402871);
 							default:
 								return null;
 						}
@@ -1700,7 +1700,7 @@ namespace AppMsg
 							case XmlManagedMsg.AttributeEnum.XmlAttribute:
 								return new System.Xml.Serialization.XmlAttributeAttribute();
 							case XmlManagedMsg.AttributeEnum.ProtoMember:
-								return new XmlManagedMsg.ProtoMemberAttribute((uint)4946071);
+								return new XmlManagedMsg.ProtoMember((uint)4946071);
 							default:
 								return null;
 						}
@@ -1714,7 +1714,7 @@ namespace AppMsg
 							case XmlManagedMsg.AttributeEnum.XmlAttribute:
 								return new System.Xml.Serialization.XmlAttributeAttribute();
 							case XmlManagedMsg.AttributeEnum.ProtoMember:
-								return new XmlManagedMsg.ProtoMemberAttribute((uint)9864562);
+								return new XmlManagedMsg.ProtoMember((uint)9864562);
 							default:
 								return null;
 						}
@@ -1726,7 +1726,7 @@ namespace AppMsg
 							case XmlManagedMsg.AttributeEnum.XmlAttribute:
 								return new System.Xml.Serialization.XmlAttributeAttribute();
 							case XmlManagedMsg.AttributeEnum.ProtoMember:
-								return new XmlManagedMsg.ProtoMemberAttribute((uint)10360822);
+								return new XmlManagedMsg.ProtoMember((uint)10360822);
 							default:
 								return null;
 						}
@@ -1740,7 +1740,7 @@ namespace AppMsg
 							case XmlManagedMsg.AttributeEnum.XmlAttribute:
 								return new System.Xml.Serialization.XmlAttributeAttribute();
 							case XmlManagedMsg.AttributeEnum.ProtoMember:
-								return new XmlManagedMsg.ProtoMemberAttribute((uint)11682083);
+								return new XmlManagedMsg.ProtoMember((uint)11682083);
 							default:
 								return null;
 						}
@@ -1752,7 +1752,7 @@ namespace AppMsg
 							case XmlManagedMsg.AttributeEnum.XmlAttribute:
 								return new System.Xml.Serialization.XmlAttributeAttribute();
 							case XmlManagedMsg.AttributeEnum.ProtoMember:
-								return new XmlManagedMsg.ProtoMemberAttribute((uint)5480843);
+								return new XmlManagedMsg.ProtoMember((uint)5480843);
 							default:
 								return null;
 						}
@@ -1764,7 +1764,7 @@ namespace AppMsg
 							case XmlManagedMsg.AttributeEnum.XmlAttribute:
 								return new System.Xml.Serialization.XmlAttributeAttribute();
 							case XmlManagedMsg.AttributeEnum.ProtoMember:
-								return new XmlManagedMsg.ProtoMemberAttribute((uint)7280913);
+								return new XmlManagedMsg.ProtoMember((uint)7280913);
 							default:
 								return null;
 						}
@@ -1780,7 +1780,7 @@ namespace AppMsg
 							case XmlManagedMsg.AttributeEnum.ListAttribute:
 								return new XmlManagedMsg.ListAttribute("String");
 							case XmlManagedMsg.AttributeEnum.ProtoMember:
-								return new XmlManagedMsg.ProtoMemberAttribute((uint)14110814);
+								return new XmlManagedMsg.ProtoMember((uint)14110814);
 							default:
 								return null;
 						}
@@ -1792,7 +1792,7 @@ namespace AppMsg
 							case XmlManagedMsg.AttributeEnum.XmlAttribute:
 								return new System.Xml.Serialization.XmlAttributeAttribute();
 							case XmlManagedMsg.AttributeEnum.ProtoMember:
-								return new XmlManagedMsg.ProtoMemberAttribute((uint)264974);
+								return new XmlManagedMsg.ProtoMember((uint)264974);
 							default:
 								return null;
 						}
@@ -1804,7 +1804,7 @@ namespace AppMsg
 							case XmlManagedMsg.AttributeEnum.XmlAttribute:
 								return new System.Xml.Serialization.XmlAttributeAttribute();
 							case XmlManagedMsg.AttributeEnum.ProtoMember:
-								return new XmlManagedMsg.ProtoMemberAttribute((uint)634264);
+								return new XmlManagedMsg.ProtoMember((uint)634264);
 							default:
 								return null;
 						}
@@ -1818,7 +1818,7 @@ namespace AppMsg
 							case XmlManagedMsg.AttributeEnum.ListAttribute:
 								return new XmlManagedMsg.ListAttribute("String");
 							case XmlManagedMsg.AttributeEnum.ProtoMember:
-								return new XmlManagedMsg.ProtoMemberAttribute((uint)1995454);
+								return new XmlManagedMsg.ProtoMember((uint)1995454);
 							default:
 								return null;
 						}
@@ -1832,7 +1832,7 @@ namespace AppMsg
 							case XmlManagedMsg.AttributeEnum.XmlAttribute:
 								return new System.Xml.Serialization.XmlAttributeAttribute();
 							case XmlManagedMsg.AttributeEnum.ProtoMember:
-								return new XmlManagedMsg.ProtoMemberAttribute((uint)12462975);
+								return new XmlManagedMsg.ProtoMember((uint)12462975);
 							default:
 								return null;
 						}
@@ -1844,7 +1844,7 @@ namespace AppMsg
 							case XmlManagedMsg.AttributeEnum.XmlAttribute:
 								return new System.Xml.Serialization.XmlAttributeAttribute();
 							case XmlManagedMsg.AttributeEnum.ProtoMember:
-								return new XmlManagedMsg.ProtoMemberAttribute((uint)3271995);
+								return new XmlManagedMsg.ProtoMember((uint)3271995);
 							default:
 								return null;
 						}
@@ -1860,7 +1860,7 @@ namespace AppMsg
 								// the "String" used for the string lists.
 								return new XmlManagedMsg.ListAttribute("AppMsg.ObjectStorageEventNotificationInfo");
 							case XmlManagedMsg.AttributeEnum.ProtoMember:
-								return new XmlManagedMsg.ProtoMemberAttribute((uint)9569475);
+								return new XmlManagedMsg.ProtoMember((uint)9569475);
 							default:
 								return null;
 						}
@@ -1874,7 +1874,7 @@ namespace AppMsg
 							case XmlManagedMsg.AttributeEnum.ListAttribute:
 								return new XmlManagedMsg.ListAttribute("String");
 							case XmlManagedMsg.AttributeEnum.ProtoMember:
-								return new XmlManagedMsg.ProtoMemberAttribute((uint)1090555);
+								return new XmlManagedMsg.ProtoMember((uint)1090555);
 							default:
 								return null;
 						}
@@ -1888,7 +1888,7 @@ namespace AppMsg
 							case XmlManagedMsg.AttributeEnum.XmlAttribute:
 								return new System.Xml.Serialization.XmlAttributeAttribute();
 							case XmlManagedMsg.AttributeEnum.ProtoMember:
-								return new XmlManagedMsg.ProtoMemberAttribute((uint)6557606);
+								return new XmlManagedMsg.ProtoMember((uint)6557606);
 							default:
 								return null;
 						}
@@ -1900,7 +1900,7 @@ namespace AppMsg
 							case XmlManagedMsg.AttributeEnum.XmlAttribute:
 								return new System.Xml.Serialization.XmlAttributeAttribute();
 							case XmlManagedMsg.AttributeEnum.ProtoMember:
-								return new XmlManagedMsg.ProtoMemberAttribute((uint)7763756);
+								return new XmlManagedMsg.ProtoMember((uint)7763756);
 							default:
 								return null;
 						}
@@ -1914,7 +1914,7 @@ namespace AppMsg
 							case XmlManagedMsg.AttributeEnum.ListAttribute:
 								return new XmlManagedMsg.ListAttribute("String");
 							case XmlManagedMsg.AttributeEnum.ProtoMember:
-								return new XmlManagedMsg.ProtoMemberAttribute((uint)12379996);
+								return new XmlManagedMsg.ProtoMember((uint)12379996);
 							default:
 								return null;
 						}
@@ -1928,7 +1928,7 @@ namespace AppMsg
 							case XmlManagedMsg.AttributeEnum.XmlAttribute:
 								return new System.Xml.Serialization.XmlAttributeAttribute();
 							case XmlManagedMsg.AttributeEnum.ProtoMember:
-								return new XmlManagedMsg.ProtoMemberAttribute((uint)2868477);
+								return new XmlManagedMsg.ProtoMember((uint)2868477);
 							default:
 								return null;
 						}
@@ -1940,7 +1940,7 @@ namespace AppMsg
 							case XmlManagedMsg.AttributeEnum.XmlAttribute:
 								return new System.Xml.Serialization.XmlAttributeAttribute();
 							case XmlManagedMsg.AttributeEnum.ProtoMember:
-								return new XmlManagedMsg.ProtoMemberAttribute((uint)11806667);
+								return new XmlManagedMsg.ProtoMember((uint)11806667);
 							default:
 								return null;
 						}
@@ -1956,7 +1956,7 @@ namespace AppMsg
 							case XmlManagedMsg.AttributeEnum.ListAttribute:
 								return new XmlManagedMsg.ListAttribute("String");
 							case XmlManagedMsg.AttributeEnum.ProtoMember:
-								return new XmlManagedMsg.ProtoMemberAttribute((uint)11337248);
+								return new XmlManagedMsg.ProtoMember((uint)11337248);
 							default:
 								return null;
 						}
@@ -1968,7 +1968,7 @@ namespace AppMsg
 							case XmlManagedMsg.AttributeEnum.XmlAttribute:
 								return new System.Xml.Serialization.XmlAttributeAttribute();
 							case XmlManagedMsg.AttributeEnum.ProtoMember:
-								return new XmlManagedMsg.ProtoMemberAttribute((uint)6091538);
+								return new XmlManagedMsg.ProtoMember((uint)6091538);
 							default:
 								return null;
 						}
@@ -1980,7 +1980,7 @@ namespace AppMsg
 							case XmlManagedMsg.AttributeEnum.XmlAttribute:
 								return new System.Xml.Serialization.XmlAttributeAttribute();
 							case XmlManagedMsg.AttributeEnum.ProtoMember:
-								return new XmlManagedMsg.ProtoMemberAttribute((uint)11075008);
+								return new XmlManagedMsg.ProtoMember((uint)11075008);
 							default:
 								return null;
 						}
@@ -2000,9 +2000,9 @@ namespace AppMsg
 			switch (attributeName)
 			{
 				case XmlManagedMsg.AttributeEnum.ProtoContract:
-					return new XmlManagedMsg.ProtoContractAttribute();
+					return new XmlManagedMsg.ProtoContract();
 				case XmlManagedMsg.AttributeEnum.ProtoClass:
-					return new XmlManagedMsg.ProtoClassAttribute((uint)505269878U);
+					return new XmlManagedMsg.ProtoClass((uint)505269878U);
 				case XmlManagedMsg.AttributeEnum.Serializable:
 					return new System.SerializableAttribute();
 				case XmlManagedMsg.AttributeEnum.XmlRoot:

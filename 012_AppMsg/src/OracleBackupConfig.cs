@@ -10,7 +10,7 @@ namespace AppMsg {
     [System.Xml.Serialization.XmlRootAttribute("App_OracleBackupConfig", Namespace="", IsNullable=false)]
     public class OracleBackupConfig : ProcessingInfoBase {
         
-        private DorreTo.GenericEntity parentEntityField;
+        private CvEntitiesMsg.GenericEntity parentEntityField;
         
         private bool enableDeleteLogCriteriaField;
         
@@ -27,7 +27,7 @@ namespace AppMsg {
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.ProtoMember(2830637)]
-        public DorreTo.GenericEntity parentEntity {
+        public CvEntitiesMsg.GenericEntity parentEntity {
             get {
                 return this.parentEntityField;
             }
@@ -222,7 +222,7 @@ namespace AppMsg {
                         // false, so callers always get a non-null object yet can tell the field
                         // carries no value.
                         if ((this.parentEntity == null)) {
-                            fieldValue = new DorreTo.GenericEntity();
+                            fieldValue = new CvEntitiesMsg.GenericEntity();
                             return false;
                         }
                         else {
@@ -287,7 +287,7 @@ namespace AppMsg {
                     break;
                 case 7:
                     if ((fieldId == 2830637)) {
-                        this.parentEntity = ((DorreTo.GenericEntity)(fieldValue));
+                        this.parentEntity = ((CvEntitiesMsg.GenericEntity)(fieldValue));
                         return;
                     }
                     else if ((fieldId == 15583137)) {

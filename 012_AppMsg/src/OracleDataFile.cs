@@ -77,7 +77,7 @@ namespace AppMsg {
             }
         }
 
-        [XDateAttributeAttribute()]
+        [XDateAttribute()]
         [XmlAttributeAttribute()]
         [LocaleMsgAttribute(messageId = 36307209)]
         [ProtoMember(13406677)]
@@ -105,7 +105,7 @@ namespace AppMsg {
             }
         }
 
-        [XDateAttributeAttribute()]
+        [XDateAttribute()]
         [XmlAttributeAttribute()]
         [LocaleMsgAttribute(messageId = 36307210)]
         [ProtoMember(5915270)]

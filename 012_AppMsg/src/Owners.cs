@@ -20,7 +20,7 @@ namespace AppMsg {
 
         private RoleCategoryPermission categoryPermissionField;
 
-        private System.Collections.Generic.List<DorreTo.GenericEntity> ownersField;
+        private System.Collections.Generic.List<CvEntitiesMsg.GenericEntity> ownersField;
 
         private ListOperationType ownersOperationTypeField;
 
@@ -117,10 +117,10 @@ namespace AppMsg {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("owners", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ListAttribute("DorreTo.GenericEntity")]
+        [XmlManagedMsg.ListAttribute("CvEntitiesMsg.GenericEntity")]
         [XmlManagedMsg.ProtoMember(2778144)]
         [global::XmlManagedMsg.LocaleMsgAttribute(messageId=36313277)]
-        public System.Collections.Generic.List<DorreTo.GenericEntity> owners {
+        public System.Collections.Generic.List<CvEntitiesMsg.GenericEntity> owners {
             get {
                 return this.ownersField;
             }
@@ -198,7 +198,7 @@ namespace AppMsg {
                         // flag is set. This happens when null was explicitly assigned, so callers
                         // never receive null for a list field.
                         if ((this.owners == null)) {
-                            fieldValue = new List<global::DorreTo.GenericEntity>();
+                            fieldValue = new List<global::CvEntitiesMsg.GenericEntity>();
                             return false;
                         }
                         fieldValue = this.owners;
@@ -287,7 +287,7 @@ namespace AppMsg {
                     break;
                 case 4:
                     if ((fieldId == ((int)2778144))) {
-                        this.owners = ((System.Collections.Generic.List<DorreTo.GenericEntity>)(fieldValue));
+                        this.owners = ((System.Collections.Generic.List<CvEntitiesMsg.GenericEntity>)(fieldValue));
                         return;
                     }
                     break;
@@ -333,7 +333,7 @@ namespace AppMsg {
             switch(fieldId%10){
                 case 4:
                     if ((fieldId == ((int)2778144))) {
-                        return new global::DorreTo.GenericEntity();
+                        return new global::CvEntitiesMsg.GenericEntity();
                     }
                     break;
                 case 1:
@@ -452,7 +452,7 @@ namespace AppMsg {
                             case XmlManagedMsg.AttributeEnum.XmlElement: 
                                 return new System.Xml.Serialization.XmlElementAttribute("owners"){Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
                             case XmlManagedMsg.AttributeEnum.ListAttribute: 
-                                return new XmlManagedMsg.ListAttribute("DorreTo.GenericEntity");
+                                return new XmlManagedMsg.ListAttribute("CvEntitiesMsg.GenericEntity");
                             default:
                                 return null;
                         }

@@ -13,7 +13,7 @@ namespace AppMsg
     public class PSADiscoveredCompanies : ProcessingInfoBase
     {
         
-        private System.Collections.Generic.List<PSADiscoveredCompany> companiesField;
+        private System.Collections.Generic.List<DraveMex.PSADiscoveredCompany> companiesField;
         
         private int psaToolIdField;
         
@@ -32,7 +32,7 @@ namespace AppMsg
         [System.Xml.Serialization.XmlElementAttribute("companies", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [ProtoMember(13230555)]
         [XmlManagedMsg.ListAttribute("AppMsg.PSADiscoveredCompany")]
-        public System.Collections.Generic.List<PSADiscoveredCompany> companies {
+        public System.Collections.Generic.List<DraveMex.PSADiscoveredCompany> companies {
             get {
                 return this.companiesField;
             }
@@ -127,7 +127,7 @@ namespace AppMsg
                         // object.
                         if (companies == null)
                         {
-                          fieldValue = new System.Collections.Generic.List<PSADiscoveredCompany>();
+                          fieldValue = new System.Collections.Generic.List<DraveMex.PSADiscoveredCompany>();
                           return false;
                         }
                         else
@@ -162,7 +162,7 @@ namespace AppMsg
                     if ((fieldId == 13230555)) {
                         // Goes through the property, so the field is marked set even when
                         // fieldValue is null.
-                        companies = ((System.Collections.Generic.List<PSADiscoveredCompany>)(fieldValue));
+                        companies = ((System.Collections.Generic.List<DraveMex.PSADiscoveredCompany>)(fieldValue));
                         return ;
                     }
                     break;
@@ -190,7 +190,7 @@ namespace AppMsg
             switch (i) {
                 case 5:
                     if ((fieldId == 13230555)) {
-                        return new PSADiscoveredCompany();
+                        return new DraveMex.PSADiscoveredCompany();
                     } else {
                         return null;
                     }

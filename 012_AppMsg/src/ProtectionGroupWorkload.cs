@@ -5,7 +5,6 @@ using System.Xml.Serialization;
 using Cdata = System.Xml.XmlCDataSection;
 using XmlAttribute = System.Xml.Serialization.XmlAttributeAttribute;
 using SchemaForm = System.Xml.Schema.XmlSchemaForm;
-using Protokeys = XmlManagedMsg.ProtoKeyValuePair;
 namespace AppMsg
 {
 /// <summary>
@@ -18,13 +17,13 @@ namespace AppMsg
     [XmlRoot("App_ProtectionGroupWorkload", Namespace="", IsNullable=false)]
 public class ProtectionGroupWorkload : ProcessingInfoBase
 {
-private DorreTo.SolutionEntity solutionField;
-private DorreTo.WorkloadEntity workloadField;
+private CvEntitiesMsg.SolutionEntity solutionField;
+private CvEntitiesMsg.WorkloadEntity workloadField;
 private WorkloadOption optionField;
     
     [XmlElement(Form=SchemaForm.Unqualified)]
     [ProtoMember(15551865)]
-    public DorreTo.SolutionEntity solution {
+    public CvEntitiesMsg.SolutionEntity solution {
         get {
             return this.solutionField;
         }
@@ -48,7 +47,7 @@ private WorkloadOption optionField;
     
     [XmlElement(Form=SchemaForm.Unqualified)]
     [ProtoMember(2005879)]
-    public DorreTo.WorkloadEntity workload {
+    public CvEntitiesMsg.WorkloadEntity workload {
         get {
             return this.workloadField;
         }
@@ -104,7 +103,7 @@ private WorkloadOption optionField;
                 // A missing field yields a fresh empty instance and false, so the caller can tell
                 // it apart from a set value.
                 if (this.solution == null) {
-                    fieldValue = new DorreTo.SolutionEntity();
+                    fieldValue = new CvEntitiesMsg.SolutionEntity();
                     return false;
                 }
                 fieldValue = this.solution;
@@ -124,7 +123,7 @@ private WorkloadOption optionField;
         case 9:
             if (fieldId == 2005879) { // workload (WorkloadEntity:message)
                 if (this.workload == null) {
-                    fieldValue = new DorreTo.WorkloadEntity();
+                    fieldValue = new CvEntitiesMsg.WorkloadEntity();
                     return false;
                 }
                 fieldValue = this.workload;
@@ -144,7 +143,7 @@ private WorkloadOption optionField;
             if (fieldId == 15551865) { // solution (SolutionEntity:message)
                 // A wrong object type throws InvalidCastException, while null is accepted and sets
                 // the flag.
-                this.solution = (DorreTo.SolutionEntity) fieldValue;
+                this.solution = (CvEntitiesMsg.SolutionEntity) fieldValue;
                 return;
             }
             if (fieldId == 13273205) { // option (WorkloadOption:message)
@@ -154,7 +153,7 @@ private WorkloadOption optionField;
             break;
         case 9:
             if (fieldId == 2005879) { // workload (WorkloadEntity:message)
-                this.workload = (DorreTo.WorkloadEntity) fieldValue;
+                this.workload = (CvEntitiesMsg.WorkloadEntity) fieldValue;
                 return;
             }
             break;

@@ -31,7 +31,7 @@ namespace AppMsg
         /// List's generic argument. The XmlElementAttribute name makes each list item serialize as
         /// a repeated serviceCommcellClientList element.
         /// </summary>
-        [XmlManagedMsg.ProtoMemberAttribute((int)(5920684))]
+        [XmlManagedMsg.ProtoMember((int)(5920684))]
         [XmlManagedMsg.ListAttribute("CvEntitiesMsg.ClientEntity")]
         [System.Xml.Serialization.XmlElementAttribute("serviceCommcellClientList", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public List<CvEntitiesMsg.ClientEntity> serviceCommcellClientList {
@@ -52,7 +52,7 @@ namespace AppMsg
         /// An enum value set through setFieldValue is cast without checking that it is a defined
         /// member, so undefined numeric values are stored.
         /// </summary>
-        [XmlManagedMsg.ProtoMemberAttribute((int)(2808093))]
+        [XmlManagedMsg.ProtoMember((int)(2808093))]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public WQProcessServerType serverType {
             get {
@@ -66,7 +66,7 @@ namespace AppMsg
         
         public bool isserverTypeSet { get{return serverTypeFieldSpecified;} set{}}
         
-        [XmlManagedMsg.ProtoMemberAttribute((int)(9224197))]
+        [XmlManagedMsg.ProtoMember((int)(9224197))]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public ServiceCommcellConfigMode configMode {
             get {
@@ -83,7 +83,7 @@ namespace AppMsg
         /// <summary>
         /// This property holds a whole response message as a child element of the request.
         /// </summary>
-        [XmlManagedMsg.ProtoMemberAttribute((int)(9404308))]
+        [XmlManagedMsg.ProtoMember((int)(9404308))]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public GetServiceCommcellPropertiesListResponse serviceCommcellListProperties {
             get {
@@ -100,7 +100,7 @@ namespace AppMsg
         /// <summary>
         /// Stored as a 32-bit int exactly as given. Nothing here converts or checks the value.
         /// </summary>
-        [XmlManagedMsg.ProtoMemberAttribute((int)(4794646))]
+        [XmlManagedMsg.ProtoMember((int)(4794646))]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public int timestamp {
             get {

@@ -3,7 +3,6 @@ namespace AppMsg {
   using ReadOnlyAttribute = XmlManagedMsg.ReadOnlyAttribute;
   using ProtoClass = XmlManagedMsg.ProtoClass;
   using ProtoContract = XmlManagedMsg.ProtoContract;
-  using ProtoService = XmlManagedMsg.ProtoService;
   using PrimitiveType = XmlManagedMsg.PrimitiveType;
   using LocaleMsgAttribute = XmlManagedMsg.LocaleMsgAttribute;
   using CvEntitiesMsg = CvEntitiesMsg;

@@ -20,7 +20,7 @@ namespace AppMsg
 
         private OSType RCOSTypeField;
 
-        private DorreTo.ClientEntity clientField;
+        private CvEntitiesMsg.ClientEntity clientField;
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [XmlManagedMsg.ProtoMember(15359151L)]
@@ -56,7 +56,7 @@ namespace AppMsg
 
         [System.Xml.Serialization.XmlElementAttribute(Form = XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.ProtoMember(1242059L)]
-        public DorreTo.ClientEntity client
+        public CvEntitiesMsg.ClientEntity client
         {
             get
             {
@@ -114,8 +114,8 @@ namespace AppMsg
                             // A null client yields an empty placeholder object and false, so
                             // callers always receive a non-null instance but treat the field as
                             // absent.
-                            if (this.client == null) { fieldValue = new DorreTo.ClientEntity(); return false; }
-                            fieldValue = (DorreTo.ClientEntity)this.client;
+                            if (this.client == null) { fieldValue = new CvEntitiesMsg.ClientEntity(); return false; }
+                            fieldValue = (CvEntitiesMsg.ClientEntity)this.client;
                             return this.clientFieldSpecified;
                     }
                     break;
@@ -144,7 +144,7 @@ namespace AppMsg
                     {
                         case 1242059:
                             // A null value is accepted and still marks the field as set.
-                            this.client = (DorreTo.ClientEntity)((DorreTo.ClientEntity)fieldValue);
+                            this.client = (CvEntitiesMsg.ClientEntity)((CvEntitiesMsg.ClientEntity)fieldValue);
                             return;
                     }
                     break;

@@ -10,8 +10,8 @@ namespace AppMsg
 {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("App_RepaveMachineRequest", Namespace="", IsNullable=false)]
-    [XmlManagedMsg.ProtoContractAttribute()]
-    [XmlManagedMsg.ProtoClassAttribute(518552667L)]
+    [XmlManagedMsg.ProtoContract()]
+    [XmlManagedMsg.ProtoClass(518552667L)]
     public class RepaveMachineRequest : ProcessingInfoBase
     {
         
@@ -21,7 +21,7 @@ namespace AppMsg
         
         [System.Xml.Serialization.XmlElementAttribute("entityList", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.ListAttribute("CvEntitiesMsg.GenericEntity")]
-        [XmlManagedMsg.ProtoMemberAttribute(9920289L)]
+        [XmlManagedMsg.ProtoMember(9920289L)]
         public System.Collections.Generic.List<CvEntitiesMsg.GenericEntity> entityList
         {
             get
@@ -49,7 +49,7 @@ namespace AppMsg
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(4754951L)]
+        [XmlManagedMsg.ProtoMember(4754951L)]
         public string targetVersion
         {
             get
@@ -234,7 +234,7 @@ namespace AppMsg
 						return new System.Xml.Serialization.XmlAttributeAttribute();
 					
 					case XmlManagedMsg.AttributeEnum.PROTOMEMBERATTRIBUTE: 
-						return new XmlManagedMsg.ProtoMemberAttribute(4754951);
+						return new XmlManagedMsg.ProtoMember(4754951);
 					
 					default: 
 						return null;
@@ -252,7 +252,7 @@ namespace AppMsg
 						return new XmlManagedMsg.ListAttribute("CvEntitiesMsg.GenericEntity");
 					
 					case XmlManagedMsg.AttributeEnum.PROTOMEMBERATTRIBUTE: 
-						return new XmlManagedMsg.ProtoMemberAttribute(9920289);
+						return new XmlManagedMsg.ProtoMember(9920289);
 					
 					default: 
 						return null;
@@ -268,10 +268,10 @@ namespace AppMsg
         {
             switch (attributeName) {
 			case XmlManagedMsg.AttributeEnum.PROTOCONTRACTATTRIBUTE: 
-				return new XmlManagedMsg.ProtoContractAttribute();
+				return new XmlManagedMsg.ProtoContract();
 			
 			case XmlManagedMsg.AttributeEnum.PROTOCLASSATTRIBUTE: 
-				return new XmlManagedMsg.ProtoClassAttribute(518552667);
+				return new XmlManagedMsg.ProtoClass(518552667);
 			
 			case XmlManagedMsg.AttributeEnum.SERIALIZABLEATTRIBUTE: 
 				return new System.SerializableAttribute();

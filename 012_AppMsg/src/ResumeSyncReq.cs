@@ -17,9 +17,9 @@ namespace AppMsg {
     [System.Xml.Serialization.XmlRootAttribute("App_ResumeSyncReq", Namespace="", IsNullable=false)]
     public class ResumeSyncReq : ProcessingInfoBase {
         
-        private ClientEntity clientField;
+        private CvEntitiesMsg.ClientEntity clientField;
         
-        private SyncWebFolderEntity syncWebFolderField;
+        private CvEntitiesMsg.SyncWebFolderEntity syncWebFolderField;
         
         /// <summary>
         /// The ProtoMember number 1242059 doubles as the field id for client in every lookup method
@@ -28,7 +28,7 @@ namespace AppMsg {
         [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [LocaleMsgAttribute(messageId=36310344)]
         [ProtoMember(1242059)]
-        public ClientEntity client {
+        public CvEntitiesMsg.ClientEntity client {
             get {
                 return this.clientField;
             }
@@ -56,7 +56,7 @@ namespace AppMsg {
         [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [LocaleMsgAttribute(messageId=36310343)]
         [ProtoMember(8112263)]
-        public SyncWebFolderEntity syncWebFolder {
+        public CvEntitiesMsg.SyncWebFolderEntity syncWebFolder {
             get {
                 return this.syncWebFolderField;
             }
@@ -90,7 +90,7 @@ namespace AppMsg {
                             // An unset folder yields a fresh empty instance with false, so the
                             // caller gets a non-null placeholder rather than null.
                             if (syncWebFolder == null) {
-                                fieldValue = new SyncWebFolderEntity();
+                                fieldValue = new CvEntitiesMsg.SyncWebFolderEntity();
                                 return false;
                             } else {
                                 fieldValue = syncWebFolder;
@@ -106,7 +106,7 @@ namespace AppMsg {
                             // Same rule for client: a placeholder with false when it is null,
                             // otherwise the value with its set flag.
                             if (client == null) {
-                                fieldValue = new ClientEntity();
+                                fieldValue = new CvEntitiesMsg.ClientEntity();
                                 return false;
                             } else {
                                 fieldValue = client;
@@ -128,7 +128,7 @@ namespace AppMsg {
                         case 8112263: {
                             // A value of the wrong type throws InvalidCastException. Null is
                             // accepted and marks the field as set.
-                            syncWebFolder = (SyncWebFolderEntity)fieldValue;
+                            syncWebFolder = (CvEntitiesMsg.SyncWebFolderEntity)fieldValue;
                             return;
                         }
                     }
@@ -137,7 +137,7 @@ namespace AppMsg {
                 case 9: {
                     switch(fieldId){
                         case 1242059: {
-                            client = (ClientEntity)fieldValue;
+                            client = (CvEntitiesMsg.ClientEntity)fieldValue;
                             return;
                         }
                     }

@@ -19,7 +19,7 @@ namespace AppMsg {
         
         private List<GenericEntityResponse> responseField;
         
-        private SyncWebFolderEntity syncWebFolderField;
+        private CvEntitiesMsg.SyncWebFolderEntity syncWebFolderField;
         
         /// <summary>
         /// XmlElement on a List writes each item as its own repeated "response" element with no
@@ -52,7 +52,7 @@ namespace AppMsg {
         [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [LocaleMsgAttribute(messageId=36310346)]
         [ProtoMember(8112263)]
-        public SyncWebFolderEntity syncWebFolder {
+        public CvEntitiesMsg.SyncWebFolderEntity syncWebFolder {
             get {
                 return this.syncWebFolderField;
             }
@@ -98,7 +98,7 @@ namespace AppMsg {
                         case 8112263: {
                             // An unset folder yields a non-null empty placeholder and false.
                             if (syncWebFolder == null) {
-                                fieldValue = new SyncWebFolderEntity();
+                                fieldValue = new CvEntitiesMsg.SyncWebFolderEntity();
                                 return false;
                             } else {
                                 fieldValue = syncWebFolder;
@@ -124,7 +124,7 @@ namespace AppMsg {
                             return;
                         }
                         case 8112263: {
-                            syncWebFolder = (SyncWebFolderEntity)fieldValue;
+                            syncWebFolder = (CvEntitiesMsg.SyncWebFolderEntity)fieldValue;
                             return;
                         }
                     }

@@ -83,7 +83,7 @@ public class RotateSecretKeyRequest : ProcessingInfoBase
     /// <summary>
     /// get the value of the specified member.
     /// </summary>
-    public override bool getFieldValue(int fieldId, out object fieldValue)
+    public override bool getFieldValue(int fieldId, ref object fieldValue)
     {
         // Ids are grouped by last digit: 15407503 % 10 is 3 and 3599307 % 10 is 7.
         switch (fieldId % 10)
@@ -97,7 +97,7 @@ public class RotateSecretKeyRequest : ProcessingInfoBase
                         return this.secretKeyFieldSpecified;
                         
                     default:
-                        return base.getFieldValue(fieldId, out fieldValue);
+                        return base.getFieldValue(fieldId, ref fieldValue);
                 }
            case 7: switch( fieldId )
                 {
@@ -112,10 +112,10 @@ public class RotateSecretKeyRequest : ProcessingInfoBase
                         }
                         
                     default:
-                        return base.getFieldValue(fieldId, out fieldValue);
+                        return base.getFieldValue(fieldId, ref fieldValue);
                 }
            default:
-                return base.getFieldValue(fieldId, out fieldValue);
+                return base.getFieldValue(fieldId, ref fieldValue);
         }
     }
 

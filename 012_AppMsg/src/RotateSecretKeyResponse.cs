@@ -104,7 +104,7 @@ public class RotateSecretKeyResponse : ProcessingInfoBase
     /// <summary>
     /// get the value of the specified member.
     /// </summary>
-    public override bool getFieldValue(int fieldId, out object fieldValue)
+    public override bool getFieldValue(int fieldId, ref object fieldValue)
     {
         // Each field sits under its id's last digit: 5678262 → 2, 11998273 → 3, 12262795 → 5. The
         // cases follow digit order, not declaration order.
@@ -119,7 +119,7 @@ public class RotateSecretKeyResponse : ProcessingInfoBase
                         return this.accessKeyIDFieldSpecified;
                         
                     default:
-                        return base.getFieldValue(fieldId, out fieldValue);
+                        return base.getFieldValue(fieldId, ref fieldValue);
                 }
            case 3: switch( fieldId )
                 {
@@ -134,7 +134,7 @@ public class RotateSecretKeyResponse : ProcessingInfoBase
                         }
                         
                     default:
-                        return base.getFieldValue(fieldId, out fieldValue);
+                        return base.getFieldValue(fieldId, ref fieldValue);
                 }
            case 5: switch( fieldId )
                 {
@@ -143,10 +143,10 @@ public class RotateSecretKeyResponse : ProcessingInfoBase
                         return this.secretAccessKeyFieldSpecified;
                         
                     default:
-                        return base.getFieldValue(fieldId, out fieldValue);
+                        return base.getFieldValue(fieldId, ref fieldValue);
                 }
            default:
-                return base.getFieldValue(fieldId, out fieldValue);
+                return base.getFieldValue(fieldId, ref fieldValue);
         }
     }
 

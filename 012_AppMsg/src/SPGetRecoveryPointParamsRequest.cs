@@ -10,8 +10,8 @@ using System.Collections.Generic;
 /// a stored procedure name.
 /// </summary>
 [System.SerializableAttribute()]
-[global::XmlManagedMsg.ProtoContractAttribute()]
-[global::XmlManagedMsg.ProtoClassAttribute((uint)515882375)]
+[global::XmlManagedMsg.ProtoContract()]
+[global::XmlManagedMsg.ProtoClass((uint)515882375)]
 [System.Xml.Serialization.XmlRootAttribute("App_SPGetRecoveryPointParamsRequest", Namespace="", IsNullable=false)]
 public class SPGetRecoveryPointParamsRequest : ProcessingInfoBase {
     private string instanceNameField;
@@ -44,7 +44,7 @@ public class SPGetRecoveryPointParamsRequest : ProcessingInfoBase {
 
     
     [System.Xml.Serialization.XmlAttributeAttribute()]
-    [global::XmlManagedMsg.ProtoMemberAttribute((uint)340160)]
+    [global::XmlManagedMsg.ProtoMember((uint)340160)]
     public string instanceName { 
         get { return this.instanceNameField; } 
         set { 
@@ -62,7 +62,7 @@ public class SPGetRecoveryPointParamsRequest : ProcessingInfoBase {
     }
     
     [System.Xml.Serialization.XmlAttributeAttribute()]
-    [global::XmlManagedMsg.ProtoMemberAttribute((uint)3050537)]
+    [global::XmlManagedMsg.ProtoMember((uint)3050537)]
     public string dbName { 
         get { return this.dbNameField; } 
         set { 
@@ -77,7 +77,7 @@ public class SPGetRecoveryPointParamsRequest : ProcessingInfoBase {
     }
     
     [System.Xml.Serialization.XmlAttributeAttribute()]
-    [global::XmlManagedMsg.ProtoMemberAttribute((uint)13629847)]
+    [global::XmlManagedMsg.ProtoMember((uint)13629847)]
     public uint fromTime { 
         get { return this.fromTimeField; } 
         set { 
@@ -92,7 +92,7 @@ public class SPGetRecoveryPointParamsRequest : ProcessingInfoBase {
     }
     
     [System.Xml.Serialization.XmlAttributeAttribute()]
-    [global::XmlManagedMsg.ProtoMemberAttribute((uint)5950096)]
+    [global::XmlManagedMsg.ProtoMember((uint)5950096)]
     public int farmSubClientId { 
         get { return this.farmSubClientIdField; } 
         set { 
@@ -107,7 +107,7 @@ public class SPGetRecoveryPointParamsRequest : ProcessingInfoBase {
     }
     
     [System.Xml.Serialization.XmlAttributeAttribute()]
-    [global::XmlManagedMsg.ProtoMemberAttribute((uint)3547112)]
+    [global::XmlManagedMsg.ProtoMember((uint)3547112)]
     public uint toTime { 
         get { return this.toTimeField; } 
         set { 
@@ -298,7 +298,7 @@ public class SPGetRecoveryPointParamsRequest : ProcessingInfoBase {
                         case AttributeEnum.XmlAttributeAttribute : 
                             return new System.Xml.Serialization.XmlAttributeAttribute();
                         case AttributeEnum.ProtoMemberAttribute : 
-                            return new global::XmlManagedMsg.ProtoMemberAttribute((uint)340160);
+                            return new global::XmlManagedMsg.ProtoMember((uint)340160);
                     }
                     // Only XmlAttribute and ProtoMember are described for this field; any other
                     // kind gives null rather than the base answer.
@@ -311,7 +311,7 @@ public class SPGetRecoveryPointParamsRequest : ProcessingInfoBase {
                         case AttributeEnum.XmlAttributeAttribute : 
                             return new System.Xml.Serialization.XmlAttributeAttribute();
                         case AttributeEnum.ProtoMemberAttribute : 
-                            return new global::XmlManagedMsg.ProtoMemberAttribute((uint)3547112);
+                            return new global::XmlManagedMsg.ProtoMember((uint)3547112);
                     }
                     return null;
                 }
@@ -322,7 +322,7 @@ public class SPGetRecoveryPointParamsRequest : ProcessingInfoBase {
                         case AttributeEnum.XmlAttributeAttribute : 
                             return new System.Xml.Serialization.XmlAttributeAttribute();
                         case AttributeEnum.ProtoMemberAttribute : 
-                            return new global::XmlManagedMsg.ProtoMemberAttribute((uint)5950096);
+                            return new global::XmlManagedMsg.ProtoMember((uint)5950096);
                     }
                     return null;
                 }
@@ -333,7 +333,7 @@ public class SPGetRecoveryPointParamsRequest : ProcessingInfoBase {
                         case AttributeEnum.XmlAttributeAttribute : 
                             return new System.Xml.Serialization.XmlAttributeAttribute();
                         case AttributeEnum.ProtoMemberAttribute : 
-                            return new global::XmlManagedMsg.ProtoMemberAttribute((uint)3050537);
+                            return new global::XmlManagedMsg.ProtoMember((uint)3050537);
                     }
                     return null;
                 }
@@ -342,7 +342,7 @@ public class SPGetRecoveryPointParamsRequest : ProcessingInfoBase {
                         case AttributeEnum.XmlAttributeAttribute : 
                             return new System.Xml.Serialization.XmlAttributeAttribute();
                         case AttributeEnum.ProtoMemberAttribute : 
-                            return new global::XmlManagedMsg.ProtoMemberAttribute((uint)13629847);
+                            return new global::XmlManagedMsg.ProtoMember((uint)13629847);
                     }
                     return null;
                 }
@@ -354,9 +354,9 @@ public class SPGetRecoveryPointParamsRequest : ProcessingInfoBase {
     public override Attribute getClassAttribute(AttributeEnum attributeName){
         switch(attributeName){
             case AttributeEnum.ProtoContractAttribute : 
-                return new global::XmlManagedMsg.ProtoContractAttribute();
+                return new global::XmlManagedMsg.ProtoContract();
             case AttributeEnum.ProtoClassAttribute : 
-                return new global::XmlManagedMsg.ProtoClassAttribute((uint)515882375);
+                return new global::XmlManagedMsg.ProtoClass((uint)515882375);
             case AttributeEnum.SerializableAttribute : 
                 return new System.SerializableAttribute();
             case AttributeEnum.XmlRootAttribute : 

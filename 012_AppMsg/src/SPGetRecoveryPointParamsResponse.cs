@@ -10,8 +10,8 @@ using System.Collections.Generic;
 /// getClassAttribute reports no stored procedure name.
 /// </summary>
 [System.SerializableAttribute()]
-[global::XmlManagedMsg.ProtoContractAttribute()]
-[global::XmlManagedMsg.ProtoClassAttribute((uint)509585481)]
+[global::XmlManagedMsg.ProtoContract()]
+[global::XmlManagedMsg.ProtoClass((uint)509585481)]
 [System.Xml.Serialization.XmlRootAttribute("App_SPGetRecoveryPointParamsResponse", Namespace="", IsNullable=false)]
 public class SPGetRecoveryPointParamsResponse : ProcessingInfoBase {
     private int sqlClientIdField;
@@ -56,7 +56,7 @@ public class SPGetRecoveryPointParamsResponse : ProcessingInfoBase {
 
     
     [System.Xml.Serialization.XmlAttributeAttribute()]
-    [global::XmlManagedMsg.ProtoMemberAttribute((uint)371252)]
+    [global::XmlManagedMsg.ProtoMember((uint)371252)]
     public int sqlClientId { 
         get { return this.sqlClientIdField; } 
         set { 
@@ -74,7 +74,7 @@ public class SPGetRecoveryPointParamsResponse : ProcessingInfoBase {
     }
     
     [System.Xml.Serialization.XmlAttributeAttribute()]
-    [global::XmlManagedMsg.ProtoMemberAttribute((uint)12831888)]
+    [global::XmlManagedMsg.ProtoMember((uint)12831888)]
     public int instanceId { 
         get { return this.instanceIdField; } 
         set { 
@@ -89,7 +89,7 @@ public class SPGetRecoveryPointParamsResponse : ProcessingInfoBase {
     }
     
     [System.Xml.Serialization.XmlAttributeAttribute()]
-    [global::XmlManagedMsg.ProtoMemberAttribute((uint)13629847)]
+    [global::XmlManagedMsg.ProtoMember((uint)13629847)]
     public uint fromTime { 
         get { return this.fromTimeField; } 
         set { 
@@ -104,7 +104,7 @@ public class SPGetRecoveryPointParamsResponse : ProcessingInfoBase {
     }
     
     [System.Xml.Serialization.XmlAttributeAttribute()]
-    [global::XmlManagedMsg.ProtoMemberAttribute((uint)5371384)]
+    [global::XmlManagedMsg.ProtoMember((uint)5371384)]
     public int sqlSubClientId { 
         get { return this.sqlSubClientIdField; } 
         set { 
@@ -119,7 +119,7 @@ public class SPGetRecoveryPointParamsResponse : ProcessingInfoBase {
     }
     
     [System.Xml.Serialization.XmlAttributeAttribute()]
-    [global::XmlManagedMsg.ProtoMemberAttribute((uint)11184118)]
+    [global::XmlManagedMsg.ProtoMember((uint)11184118)]
     public int databaseId { 
         get { return this.databaseIdField; } 
         set { 
@@ -134,7 +134,7 @@ public class SPGetRecoveryPointParamsResponse : ProcessingInfoBase {
     }
     
     [System.Xml.Serialization.XmlAttributeAttribute()]
-    [global::XmlManagedMsg.ProtoMemberAttribute((uint)6711912)]
+    [global::XmlManagedMsg.ProtoMember((uint)6711912)]
     public long sqlBackupJobId { 
         get { return this.sqlBackupJobIdField; } 
         set { 
@@ -149,7 +149,7 @@ public class SPGetRecoveryPointParamsResponse : ProcessingInfoBase {
     }
     
     [System.Xml.Serialization.XmlAttributeAttribute()]
-    [global::XmlManagedMsg.ProtoMemberAttribute((uint)3547112)]
+    [global::XmlManagedMsg.ProtoMember((uint)3547112)]
     public uint toTime { 
         get { return this.toTimeField; } 
         set { 
@@ -366,7 +366,7 @@ public class SPGetRecoveryPointParamsResponse : ProcessingInfoBase {
                         case AttributeEnum.XmlAttributeAttribute : 
                             return new System.Xml.Serialization.XmlAttributeAttribute();
                         case AttributeEnum.ProtoMemberAttribute : 
-                            return new global::XmlManagedMsg.ProtoMemberAttribute((uint)371252);
+                            return new global::XmlManagedMsg.ProtoMember((uint)371252);
                     }
                     // Any other attribute kind gives null for a known field instead of the base
                     // answer.
@@ -377,7 +377,7 @@ public class SPGetRecoveryPointParamsResponse : ProcessingInfoBase {
                         case AttributeEnum.XmlAttributeAttribute : 
                             return new System.Xml.Serialization.XmlAttributeAttribute();
                         case AttributeEnum.ProtoMemberAttribute : 
-                            return new global::XmlManagedMsg.ProtoMemberAttribute((uint)6711912);
+                            return new global::XmlManagedMsg.ProtoMember((uint)6711912);
                     }
                     return null;
                 }
@@ -386,7 +386,7 @@ public class SPGetRecoveryPointParamsResponse : ProcessingInfoBase {
                         case AttributeEnum.XmlAttributeAttribute : 
                             return new System.Xml.Serialization.XmlAttributeAttribute();
                         case AttributeEnum.ProtoMemberAttribute : 
-                            return new global::XmlManagedMsg.ProtoMemberAttribute((uint)3547112);
+                            return new global::XmlManagedMsg.ProtoMember((uint)3547112);
                     }
                     return null;
                 }
@@ -397,7 +397,7 @@ public class SPGetRecoveryPointParamsResponse : ProcessingInfoBase {
                         case AttributeEnum.XmlAttributeAttribute : 
                             return new System.Xml.Serialization.XmlAttributeAttribute();
                         case AttributeEnum.ProtoMemberAttribute : 
-                            return new global::XmlManagedMsg.ProtoMemberAttribute((uint)5371384);
+                            return new global::XmlManagedMsg.ProtoMember((uint)5371384);
                     }
                     return null;
                 }
@@ -408,7 +408,7 @@ public class SPGetRecoveryPointParamsResponse : ProcessingInfoBase {
                         case AttributeEnum.XmlAttributeAttribute : 
                             return new System.Xml.Serialization.XmlAttributeAttribute();
                         case AttributeEnum.ProtoMemberAttribute : 
-                            return new global::XmlManagedMsg.ProtoMemberAttribute((uint)13629847);
+                            return new global::XmlManagedMsg.ProtoMember((uint)13629847);
                     }
                     return null;
                 }
@@ -419,7 +419,7 @@ public class SPGetRecoveryPointParamsResponse : ProcessingInfoBase {
                         case AttributeEnum.XmlAttributeAttribute : 
                             return new System.Xml.Serialization.XmlAttributeAttribute();
                         case AttributeEnum.ProtoMemberAttribute : 
-                            return new global::XmlManagedMsg.ProtoMemberAttribute((uint)12831888);
+                            return new global::XmlManagedMsg.ProtoMember((uint)12831888);
                     }
                     return null;
                 }
@@ -428,7 +428,7 @@ public class SPGetRecoveryPointParamsResponse : ProcessingInfoBase {
                         case AttributeEnum.XmlAttributeAttribute : 
                             return new System.Xml.Serialization.XmlAttributeAttribute();
                         case AttributeEnum.ProtoMemberAttribute : 
-                            return new global::XmlManagedMsg.ProtoMemberAttribute((uint)11184118);
+                            return new global::XmlManagedMsg.ProtoMember((uint)11184118);
                     }
                     return null;
                 }
@@ -440,11 +440,11 @@ public class SPGetRecoveryPointParamsResponse : ProcessingInfoBase {
     public override Attribute getClassAttribute(AttributeEnum attributeName){
         switch(attributeName){
             case AttributeEnum.ProtoContractAttribute : 
-                return new global::XmlManagedMsg.ProtoContractAttribute();
+                return new global::XmlManagedMsg.ProtoContract();
             case AttributeEnum.ProtoClassAttribute : 
                 // 509585481 must match the ProtoClass attribute on the class and the id in
                 // getClassDef.
-                return new global::XmlManagedMsg.ProtoClassAttribute((uint)509585481);
+                return new global::XmlManagedMsg.ProtoClass((uint)509585481);
             case AttributeEnum.SerializableAttribute : 
                 return new System.SerializableAttribute();
             case AttributeEnum.XmlRootAttribute : 

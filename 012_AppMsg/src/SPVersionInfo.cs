@@ -32,7 +32,7 @@ namespace AppMsg
         /// Setting this property, even to null, marks it as specified. The flag stays true
         /// afterward, because nothing in this class clears it.
         /// </summary>
-        [XmlManagedMsg.ProtoMemberAttribute((int)(8865750))]
+        [XmlManagedMsg.ProtoMember((int)(8865750))]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string SPVersionInfoText {
             get {
@@ -50,7 +50,7 @@ namespace AppMsg
         /// </summary>
         public bool isSPVersionInfoTextSet { get{return SPVersionInfoTextFieldSpecified;} set{}}
         
-        [XmlManagedMsg.ProtoMemberAttribute((int)(13269160))]
+        [XmlManagedMsg.ProtoMember((int)(13269160))]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public int hotfix {
             get {
@@ -64,7 +64,7 @@ namespace AppMsg
         
         public bool ishotfixSet { get{return hotfixFieldSpecified;} set{}}
         
-        [XmlManagedMsg.ProtoMemberAttribute((int)(75783))]
+        [XmlManagedMsg.ProtoMember((int)(75783))]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public int release {
             get {
@@ -78,7 +78,7 @@ namespace AppMsg
         
         public bool isreleaseSet { get{return releaseFieldSpecified;} set{}}
         
-        [XmlManagedMsg.ProtoMemberAttribute((int)(2653))]
+        [XmlManagedMsg.ProtoMember((int)(2653))]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public int SP {
             get {
@@ -92,7 +92,7 @@ namespace AppMsg
         
         public bool isSPSet { get{return SPFieldSpecified;} set{}}
         
-        [XmlManagedMsg.ProtoMemberAttribute((int)(12033145))]
+        [XmlManagedMsg.ProtoMember((int)(12033145))]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public int transactionID {
             get {

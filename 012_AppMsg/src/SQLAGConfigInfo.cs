@@ -8,7 +8,7 @@ namespace AppMsg
     /// </summary>
     [System.SerializableAttribute()]
     [XmlManagedMsg.ProtoContract]
-    [XmlManagedMsg.ProtoClassAttribute(505119876)]
+    [XmlManagedMsg.ProtoClass(505119876)]
     [System.Xml.Serialization.XmlRootAttribute("App_SQLAGConfigInfo", Namespace="", IsNullable=false)]
     public class SQLAGConfigInfo : ProcessingInfoBase {
         
@@ -718,7 +718,7 @@ namespace AppMsg
                 case XmlManagedMsg.AttributeEnum.AtProtoContract:
                     return new XmlManagedMsg.ProtoContract();
                 case XmlManagedMsg.AttributeEnum.AtProtoClass:
-                    return new XmlManagedMsg.ProtoClassAttribute(505119876);
+                    return new XmlManagedMsg.ProtoClass(505119876);
                 case XmlManagedMsg.AttributeEnum.AtSerializable:
                     return new System.SerializableAttribute();
                 case XmlManagedMsg.AttributeEnum.AtXmlRootElement:

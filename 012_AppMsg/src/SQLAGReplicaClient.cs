@@ -7,8 +7,6 @@
         using ProtoContract = XmlManagedMsg.ProtoContract;
         using AttributeEnum = XmlManagedMsg.AttributeEnum;
         using PrimitiveType = XmlManagedMsg.PrimitiveType;
-        using ContainerType = XmlManagedMsg.ContainerType;
-        using InterfaceType = XmlManagedMsg.InterfaceType;
         using XmlManagedMsg;
         using CvEntitiesMsg;
         [System.SerializableAttribute()]

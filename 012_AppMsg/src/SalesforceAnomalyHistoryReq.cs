@@ -7,8 +7,8 @@ namespace AppMsg
 {
 	[System.SerializableAttribute()]
 	[System.Xml.Serialization.XmlRootAttribute("App_SalesforceAnomalyHistoryReq", Namespace="", IsNullable=false)]
-	[XmlManagedMsg.ProtoContractAttribute()]
-	[XmlManagedMsg.ProtoClassAttribute(506543886)]
+	[XmlManagedMsg.ProtoContract()]
+	[XmlManagedMsg.ProtoClass(506543886)]
 	public partial class SalesforceAnomalyHistoryReq : ProcessingInfoBase
 	{	
 			/// <summary>
@@ -41,7 +41,7 @@ namespace AppMsg
 
 		[System.Xml.Serialization.XmlElementAttribute("alerts", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
 		[XmlManagedMsg.ListAttribute("AppMsg.SalesforceAnomalyStats")]
-		[XmlManagedMsg.ProtoMemberAttribute(10986135)]
+		[XmlManagedMsg.ProtoMember(10986135)]
 		public System.Collections.Generic.List<SalesforceAnomalyStats> alerts 
 		{ 
 			get { return this.alertsField; } 
@@ -60,7 +60,7 @@ namespace AppMsg
 		}
 
 		[System.Xml.Serialization.XmlAttributeAttribute()]
-		[XmlManagedMsg.ProtoMemberAttribute(633272)]
+		[XmlManagedMsg.ProtoMember(633272)]
 		public ulong jobId 
 		{ 
 			get { return this.jobIdField; } 
@@ -78,7 +78,7 @@ namespace AppMsg
 		}
 
 		[System.Xml.Serialization.XmlAttributeAttribute()]
-		[XmlManagedMsg.ProtoMemberAttribute(12335291)]
+		[XmlManagedMsg.ProtoMember(12335291)]
 		public CommonMsg.OperationType opType 
 		{ 
 			get { return this.opTypeField; } 
@@ -96,7 +96,7 @@ namespace AppMsg
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-		[XmlManagedMsg.ProtoMemberAttribute(13163649)]
+		[XmlManagedMsg.ProtoMember(13163649)]
 		public CvEntitiesMsg.GenericEntity association 
 		{ 
 			get { return this.associationField; } 
@@ -436,7 +436,7 @@ namespace AppMsg
                                     case AttributeEnum.EN_XML_ATTRIBUTE:
                                         return new System.Xml.Serialization.XmlAttributeAttribute();
                                     case AttributeEnum.EN_PROTO_MEMBER:
-                                        return new ProtoMemberAttribute(12335291);
+                                        return new ProtoMember(12335291);
                                     default:
                                         return null;
                                 }
@@ -455,7 +455,7 @@ namespace AppMsg
                                     case AttributeEnum.EN_XML_ATTRIBUTE:
                                         return new System.Xml.Serialization.XmlAttributeAttribute();
                                     case AttributeEnum.EN_PROTO_MEMBER:
-                                        return new ProtoMemberAttribute(633272);
+                                        return new ProtoMember(633272);
                                     default:
                                         return null;
                                 }
@@ -476,7 +476,7 @@ namespace AppMsg
 									case AttributeEnum.EN_XML_LIST:
 										return new ListAttribute("AppMsg.SalesforceAnomalyStats");
 									case AttributeEnum.EN_PROTO_MEMBER:
-										return new ProtoMemberAttribute(10986135);
+										return new ProtoMember(10986135);
 									default:
 										return null;
 								}
@@ -497,7 +497,7 @@ namespace AppMsg
                                         // the property name, association.
                                         return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                                     case AttributeEnum.EN_PROTO_MEMBER:
-                                        return new ProtoMemberAttribute(13163649);
+                                        return new ProtoMember(13163649);
                                     default:
                                         return null;
                                 }
@@ -525,9 +525,9 @@ namespace AppMsg
 				case AttributeEnum.EN_SERIALIZABLE:
 					return new System.SerializableAttribute();
 				case AttributeEnum.EN_PROTO_CONTRACT:
-					return new ProtoContractAttribute();
+					return new ProtoContract();
 				case AttributeEnum.EN_PROTO_CLASS:
-					return new ProtoClassAttribute(506543886);
+					return new ProtoClass(506543886);
 				default:
 					return null;
 			}

@@ -7,8 +7,8 @@ namespace AppMsg
 {
 	[System.SerializableAttribute()]
 	[System.Xml.Serialization.XmlRootAttribute("App_SalesforceAnomalyStats", Namespace="", IsNullable=false)]
-	[XmlManagedMsg.ProtoContractAttribute()]
-	[XmlManagedMsg.ProtoClassAttribute(511832699)]
+	[XmlManagedMsg.ProtoContract()]
+	[XmlManagedMsg.ProtoClass(511832699)]
 	public partial class SalesforceAnomalyStats : ProcessingInfoBase
 	{	
 			/// <summary>
@@ -32,7 +32,7 @@ namespace AppMsg
 		}
 
 		[System.Xml.Serialization.XmlAttributeAttribute()]
-		[XmlManagedMsg.ProtoMemberAttribute(633272)]
+		[XmlManagedMsg.ProtoMember(633272)]
 		public ulong jobId 
 		{ 
 			get { return this.jobIdField; } 
@@ -57,7 +57,7 @@ namespace AppMsg
 
 		[System.Xml.Serialization.XmlElementAttribute("objectAnomalies", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
 		[XmlManagedMsg.ListAttribute("AppMsg.SalesforceObjectAnomalyStats")]
-		[XmlManagedMsg.ProtoMemberAttribute(9997922)]
+		[XmlManagedMsg.ProtoMember(9997922)]
 		public System.Collections.Generic.List<SalesforceObjectAnomalyStats> objectAnomalies 
 		{ 
 			get { return this.objectAnomaliesField; } 
@@ -77,7 +77,7 @@ namespace AppMsg
 		}
 
 		[System.Xml.Serialization.XmlAttributeAttribute()]
-		[XmlManagedMsg.ProtoMemberAttribute(6914213)]
+		[XmlManagedMsg.ProtoMember(6914213)]
 		public ulong triggerTime 
 		{ 
 			get { return this.triggerTimeField; } 
@@ -346,7 +346,7 @@ namespace AppMsg
                                     case AttributeEnum.EN_XML_ATTRIBUTE:
                                         return new System.Xml.Serialization.XmlAttributeAttribute();
                                     case AttributeEnum.EN_PROTO_MEMBER:
-                                        return new ProtoMemberAttribute(633272);
+                                        return new ProtoMember(633272);
                                     default:
                                         return null;
                                 }
@@ -358,7 +358,7 @@ namespace AppMsg
 									case AttributeEnum.EN_XML_LIST:
 										return new ListAttribute("AppMsg.SalesforceObjectAnomalyStats");
 									case AttributeEnum.EN_PROTO_MEMBER:
-										return new ProtoMemberAttribute(9997922);
+										return new ProtoMember(9997922);
 									default:
 										return null;
 								}
@@ -377,7 +377,7 @@ namespace AppMsg
                                     case AttributeEnum.EN_XML_ATTRIBUTE:
                                         return new System.Xml.Serialization.XmlAttributeAttribute();
                                     case AttributeEnum.EN_PROTO_MEMBER:
-                                        return new ProtoMemberAttribute(6914213);
+                                        return new ProtoMember(6914213);
                                     default:
                                         return null;
                                 }
@@ -405,9 +405,9 @@ namespace AppMsg
 				case AttributeEnum.EN_SERIALIZABLE:
 					return new System.SerializableAttribute();
 				case AttributeEnum.EN_PROTO_CONTRACT:
-					return new ProtoContractAttribute();
+					return new ProtoContract();
 				case AttributeEnum.EN_PROTO_CLASS:
-					return new ProtoClassAttribute(511832699);
+					return new ProtoClass(511832699);
 				default:
 					return null;
 			}

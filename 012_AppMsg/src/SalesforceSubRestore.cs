@@ -2,7 +2,6 @@
 
 #region Designer generated code
 
-using System = global::System;
 using System.Collections.Generic;
 using System.Xml;
 using System.Xml.Serialization;

@@ -5,8 +5,8 @@ namespace AppMsg
     /// <remarks/>
     [global::System.SerializableAttribute()]
     [global::System.Xml.Serialization.XmlRootAttribute("App_SecurityAssociationForUserOrGroupList", Namespace = "", IsNullable = false)]
-    [global::XmlManagedMsg.ProtoClassAttribute(510152487L)]
-    [global::XmlManagedMsg.ProtoContractAttribute()]
+    [global::XmlManagedMsg.ProtoClass(510152487L)]
+    [global::XmlManagedMsg.ProtoContract()]
     public class SecurityAssociationForUserOrGroupList : ProcessingInfoBase
     {
 
@@ -46,7 +46,7 @@ namespace AppMsg
         [global::System.Xml.Serialization.XmlElementAttribute("associations", Form = global::System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [global::XmlManagedMsg.ListAttribute("AppMsg.SecurityAssociationForUserOrGroup")]
         [global::XmlManagedMsg.LocaleMsgAttribute(messageId = 36312679L)]
-        [global::XmlManagedMsg.ProtoMemberAttribute(5420050L)]
+        [global::XmlManagedMsg.ProtoMember(5420050L)]
         public global::System.Collections.Generic.List<SecurityAssociationForUserOrGroup> associations
         {
             get
@@ -78,7 +78,7 @@ namespace AppMsg
         [global::XmlManagedMsg.DoNotAuditAttribute()]
         [global::XmlManagedMsg.ListAttribute("AppMsg.InheritedSecurityAssociationForUserOrGroup")]
         [global::XmlManagedMsg.LocaleMsgAttribute(messageId = 36313800L)]
-        [global::XmlManagedMsg.ProtoMemberAttribute(12508172L)]
+        [global::XmlManagedMsg.ProtoMember(12508172L)]
         public global::System.Collections.Generic.List<InheritedSecurityAssociationForUserOrGroup> inheritedAssociations
         {
             get
@@ -108,7 +108,7 @@ namespace AppMsg
         [global::System.Xml.Serialization.XmlAttributeAttribute()]
         [global::XmlManagedMsg.DefaultValueAttribute(defaultValue = 0)]
         [global::XmlManagedMsg.LocaleMsgAttribute(messageId = 36313801L)]
-        [global::XmlManagedMsg.ProtoMemberAttribute(6379432L)]
+        [global::XmlManagedMsg.ProtoMember(6379432L)]
         public int processHiddenPermission
         {
             get
@@ -139,7 +139,7 @@ namespace AppMsg
         /// <remarks/>
         [global::System.Xml.Serialization.XmlAttributeAttribute()]
         [global::XmlManagedMsg.LocaleMsgAttribute(messageId = 36312680L)]
-        [global::XmlManagedMsg.ProtoMemberAttribute(6616655L)]
+        [global::XmlManagedMsg.ProtoMember(6616655L)]
         public ListOperationType associationsOperationType
         {
             get

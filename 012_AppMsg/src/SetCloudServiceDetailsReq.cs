@@ -7,7 +7,7 @@ namespace AppMsg
   public class SetCloudServiceDetailsReq : ProcessingInfoBase
   {
     private System.Collections.Generic.List<SecurityAssociationsThreeWayAssociation> associationsField;
-    private DorreTo.ProviderEntity subscriberCompanyField;
+    private CvEntitiesMsg.ProviderEntity subscriberCompanyField;
     private CloudServiceDetails cloudServiceDetailsField;
     private CloudServiceOperationType opTypeField;
     private System.Collections.Generic.List<CloudServiceDetails> workloadCloudServiceCommcellsField;
@@ -28,7 +28,7 @@ namespace AppMsg
 
     [System.Xml.Serialization.XmlElement (Form=System.Xml.Schema.XmlSchemaForm.Unqualified )]
     [XmlManagedMsg.ProtoMember (7389941)]
-    public DorreTo.ProviderEntity subscriberCompany { get { return subscriberCompanyField; } set { subscriberCompanyField = value; subscriberCompanyFieldSpecified = true; }
+    public CvEntitiesMsg.ProviderEntity subscriberCompany { get { return subscriberCompanyField; } set { subscriberCompanyField = value; subscriberCompanyFieldSpecified = true; }
     }
 
     public bool issubscriberCompanySet { get { return subscriberCompanyFieldSpecified; } set {} }
@@ -97,7 +97,7 @@ namespace AppMsg
           {
             if (subscriberCompany == null)
             {
-              fieldValue = new DorreTo.ProviderEntity();
+              fieldValue = new CvEntitiesMsg.ProviderEntity();
               return false;
             }
             fieldValue = subscriberCompany;
@@ -158,7 +158,7 @@ namespace AppMsg
         case 1:
           if (fieldId == 7389941)
           {
-            subscriberCompany = (DorreTo.ProviderEntity) fieldValue;
+            subscriberCompany = (CvEntitiesMsg.ProviderEntity) fieldValue;
             return;
           }
           if (fieldId == 12335291)

@@ -10,8 +10,8 @@ namespace AppMsg {
     /// 519384084 here must stay equal to the one in getClassDef and getClassAttribute.
     /// </summary>
     [System.SerializableAttribute()]
-    [XmlManagedMsg.ProtoContractAttribute()]
-    [XmlManagedMsg.ProtoClassAttribute(519384084L)]
+    [XmlManagedMsg.ProtoContract()]
+    [XmlManagedMsg.ProtoClass(519384084L)]
     [System.Xml.Serialization.XmlRootAttribute("App_SharePointProp", Namespace="", IsNullable=false)]
     public class SharePointProp: ProcessingInfoBase {
         
@@ -46,7 +46,7 @@ namespace AppMsg {
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
 		[XmlManagedMsg.LocaleMsgAttribute(messageId=36308393)]
-		[XmlManagedMsg.ProtoMemberAttribute(12392701L)]
+		[XmlManagedMsg.ProtoMember(12392701L)]
 		public ulong stubRetentionTime {
 			get{
 				return this.stubRetentionTimeField;
@@ -75,7 +75,7 @@ namespace AppMsg {
         /// null for the locale kind on this id.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-		[XmlManagedMsg.ProtoMemberAttribute(15217704L)]
+		[XmlManagedMsg.ProtoMember(15217704L)]
 		public CvEntitiesMsg.CredentialEntity sharePointCredential {
 			get{
 				return this.sharePointCredentialField;
@@ -99,7 +99,7 @@ namespace AppMsg {
         /// either, and the two must be changed together.
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
-		[XmlManagedMsg.ProtoMemberAttribute(13120441L)]
+		[XmlManagedMsg.ProtoMember(13120441L)]
 		public int credentialAssocId {
 			get{
 				return this.credentialAssocIdField;
@@ -125,7 +125,7 @@ namespace AppMsg {
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
 		[XmlManagedMsg.LocaleMsgAttribute(messageId=36308391)]
-		[XmlManagedMsg.ProtoMemberAttribute(13986786L)]
+		[XmlManagedMsg.ProtoMember(13986786L)]
 		public CommonMsg.UserPassword userAccount {
 			get{
 				return this.userAccountField;
@@ -146,7 +146,7 @@ namespace AppMsg {
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
 		[XmlManagedMsg.LocaleMsgAttribute(messageId=36308396)]
-		[XmlManagedMsg.ProtoMemberAttribute(9849473L)]
+		[XmlManagedMsg.ProtoMember(9849473L)]
 		public bool isRemoteSQLServer {
 			get{
 				return this.isRemoteSQLServerField;
@@ -167,7 +167,7 @@ namespace AppMsg {
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
 		[XmlManagedMsg.LocaleMsgAttribute(messageId=36308392)]
-		[XmlManagedMsg.ProtoMemberAttribute(2606190L)]
+		[XmlManagedMsg.ProtoMember(2606190L)]
 		public string serverName {
 			get{
 				return this.serverNameField;
@@ -188,7 +188,7 @@ namespace AppMsg {
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
 		[XmlManagedMsg.LocaleMsgAttribute(messageId=36308395)]
-		[XmlManagedMsg.ProtoMemberAttribute(11056083L)]
+		[XmlManagedMsg.ProtoMember(11056083L)]
 		public string restorePath {
 			get{
 				return this.restorePathField;
@@ -209,7 +209,7 @@ namespace AppMsg {
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
 		[XmlManagedMsg.LocaleMsgAttribute(messageId=36314277)]
-		[XmlManagedMsg.ProtoMemberAttribute(16063704L)]
+		[XmlManagedMsg.ProtoMember(16063704L)]
 		public SharePointVersion version {
 			get{
 				return this.versionField;
@@ -230,7 +230,7 @@ namespace AppMsg {
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
 		[XmlManagedMsg.LocaleMsgAttribute(messageId=36308394)]
-		[XmlManagedMsg.ProtoMemberAttribute(12506593L)]
+		[XmlManagedMsg.ProtoMember(12506593L)]
 		public bool releaseTopologyLock {
 			get{
 				return this.releaseTopologyLockField;
@@ -251,7 +251,7 @@ namespace AppMsg {
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
 		[XmlManagedMsg.LocaleMsgAttribute(messageId=36308397)]
-		[XmlManagedMsg.ProtoMemberAttribute(16478436L)]
+		[XmlManagedMsg.ProtoMember(16478436L)]
 		public string sqlUserName {
 			get{
 				return this.sqlUserNameField;
@@ -277,7 +277,7 @@ namespace AppMsg {
 		[XmlManagedMsg.TextAttribute(text="Use direct database access")]
         [System.Xml.Serialization.XmlAttributeAttribute()]
 		[XmlManagedMsg.LocaleMsgAttribute(messageId=36308398)]
-		[XmlManagedMsg.ProtoMemberAttribute(1062703L)]
+		[XmlManagedMsg.ProtoMember(1062703L)]
 		public bool useDirectDatabaseAccess {
 			get{
 				return this.useDirectDatabaseAccessField;
@@ -628,7 +628,7 @@ namespace AppMsg {
                     if (fieldId == 2606190) {
                             switch (attributeName) { 
                                 case XmlManagedMsg.AttributeEnum.protoMember: 
-                                    return new XmlManagedMsg.ProtoMemberAttribute(2606190);
+                                    return new XmlManagedMsg.ProtoMember(2606190);
                                 case XmlManagedMsg.AttributeEnum.xmlAttribute: 
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
                                 case XmlManagedMsg.AttributeEnum.localeAttribute: 
@@ -641,7 +641,7 @@ namespace AppMsg {
                     if (fieldId == 12392701) {
                             switch (attributeName) { 
                                 case XmlManagedMsg.AttributeEnum.protoMember: 
-                                    return new XmlManagedMsg.ProtoMemberAttribute(12392701);
+                                    return new XmlManagedMsg.ProtoMember(12392701);
                                 case XmlManagedMsg.AttributeEnum.xmlAttribute: 
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
                                 case XmlManagedMsg.AttributeEnum.localeAttribute: 
@@ -653,7 +653,7 @@ namespace AppMsg {
                     if (fieldId == 13120441) {
                             switch (attributeName) { 
                                 case XmlManagedMsg.AttributeEnum.protoMember: 
-                                    return new XmlManagedMsg.ProtoMemberAttribute(13120441);
+                                    return new XmlManagedMsg.ProtoMember(13120441);
                                 case XmlManagedMsg.AttributeEnum.xmlAttribute: 
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
                                 default: 
@@ -664,7 +664,7 @@ namespace AppMsg {
                     if (fieldId == 9849473) {
                             switch (attributeName) { 
                                 case XmlManagedMsg.AttributeEnum.protoMember: 
-                                    return new XmlManagedMsg.ProtoMemberAttribute(9849473);
+                                    return new XmlManagedMsg.ProtoMember(9849473);
                                 case XmlManagedMsg.AttributeEnum.xmlAttribute: 
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
                                 case XmlManagedMsg.AttributeEnum.localeAttribute: 
@@ -676,7 +676,7 @@ namespace AppMsg {
                     if (fieldId == 11056083) {
                             switch (attributeName) { 
                                 case XmlManagedMsg.AttributeEnum.protoMember: 
-                                    return new XmlManagedMsg.ProtoMemberAttribute(11056083);
+                                    return new XmlManagedMsg.ProtoMember(11056083);
                                 case XmlManagedMsg.AttributeEnum.xmlAttribute: 
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
                                 case XmlManagedMsg.AttributeEnum.localeAttribute: 
@@ -688,7 +688,7 @@ namespace AppMsg {
                     if (fieldId == 12506593) {
                             switch (attributeName) { 
                                 case XmlManagedMsg.AttributeEnum.protoMember: 
-                                    return new XmlManagedMsg.ProtoMemberAttribute(12506593);
+                                    return new XmlManagedMsg.ProtoMember(12506593);
                                 case XmlManagedMsg.AttributeEnum.xmlAttribute: 
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
                                 case XmlManagedMsg.AttributeEnum.localeAttribute: 
@@ -700,7 +700,7 @@ namespace AppMsg {
                     if (fieldId == 1062703) {
                             switch (attributeName) { 
                                 case XmlManagedMsg.AttributeEnum.protoMember: 
-                                    return new XmlManagedMsg.ProtoMemberAttribute(1062703);
+                                    return new XmlManagedMsg.ProtoMember(1062703);
                                 case XmlManagedMsg.AttributeEnum.xmlAttribute: 
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
                                 case XmlManagedMsg.AttributeEnum.localeAttribute: 
@@ -717,7 +717,7 @@ namespace AppMsg {
                     if (fieldId == 15217704) {
                             switch (attributeName) { 
                                 case XmlManagedMsg.AttributeEnum.protoMember: 
-                                    return new XmlManagedMsg.ProtoMemberAttribute(15217704);
+                                    return new XmlManagedMsg.ProtoMember(15217704);
                                 case XmlManagedMsg.AttributeEnum.xmlElement: 
                                     return new System.Xml.Serialization.XmlElementAttribute(){Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
                                 default: 
@@ -727,7 +727,7 @@ namespace AppMsg {
                     if (fieldId == 16063704) {
                             switch (attributeName) { 
                                 case XmlManagedMsg.AttributeEnum.protoMember: 
-                                    return new XmlManagedMsg.ProtoMemberAttribute(16063704);
+                                    return new XmlManagedMsg.ProtoMember(16063704);
                                 case XmlManagedMsg.AttributeEnum.xmlAttribute: 
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
                                 case XmlManagedMsg.AttributeEnum.localeAttribute: 
@@ -740,7 +740,7 @@ namespace AppMsg {
                     if (fieldId == 13986786) {
                             switch (attributeName) { 
                                 case XmlManagedMsg.AttributeEnum.protoMember: 
-                                    return new XmlManagedMsg.ProtoMemberAttribute(13986786);
+                                    return new XmlManagedMsg.ProtoMember(13986786);
                                 case XmlManagedMsg.AttributeEnum.xmlElement: 
                                     return new System.Xml.Serialization.XmlElementAttribute(){Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
                                 case XmlManagedMsg.AttributeEnum.localeAttribute: 
@@ -752,7 +752,7 @@ namespace AppMsg {
                     if (fieldId == 16478436) {
                             switch (attributeName) { 
                                 case XmlManagedMsg.AttributeEnum.protoMember: 
-                                    return new XmlManagedMsg.ProtoMemberAttribute(16478436);
+                                    return new XmlManagedMsg.ProtoMember(16478436);
                                 case XmlManagedMsg.AttributeEnum.xmlAttribute: 
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
                                 case XmlManagedMsg.AttributeEnum.localeAttribute: 
@@ -774,9 +774,9 @@ namespace AppMsg {
             public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
                 switch (attributeName) { 
                     case XmlManagedMsg.AttributeEnum.protoContract: 
-                        return new XmlManagedMsg.ProtoContractAttribute();
+                        return new XmlManagedMsg.ProtoContract();
                     case XmlManagedMsg.AttributeEnum.protoClass: 
-                        return new XmlManagedMsg.ProtoClassAttribute(519384084);
+                        return new XmlManagedMsg.ProtoClass(519384084);
                     case XmlManagedMsg.AttributeEnum.serializable:
                         return new System.SerializableAttribute();
                     case XmlManagedMsg.AttributeEnum.xmlRoot: 

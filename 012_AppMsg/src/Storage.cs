@@ -120,13 +120,13 @@ namespace AppMsg {
         /// <summary>
         /// mediaAgent carries LocaleMsg id 36314877.
         /// </summary>
-        private DorreTo.MediaAgentEntity mediaAgentField;
+        private CvEntitiesMsg.MediaAgentEntity mediaAgentField;
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [LocaleMsgAttribute(messageId=36314877)]
         [XmlManagedMsg.ProtoMember(15937921)]
-        public DorreTo.MediaAgentEntity mediaAgent {
+        public CvEntitiesMsg.MediaAgentEntity mediaAgent {
             get {
                 return this.mediaAgentField;
             }
@@ -272,12 +272,12 @@ namespace AppMsg {
         /// secondaryCredential and savedCredential share the type CredentialEntity, but they have
         /// separate ids and separate flags.
         /// </summary>
-        private DorreTo.CredentialEntity secondaryCredentialField;
+        private CvEntitiesMsg.CredentialEntity secondaryCredentialField;
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.ProtoMember(14808299)]
-        public DorreTo.CredentialEntity secondaryCredential {
+        public CvEntitiesMsg.CredentialEntity secondaryCredential {
             get {
                 return this.secondaryCredentialField;
             }
@@ -295,12 +295,12 @@ namespace AppMsg {
             }
         }
         
-        private DorreTo.CredentialEntity savedCredentialField;
+        private CvEntitiesMsg.CredentialEntity savedCredentialField;
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.ProtoMember(8451646)]
-        public DorreTo.CredentialEntity savedCredential {
+        public CvEntitiesMsg.CredentialEntity savedCredential {
             get {
                 return this.savedCredentialField;
             }
@@ -367,7 +367,7 @@ namespace AppMsg {
         // an object, and the field itself stays null.
         if (mediaAgent == null) {
                                 
-        fieldValue = new DorreTo.MediaAgentEntity();
+        fieldValue = new CvEntitiesMsg.MediaAgentEntity();
         // Returns false even if mediaAgent was explicitly set to null. In that case the null check
         // wins over mediaAgentFieldSpecified.
         return false;
@@ -438,7 +438,7 @@ namespace AppMsg {
                         case 8451646: {
         if (savedCredential == null) {
                                 
-        fieldValue = new DorreTo.CredentialEntity();
+        fieldValue = new CvEntitiesMsg.CredentialEntity();
         return false;
                             
         }
@@ -480,7 +480,7 @@ namespace AppMsg {
                         case 14808299: {
         if (secondaryCredential == null) {
                                 
-        fieldValue = new DorreTo.CredentialEntity();
+        fieldValue = new CvEntitiesMsg.CredentialEntity();
         return false;
                             
         }
@@ -505,7 +505,7 @@ namespace AppMsg {
                         case 15937921: {
         // Each case assigns through the property setter so that the specified flag is set. A
         // failed cast throws before anything is stored.
-        mediaAgent = (DorreTo.MediaAgentEntity) fieldValue; return;
+        mediaAgent = (CvEntitiesMsg.MediaAgentEntity) fieldValue; return;
                         }
                         default: break;
                     }
@@ -542,7 +542,7 @@ namespace AppMsg {
         distributedStorage = (DorreTo.DistributedStorageEntity) fieldValue; return;
                         }
                         case 8451646: {
-        savedCredential = (DorreTo.CredentialEntity) fieldValue; return;
+        savedCredential = (CvEntitiesMsg.CredentialEntity) fieldValue; return;
                         }
                         default: break;
                     }
@@ -567,7 +567,7 @@ namespace AppMsg {
         proxyPassword = (byte[]) fieldValue; return;
                         }
                         case 14808299: {
-        secondaryCredential = (DorreTo.CredentialEntity) fieldValue; return;
+        secondaryCredential = (CvEntitiesMsg.CredentialEntity) fieldValue; return;
                         }
                         default: break;
                     }

@@ -11,7 +11,7 @@ namespace AppMsg {
         [XmlManagedMsg.XDateAttribute()]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [XmlManagedMsg.LocaleMsgAttribute(messageId = 36307019L)]
-        [XmlManagedMsg.ProtoMemberAttribute((long)682434)]
+        [XmlManagedMsg.ProtoMember((long)682434)]
         public ulong lastReferenceTime {
             // Before any assignment this returns the ulong default of zero while
             // islastReferenceTimeSet stays false, so callers must check the flag to tell zero
@@ -44,7 +44,7 @@ namespace AppMsg {
         [XmlManagedMsg.TextAttribute(text = "Oracle Subclient Information")]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.LocaleMsgAttribute(messageId = 36307218L)]
-        [XmlManagedMsg.ProtoMemberAttribute((long)15888442)]
+        [XmlManagedMsg.ProtoMember((long)15888442)]
         public OracleInstanceInfo oracleSubClientContentInfo {
             get {
                 return this.oracleSubClientContentInfoField;
@@ -70,7 +70,7 @@ namespace AppMsg {
         /// the only way to tell an explicit false from one that was never given.
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute((long)11360869)]
+        [XmlManagedMsg.ProtoMember((long)11360869)]
         public bool useLocalArchivalRules {
             get {
                 return this.useLocalArchivalRulesField;
@@ -90,7 +90,7 @@ namespace AppMsg {
         }
 
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMemberAttribute((long)12463991)]
+        [XmlManagedMsg.ProtoMember((long)12463991)]
         public CloudConfigSubclientProp cloudConfigSubclientProp {
             get {
                 return this.cloudConfigSubclientPropField;
@@ -113,7 +113,7 @@ namespace AppMsg {
 
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.LocaleMsgAttribute(messageId = 36307871L)]
-        [XmlManagedMsg.ProtoMemberAttribute((long)3605754)]
+        [XmlManagedMsg.ProtoMember((long)3605754)]
         public Db2SubclientProp db2SubclientProp {
             get {
                 return this.db2SubclientPropField;
@@ -138,7 +138,7 @@ namespace AppMsg {
         [XmlManagedMsg.ListAttribute("AppMsg.SubClientContents")]
         [System.Xml.Serialization.XmlElementAttribute("content", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.LocaleMsgAttribute(messageId = 36307481L)]
-        [XmlManagedMsg.ProtoMemberAttribute((long)12006521)]
+        [XmlManagedMsg.ProtoMember((long)12006521)]
         public System.Collections.Generic.List<SubClientContents> content {
             get {
                 return this.contentField;
@@ -165,7 +165,7 @@ namespace AppMsg {
         [XmlManagedMsg.TextAttribute(text = "Advanced Indexing Subclient Information")]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.LocaleMsgAttribute(messageId = 36318316L)]
-        [XmlManagedMsg.ProtoMemberAttribute((long)5265054)]
+        [XmlManagedMsg.ProtoMember((long)5265054)]
         public AdvancedIndexingInfo indexingInfo {
             get {
                 return this.indexingInfoField;
@@ -186,7 +186,7 @@ namespace AppMsg {
 
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.LocaleMsgAttribute(messageId = 36307483L)]
-        [XmlManagedMsg.ProtoMemberAttribute((long)13069079)]
+        [XmlManagedMsg.ProtoMember((long)13069079)]
         public SybaseSubclientProp sybaseSubclientProp {
             get {
                 return this.sybaseSubclientPropField;
@@ -207,7 +207,7 @@ namespace AppMsg {
 
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.LocaleMsgAttribute(messageId = 36307238L)]
-        [XmlManagedMsg.ProtoMemberAttribute((long)11495806)]
+        [XmlManagedMsg.ProtoMember((long)11495806)]
         public SubClientCommonProp commonProperties {
             get {
                 return this.commonPropertiesField;
@@ -229,7 +229,7 @@ namespace AppMsg {
         [XmlManagedMsg.TextAttribute(text = "File System Subclient")]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.LocaleMsgAttribute(messageId = 36307852L)]
-        [XmlManagedMsg.ProtoMemberAttribute((long)7682976)]
+        [XmlManagedMsg.ProtoMember((long)7682976)]
         public FileSystemSubclient fileSystemSubClient {
             get {
                 return this.fileSystemSubClientField;
@@ -250,7 +250,7 @@ namespace AppMsg {
 
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.LocaleMsgAttribute(messageId = 36307861L)]
-        [XmlManagedMsg.ProtoMemberAttribute((long)667356)]
+        [XmlManagedMsg.ProtoMember((long)667356)]
         public LotusNotesSubclientProp lotusNotesSubclientProp {
             get {
                 return this.lotusNotesSubclientPropField;
@@ -275,7 +275,7 @@ namespace AppMsg {
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [XmlManagedMsg.LocaleMsgAttribute(messageId = 36313985L)]
-        [XmlManagedMsg.ProtoMemberAttribute((long)13106972)]
+        [XmlManagedMsg.ProtoMember((long)13106972)]
         public ListOperationType fsExcludeFilterOperationType {
             get {
                 return this.fsExcludeFilterOperationTypeField;
@@ -297,7 +297,7 @@ namespace AppMsg {
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute((long)6118784)]
+        [XmlManagedMsg.ProtoMember((long)6118784)]
         public bool backupOnPostCreation {
             get {
                 return this.backupOnPostCreationField;
@@ -317,7 +317,7 @@ namespace AppMsg {
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute((long)7159181)]
+        [XmlManagedMsg.ProtoMember((long)7159181)]
         public bool canChangeEncryptionSetting {
             get {
                 return this.canChangeEncryptionSettingField;
@@ -342,7 +342,7 @@ namespace AppMsg {
         /// </summary>
         [XmlManagedMsg.SensitiveAttribute()]
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute((long)5696437)]
+        [XmlManagedMsg.ProtoMember((long)5696437)]
         public string authCode {
             get {
                 return this.authCodeField;
@@ -369,7 +369,7 @@ namespace AppMsg {
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [XmlManagedMsg.LocaleMsgAttribute(messageId = 36313984L)]
-        [XmlManagedMsg.ProtoMemberAttribute((long)5270965)]
+        [XmlManagedMsg.ProtoMember((long)5270965)]
         public ListOperationType fsContentOperationType {
             get {
                 return this.fsContentOperationTypeField;
@@ -390,7 +390,7 @@ namespace AppMsg {
 
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.LocaleMsgAttribute(messageId = 36307857L)]
-        [XmlManagedMsg.ProtoMemberAttribute((long)10397304)]
+        [XmlManagedMsg.ProtoMember((long)10397304)]
         public ProxyHostSubclientProp proxyHostSubclientProp {
             get {
                 return this.proxyHostSubclientPropField;
@@ -410,7 +410,7 @@ namespace AppMsg {
         }
 
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMemberAttribute((long)4274855)]
+        [XmlManagedMsg.ProtoMember((long)4274855)]
         public CvEntitiesMsg.PlanEntity auditPlanEntity {
             get {
                 return this.auditPlanEntityField;
@@ -431,7 +431,7 @@ namespace AppMsg {
 
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.LocaleMsgAttribute(messageId = 36313168L)]
-        [XmlManagedMsg.ProtoMemberAttribute((long)12759338)]
+        [XmlManagedMsg.ProtoMember((long)12759338)]
         public VSASubclientProp vsaSubclientProp {
             get {
                 return this.vsaSubclientPropField;
@@ -455,7 +455,7 @@ namespace AppMsg {
         /// Setting one leaves the other unset.
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute((long)4424107)]
+        [XmlManagedMsg.ProtoMember((long)4424107)]
         public bool overridePropFromParentDCPlan {
             get {
                 return this.overridePropFromParentDCPlanField;
@@ -481,7 +481,7 @@ namespace AppMsg {
         [XmlManagedMsg.ListAttribute("CvEntitiesMsg.DataPathEntity")]
         [System.Xml.Serialization.XmlElementAttribute("dataSPDataPaths", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.LocaleMsgAttribute(messageId = 36307224L)]
-        [XmlManagedMsg.ProtoMemberAttribute((long)7629725)]
+        [XmlManagedMsg.ProtoMember((long)7629725)]
         public System.Collections.Generic.List<CvEntitiesMsg.DataPathEntity> dataSPDataPaths {
             get {
                 return this.dataSPDataPathsField;
@@ -504,7 +504,7 @@ namespace AppMsg {
 
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.LocaleMsgAttribute(messageId = 36313981L)]
-        [XmlManagedMsg.ProtoMemberAttribute((long)12655144)]
+        [XmlManagedMsg.ProtoMember((long)12655144)]
         public AnalyticsSubclientProp analyticsSubclientProp {
             get {
                 return this.analyticsSubclientPropField;
@@ -524,7 +524,7 @@ namespace AppMsg {
         }
 
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMemberAttribute((long)16449043)]
+        [XmlManagedMsg.ProtoMember((long)16449043)]
         public CvEntitiesMsg.ReplicationGroupEntity replicationGroup {
             get {
                 return this.replicationGroupField;
@@ -544,7 +544,7 @@ namespace AppMsg {
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute((long)7658649)]
+        [XmlManagedMsg.ProtoMember((long)7658649)]
         public bool overridePropFromParentTAPlan {
             get {
                 return this.overridePropFromParentTAPlanField;
@@ -565,7 +565,7 @@ namespace AppMsg {
 
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.LocaleMsgAttribute(messageId = 36307867L)]
-        [XmlManagedMsg.ProtoMemberAttribute((long)13236263)]
+        [XmlManagedMsg.ProtoMember((long)13236263)]
         public DataMigratorSubclientProp dataMigratorSubclientProp {
             get {
                 return this.dataMigratorSubclientPropField;
@@ -586,7 +586,7 @@ namespace AppMsg {
 
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.LocaleMsgAttribute(messageId = 36307875L)]
-        [XmlManagedMsg.ProtoMemberAttribute((long)7258240)]
+        [XmlManagedMsg.ProtoMember((long)7258240)]
         public VirtualServerSubclientProp virtualServerSubclientProp {
             get {
                 return this.virtualServerSubclientPropField;
@@ -609,7 +609,7 @@ namespace AppMsg {
         /// The stored object is shared with the caller, not copied.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMemberAttribute((long)3286979)]
+        [XmlManagedMsg.ProtoMember((long)3286979)]
         public ProtectionRuleInfo protectionRuleInfo {
             get {
                 return this.protectionRuleInfoField;
@@ -634,7 +634,7 @@ namespace AppMsg {
         /// </summary>
         [XmlManagedMsg.ListAttribute("AppMsg.TaskAssociation")]
         [System.Xml.Serialization.XmlElementAttribute("taskAssociationList", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMemberAttribute((long)9240698)]
+        [XmlManagedMsg.ProtoMember((long)9240698)]
         public System.Collections.Generic.List<TaskAssociation> taskAssociationList {
             get {
                 return this.taskAssociationListField;
@@ -660,7 +660,7 @@ namespace AppMsg {
         /// negatives, is stored and marked as set.
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute((long)11131985)]
+        [XmlManagedMsg.ProtoMember((long)11131985)]
         public int resourcePoolAppType {
             // Before assignment this returns zero, the same as an explicit zero, and only
             // isresourcePoolAppTypeSet tells the two apart.
@@ -687,7 +687,7 @@ namespace AppMsg {
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [XmlManagedMsg.LocaleMsgAttribute(messageId = 36311796L)]
-        [XmlManagedMsg.ProtoMemberAttribute((long)15520533)]
+        [XmlManagedMsg.ProtoMember((long)15520533)]
         public ListOperationType vmDiskFilterOperationType {
             get {
                 return this.vmDiskFilterOperationTypeField;
@@ -711,7 +711,7 @@ namespace AppMsg {
         /// consistent with each other.
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute((long)4610239)]
+        [XmlManagedMsg.ProtoMember((long)4610239)]
         public bool useResourcePoolInfo {
             get {
                 return this.useResourcePoolInfoField;
@@ -735,7 +735,7 @@ namespace AppMsg {
         /// is omitted.
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute((long)8449146)]
+        [XmlManagedMsg.ProtoMember((long)8449146)]
         public bool updateProtectionRuleGeneratedSubclient {
             get {
                 return this.updateProtectionRuleGeneratedSubclientField;
@@ -756,7 +756,7 @@ namespace AppMsg {
 
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.LocaleMsgAttribute(messageId = 36307858L)]
-        [XmlManagedMsg.ProtoMemberAttribute((long)14603808)]
+        [XmlManagedMsg.ProtoMember((long)14603808)]
         public UnixProxyHostSubclientProp unixProxyHostSubclientProp {
             get {
                 return this.unixProxyHostSubclientPropField;
@@ -780,7 +780,7 @@ namespace AppMsg {
         /// does not touch the content list or its flag.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMemberAttribute((long)10011494)]
+        [XmlManagedMsg.ProtoMember((long)10011494)]
         public CloudDBEntity cloudDbContent {
             get {
                 return this.cloudDbContentField;

@@ -1104,7 +1104,7 @@ namespace AppMsg
                     {
                         if (this.planRule == null)
                         {
-                            fieldValue = new CvEntitiesMsg.PlanRuleEntity();
+                            fieldValue = new DorreTo.PlanRuleEntity();
                             return false;
                         }
                         fieldValue = this.planRule;

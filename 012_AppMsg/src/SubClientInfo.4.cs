@@ -525,7 +525,7 @@ namespace AppMsg {
                         return;
                    }
                    if(fieldId == 6281669) {
-                        this.planRule = ((CvEntitiesMsg.PlanRuleEntity)(fieldValue));
+                        this.planRule = ((DorreTo.PlanRuleEntity)(fieldValue));
                         return;
                    }
                    // 62109 ends in 9, which puts it in this case despite being far smaller than

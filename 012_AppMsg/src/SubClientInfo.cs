@@ -11,7 +11,7 @@ namespace AppMsg {
         /// once assigned, a property stays set for the life of the object.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [ProtoMemberAttribute(15364995)]
+        [ProtoMember(15364995)]
         public CvEntitiesMsg.GenericEntity taPlanParentEntity {
             get {
                 return this.taPlanParentEntityField;
@@ -45,7 +45,7 @@ namespace AppMsg {
         /// false.
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [ProtoMemberAttribute(6830341)]
+        [ProtoMember(6830341)]
         public bool assocSCPToSubclient {
             get {
                 return this.assocSCPToSubclientField;
@@ -70,7 +70,7 @@ namespace AppMsg {
         /// checking isuseLocalContentSet cannot tell an explicit false from the default.
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [ProtoMemberAttribute(12899765)]
+        [ProtoMember(12899765)]
         public bool useLocalContent {
             get {
                 return this.useLocalContentField;
@@ -97,7 +97,7 @@ namespace AppMsg {
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [LocaleMsgAttribute(messageId = 36310405L)]
-        [ProtoMemberAttribute(511090)]
+        [ProtoMember(511090)]
         public ListOperationType vmFilterOperationType {
             // If this was never assigned, the getter returns the enum's default value even though
             // nothing is serialized.
@@ -121,7 +121,7 @@ namespace AppMsg {
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [LocaleMsgAttribute(messageId = 36307855L)]
-        [ProtoMemberAttribute(11361242)]
+        [ProtoMember(11361242)]
         public FSDataMigratorSubclientProp fsDataMigratorSubclientProp {
             get {
                 return this.fsDataMigratorSubclientPropField;
@@ -143,7 +143,7 @@ namespace AppMsg {
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [LocaleMsgAttribute(messageId = 36313975L)]
-        [ProtoMemberAttribute(6769936)]
+        [ProtoMember(6769936)]
         public ExchangePSTArchiverSubclientProp exchangePSTArchiverSubClientProp {
             get {
                 return this.exchangePSTArchiverSubClientPropField;
@@ -170,7 +170,7 @@ namespace AppMsg {
         [XDateAttribute]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [LocaleMsgAttribute(messageId = 36307020L)]
-        [ProtoMemberAttribute(12008758)]
+        [ProtoMember(12008758)]
         public ulong modifiedTime {
             get {
                 return this.modifiedTimeField;
@@ -199,7 +199,7 @@ namespace AppMsg {
         [TextAttribute(text = "Threat Analysis Plan Entity")]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [LocaleMsgAttribute(messageId = 36318318L)]
-        [ProtoMemberAttribute(3874489)]
+        [ProtoMember(3874489)]
         public CvEntitiesMsg.PlanEntity taPlanEntity {
             get {
                 return this.taPlanEntityField;
@@ -224,7 +224,7 @@ namespace AppMsg {
         /// only if it was explicitly assigned.
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [ProtoMemberAttribute(12870726)]
+        [ProtoMember(12870726)]
         public ProtectionGroupDeleteOption protectionGroupDeleteOption {
             get {
                 return this.protectionGroupDeleteOptionField;
@@ -246,7 +246,7 @@ namespace AppMsg {
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [LocaleMsgAttribute(messageId = 36310799L)]
-        [ProtoMemberAttribute(12498234)]
+        [ProtoMember(12498234)]
         public PostgreSQLSubclientProp postgreSQLSubclientProp {
             get {
                 return this.postgreSQLSubclientPropField;
@@ -271,7 +271,7 @@ namespace AppMsg {
         /// touches the other.
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [ProtoMemberAttribute(12543801)]
+        [ProtoMember(12543801)]
         public bool updateProtectionGroupGeneratedSubclient {
             get {
                 return this.updateProtectionGroupGeneratedSubclientField;
@@ -297,7 +297,7 @@ namespace AppMsg {
         /// accessor name too.
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [ProtoMemberAttribute(13954131)]
+        [ProtoMember(13954131)]
         public bool isProtectionGroupGenerated {
             get {
                 return this.isProtectionGroupGeneratedField;
@@ -323,7 +323,7 @@ namespace AppMsg {
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [LocaleMsgAttribute(messageId = 36310403L)]
-        [ProtoMemberAttribute(1463967)]
+        [ProtoMember(1463967)]
         public ListOperationType vmContentOperationType {
             get {
                 return this.vmContentOperationTypeField;
@@ -344,7 +344,7 @@ namespace AppMsg {
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [ProtoMemberAttribute(13040205)]
+        [ProtoMember(13040205)]
         public SplunkSubclientProps splunkProps {
             get {
                 return this.splunkPropsField;
@@ -369,7 +369,7 @@ namespace AppMsg {
         /// unchanged.
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [ProtoMemberAttribute(10627375)]
+        [ProtoMember(10627375)]
         public int isFailoverSubclient {
             get {
                 return this.isFailoverSubclientField;
@@ -395,7 +395,7 @@ namespace AppMsg {
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [LocaleMsgAttribute(messageId = 36307865L)]
-        [ProtoMemberAttribute(16187237)]
+        [ProtoMember(16187237)]
         public NetwareGroupwiseSubclientProp netwareGroupwiseSubclientProp {
             get {
                 return this.netwareGroupwiseSubclientPropField;
@@ -417,7 +417,7 @@ namespace AppMsg {
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [LocaleMsgAttribute(messageId = 36307859L)]
-        [ProtoMemberAttribute(7270907)]
+        [ProtoMember(7270907)]
         public SanVolSubclientProp sanVolSubclientProp {
             get {
                 return this.sanVolSubclientPropField;
@@ -439,7 +439,7 @@ namespace AppMsg {
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [LocaleMsgAttribute(messageId = 36307874L)]
-        [ProtoMemberAttribute(3824815)]
+        [ProtoMember(3824815)]
         public SybaseIQSubclientProp sybaseIQSubclientProp {
             get {
                 return this.sybaseIQSubclientPropField;
@@ -460,7 +460,7 @@ namespace AppMsg {
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [ProtoMemberAttribute(10813233)]
+        [ProtoMember(10813233)]
         public DbSubclientStandbyOptions standbyOptions {
             get {
                 return this.standbyOptionsField;
@@ -481,7 +481,7 @@ namespace AppMsg {
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [ProtoMemberAttribute(5269190)]
+        [ProtoMember(5269190)]
         public BigDataSubclientProps bigDataProps {
             get {
                 return this.bigDataPropsField;
@@ -503,7 +503,7 @@ namespace AppMsg {
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [LocaleMsgAttribute(messageId = 36307868L)]
-        [ProtoMemberAttribute(819099)]
+        [ProtoMember(819099)]
         public ExchangeArchiverSubclientProp exchangeArchiverSubclientProp {
             get {
                 return this.exchangeArchiverSubclientPropField;
@@ -528,7 +528,7 @@ namespace AppMsg {
         /// value.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [ProtoMemberAttribute(7547627)]
+        [ProtoMember(7547627)]
         public CloudDBEntity cloudDbFilter {
             get {
                 return this.cloudDbFilterField;
@@ -554,7 +554,7 @@ namespace AppMsg {
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [LocaleMsgAttribute(messageId = 36310402L)]
-        [ProtoMemberAttribute(5968322)]
+        [ProtoMember(5968322)]
         public VirtualServerMsg.VMSubClientEntity vmContent {
             get {
                 return this.vmContentField;
@@ -576,7 +576,7 @@ namespace AppMsg {
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [LocaleMsgAttribute(messageId = 36307873L)]
-        [ProtoMemberAttribute(820374)]
+        [ProtoMember(820374)]
         public InformixSubclientProp informixSubclientProp {
             get {
                 return this.informixSubclientPropField;
@@ -600,8 +600,8 @@ namespace AppMsg {
         /// planRule is written independently of the plan entities and of lookupPlanInfo.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [ProtoMemberAttribute(6281669)]
-        public CvEntitiesMsg.PlanRuleEntity planRule {
+        [ProtoMember(6281669)]
+        public DorreTo.PlanRuleEntity planRule {
             get {
                 return this.planRuleField;
             }
@@ -622,7 +622,7 @@ namespace AppMsg {
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [LocaleMsgAttribute(messageId = 36312547L)]
-        [ProtoMemberAttribute(16508768)]
+        [ProtoMember(16508768)]
         public SAPHANASubclientProp sapHANASubclientProp {
             get {
                 return this.sapHANASubclientPropField;
@@ -644,7 +644,7 @@ namespace AppMsg {
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [LocaleMsgAttribute(messageId = 36313980L)]
-        [ProtoMemberAttribute(4562905)]
+        [ProtoMember(4562905)]
         public CvEntitiesMsg.ClientEntity proxyClient {
             get {
                 return this.proxyClientField;
@@ -666,7 +666,7 @@ namespace AppMsg {
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [LocaleMsgAttribute(messageId = 36307850L)]
-        [ProtoMemberAttribute(62109)]
+        [ProtoMember(62109)]
         public FSDataRulesMigratorInfo fsDataRulesMigrator {
             get {
                 return this.fsDataRulesMigratorField;
@@ -691,7 +691,7 @@ namespace AppMsg {
         /// one does not imply the other.
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [ProtoMemberAttribute(15449204)]
+        [ProtoMember(15449204)]
         public bool removePlanAssociation {
             get {
                 return this.removePlanAssociationField;
@@ -718,7 +718,7 @@ namespace AppMsg {
         [TextAttribute(text = "Data classification Plan Entity")]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [LocaleMsgAttribute(messageId = 36318317L)]
-        [ProtoMemberAttribute(15347275)]
+        [ProtoMember(15347275)]
         public CvEntitiesMsg.PlanEntity dcPlanEntity {
             get {
                 return this.dcPlanEntityField;
@@ -740,7 +740,7 @@ namespace AppMsg {
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [LocaleMsgAttribute(messageId = 36307860L)]
-        [ProtoMemberAttribute(20386)]
+        [ProtoMember(20386)]
         public ReplicationSubclientProp replicationSubclientProp {
             get {
                 return this.replicationSubclientPropField;
@@ -764,7 +764,7 @@ namespace AppMsg {
         /// Like the other bool attributes, an explicit false is written once assigned.
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [ProtoMemberAttribute(11901713)]
+        [ProtoMember(11901713)]
         public bool lookupPlanInfo {
             get {
                 return this.lookupPlanInfoField;
@@ -786,7 +786,7 @@ namespace AppMsg {
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [LocaleMsgAttribute(messageId = 36307856L)]
-        [ProtoMemberAttribute(9934130)]
+        [ProtoMember(9934130)]
         public NTAPDataMigratorSubclientProp ntapDataMigratorSubclientProp {
             get {
                 return this.ntapDataMigratorSubclientPropField;
@@ -808,7 +808,7 @@ namespace AppMsg {
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [LocaleMsgAttribute(messageId = 36307866L)]
-        [ProtoMemberAttribute(616108)]
+        [ProtoMember(616108)]
         public MySqlSubclientProp mySqlSubclientProp {
             get {
                 return this.mySqlSubclientPropField;
@@ -835,7 +835,7 @@ namespace AppMsg {
         [TextAttribute(text = "Subclient Entity")]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [LocaleMsgAttribute(messageId = 36307016L)]
-        [ProtoMemberAttribute(4600302)]
+        [ProtoMember(4600302)]
         public CvEntitiesMsg.SubClientEntity subClientEntity {
             get {
                 return this.subClientEntityField;
@@ -857,7 +857,7 @@ namespace AppMsg {
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [LocaleMsgAttribute(messageId = 36313433L)]
-        [ProtoMemberAttribute(16047965)]
+        [ProtoMember(16047965)]
         public DFSSubclientProp dfsSubclientProp {
             get {
                 return this.dfsSubclientPropField;
@@ -879,7 +879,7 @@ namespace AppMsg {
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [LocaleMsgAttribute(messageId = 36307863L)]
-        [ProtoMemberAttribute(10355764)]
+        [ProtoMember(10355764)]
         public ExchangePublicFolderSubclientProp exchangePublicFolderSubclientProp {
             get {
                 return this.exchangePublicFolderSubclientPropField;
@@ -901,7 +901,7 @@ namespace AppMsg {
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [LocaleMsgAttribute(messageId = 36307872L)]
-        [ProtoMemberAttribute(10136368)]
+        [ProtoMember(10136368)]
         public OracleSubclientProp oracleSubclientProp {
             get {
                 return this.oracleSubclientPropField;
@@ -928,7 +928,7 @@ namespace AppMsg {
         [TextAttribute(text = "FS Subclient Prop")]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [LocaleMsgAttribute(messageId = 36307485L)]
-        [ProtoMemberAttribute(13373537)]
+        [ProtoMember(13373537)]
         public FSSubclientProp fsSubClientProp {
             get {
                 return this.fsSubClientPropField;
@@ -950,7 +950,7 @@ namespace AppMsg {
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [LocaleMsgAttribute(messageId = 36313976L)]
-        [ProtoMemberAttribute(9853223)]
+        [ProtoMember(9853223)]
         public CloudAppsSubclient cloudAppsSubClientProp {
             get {
                 return this.cloudAppsSubClientPropField;
@@ -973,7 +973,7 @@ namespace AppMsg {
         [TextAttribute(text = "Exchange Subclient Prop")]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [LocaleMsgAttribute(messageId = 36307486L)]
-        [ProtoMemberAttribute(8283085)]
+        [ProtoMember(8283085)]
         public ExchangeDBSubclientProp exchangeDBSubClientProp {
             get {
                 return this.exchangeDBSubClientPropField;
@@ -995,7 +995,7 @@ namespace AppMsg {
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [LocaleMsgAttribute(messageId = 36313982L)]
-        [ProtoMemberAttribute(10979859)]
+        [ProtoMember(10979859)]
         public NFSSubclientProp nfsSubclientProp {
             get {
                 return this.nfsSubclientPropField;
@@ -1019,7 +1019,7 @@ namespace AppMsg {
         /// This is independent of dcPlanEntity, and each is set and written on its own.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [ProtoMemberAttribute(2100629)]
+        [ProtoMember(2100629)]
         public CvEntitiesMsg.GenericEntity dcPlanParentEntity {
             get {
                 return this.dcPlanParentEntityField;
@@ -1041,7 +1041,7 @@ namespace AppMsg {
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [LocaleMsgAttribute(messageId = 36307854L)]
-        [ProtoMemberAttribute(15865419)]
+        [ProtoMember(15865419)]
         public WindowsSubclientProp windowsSubclientProp {
             get {
                 return this.windowsSubclientPropField;
@@ -1068,7 +1068,7 @@ namespace AppMsg {
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [LocaleMsgAttribute(messageId = 36313987L)]
-        [ProtoMemberAttribute(11422738)]
+        [ProtoMember(11422738)]
         public ListOperationType selectiveSyncFilterOperationType {
             get {
                 return this.selectiveSyncFilterOperationTypeField;
@@ -1089,7 +1089,7 @@ namespace AppMsg {
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [ProtoMemberAttribute(4728564)]
+        [ProtoMember(4728564)]
         public CvEntitiesMsg.RegionEntity region {
             get {
                 return this.regionField;
@@ -1112,7 +1112,7 @@ namespace AppMsg {
         [TextAttribute(text = "MSSQL Subclient Prop")]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [LocaleMsgAttribute(messageId = 36307484L)]
-        [ProtoMemberAttribute(1821350)]
+        [ProtoMember(1821350)]
         public MSSQLSubclientProp mssqlSubClientProp {
             get {
                 return this.mssqlSubClientPropField;
@@ -1136,7 +1136,7 @@ namespace AppMsg {
         /// Assigning false marks this attribute as set, so an explicit false is serialized.
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [ProtoMemberAttribute(9542190)]
+        [ProtoMember(9542190)]
         public bool isRebootRequired {
             get {
                 return this.isRebootRequiredField;
@@ -1161,7 +1161,7 @@ namespace AppMsg {
         /// association. The two are written independently.
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [ProtoMemberAttribute(14153493)]
+        [ProtoMember(14153493)]
         public bool removeDCPlanAssociation {
             get {
                 return this.removeDCPlanAssociationField;
@@ -1187,7 +1187,7 @@ namespace AppMsg {
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [LocaleMsgAttribute(messageId = 36307482L)]
-        [ProtoMemberAttribute(9213256)]
+        [ProtoMember(9213256)]
         public ListOperationType contentOperationType {
             get {
                 return this.contentOperationTypeField;
@@ -1213,7 +1213,7 @@ namespace AppMsg {
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [LocaleMsgAttribute(messageId = 36313986L)]
-        [ProtoMemberAttribute(4868494)]
+        [ProtoMember(4868494)]
         public ListOperationType fsIncludeFilterOperationType {
             get {
                 return this.fsIncludeFilterOperationTypeField;
@@ -1238,7 +1238,7 @@ namespace AppMsg {
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [LocaleMsgAttribute(messageId = 36312285L)]
-        [ProtoMemberAttribute(6475687)]
+        [ProtoMember(6475687)]
         public VmBackupInfo vmBackupInfo {
             get {
                 return this.vmBackupInfoField;
@@ -1264,7 +1264,7 @@ namespace AppMsg {
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [LocaleMsgAttribute(messageId = 36307853L)]
-        [ProtoMemberAttribute(4242822)]
+        [ProtoMember(4242822)]
         public GranularADSubclientProp granularADProp {
             get {
                 return this.granularADPropField;

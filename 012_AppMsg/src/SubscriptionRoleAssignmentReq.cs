@@ -7,8 +7,8 @@ namespace AppMsg {
     /// XML attributes. The ProtoClass id 505863678 must match getClassDef and getClassAttribute.
     /// </summary>
     [System.SerializableAttribute()]
-    [XmlManagedMsg.ProtoContractAttribute()]
-    [XmlManagedMsg.ProtoClassAttribute(505863678)]
+    [XmlManagedMsg.ProtoContract()]
+    [XmlManagedMsg.ProtoClass(505863678)]
     [System.Xml.Serialization.XmlRootAttribute("App_SubscriptionRoleAssignmentReq", Namespace="", IsNullable=false)]
     public class SubscriptionRoleAssignmentReq : ProcessingInfoBase {
         
@@ -46,7 +46,7 @@ namespace AppMsg {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(1085393)]
+        [XmlManagedMsg.ProtoMember(1085393)]
         public bool registerResourceProviders {
             get {
                 return this.registerResourceProvidersField;
@@ -71,7 +71,7 @@ namespace AppMsg {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(5147403)]
+        [XmlManagedMsg.ProtoMember(5147403)]
         public bool checkRoleAssignment {
             get {
                 return this.checkRoleAssignmentField;
@@ -93,7 +93,7 @@ namespace AppMsg {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMemberAttribute(3731664)]
+        [XmlManagedMsg.ProtoMember(3731664)]
         public AzureAdAppDetails azureAppDetails {
             get {
                 return this.azureAppDetailsField;
@@ -115,7 +115,7 @@ namespace AppMsg {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMemberAttribute(12331557)]
+        [XmlManagedMsg.ProtoMember(12331557)]
         public AzureAuthenticationInfo azureAuthInfo {
             get {
                 return this.azureAuthInfoField;
@@ -138,7 +138,7 @@ namespace AppMsg {
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [XmlManagedMsg.DefaultValueAttribute(defaultValue=AzureRoleType.CV_BACKUP_ROLE)]
-        [XmlManagedMsg.ProtoMemberAttribute(1857744)]
+        [XmlManagedMsg.ProtoMember(1857744)]
         public AzureRoleType roleType {
             get {
                 return this.roleTypeField;
@@ -160,7 +160,7 @@ namespace AppMsg {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(2395896)]
+        [XmlManagedMsg.ProtoMember(2395896)]
         public string subscriptionID {
             get {
                 return this.subscriptionIDField;
@@ -382,7 +382,7 @@ namespace AppMsg {
                                 case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
                                 case XmlManagedMsg.AttributeEnum.ProtoMemberAttribute:
-                                    return new XmlManagedMsg.ProtoMemberAttribute(1085393);
+                                    return new XmlManagedMsg.ProtoMember(1085393);
                                 default:
                                     return null;
                             }
@@ -392,7 +392,7 @@ namespace AppMsg {
                                 case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
                                 case XmlManagedMsg.AttributeEnum.ProtoMemberAttribute:
-                                    return new XmlManagedMsg.ProtoMemberAttribute(5147403);
+                                    return new XmlManagedMsg.ProtoMember(5147403);
                                 default:
                                     return null;
                             }
@@ -404,7 +404,7 @@ namespace AppMsg {
                                 case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
                                     return new System.Xml.Serialization.XmlElementAttribute() {Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
                                 case XmlManagedMsg.AttributeEnum.ProtoMemberAttribute:
-                                    return new XmlManagedMsg.ProtoMemberAttribute(3731664);
+                                    return new XmlManagedMsg.ProtoMember(3731664);
                                 default:
                                     return null;
                             }
@@ -418,7 +418,7 @@ namespace AppMsg {
                                     // the DefaultValueAttribute on roleType.
                                     return new XmlManagedMsg.DefaultValueAttribute() {defaultValue = AzureRoleType.CV_BACKUP_ROLE};
                                 case XmlManagedMsg.AttributeEnum.ProtoMemberAttribute:
-                                    return new XmlManagedMsg.ProtoMemberAttribute(1857744);
+                                    return new XmlManagedMsg.ProtoMember(1857744);
                                 default:
                                     return null;
                             }
@@ -430,7 +430,7 @@ namespace AppMsg {
                             case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.ProtoMemberAttribute:
-                                return new XmlManagedMsg.ProtoMemberAttribute(2395896);
+                                return new XmlManagedMsg.ProtoMember(2395896);
                             default:
                                 return null;
                         }
@@ -442,7 +442,7 @@ namespace AppMsg {
                             case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
                                 return new System.Xml.Serialization.XmlElementAttribute() {Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
                             case XmlManagedMsg.AttributeEnum.ProtoMemberAttribute:
-                                return new XmlManagedMsg.ProtoMemberAttribute(12331557);
+                                return new XmlManagedMsg.ProtoMember(12331557);
                             default:
                                 return null;
                         }
@@ -455,9 +455,9 @@ namespace AppMsg {
         public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
             switch (attributeName) {
                 case XmlManagedMsg.AttributeEnum.ProtoContractAttribute:
-                    return new XmlManagedMsg.ProtoContractAttribute();
+                    return new XmlManagedMsg.ProtoContract();
                 case XmlManagedMsg.AttributeEnum.ProtoClassAttribute:
-                    return new XmlManagedMsg.ProtoClassAttribute(505863678);
+                    return new XmlManagedMsg.ProtoClass(505863678);
                 case XmlManagedMsg.AttributeEnum.SerializableAttribute:
                     return new System.SerializableAttribute();
                 case XmlManagedMsg.AttributeEnum.RootAttribute:

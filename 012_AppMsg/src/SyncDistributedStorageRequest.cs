@@ -14,7 +14,7 @@ namespace AppMsg {
     [ProtoContract, ProtoClass(510356124)]
     [XmlRoot("App_SyncDistributedStorageRequest", Namespace="", IsNullable=false)]
     public class SyncDistributedStorageRequest : ProcessingInfoBase {
-        private List<CvEntitiesMsg.DistributedStorageEntity> distributedStorageField;
+        private List<DorreTo.DistributedStorageEntity> distributedStorageField;
         /// <summary>
         /// Specified flags start false. Only the property setters turn them on, and nothing here
         /// turns them off again.
@@ -29,9 +29,9 @@ namespace AppMsg {
         /// getFieldAttribute.
         /// </summary>
         [XmlElement("distributedStorage", Form=XmlSchemaForm.Unqualified)]
-        [ListAttribute("CvEntitiesMsg.DistributedStorageEntity")]
+        [ListAttribute("DorreTo.DistributedStorageEntity")]
         [ProtoMember(13178456)]
-        public List<CvEntitiesMsg.DistributedStorageEntity> distributedStorage {
+        public List<DorreTo.DistributedStorageEntity> distributedStorage {
             get {
                 return this.distributedStorageField;
             }
@@ -89,7 +89,7 @@ namespace AppMsg {
                         // A null list yields a fresh empty list and false, even after an explicit
                         // null assignment, so callers never receive null here.
                         if (distributedStorage == null) {
-                            fieldValue = new List<CvEntitiesMsg.DistributedStorageEntity>();
+                            fieldValue = new List<DorreTo.DistributedStorageEntity>();
                             return false;
                         } else {
                             fieldValue = distributedStorage;
@@ -115,7 +115,7 @@ namespace AppMsg {
                     if (fieldId == 13178456) {
                         // A value of any other type throws InvalidCastException. Null passes the
                         // cast and marks the field as set.
-                        distributedStorage = (List<CvEntitiesMsg.DistributedStorageEntity>)fieldValue;
+                        distributedStorage = (List<DorreTo.DistributedStorageEntity>)fieldValue;
                         return;
                     }
                     break;
@@ -145,7 +145,7 @@ namespace AppMsg {
             switch (fieldId % 10) {
                 case 6:
                     // distributedStorage
-                    if (fieldId == 13178456) return new CvEntitiesMsg.DistributedStorageEntity();
+                    if (fieldId == 13178456) return new DorreTo.DistributedStorageEntity();
                     break;
             }// switch FieldId
             return null;
@@ -207,7 +207,7 @@ namespace AppMsg {
                     if (fieldId == 13178456) {
                         switch (attributeName) {
                             case AttributeEnum.XmlElement: return new XmlElementAttribute("distributedStorage") {Form=XmlSchemaForm.Unqualified};
-                            case AttributeEnum.ListField: return new ListAttribute("CvEntitiesMsg.DistributedStorageEntity");
+                            case AttributeEnum.ListField: return new ListAttribute("DorreTo.DistributedStorageEntity");
                             case AttributeEnum.ProtoMember: return new ProtoMember(13178456);
                         }
                         return null;

@@ -61,7 +61,7 @@ public class UpdateCVFSS3BucketResponse : ProcessingInfoBase
     /// <summary>
     /// get the value of the specified member.
     /// </summary>
-    public override bool getFieldValue(int fieldId, out object fieldValue)
+    public override bool getFieldValue(int fieldId, ref object fieldValue)
     {
         // Ids are grouped by their last decimal digit before the exact match: 11998273 % 10 is 3.
         // A new field must sit under the case for its own last digit, or it falls through to the
@@ -82,10 +82,10 @@ public class UpdateCVFSS3BucketResponse : ProcessingInfoBase
                         }
                         
                     default:
-                        return base.getFieldValue(fieldId, out fieldValue);
+                        return base.getFieldValue(fieldId, ref fieldValue);
                 }
            default:
-                return base.getFieldValue(fieldId, out fieldValue);
+                return base.getFieldValue(fieldId, ref fieldValue);
         }
     }
 

@@ -17,16 +17,16 @@ namespace AppMsg
     public  class UserEntityVisibilityReq :  ProcessingInfoBase
     {
         // OPTIONAL FIELDS
-        private List<DorreTo.ClientEntity> clientsField;
+        private List<CvEntitiesMsg.ClientEntity> clientsField;
 
-        private List<DorreTo.SubClientEntity> subclientsField;
+        private List<CvEntitiesMsg.SubClientEntity> subclientsField;
 
-        private List<DorreTo.UserEntity> usersField;
+        private List<CvEntitiesMsg.UserEntity> usersField;
 
         [XmlElementAttribute("clients", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [ListAttribute("DorreTo.ClientEntity")]
+        [ListAttribute("CvEntitiesMsg.ClientEntity")]
         [ProtoMember(4949512)]
-        public List<DorreTo.ClientEntity> clients
+        public List<CvEntitiesMsg.ClientEntity> clients
         {
             get
             {
@@ -54,9 +54,9 @@ namespace AppMsg
         }
 
         [XmlElementAttribute("subclients", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [ListAttribute("DorreTo.SubClientEntity")]
+        [ListAttribute("CvEntitiesMsg.SubClientEntity")]
         [ProtoMember(12795848)]
-        public List<DorreTo.SubClientEntity> subclients
+        public List<CvEntitiesMsg.SubClientEntity> subclients
         {
             get
             {
@@ -82,9 +82,9 @@ namespace AppMsg
         }
 
         [XmlElementAttribute("users", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [ListAttribute("DorreTo.UserEntity")]
+        [ListAttribute("CvEntitiesMsg.UserEntity")]
         [ProtoMember(10915336)]
-        public List<DorreTo.UserEntity> users
+        public List<CvEntitiesMsg.UserEntity> users
         {
             get
             {
@@ -127,7 +127,7 @@ namespace AppMsg
 						    // callers need no null check.
 						    if(this.clients == null)
 						    {
-						        fieldValue = new List<DorreTo.ClientEntity>();
+						        fieldValue = new List<CvEntitiesMsg.ClientEntity>();
 						        return false;   // This is required in case of Optional fields
 						    }
 						    fieldValue = this.clients;
@@ -139,7 +139,7 @@ namespace AppMsg
 						{
 						    if(this.users == null)
 						    {
-						        fieldValue = new List<DorreTo.UserEntity>();
+						        fieldValue = new List<CvEntitiesMsg.UserEntity>();
 						        return false;   // This is required in case of Optional fields
 						    }
 						    fieldValue = this.users;
@@ -153,7 +153,7 @@ namespace AppMsg
 						{
 						    if(this.subclients == null)
 						    {
-						        fieldValue = new List<DorreTo.SubClientEntity>();
+						        fieldValue = new List<CvEntitiesMsg.SubClientEntity>();
 						        return false;   // This is required in case of Optional fields
 						    }
 						    fieldValue = this.subclients;
@@ -174,21 +174,21 @@ namespace AppMsg
 						{
 							// Casting fails with InvalidCastException if the value is not the
 							// matching list type.
-							this.clients = (List<DorreTo.ClientEntity>)fieldValue;
+							this.clients = (List<CvEntitiesMsg.ClientEntity>)fieldValue;
 						    return;
 		    			}
 					break;
     			case 6:
 						if(fieldId == 10915336)
 						{
-							this.users = (List<DorreTo.UserEntity>)fieldValue;
+							this.users = (List<CvEntitiesMsg.UserEntity>)fieldValue;
 						    return;
 		    			}
 					break;
     			case 8:
 						if(fieldId == 12795848)
 						{
-							this.subclients = (List<DorreTo.SubClientEntity>)fieldValue;
+							this.subclients = (List<CvEntitiesMsg.SubClientEntity>)fieldValue;
 						    return;
 		    			}
 					break;
@@ -215,19 +215,19 @@ namespace AppMsg
 				case 2:
 						if(fieldId == 4949512)
 						{
-							return new DorreTo.ClientEntity();
+							return new CvEntitiesMsg.ClientEntity();
 						}
 					break;
 				case 6:
 						if(fieldId == 10915336)
 						{
-							return new DorreTo.UserEntity();
+							return new CvEntitiesMsg.UserEntity();
 						}
 					break;
 				case 8:
 						if(fieldId == 12795848)
 						{
-							return new DorreTo.SubClientEntity();
+							return new CvEntitiesMsg.SubClientEntity();
 						}
 					break;
 			}
@@ -320,7 +320,7 @@ namespace AppMsg
 									 xt37.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
 									 return xt37;
 								case AttributeEnum.List:
-									 ListAttribute l25 = new ListAttribute("DorreTo.ClientEntity");
+									 ListAttribute l25 = new ListAttribute("CvEntitiesMsg.ClientEntity");
 									 return l25;
 								case AttributeEnum.ProtoMember:
 									 ProtoMember pm13 = new ProtoMember(4949512);
@@ -340,7 +340,7 @@ namespace AppMsg
 									 xt37.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
 									 return xt37;
 								case AttributeEnum.List:
-									 ListAttribute l25 = new ListAttribute("DorreTo.UserEntity");
+									 ListAttribute l25 = new ListAttribute("CvEntitiesMsg.UserEntity");
 									 return l25;
 								case AttributeEnum.ProtoMember:
 									 ProtoMember pm13 = new ProtoMember(10915336);
@@ -360,7 +360,7 @@ namespace AppMsg
 									 xt37.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
 									 return xt37;
 								case AttributeEnum.List:
-									 ListAttribute l25 = new ListAttribute("DorreTo.SubClientEntity");
+									 ListAttribute l25 = new ListAttribute("CvEntitiesMsg.SubClientEntity");
 									 return l25;
 								case AttributeEnum.ProtoMember:
 									 ProtoMember pm13 = new ProtoMember(12795848);

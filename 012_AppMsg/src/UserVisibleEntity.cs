@@ -16,16 +16,16 @@ namespace AppMsg
     public  class UserVisibleEntity :  ProcessingInfoBase
     {
         // OPTIONAL FIELDS
-        private List<DorreTo.ClientEntity> clientsField;
+        private List<CvEntitiesMsg.ClientEntity> clientsField;
 
-        private List<DorreTo.SubClientEntity> subclientsField;
+        private List<CvEntitiesMsg.SubClientEntity> subclientsField;
 
-        private DorreTo.UserEntity userField;
+        private CvEntitiesMsg.UserEntity userField;
 
         [XmlElementAttribute("clients", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [ListAttribute("DorreTo.ClientEntity")]
+        [ListAttribute("CvEntitiesMsg.ClientEntity")]
         [ProtoMember(4949512)]
-        public List<DorreTo.ClientEntity> clients
+        public List<CvEntitiesMsg.ClientEntity> clients
         {
             get
             {
@@ -54,9 +54,9 @@ namespace AppMsg
         }
 
         [XmlElementAttribute("subclients", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [ListAttribute("DorreTo.SubClientEntity")]
+        [ListAttribute("CvEntitiesMsg.SubClientEntity")]
         [ProtoMember(12795848)]
-        public List<DorreTo.SubClientEntity> subclients
+        public List<CvEntitiesMsg.SubClientEntity> subclients
         {
             get
             {
@@ -83,7 +83,7 @@ namespace AppMsg
 
         [XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [ProtoMember(3599307)]
-        public DorreTo.UserEntity user
+        public CvEntitiesMsg.UserEntity user
         {
             get
             {
@@ -127,7 +127,7 @@ namespace AppMsg
 						    // present.
 						    if(this.clients == null)
 						    {
-						        fieldValue = new List<DorreTo.ClientEntity>();
+						        fieldValue = new List<CvEntitiesMsg.ClientEntity>();
 						        return false;   // This is required in case of Optional fields
 						    }
 						    fieldValue = this.clients;
@@ -141,7 +141,7 @@ namespace AppMsg
 						    {
 						        // When user is null, callers get a blank UserEntity together with
 						        // false.
-						        fieldValue = new DorreTo.UserEntity();
+						        fieldValue = new CvEntitiesMsg.UserEntity();
 						        return false;
 						    }
 						    fieldValue = this.user;
@@ -153,7 +153,7 @@ namespace AppMsg
 						{
 						    if(this.subclients == null)
 						    {
-						        fieldValue = new List<DorreTo.SubClientEntity>();
+						        fieldValue = new List<CvEntitiesMsg.SubClientEntity>();
 						        return false;   // This is required in case of Optional fields
 						    }
 						    fieldValue = this.subclients;
@@ -172,7 +172,7 @@ namespace AppMsg
     			case 2:
 						if(fieldId == 4949512)
 						{
-							this.clients = (List<DorreTo.ClientEntity>)fieldValue;
+							this.clients = (List<CvEntitiesMsg.ClientEntity>)fieldValue;
 						    return;
 		    			}
 					break;
@@ -180,14 +180,14 @@ namespace AppMsg
 						if(fieldId == 3599307)
 						{
 							// A value of the wrong type throws InvalidCastException on this cast.
-							this.user = (DorreTo.UserEntity)fieldValue;
+							this.user = (CvEntitiesMsg.UserEntity)fieldValue;
 						    return;
 		    			}
 					break;
     			case 8:
 						if(fieldId == 12795848)
 						{
-							this.subclients = (List<DorreTo.SubClientEntity>)fieldValue;
+							this.subclients = (List<CvEntitiesMsg.SubClientEntity>)fieldValue;
 						    return;
 		    			}
 					break;
@@ -214,13 +214,13 @@ namespace AppMsg
 				case 2:
 						if(fieldId == 4949512)
 						{
-							return new DorreTo.ClientEntity();
+							return new CvEntitiesMsg.ClientEntity();
 						}
 					break;
 				case 8:
 						if(fieldId == 12795848)
 						{
-							return new DorreTo.SubClientEntity();
+							return new CvEntitiesMsg.SubClientEntity();
 						}
 					break;
 			}
@@ -313,7 +313,7 @@ namespace AppMsg
 									 xt37.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
 									 return xt37;
 								case AttributeEnum.List:
-									 ListAttribute l25 = new ListAttribute("DorreTo.ClientEntity");
+									 ListAttribute l25 = new ListAttribute("CvEntitiesMsg.ClientEntity");
 									 return l25;
 								case AttributeEnum.ProtoMember:
 									 ProtoMember pm13 = new ProtoMember(4949512);
@@ -350,7 +350,7 @@ namespace AppMsg
 									 xt37.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
 									 return xt37;
 								case AttributeEnum.List:
-									 ListAttribute l25 = new ListAttribute("DorreTo.SubClientEntity");
+									 ListAttribute l25 = new ListAttribute("CvEntitiesMsg.SubClientEntity");
 									 return l25;
 								case AttributeEnum.ProtoMember:
 									 ProtoMember pm13 = new ProtoMember(12795848);

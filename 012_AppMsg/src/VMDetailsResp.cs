@@ -14,7 +14,7 @@ namespace AppMsg {
 	[System.Xml.Serialization.XmlRoot("App_VMDetailsResp", Namespace="", IsNullable=false)]
 	public class VMDetailsResp: ProcessingInfoBase
 	{
-		private List<VMDetails> vmdetailsField;
+		private List<DraveMex.VMDetails> vmdetailsField;
 		private bool vmdetailsFieldSpecified = false;
 		/// <summary>
 		/// With XmlElement on a list, each item is written as its own sibling vmdetails element,
@@ -23,7 +23,7 @@ namespace AppMsg {
 		[System.Xml.Serialization.XmlElement("vmdetails", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
 		[XmlManagedMsg.ListAttribute("AppMsg.VMDetails")]
 		[XmlManagedMsg.ProtoMember(4470699)]
-		public List<VMDetails>	vmdetails 	{
+		public List<DraveMex.VMDetails>	vmdetails 	{
 			get {return vmdetailsField;}
 			set {vmdetailsField = value;vmdetailsFieldSpecified = true;}
 		}
@@ -34,7 +34,7 @@ namespace AppMsg {
 				case 9: {
 					// A null list returns a new empty list and false, even when the flag was
 					// raised by assigning null. Callers never receive null.
-					if( fieldId==4470699) { if (vmdetails==null) {fieldValue = new List<VMDetails>(); return false;} fieldValue = vmdetails; return vmdetailsFieldSpecified;} 
+					if( fieldId==4470699) { if (vmdetails==null) {fieldValue = new List<DraveMex.VMDetails>(); return false;} fieldValue = vmdetails; return vmdetailsFieldSpecified;} 
 					} break;
 			}
 			return base.getFieldValue(fieldId, ref fieldValue);
@@ -44,7 +44,7 @@ namespace AppMsg {
 				case 9: {
 					// The list is stored as given, not copied, so later changes to the caller's
 					// list show up here.
-					if( fieldId==4470699) { vmdetails = (List<VMDetails>)fieldValue; return;} 
+					if( fieldId==4470699) { vmdetails = (List<DraveMex.VMDetails>)fieldValue; return;} 
 					} break;
 			}
 			base.setFieldValue( fieldId, fieldValue);
@@ -57,7 +57,7 @@ namespace AppMsg {
 		public override object getElementInstance(int fieldId) {int idx = fieldId%10;
 			switch (idx) {
 				// Supplies a blank VMDetails for each list item being filled.
-				case 9: if( fieldId==4470699) { return new VMDetails();} 
+				case 9: if( fieldId==4470699) { return new DraveMex.VMDetails();} 
 				break;
 			}
 			return null;

@@ -33,7 +33,7 @@ public class VMStatusInfoReq : ProcessingInfoBase
 
     private bool includeDeletedField;
 
-    private CvEntitiesMsg.LocaleEntity localeField;
+    private DorreTo.LocaleEntity localeField;
 
     private int userIdField;
 
@@ -143,7 +143,7 @@ public class VMStatusInfoReq : ProcessingInfoBase
     [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
     [XmlManagedMsg.LocaleMsgAttribute(messageId=36312392)]
     [XmlManagedMsg.ProtoMember(9834074)]
-    public CvEntitiesMsg.LocaleEntity locale {
+    public DorreTo.LocaleEntity locale {
         get {
             return this.localeField;
         }
@@ -506,7 +506,7 @@ public override bool getFieldValue(int fieldId, ref System.Object fieldValue) {
             // even if the setter was called with null and marked it specified. Callers never
             // receive null for this field from this method.
             if (((System.Object) (this.locale)) == null ) {
-                fieldValue = new CvEntitiesMsg.LocaleEntity() ;
+                fieldValue = new DorreTo.LocaleEntity() ;
                 return false;
             }
             else {
@@ -654,7 +654,7 @@ public override void setFieldValue(int fieldId, System.Object fieldValue) {
         if ((fieldId == 9834074)) {
             // Storing null here still sets localeFieldSpecified, but getFieldValue will report the
             // field as unset because it checks for null first.
-            this.locale = ((CvEntitiesMsg.LocaleEntity) (fieldValue));
+            this.locale = ((DorreTo.LocaleEntity) (fieldValue));
             return ;
         }
 

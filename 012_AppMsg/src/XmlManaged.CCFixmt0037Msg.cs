@@ -25,7 +25,7 @@ namespace AppMsg {
         private bool ccOptionFieldSpecified = false;
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMemberAttribute((System.Int64)5028085)]
+        [XmlManagedMsg.ProtoMember((System.Int64)5028085)]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=36312238)]
         public CloudConnectorConfigOption ccOption {
             get {
@@ -224,7 +224,7 @@ namespace AppMsg {
         private bool ccOptionFieldSpecified = false;
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMemberAttribute((System.Int64)5028085)]
+        [XmlManagedMsg.ProtoMember((System.Int64)5028085)]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=36312239)]
         public CloudConnectorConfigOption ccOption {
             get {
@@ -380,7 +380,7 @@ namespace AppMsg {
         private bool errorsFieldSpecified = false;
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMemberAttribute((System.Int64)13987691)]
+        [XmlManagedMsg.ProtoMember((System.Int64)13987691)]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=36312240)]
         public GenericResponse errors {
             get {
@@ -554,7 +554,7 @@ namespace AppMsg {
         private bool usersFieldSpecified = false;
         
         [System.Xml.Serialization.XmlElementAttribute("userGroups", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMemberAttribute((System.Int64)5139839)]
+        [XmlManagedMsg.ProtoMember((System.Int64)5139839)]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=36312250)]
         [XmlManagedMsg.ListAttribute("CvEntitiesMsg.UserGroupEntity")]
         public List<CvEntitiesMsg.UserGroupEntity> userGroups {
@@ -576,7 +576,7 @@ namespace AppMsg {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("userAccounts", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMemberAttribute((System.Int64)14160081)]
+        [XmlManagedMsg.ProtoMember((System.Int64)14160081)]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=36312253)]
         [XmlManagedMsg.ListAttribute("AppMsg.CCUserAccountInfo")]
         public List<CCUserAccountInfo> userAccounts {
@@ -598,7 +598,7 @@ namespace AppMsg {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("services", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMemberAttribute((System.Int64)3477598)]
+        [XmlManagedMsg.ProtoMember((System.Int64)3477598)]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=36312251)]
         [XmlManagedMsg.ListAttribute("AppMsg.CCAccountType")]
         public List<CCAccountType> services {
@@ -620,7 +620,7 @@ namespace AppMsg {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("users", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMemberAttribute((System.Int64)10915336)]
+        [XmlManagedMsg.ProtoMember((System.Int64)10915336)]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=36312252)]
         [XmlManagedMsg.ListAttribute("CvEntitiesMsg.UserEntity")]
         public List<CvEntitiesMsg.UserEntity> users {

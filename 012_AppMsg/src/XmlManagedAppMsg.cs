@@ -7,12 +7,12 @@ namespace AppMsg {
     /// </summary>
     [System.Xml.Serialization.XmlRootAttribute("App_DeviceInfo", Namespace="", IsNullable=false)]
     [System.Serializable()]
-    [XmlManagedMsg.ProtoContractAttribute()]
-    [XmlManagedMsg.ProtoClassAttribute(509392964L)]
+    [XmlManagedMsg.ProtoContract()]
+    [XmlManagedMsg.ProtoClass(509392964L)]
     public class DeviceInfo : ProcessingInfoBase {
     
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(9438896L)]
+        [XmlManagedMsg.ProtoMember(9438896L)]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=36311617)]
         public string deviceType {
             get {
@@ -44,7 +44,7 @@ namespace AppMsg {
         private bool deviceTypeFieldSpecified = false;
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(1894929L)]
+        [XmlManagedMsg.ProtoMember(1894929L)]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=36311616)]
         public string deviceId {
             get {
@@ -262,12 +262,12 @@ namespace AppMsg {
     /// </summary>
     [System.Xml.Serialization.XmlRootAttribute("App_RegisterDeviceReq", Namespace="", IsNullable=false)]
     [System.Serializable()]
-    [XmlManagedMsg.ProtoContractAttribute()]
-    [XmlManagedMsg.ProtoClassAttribute(510751461L)]
+    [XmlManagedMsg.ProtoContract()]
+    [XmlManagedMsg.ProtoClass(510751461L)]
     public class RegisterDeviceReq : ProcessingInfoBase {
     
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(9142044L)]
+        [XmlManagedMsg.ProtoMember(9142044L)]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=36311618)]
         public string appId {
             get {
@@ -291,7 +291,7 @@ namespace AppMsg {
         private bool appIdFieldSpecified = false;
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(2829894L)]
+        [XmlManagedMsg.ProtoMember(2829894L)]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=36311619)]
         public string userId {
             get {
@@ -319,7 +319,7 @@ namespace AppMsg {
         /// attributes.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMemberAttribute(7020118L)]
+        [XmlManagedMsg.ProtoMember(7020118L)]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=36311620)]
         public DeviceInfo device {
             get {
@@ -531,8 +531,8 @@ namespace AppMsg {
     /// </summary>
     [System.Xml.Serialization.XmlRootAttribute("App_SendNotificationReq", Namespace="", IsNullable=false)]
     [System.Serializable()]
-    [XmlManagedMsg.ProtoContractAttribute()]
-    [XmlManagedMsg.ProtoClassAttribute(517683947L)]
+    [XmlManagedMsg.ProtoContract()]
+    [XmlManagedMsg.ProtoClass(517683947L)]
     public class SendNotificationReq : ProcessingInfoBase {
     
         /// <summary>
@@ -540,7 +540,7 @@ namespace AppMsg {
         /// the root, with no wrapping element; an empty list writes no elements.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute("devicesToNotify", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMemberAttribute(12807585L)]
+        [XmlManagedMsg.ProtoMember(12807585L)]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=36311622)]
         [XmlManagedMsg.ListAttribute("AppMsg.DeviceInfo")]
         public System.Collections.Generic.List<DeviceInfo> devicesToNotify {
@@ -567,7 +567,7 @@ namespace AppMsg {
         private bool devicesToNotifyFieldSpecified = false;
 
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMemberAttribute(1827214L)]
+        [XmlManagedMsg.ProtoMember(1827214L)]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=36311621)]
         public Notification payload {
             get {
@@ -769,8 +769,8 @@ namespace AppMsg {
     /// </summary>
     [System.Xml.Serialization.XmlRootAttribute("App_MailboxUsageQuery", Namespace="", IsNullable=false)]
     [System.Serializable()]
-    [XmlManagedMsg.ProtoContractAttribute()]
-    [XmlManagedMsg.ProtoClassAttribute(510221147L)]
+    [XmlManagedMsg.ProtoContract()]
+    [XmlManagedMsg.ProtoClass(510221147L)]
     public class MailboxUsageQuery : ProcessingInfoBase {
     
         /// <summary>
@@ -779,7 +779,7 @@ namespace AppMsg {
         /// class's getFieldDef, not from the id.
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(9142044L)]
+        [XmlManagedMsg.ProtoMember(9142044L)]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=36311635)]
         public int appId {
             get {
@@ -808,7 +808,7 @@ namespace AppMsg {
         private bool appIdFieldSpecified = false;
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(11520838L)]
+        [XmlManagedMsg.ProtoMember(11520838L)]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=36311636)]
         public int minQuota {
             // No range is enforced: any int, zero or negative included, is stored and marks the

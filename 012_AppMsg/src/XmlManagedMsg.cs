@@ -597,7 +597,7 @@ namespace AppMsg
         private int startRowField;
         private int pageSizeField;
         private string tableNameToPreviewField;
-        private DorreTo.GenericEntity entityField;
+        private CvEntitiesMsg.GenericEntity entityField;
         private ArConfig contentField;
         private bool startRowFieldSpecified = false;
         private bool pageSizeFieldSpecified = false;
@@ -689,7 +689,7 @@ namespace AppMsg
         }
 
         [LocaleMsgAttribute(messageId=36311260L), ProtoMember((long) 10347491L), XmlElement(Form=XmlSchemaForm.Unqualified)]
-        public DorreTo.GenericEntity entity
+        public CvEntitiesMsg.GenericEntity entity
         {
             get
             {
@@ -782,7 +782,7 @@ namespace AppMsg
                         // should rely on the returned flag.
                         if (this.entity == null)
                         {
-                            fieldValue = new DorreTo.GenericEntity();
+                            fieldValue = new CvEntitiesMsg.GenericEntity();
                             return false;
                         }
                         return this.entityFieldSpecified;
@@ -836,7 +836,7 @@ namespace AppMsg
                 case 1:
                     if (fieldId == 10347491)
                     {
-                        this.entity = (DorreTo.GenericEntity) fieldValue;
+                        this.entity = (CvEntitiesMsg.GenericEntity) fieldValue;
                         return;
                     }
                     if (fieldId == 12006521)

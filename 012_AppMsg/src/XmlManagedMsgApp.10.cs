@@ -11,8 +11,8 @@ namespace AppMsg {
   /// getClassDef and getClassAttribute; all three must stay equal.
   /// </summary>
   [System.SerializableAttribute()]
-  [XmlManagedMsg.ProtoContractAttribute()]
-  [XmlManagedMsg.ProtoClassAttribute(515001839)]
+  [XmlManagedMsg.ProtoContract()]
+  [XmlManagedMsg.ProtoClass(515001839)]
   [System.Xml.Serialization.XmlRootAttribute("App_DBClusterProperties", Namespace="", IsNullable=false)]
   public class DBClusterProperties : ProcessingInfoBase {
     
@@ -24,7 +24,7 @@ namespace AppMsg {
     private bool appTypeFieldSpecified = false;
     
     [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-    [XmlManagedMsg.ProtoMemberAttribute(11371771)]
+    [XmlManagedMsg.ProtoMember(11371771)]
     public CvEntitiesMsg.IDAEntity appType {
       get {
         return this.appTypeField;
@@ -184,7 +184,7 @@ namespace AppMsg {
                 return new System.Xml.Serialization.XmlElementAttribute() {
                         Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
               case AttributeEnum.ProtoMember:
-                return new XmlManagedMsg.ProtoMemberAttribute(11371771);
+                return new XmlManagedMsg.ProtoMember(11371771);
               default:
                 return null;
             }
@@ -201,9 +201,9 @@ namespace AppMsg {
     public override System.Attribute getClassAttribute(AttributeEnum attributeName) {
       switch (attributeName) {
         case AttributeEnum.ProtoContract:
-          return new XmlManagedMsg.ProtoContractAttribute();
+          return new XmlManagedMsg.ProtoContract();
         case AttributeEnum.ProtoClass:
-          return new XmlManagedMsg.ProtoClassAttribute(515001839);
+          return new XmlManagedMsg.ProtoClass(515001839);
         case AttributeEnum.SerializableAttribute:
           return new System.SerializableAttribute();
         case AttributeEnum.XmlRootAttribute:
@@ -229,8 +229,8 @@ namespace AppMsg {
   /// The class ID 505639256 appears here, in getClassDef and in getClassAttribute.
   /// </summary>
   [System.SerializableAttribute()]
-  [XmlManagedMsg.ProtoContractAttribute()]
-  [XmlManagedMsg.ProtoClassAttribute(505639256)]
+  [XmlManagedMsg.ProtoContract()]
+  [XmlManagedMsg.ProtoClass(505639256)]
   [System.Xml.Serialization.XmlRootAttribute("App_SybaseClusterInstance", Namespace="", IsNullable=false)]
   public class SybaseClusterInstance : ProcessingInfoBase {
     
@@ -251,7 +251,7 @@ namespace AppMsg {
     private bool dbClusterNodesOperationTypeFieldSpecified = false;
     
     [System.Xml.Serialization.XmlAttributeAttribute()]
-    [XmlManagedMsg.ProtoMemberAttribute(15478623)]
+    [XmlManagedMsg.ProtoMember(15478623)]
     public long primaryNodeId {
       get {
         return this.primaryNodeIdField;
@@ -274,7 +274,7 @@ namespace AppMsg {
     /// </summary>
     [System.Xml.Serialization.XmlElementAttribute("nodes", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
     [XmlManagedMsg.ListAttribute("AppMsg.DBClusterNode")]
-    [XmlManagedMsg.ProtoMemberAttribute(4330161)]
+    [XmlManagedMsg.ProtoMember(4330161)]
     public List<DBClusterNode> nodes {
       get {
         return this.nodesField;
@@ -297,7 +297,7 @@ namespace AppMsg {
     /// default, told apart only by the set flag.
     /// </summary>
     [System.Xml.Serialization.XmlAttributeAttribute()]
-    [XmlManagedMsg.ProtoMemberAttribute(5329612)]
+    [XmlManagedMsg.ProtoMember(5329612)]
     public ListOperationType dbClusterNodesOperationType {
       get {
         return this.dbClusterNodesOperationTypeField;
@@ -493,7 +493,7 @@ namespace AppMsg {
               case AttributeEnum.ListAttribute:
                 return new XmlManagedMsg.ListAttribute("AppMsg.DBClusterNode");
               case AttributeEnum.ProtoMember:
-                return new XmlManagedMsg.ProtoMemberAttribute(4330161);
+                return new XmlManagedMsg.ProtoMember(4330161);
               default:
                 return null;
             }
@@ -505,7 +505,7 @@ namespace AppMsg {
               case AttributeEnum.XmlAttributeAttribute:
                 return new System.Xml.Serialization.XmlAttributeAttribute();
               case AttributeEnum.ProtoMember:
-                return new XmlManagedMsg.ProtoMemberAttribute(5329612);
+                return new XmlManagedMsg.ProtoMember(5329612);
               default:
                 return null;
             }
@@ -517,7 +517,7 @@ namespace AppMsg {
               case AttributeEnum.XmlAttributeAttribute:
                 return new System.Xml.Serialization.XmlAttributeAttribute();
               case AttributeEnum.ProtoMember:
-                return new XmlManagedMsg.ProtoMemberAttribute(15478623);
+                return new XmlManagedMsg.ProtoMember(15478623);
               default:
                 return null;
             }
@@ -530,9 +530,9 @@ namespace AppMsg {
     public override System.Attribute getClassAttribute(AttributeEnum attributeName) {
       switch (attributeName) {
         case AttributeEnum.ProtoContract:
-          return new XmlManagedMsg.ProtoContractAttribute();
+          return new XmlManagedMsg.ProtoContract();
         case AttributeEnum.ProtoClass:
-          return new XmlManagedMsg.ProtoClassAttribute(505639256);
+          return new XmlManagedMsg.ProtoClass(505639256);
         case AttributeEnum.SerializableAttribute:
           return new System.SerializableAttribute();
         case AttributeEnum.XmlRootAttribute:
@@ -558,8 +558,8 @@ namespace AppMsg {
   /// appears here, in getClassDef and in getClassAttribute.
   /// </summary>
   [System.SerializableAttribute()]
-  [XmlManagedMsg.ProtoContractAttribute()]
-  [XmlManagedMsg.ProtoClassAttribute(519078398)]
+  [XmlManagedMsg.ProtoContract()]
+  [XmlManagedMsg.ProtoClass(519078398)]
   [System.Xml.Serialization.XmlRootAttribute("App_ServiceMeshPseudoClientProperties", Namespace="", IsNullable=false)]
   public class ServiceMeshPseudoClientProperties : ProcessingInfoBase {
     
@@ -592,7 +592,7 @@ namespace AppMsg {
     private bool vaultBaseURLFieldSpecified = false;
     
     [System.Xml.Serialization.XmlAttributeAttribute()]
-    [XmlManagedMsg.ProtoMemberAttribute(14247017)]
+    [XmlManagedMsg.ProtoMember(14247017)]
     public string ingressBaseURL {
       get {
         return this.ingressBaseURLField;
@@ -616,7 +616,7 @@ namespace AppMsg {
     /// </summary>
     [System.Xml.Serialization.XmlAttributeAttribute()]
     [XmlManagedMsg.SensitiveAttribute()]
-    [XmlManagedMsg.ProtoMemberAttribute(7955803)]
+    [XmlManagedMsg.ProtoMember(7955803)]
     public string secretName {
       get {
         return this.secretNameField;
@@ -635,7 +635,7 @@ namespace AppMsg {
     }
     
     [System.Xml.Serialization.XmlAttributeAttribute()]
-    [XmlManagedMsg.ProtoMemberAttribute(2180612)]
+    [XmlManagedMsg.ProtoMember(2180612)]
     public string serviceDomainName {
       get {
         return this.serviceDomainNameField;
@@ -654,7 +654,7 @@ namespace AppMsg {
     }
     
     [System.Xml.Serialization.XmlAttributeAttribute()]
-    [XmlManagedMsg.ProtoMemberAttribute(5063610)]
+    [XmlManagedMsg.ProtoMember(5063610)]
     public string endpointurl {
       get {
         return this.endpointurlField;
@@ -676,7 +676,7 @@ namespace AppMsg {
     /// When unset this reads as the enum default, and only isserviceMeshVendorSet tells it apart.
     /// </summary>
     [System.Xml.Serialization.XmlAttributeAttribute()]
-    [XmlManagedMsg.ProtoMemberAttribute(12600874)]
+    [XmlManagedMsg.ProtoMember(12600874)]
     public ServiceMeshVendor serviceMeshVendor {
       get {
         return this.serviceMeshVendorField;
@@ -695,7 +695,7 @@ namespace AppMsg {
     }
     
     [System.Xml.Serialization.XmlAttributeAttribute()]
-    [XmlManagedMsg.ProtoMemberAttribute(4079316)]
+    [XmlManagedMsg.ProtoMember(4079316)]
     public string adminPortalURL {
       get {
         return this.adminPortalURLField;
@@ -714,7 +714,7 @@ namespace AppMsg {
     }
     
     [System.Xml.Serialization.XmlAttributeAttribute()]
-    [XmlManagedMsg.ProtoMemberAttribute(6745676)]
+    [XmlManagedMsg.ProtoMember(6745676)]
     public string vaultBaseURL {
       get {
         return this.vaultBaseURLField;
@@ -968,7 +968,7 @@ namespace AppMsg {
               case AttributeEnum.XmlAttributeAttribute:
                 return new System.Xml.Serialization.XmlAttributeAttribute();
               case AttributeEnum.ProtoMember:
-                return new XmlManagedMsg.ProtoMemberAttribute(5063610);
+                return new XmlManagedMsg.ProtoMember(5063610);
               default:
                 return null;
             }
@@ -980,7 +980,7 @@ namespace AppMsg {
               case AttributeEnum.XmlAttributeAttribute:
                 return new System.Xml.Serialization.XmlAttributeAttribute();
               case AttributeEnum.ProtoMember:
-                return new XmlManagedMsg.ProtoMemberAttribute(2180612);
+                return new XmlManagedMsg.ProtoMember(2180612);
               default:
                 return null;
             }
@@ -994,7 +994,7 @@ namespace AppMsg {
               case AttributeEnum.XmlAttributeAttribute:
                 return new System.Xml.Serialization.XmlAttributeAttribute();
               case AttributeEnum.ProtoMember:
-                return new XmlManagedMsg.ProtoMemberAttribute(7955803);
+                return new XmlManagedMsg.ProtoMember(7955803);
               default:
                 return null;
             }
@@ -1006,7 +1006,7 @@ namespace AppMsg {
               case AttributeEnum.XmlAttributeAttribute:
                 return new System.Xml.Serialization.XmlAttributeAttribute();
               case AttributeEnum.ProtoMember:
-                return new XmlManagedMsg.ProtoMemberAttribute(12600874);
+                return new XmlManagedMsg.ProtoMember(12600874);
               default:
                 return null;
             }
@@ -1018,7 +1018,7 @@ namespace AppMsg {
               case AttributeEnum.XmlAttributeAttribute:
                 return new System.Xml.Serialization.XmlAttributeAttribute();
               case AttributeEnum.ProtoMember:
-                return new XmlManagedMsg.ProtoMemberAttribute(4079316);
+                return new XmlManagedMsg.ProtoMember(4079316);
               default:
                 return null;
             }
@@ -1028,7 +1028,7 @@ namespace AppMsg {
               case AttributeEnum.XmlAttributeAttribute:
                 return new System.Xml.Serialization.XmlAttributeAttribute();
               case AttributeEnum.ProtoMember:
-                return new XmlManagedMsg.ProtoMemberAttribute(6745676);
+                return new XmlManagedMsg.ProtoMember(6745676);
               default:
                 return null;
             }
@@ -1040,7 +1040,7 @@ namespace AppMsg {
               case AttributeEnum.XmlAttributeAttribute:
                 return new System.Xml.Serialization.XmlAttributeAttribute();
               case AttributeEnum.ProtoMember:
-                return new XmlManagedMsg.ProtoMemberAttribute(14247017);
+                return new XmlManagedMsg.ProtoMember(14247017);
               default:
                 return null;
             }
@@ -1053,9 +1053,9 @@ namespace AppMsg {
     public override System.Attribute getClassAttribute(AttributeEnum attributeName) {
       switch (attributeName) {
         case AttributeEnum.ProtoContract:
-          return new XmlManagedMsg.ProtoContractAttribute();
+          return new XmlManagedMsg.ProtoContract();
         case AttributeEnum.ProtoClass:
-          return new XmlManagedMsg.ProtoClassAttribute(519078398);
+          return new XmlManagedMsg.ProtoClass(519078398);
         case AttributeEnum.SerializableAttribute:
           return new System.SerializableAttribute();
         case AttributeEnum.XmlRootAttribute:

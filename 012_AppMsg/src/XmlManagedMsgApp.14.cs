@@ -9,8 +9,8 @@ namespace AppMsg
     /// attribute. All three must stay equal.
     /// </summary>
     [System.SerializableAttribute()]
-    [XmlManagedMsg.ProtoContractAttribute()]
-    [XmlManagedMsg.ProtoClassAttribute(511368378)]
+    [XmlManagedMsg.ProtoContract()]
+    [XmlManagedMsg.ProtoClass(511368378)]
     [System.Xml.Serialization.XmlRootAttribute("App_PgsqlArchiveLogs", Namespace="", IsNullable=false)]
     public class PgsqlArchiveLogs : ProcessingInfoBase
     {
@@ -226,13 +226,13 @@ namespace AppMsg
         public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
             switch (attributeName) {
                 case XmlManagedMsg.AttributeEnum.PROTOCLASS:
-                    return new XmlManagedMsg.ProtoClassAttribute(511368378);
+                    return new XmlManagedMsg.ProtoClass(511368378);
                 case XmlManagedMsg.AttributeEnum.SERIALIZABLE:
                     return new System.SerializableAttribute();
                 case XmlManagedMsg.AttributeEnum.XMLROOT:
                     return new System.Xml.Serialization.XmlRootAttribute("App_PgsqlArchiveLogs") { Namespace = "", IsNullable = false };
                 case XmlManagedMsg.AttributeEnum.PROTOCONTRACT:
-                    return new XmlManagedMsg.ProtoContractAttribute();
+                    return new XmlManagedMsg.ProtoContract();
                 default:
                     return null;
             }
@@ -243,8 +243,8 @@ namespace AppMsg
 namespace AppMsg
 {
     [System.SerializableAttribute()]
-    [XmlManagedMsg.ProtoContractAttribute()]
-    [XmlManagedMsg.ProtoClassAttribute(510985778)]
+    [XmlManagedMsg.ProtoContract()]
+    [XmlManagedMsg.ProtoClass(510985778)]
     [System.Xml.Serialization.XmlRootAttribute("App_ValidateObjectStorageCredentialRequest", Namespace="", IsNullable=false)]
     public class ValidateObjectStorageCredentialRequest : ProcessingInfoBase
     {
@@ -424,13 +424,13 @@ namespace AppMsg
         public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
             switch (attributeName) {
                 case XmlManagedMsg.AttributeEnum.PROTOCLASS:
-                    return new XmlManagedMsg.ProtoClassAttribute(510985778);
+                    return new XmlManagedMsg.ProtoClass(510985778);
                 case XmlManagedMsg.AttributeEnum.SERIALIZABLE:
                     return new System.SerializableAttribute();
                 case XmlManagedMsg.AttributeEnum.XMLROOT:
                     return new System.Xml.Serialization.XmlRootAttribute("App_ValidateObjectStorageCredentialRequest") { Namespace = "", IsNullable = false };
                 case XmlManagedMsg.AttributeEnum.PROTOCONTRACT:
-                    return new XmlManagedMsg.ProtoContractAttribute();
+                    return new XmlManagedMsg.ProtoContract();
                 default:
                     return null;
             }
@@ -441,8 +441,8 @@ namespace AppMsg
 namespace AppMsg
 {
     [System.SerializableAttribute()]
-    [XmlManagedMsg.ProtoContractAttribute()]
-    [XmlManagedMsg.ProtoClassAttribute(508785918)]
+    [XmlManagedMsg.ProtoContract()]
+    [XmlManagedMsg.ProtoClass(508785918)]
     [System.Xml.Serialization.XmlRootAttribute("App_ValidateObjectStorageCredentialResponse", Namespace="", IsNullable=false)]
     public class ValidateObjectStorageCredentialResponse : ProcessingInfoBase
     {
@@ -767,13 +767,13 @@ namespace AppMsg
         public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
             switch (attributeName) {
                 case XmlManagedMsg.AttributeEnum.PROTOCLASS:
-                    return new XmlManagedMsg.ProtoClassAttribute(508785918);
+                    return new XmlManagedMsg.ProtoClass(508785918);
                 case XmlManagedMsg.AttributeEnum.SERIALIZABLE:
                     return new System.SerializableAttribute();
                 case XmlManagedMsg.AttributeEnum.XMLROOT:
                     return new System.Xml.Serialization.XmlRootAttribute("App_ValidateObjectStorageCredentialResponse") { Namespace = "", IsNullable = false };
                 case XmlManagedMsg.AttributeEnum.PROTOCONTRACT:
-                    return new XmlManagedMsg.ProtoContractAttribute();
+                    return new XmlManagedMsg.ProtoContract();
                 default:
                     return null;
             }

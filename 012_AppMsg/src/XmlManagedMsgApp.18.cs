@@ -6,9 +6,9 @@ namespace AppMsg
     /// <summary>App_IdaLevelJobErrorDecisionRule</summary>
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("App_IdaLevelJobErrorDecisionRule", Namespace="", IsNullable=false)]
-    [XmlManagedMsg.ProtoContractAttribute()]
+    [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.DescriptionFieldAttribute(functionName="GetIdForIdaLevelJobErrorDecisionRule")]
-    [XmlManagedMsg.ProtoClassAttribute(508012193)]
+    [XmlManagedMsg.ProtoClass(508012193)]
     public class IdaLevelJobErrorDecisionRule : ProcessingInfoBase
     {
         
@@ -37,7 +37,7 @@ namespace AppMsg
         
         [XmlManagedMsg.LocaleMsgAttribute(messageId = 36314928)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMemberAttribute(1172199)]
+        [XmlManagedMsg.ProtoMember(1172199)]
         public CvEntitiesMsg.OperatingSystemEntity osEntity
         {
             get
@@ -72,7 +72,7 @@ namespace AppMsg
         [XmlManagedMsg.TextAttribute(text="iDataAgent")]
         [XmlManagedMsg.LocaleMsgAttribute(messageId = 36307383)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMemberAttribute(104102)]
+        [XmlManagedMsg.ProtoMember(104102)]
         public CvEntitiesMsg.GenericEntity ida
         {
             get
@@ -103,7 +103,7 @@ namespace AppMsg
         
         [XmlManagedMsg.LocaleMsgAttribute(messageId = 36307384)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMemberAttribute(8248762)]
+        [XmlManagedMsg.ProtoMember(8248762)]
         public JobErrorDecisionRuleList ruleList
         {
             get
@@ -131,7 +131,7 @@ namespace AppMsg
         
         [XmlManagedMsg.LocaleMsgAttribute(messageId = 36307385)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(8442551)]
+        [XmlManagedMsg.ProtoMember(8442551)]
         public bool isEnabled
         {
             get
@@ -394,7 +394,7 @@ namespace AppMsg
                             case XmlManagedMsg.AttributeEnum.LocaleMsg:
                                 return new XmlManagedMsg.LocaleMsgAttribute(){messageId=36307385};
                             case XmlManagedMsg.AttributeEnum.ProtoMember:
-                                return new XmlManagedMsg.ProtoMemberAttribute(8442551);
+                                return new XmlManagedMsg.ProtoMember(8442551);
                         }
                         return null;
                     }
@@ -411,7 +411,7 @@ namespace AppMsg
                             case XmlManagedMsg.AttributeEnum.LocaleMsg:
                                 return new XmlManagedMsg.LocaleMsgAttribute(){messageId=36307383};
                             case XmlManagedMsg.AttributeEnum.ProtoMember:
-                                return new XmlManagedMsg.ProtoMemberAttribute(104102);
+                                return new XmlManagedMsg.ProtoMember(104102);
                         }
                         return null;
                     }
@@ -424,7 +424,7 @@ namespace AppMsg
                             case XmlManagedMsg.AttributeEnum.LocaleMsg:
                                 return new XmlManagedMsg.LocaleMsgAttribute(){messageId=36307384};
                             case XmlManagedMsg.AttributeEnum.ProtoMember:
-                                return new XmlManagedMsg.ProtoMemberAttribute(8248762);
+                                return new XmlManagedMsg.ProtoMember(8248762);
                         }
                         return null;
                     }
@@ -439,7 +439,7 @@ namespace AppMsg
                             case XmlManagedMsg.AttributeEnum.LocaleMsg:
                                 return new XmlManagedMsg.LocaleMsgAttribute(){messageId=36314928};
                             case XmlManagedMsg.AttributeEnum.ProtoMember:
-                                return new XmlManagedMsg.ProtoMemberAttribute(1172199);
+                                return new XmlManagedMsg.ProtoMember(1172199);
                         }
                         return null;
                     }
@@ -458,9 +458,9 @@ namespace AppMsg
             switch(attributeName)
             {
                 case XmlManagedMsg.AttributeEnum.ProtoContract:
-                    return new XmlManagedMsg.ProtoContractAttribute();
+                    return new XmlManagedMsg.ProtoContract();
                 case XmlManagedMsg.AttributeEnum.ProtoClass:
-                    return new XmlManagedMsg.ProtoClassAttribute(508012193);
+                    return new XmlManagedMsg.ProtoClass(508012193);
                 case XmlManagedMsg.AttributeEnum.Serializable:
                     return new System.SerializableAttribute();
                 case XmlManagedMsg.AttributeEnum.XmlRoot:
@@ -477,8 +477,8 @@ namespace AppMsg
     /// <summary>App_IdaLevelJobErrorDecisionRuleList</summary>
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("App_IdaLevelJobErrorDecisionRuleList", Namespace="", IsNullable=false)]
-    [XmlManagedMsg.ProtoContractAttribute()]
-    [XmlManagedMsg.ProtoClassAttribute(503681759)]
+    [XmlManagedMsg.ProtoContract()]
+    [XmlManagedMsg.ProtoClass(503681759)]
     public class IdaLevelJobErrorDecisionRuleList : ProcessingInfoBase
     {
         
@@ -494,7 +494,7 @@ namespace AppMsg
         [XmlManagedMsg.LocaleMsgAttribute(messageId = 36307386)]
         [System.Xml.Serialization.XmlElementAttribute("idaRuleList", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.ListAttribute("AppMsg.IdaLevelJobErrorDecisionRule")]
-        [XmlManagedMsg.ProtoMemberAttribute(12833408)]
+        [XmlManagedMsg.ProtoMember(12833408)]
         public System.Collections.Generic.List<IdaLevelJobErrorDecisionRule> idaRuleList
         {
             get
@@ -680,7 +680,7 @@ namespace AppMsg
                             case XmlManagedMsg.AttributeEnum.LocaleMsg:
                                 return new XmlManagedMsg.LocaleMsgAttribute(){messageId=36307386};
                             case XmlManagedMsg.AttributeEnum.ProtoMember:
-                                return new XmlManagedMsg.ProtoMemberAttribute(12833408);
+                                return new XmlManagedMsg.ProtoMember(12833408);
                         }
                         return null;
                     }
@@ -699,9 +699,9 @@ namespace AppMsg
             switch(attributeName)
             {
                 case XmlManagedMsg.AttributeEnum.ProtoContract:
-                    return new XmlManagedMsg.ProtoContractAttribute();
+                    return new XmlManagedMsg.ProtoContract();
                 case XmlManagedMsg.AttributeEnum.ProtoClass:
-                    return new XmlManagedMsg.ProtoClassAttribute(503681759);
+                    return new XmlManagedMsg.ProtoClass(503681759);
                 case XmlManagedMsg.AttributeEnum.Serializable:
                     return new System.SerializableAttribute();
                 case XmlManagedMsg.AttributeEnum.XmlRoot:

@@ -1353,7 +1353,7 @@ namespace AppMsg
 		
 		private InformixSubclientProp informixSubclientPropField;
 		
-		private CvEntitiesMsg.PlanRuleEntity planRuleField;
+		private DorreTo.PlanRuleEntity planRuleField;
 		
 		private SAPHANASubclientProp sapHANASubclientPropField;
 		

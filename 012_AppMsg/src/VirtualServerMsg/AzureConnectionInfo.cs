@@ -10,7 +10,6 @@ using XmlManagedMsg;
 using CommonMsg;
 using System.Collections.Generic;
 using systemAttr = System.Attribute;
-using SrcSinkEnum = XmlManagedMsg.SrcSinkEnum;
 
 /// <summary>
 /// Cloud sign-in details. Client, tenant and subscription ids serialize as XML attributes, and the

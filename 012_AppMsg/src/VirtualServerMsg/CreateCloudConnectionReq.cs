@@ -9,7 +9,6 @@ using System.Xml.Schema;
 using XmlManagedMsg;
 using System.Collections.Generic;
 using systemAttr = System.Attribute;
-using SrcSinkEnum = XmlManagedMsg.SrcSinkEnum;
 
 /// <summary>
 /// Request to create a cloud connection. Name and description serialize as XML attributes, while

@@ -12,8 +12,8 @@ namespace VirtualServerMsg
     /// until set.
     /// </summary>
     [SerializableAttribute()]
-    [ProtoContractAttribute()]
-    [ProtoClassAttribute(445840926L)]
+    [ProtoContract()]
+    [ProtoClass(445840926L)]
     [System.Xml.Serialization.XmlRootAttribute("VirtualServer_LiveBrowseFromTapeAFilesToDelete", Namespace="", IsNullable=false)]
     public class LiveBrowseFromTapeAFilesToDelete : ProcessingInfoBase
     {
@@ -38,7 +38,7 @@ namespace VirtualServerMsg
 		public bool RefTimeFieldSpecified = false;
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [ProtoMemberAttribute(10853264L)]
+        [ProtoMember(10853264L)]
         public int CopyId
         {
             get
@@ -65,7 +65,7 @@ namespace VirtualServerMsg
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [ProtoMemberAttribute(1107017L)]
+        [ProtoMember(1107017L)]
         public uint commCellId
         {
             get
@@ -93,7 +93,7 @@ namespace VirtualServerMsg
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute("AFileNums", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [ListAttribute("long")]
-        [ProtoMemberAttribute(6333610L)]
+        [ProtoMember(6333610L)]
         public System.Collections.Generic.List<System.Int64> AFileNums
         {
             get
@@ -118,7 +118,7 @@ namespace VirtualServerMsg
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [ProtoMemberAttribute(14521824L)]
+        [ProtoMember(14521824L)]
         public long RefTime
         {
             get
@@ -390,7 +390,7 @@ namespace VirtualServerMsg
 								case AttributeEnum.ListAttribute:
 									return new ListAttribute("long");
 								case AttributeEnum.ProtoMember:
-									return new ProtoMemberAttribute(6333610L);
+									return new ProtoMember(6333610L);
 								default:
 									return null;
 							}
@@ -407,7 +407,7 @@ namespace VirtualServerMsg
 								case AttributeEnum.XmlAttributeAttribute:
 									return new System.Xml.Serialization.XmlAttributeAttribute();
 								case AttributeEnum.ProtoMember:
-									return new ProtoMemberAttribute(10853264L);
+									return new ProtoMember(10853264L);
 								default:
 									return null;
 							}
@@ -417,7 +417,7 @@ namespace VirtualServerMsg
 								case AttributeEnum.XmlAttributeAttribute:
 									return new System.Xml.Serialization.XmlAttributeAttribute();
 								case AttributeEnum.ProtoMember:
-									return new ProtoMemberAttribute(14521824L);
+									return new ProtoMember(14521824L);
 								default:
 									return null;
 							}
@@ -434,7 +434,7 @@ namespace VirtualServerMsg
 								case AttributeEnum.XmlAttributeAttribute:
 									return new System.Xml.Serialization.XmlAttributeAttribute();
 								case AttributeEnum.ProtoMember:
-									return new ProtoMemberAttribute(1107017L);
+									return new ProtoMember(1107017L);
 								default:
 									return null;
 							}
@@ -453,10 +453,10 @@ namespace VirtualServerMsg
 			switch (attributeName)
             {
 				case AttributeEnum.ProtoContract:
-					return new ProtoContractAttribute();
+					return new ProtoContract();
 				case AttributeEnum.ProtoClass:
 					// Must equal the id in the class's ProtoClassAttribute and in getClassDef.
-					return new ProtoClassAttribute(445840926);
+					return new ProtoClass(445840926);
 				case AttributeEnum.Serializable:
 					return new System.SerializableAttribute();
 				case AttributeEnum.XmlRootAttribute:

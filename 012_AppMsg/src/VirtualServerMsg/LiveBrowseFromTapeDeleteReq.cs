@@ -11,8 +11,8 @@ namespace VirtualServerMsg
     /// and the archive files to delete, each optional with its own specified flag.
     /// </summary>
     [SerializableAttribute()]
-    [ProtoContractAttribute()]
-    [ProtoClassAttribute(443566161L)]
+    [ProtoContract()]
+    [ProtoClass(443566161L)]
     [System.Xml.Serialization.XmlRootAttribute("VirtualServer_LiveBrowseFromTapeDeleteReq", Namespace="", IsNullable=false)]
     public class LiveBrowseFromTapeDeleteReq : ProcessingInfoBase
     {
@@ -35,7 +35,7 @@ namespace VirtualServerMsg
 		public bool AFilesToDeleteFieldSpecified = false;
 
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [ProtoMemberAttribute(3705676L)]
+        [ProtoMember(3705676L)]
         public LiveBrowseFromTapeJMMiscItemData JMMiscItemData
         {
             get
@@ -59,7 +59,7 @@ namespace VirtualServerMsg
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [DefaultValueAttribute( defaultValue = LiveBrowseFromTapeDeleteByType.UNIQUEKEY)]
-        [ProtoMemberAttribute(11838940L)]
+        [ProtoMember(11838940L)]
         public LiveBrowseFromTapeDeleteByType DeleteByType
         {
             get
@@ -86,7 +86,7 @@ namespace VirtualServerMsg
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [ProtoMemberAttribute(11899100L)]
+        [ProtoMember(11899100L)]
         public LiveBrowseFromTapeAFilesToDelete AFilesToDelete
         {
             get
@@ -327,7 +327,7 @@ namespace VirtualServerMsg
 									// the attribute on the property.
 									return new DefaultValueAttribute() {defaultValue = LiveBrowseFromTapeDeleteByType.UNIQUEKEY};
 								case AttributeEnum.ProtoMember:
-									return new ProtoMemberAttribute(11838940L);
+									return new ProtoMember(11838940L);
 								default:
 									return null;
 							}
@@ -337,7 +337,7 @@ namespace VirtualServerMsg
 								case AttributeEnum.XmlElementAttribute:
 									return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
 								case AttributeEnum.ProtoMember:
-									return new ProtoMemberAttribute(11899100L);
+									return new ProtoMember(11899100L);
 								default:
 									return null;
 							}
@@ -354,7 +354,7 @@ namespace VirtualServerMsg
 								case AttributeEnum.XmlElementAttribute:
 									return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
 								case AttributeEnum.ProtoMember:
-									return new ProtoMemberAttribute(3705676L);
+									return new ProtoMember(3705676L);
 								default:
 									return null;
 							}
@@ -373,10 +373,10 @@ namespace VirtualServerMsg
 			switch (attributeName)
             {
 				case AttributeEnum.ProtoContract:
-					return new ProtoContractAttribute();
+					return new ProtoContract();
 				case AttributeEnum.ProtoClass:
 					// Must equal the id in the class's ProtoClassAttribute and in getClassDef.
-					return new ProtoClassAttribute(443566161);
+					return new ProtoClass(443566161);
 				case AttributeEnum.Serializable:
 					return new System.SerializableAttribute();
 				case AttributeEnum.XmlRootAttribute:

@@ -25,7 +25,7 @@ namespace VirtualServerMsg {
         
         private bool configuredField;
         
-        private GenericResp errorRespField;
+        private AppMsg.GenericResp errorRespField;
         
         [XmlAttributeAttribute()]
         [ProtoMember(10418750)]
@@ -50,7 +50,7 @@ namespace VirtualServerMsg {
         
         [XmlElementAttribute(Form=XmlSchemaForm.Unqualified)]
         [ProtoMember(10706424)]
-        public GenericResp errorResp {
+        public AppMsg.GenericResp errorResp {
             get {
                 return this.errorRespField;
             }
@@ -89,7 +89,7 @@ namespace VirtualServerMsg {
                         if ((this.errorResp == null)) {
                             // A null errorResp gives a new empty GenericResp and false, so callers
                             // never get null. The new object is not stored on this instance.
-                            fieldValue = new VirtualServerMsg.GenericResp();
+                            fieldValue = new AppMsg.GenericResp();
                             return false;
                         }
                         fieldValue = this.errorResp;
@@ -117,7 +117,7 @@ namespace VirtualServerMsg {
                 case 4:
                     if ((fieldId == 10706424)) {
                         // Dealing with field errorResp
-                        this.errorResp = ((VirtualServerMsg.GenericResp)(fieldValue));
+                        this.errorResp = ((AppMsg.GenericResp)(fieldValue));
                         return;
                     }
                     break;

@@ -19,11 +19,11 @@ namespace VirtualServerMsg {
         /// </summary>
         public bool errorRespFieldSpecified = false;
         
-        private GenericResp errorRespField;
+        private AppMsg.GenericResp errorRespField;
         
         [XmlElementAttribute(Form=XmlSchemaForm.Unqualified)]
         [ProtoMember(10706424)]
-        public GenericResp errorResp {
+        public AppMsg.GenericResp errorResp {
             get {
                 return this.errorRespField;
             }
@@ -56,7 +56,7 @@ namespace VirtualServerMsg {
                         if ((this.errorResp == null)) {
                             // A null errorResp gives a new GenericResp and false, so callers never
                             // handle null. The new object is not kept on this instance.
-                            fieldValue = new VirtualServerMsg.GenericResp();
+                            fieldValue = new AppMsg.GenericResp();
                             return false;
                         }
                         fieldValue = this.errorResp;
@@ -76,7 +76,7 @@ namespace VirtualServerMsg {
                 case 4:
                     if ((fieldId == 10706424)) {
                         // Dealing with field errorResp
-                        this.errorResp = ((VirtualServerMsg.GenericResp)(fieldValue));
+                        this.errorResp = ((AppMsg.GenericResp)(fieldValue));
                         return;
                     }
                     break;

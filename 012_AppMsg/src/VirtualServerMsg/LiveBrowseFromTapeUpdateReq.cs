@@ -12,15 +12,15 @@ namespace VirtualServerMsg
     /// the attribute, getClassDef and getClassAttribute.
     /// </summary>
     [SerializableAttribute()]
-    [ProtoContractAttribute()]
-    [ProtoClassAttribute(446912627L)]
+    [ProtoContract()]
+    [ProtoClass(446912627L)]
     [System.Xml.Serialization.XmlRootAttribute("VirtualServer_LiveBrowseFromTapeUpdateReq", Namespace="", IsNullable=false)]
     public class LiveBrowseFromTapeUpdateReq : ProcessingInfoBase
     {
 		
         private LiveBrowseFromTapeJMMiscItemData JMMiscItemDataField;
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [ProtoMemberAttribute(3705676L)]
+        [ProtoMember(3705676L)]
         public LiveBrowseFromTapeJMMiscItemData JMMiscItemData
         {
             get
@@ -213,7 +213,7 @@ namespace VirtualServerMsg
 									// not listed give null.
 									return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
 								case AttributeEnum.ProtoMember:
-									return new ProtoMemberAttribute(3705676L);
+									return new ProtoMember(3705676L);
 								default:
 									return null;
 							}
@@ -232,9 +232,9 @@ namespace VirtualServerMsg
 			switch (attributeName)
             {
 				case AttributeEnum.ProtoContract:
-					return new ProtoContractAttribute();
+					return new ProtoContract();
 				case AttributeEnum.ProtoClass:
-					return new ProtoClassAttribute(446912627);
+					return new ProtoClass(446912627);
 				case AttributeEnum.Serializable:
 					return new System.SerializableAttribute();
 				case AttributeEnum.XmlRootAttribute:

@@ -10,7 +10,6 @@ using XmlManagedMsg;
 using CommonMsg;
 using System.Collections.Generic;
 using systemAttr = System.Attribute;
-using SrcSinkEnum = XmlManagedMsg.SrcSinkEnum;
 
 /// <summary>
 /// Account message with an integer account id, a project id and a credential element.

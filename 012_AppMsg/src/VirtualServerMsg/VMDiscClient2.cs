@@ -6,8 +6,8 @@ namespace VirtualServerMsg
     /// the same here, in getClassDef and in getClassAttribute.
     /// </summary>
     [System.SerializableAttribute()]
-    [XmlManagedMsg.ProtoContractAttribute()]
-    [XmlManagedMsg.ProtoClassAttribute(447226683)]
+    [XmlManagedMsg.ProtoContract()]
+    [XmlManagedMsg.ProtoClass(447226683)]
     [System.Xml.Serialization.XmlRootAttribute("VirtualServer_VMDiscClient2", Namespace="", IsNullable=false)]
     public class VMDiscClient2 : ProcessingInfoBase
     {
@@ -41,7 +41,7 @@ namespace VirtualServerMsg
         public bool vmGuidFieldSpecified = false;
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(2438726)]
+        [XmlManagedMsg.ProtoMember(2438726)]
         public int clientId
         {
             get
@@ -74,7 +74,7 @@ namespace VirtualServerMsg
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(11732214)]
+        [XmlManagedMsg.ProtoMember(11732214)]
         public string clientName
         {
             get
@@ -102,7 +102,7 @@ namespace VirtualServerMsg
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(3991577)]
+        [XmlManagedMsg.ProtoMember(3991577)]
         public VirtualServerMsg.VMBkpStatus bkpStatus
         {
             get
@@ -129,7 +129,7 @@ namespace VirtualServerMsg
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(786034)]
+        [XmlManagedMsg.ProtoMember(786034)]
         public int cvdPort
         {
             get
@@ -156,7 +156,7 @@ namespace VirtualServerMsg
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(8250848)]
+        [XmlManagedMsg.ProtoMember(8250848)]
         public string vmGuid
         {
             get
@@ -430,7 +430,7 @@ namespace VirtualServerMsg
                         case XmlManagedMsg.AttributeEnum.XmlAttribute:
                             return new System.Xml.Serialization.XmlAttributeAttribute();
                         case XmlManagedMsg.AttributeEnum.ProtoMember:
-                            return new XmlManagedMsg.ProtoMemberAttribute((uint)11732214);
+                            return new XmlManagedMsg.ProtoMember((uint)11732214);
                     }
 
                     // For a known field, any attribute kind it does not declare returns null
@@ -445,7 +445,7 @@ namespace VirtualServerMsg
                         case XmlManagedMsg.AttributeEnum.XmlAttribute:
                             return new System.Xml.Serialization.XmlAttributeAttribute();
                         case XmlManagedMsg.AttributeEnum.ProtoMember:
-                            return new XmlManagedMsg.ProtoMemberAttribute((uint)786034);
+                            return new XmlManagedMsg.ProtoMember((uint)786034);
                     }
 
                     return null;
@@ -460,7 +460,7 @@ namespace VirtualServerMsg
                         case XmlManagedMsg.AttributeEnum.XmlAttribute:
                             return new System.Xml.Serialization.XmlAttributeAttribute();
                         case XmlManagedMsg.AttributeEnum.ProtoMember:
-                            return new XmlManagedMsg.ProtoMemberAttribute((uint)2438726);
+                            return new XmlManagedMsg.ProtoMember((uint)2438726);
                     }
 
                     return null;
@@ -475,7 +475,7 @@ namespace VirtualServerMsg
                         case XmlManagedMsg.AttributeEnum.XmlAttribute:
                             return new System.Xml.Serialization.XmlAttributeAttribute();
                         case XmlManagedMsg.AttributeEnum.ProtoMember:
-                            return new XmlManagedMsg.ProtoMemberAttribute((uint)3991577);
+                            return new XmlManagedMsg.ProtoMember((uint)3991577);
                     }
 
                     return null;
@@ -490,7 +490,7 @@ namespace VirtualServerMsg
                         case XmlManagedMsg.AttributeEnum.XmlAttribute:
                             return new System.Xml.Serialization.XmlAttributeAttribute();
                         case XmlManagedMsg.AttributeEnum.ProtoMember:
-                            return new XmlManagedMsg.ProtoMemberAttribute((uint)8250848);
+                            return new XmlManagedMsg.ProtoMember((uint)8250848);
                     }
 
                     return null;
@@ -509,10 +509,10 @@ namespace VirtualServerMsg
         switch (attributeName)
         {
             case XmlManagedMsg.AttributeEnum.GenProtoContract:
-                return new XmlManagedMsg.ProtoContractAttribute();
+                return new XmlManagedMsg.ProtoContract();
 
             case XmlManagedMsg.AttributeEnum.ProtoClass:
-                return new XmlManagedMsg.ProtoClassAttribute((uint)447226683);
+                return new XmlManagedMsg.ProtoClass((uint)447226683);
 
             case XmlManagedMsg.AttributeEnum.GenSerializable:
                 return new System.SerializableAttribute();

@@ -5,8 +5,8 @@ namespace VirtualServerMsg
     /// same here, in getClassDef and in getClassAttribute.
     /// </summary>
     [System.SerializableAttribute()]
-    [XmlManagedMsg.ProtoContractAttribute()]
-    [XmlManagedMsg.ProtoClassAttribute(448653757)]
+    [XmlManagedMsg.ProtoContract()]
+    [XmlManagedMsg.ProtoClass(448653757)]
     [System.Xml.Serialization.XmlRootAttribute("VirtualServer_VMDiscClientList2", Namespace="", IsNullable=false)]
     public class VMDiscClientList2 : ProcessingInfoBase
     {
@@ -23,7 +23,7 @@ namespace VirtualServerMsg
         public bool vmListFieldSpecified = false;
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(634264)]
+        [XmlManagedMsg.ProtoMember(634264)]
         public uint jobid
         {
             get
@@ -55,7 +55,7 @@ namespace VirtualServerMsg
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute("vmList", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.ListAttribute("VirtualServerMsg.VMDiscClient2")]
-        [XmlManagedMsg.ProtoMemberAttribute(8388597)]
+        [XmlManagedMsg.ProtoMember(8388597)]
         public System.Collections.Generic.List<VirtualServerMsg.VMDiscClient2> vmList
         {
             get
@@ -261,7 +261,7 @@ namespace VirtualServerMsg
                         case XmlManagedMsg.AttributeEnum.XmlAttribute:
                             return new System.Xml.Serialization.XmlAttributeAttribute();
                         case XmlManagedMsg.AttributeEnum.ProtoMember:
-                            return new XmlManagedMsg.ProtoMemberAttribute((uint)634264);
+                            return new XmlManagedMsg.ProtoMember((uint)634264);
                     }
 
                     return null;
@@ -280,7 +280,7 @@ namespace VirtualServerMsg
                         case XmlManagedMsg.AttributeEnum.GenGenericizedListType:
                             return new XmlManagedMsg.ListAttribute("VirtualServerMsg.VMDiscClient2");
                         case XmlManagedMsg.AttributeEnum.ProtoMember:
-                            return new XmlManagedMsg.ProtoMemberAttribute((uint)8388597);
+                            return new XmlManagedMsg.ProtoMember((uint)8388597);
                     }
 
                     // For a known field, any attribute kind it does not declare returns null
@@ -300,10 +300,10 @@ namespace VirtualServerMsg
         switch (attributeName)
         {
             case XmlManagedMsg.AttributeEnum.GenProtoContract:
-                return new XmlManagedMsg.ProtoContractAttribute();
+                return new XmlManagedMsg.ProtoContract();
 
             case XmlManagedMsg.AttributeEnum.ProtoClass:
-                return new XmlManagedMsg.ProtoClassAttribute((uint)448653757);
+                return new XmlManagedMsg.ProtoClass((uint)448653757);
 
             case XmlManagedMsg.AttributeEnum.GenSerializable:
                 return new System.SerializableAttribute();

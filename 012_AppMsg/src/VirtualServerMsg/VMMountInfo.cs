@@ -3,9 +3,6 @@ using System.Xml;
 using System.Xml.Serialization;
 using System.Collections.Generic;
 using XmlManagedMsg;
-using Code = XmlManagedMsg.cdef;
-using Tag = XmlManagedMsg.cdef;
-using Field = XmlManagedMsg.cdef;
 
 //
 // (Auto-generated)

@@ -9,7 +9,6 @@ using System.Xml.Schema;
 using XmlManagedMsg;
 using System.Collections.Generic;
 using systemAttr = System.Attribute;
-using SrcSinkEnum = XmlManagedMsg.SrcSinkEnum;
 
 /// <summary>
 /// Message holding one vendor's connection details; only the Azure slot is defined. The id

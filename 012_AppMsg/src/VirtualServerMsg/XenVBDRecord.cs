@@ -10,8 +10,8 @@ namespace VirtualServerMsg
     /// is assigned, even to null or a default, it stays reported as set.
     /// </summary>
     [System.SerializableAttribute()]
-    [XmlManagedMsg.ProtoContractAttribute()]
-    [XmlManagedMsg.ProtoClassAttribute(448261032L)]
+    [XmlManagedMsg.ProtoContract()]
+    [XmlManagedMsg.ProtoClass(448261032L)]
     [System.Xml.Serialization.XmlRootAttribute("VirtualServer_XenVBDRecord", Namespace="", IsNullable=false)]
     public class XenVBDRecord : ProcessingInfoBase
     {
@@ -55,7 +55,7 @@ namespace VirtualServerMsg
         private string deviceField;
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(9621234L)]
+        [XmlManagedMsg.ProtoMember(9621234L)]
         public string vmuuid {
             // Getter returns the stored value whether or not it was ever assigned.
             get {
@@ -82,7 +82,7 @@ namespace VirtualServerMsg
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(14226170L)]
+        [XmlManagedMsg.ProtoMember(14226170L)]
         public bool unpluggable {
             get {
                 return this.unpluggableField;
@@ -104,7 +104,7 @@ namespace VirtualServerMsg
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMemberAttribute(7532369L)]
+        [XmlManagedMsg.ProtoMember(7532369L)]
         public XenMap other_config {
             get {
                 return this.other_configField;
@@ -126,7 +126,7 @@ namespace VirtualServerMsg
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(14269978L)]
+        [XmlManagedMsg.ProtoMember(14269978L)]
         public long status_code {
             get {
                 return this.status_codeField;
@@ -147,7 +147,7 @@ namespace VirtualServerMsg
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(11984125L)]
+        [XmlManagedMsg.ProtoMember(11984125L)]
         public bool currently_attached {
             get {
                 return this.currently_attachedField;
@@ -167,7 +167,7 @@ namespace VirtualServerMsg
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(3575610L)]
+        [XmlManagedMsg.ProtoMember(3575610L)]
         public string type {
             get {
                 return this.typeField;
@@ -187,7 +187,7 @@ namespace VirtualServerMsg
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMemberAttribute(3554298L)]
+        [XmlManagedMsg.ProtoMember(3554298L)]
         public XenMap runtime_properties {
             get {
                 return this.runtime_propertiesField;
@@ -207,7 +207,7 @@ namespace VirtualServerMsg
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(3601339L)]
+        [XmlManagedMsg.ProtoMember(3601339L)]
         public string uuid {
             get {
                 return this.uuidField;
@@ -227,7 +227,7 @@ namespace VirtualServerMsg
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(67404L)]
+        [XmlManagedMsg.ProtoMember(67404L)]
         public bool bootable {
             get {
                 return this.bootableField;
@@ -247,7 +247,7 @@ namespace VirtualServerMsg
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(12201076L)]
+        [XmlManagedMsg.ProtoMember(12201076L)]
         public string qos_algorithm_type {
             get {
                 return this.qos_algorithm_typeField;
@@ -267,7 +267,7 @@ namespace VirtualServerMsg
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(12748109L)]
+        [XmlManagedMsg.ProtoMember(12748109L)]
         public bool empty {
             get {
                 return this.emptyField;
@@ -287,7 +287,7 @@ namespace VirtualServerMsg
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(9556286L)]
+        [XmlManagedMsg.ProtoMember(9556286L)]
         public string status_detail {
             get {
                 return this.status_detailField;
@@ -307,7 +307,7 @@ namespace VirtualServerMsg
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(3357091L)]
+        [XmlManagedMsg.ProtoMember(3357091L)]
         public string mode {
             get {
                 return this.modeField;
@@ -327,7 +327,7 @@ namespace VirtualServerMsg
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(12748214L)]
+        [XmlManagedMsg.ProtoMember(12748214L)]
         public string vdiuuid {
             get {
                 return this.vdiuuidField;
@@ -347,7 +347,7 @@ namespace VirtualServerMsg
         }
         
         [System.Xml.Serialization.XmlElementAttribute("qos_supported_algorithms", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMemberAttribute(13350399L)]
+        [XmlManagedMsg.ProtoMember(13350399L)]
         [XmlManagedMsg.ListAttribute("String")]
         public System.Collections.Generic.List<string> qos_supported_algorithms {
             get {
@@ -370,7 +370,7 @@ namespace VirtualServerMsg
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(8032367L)]
+        [XmlManagedMsg.ProtoMember(8032367L)]
         public bool storage_lock {
             get {
                 return this.storage_lockField;
@@ -390,7 +390,7 @@ namespace VirtualServerMsg
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(1492449L)]
+        [XmlManagedMsg.ProtoMember(1492449L)]
         public string userdevice {
             get {
                 return this.userdeviceField;
@@ -410,7 +410,7 @@ namespace VirtualServerMsg
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMemberAttribute(12333120L)]
+        [XmlManagedMsg.ProtoMember(12333120L)]
         public XenMap qos_algorithm_params {
             get {
                 return this.qos_algorithm_paramsField;
@@ -430,7 +430,7 @@ namespace VirtualServerMsg
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(7020118L)]
+        [XmlManagedMsg.ProtoMember(7020118L)]
         public string device {
             get {
                 return this.deviceField;
@@ -1054,7 +1054,7 @@ namespace VirtualServerMsg
                             case XmlManagedMsg.AttributeEnum.XML_ATTRIBUTE:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.PROTO_MEMBER:
-                                return new ProtoMemberAttribute(14226170L);
+                                return new ProtoMember(14226170L);
                             default:
                                 return null;
                         }
@@ -1066,7 +1066,7 @@ namespace VirtualServerMsg
                             case XmlManagedMsg.AttributeEnum.XML_ATTRIBUTE:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.PROTO_MEMBER:
-                                return new ProtoMemberAttribute(3575610L);
+                                return new ProtoMember(3575610L);
                             default:
                                 return null;
                         }
@@ -1078,7 +1078,7 @@ namespace VirtualServerMsg
                             case XmlManagedMsg.AttributeEnum.XML_ELEMENT:
                                 return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             case XmlManagedMsg.AttributeEnum.PROTO_MEMBER:
-                                return new ProtoMemberAttribute(12333120L);
+                                return new ProtoMember(12333120L);
                             default:
                                 return null;
                         }
@@ -1092,7 +1092,7 @@ namespace VirtualServerMsg
                             case XmlManagedMsg.AttributeEnum.XML_ATTRIBUTE:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.PROTO_MEMBER:
-                                return new ProtoMemberAttribute(3357091L);
+                                return new ProtoMember(3357091L);
                             default:
                                 return null;
                         }
@@ -1106,7 +1106,7 @@ namespace VirtualServerMsg
                             case XmlManagedMsg.AttributeEnum.XML_ATTRIBUTE:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.PROTO_MEMBER:
-                                return new ProtoMemberAttribute(9621234L);
+                                return new ProtoMember(9621234L);
                             default:
                                 return null;
                         }
@@ -1118,7 +1118,7 @@ namespace VirtualServerMsg
                             case XmlManagedMsg.AttributeEnum.XML_ATTRIBUTE:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.PROTO_MEMBER:
-                                return new ProtoMemberAttribute(67404L);
+                                return new ProtoMember(67404L);
                             default:
                                 return null;
                         }
@@ -1130,7 +1130,7 @@ namespace VirtualServerMsg
                             case XmlManagedMsg.AttributeEnum.XML_ATTRIBUTE:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.PROTO_MEMBER:
-                                return new ProtoMemberAttribute(12748214L);
+                                return new ProtoMember(12748214L);
                             default:
                                 return null;
                         }
@@ -1144,7 +1144,7 @@ namespace VirtualServerMsg
                             case XmlManagedMsg.AttributeEnum.XML_ATTRIBUTE:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.PROTO_MEMBER:
-                                return new ProtoMemberAttribute(11984125L);
+                                return new ProtoMember(11984125L);
                             default:
                                 return null;
                         }
@@ -1158,7 +1158,7 @@ namespace VirtualServerMsg
                             case XmlManagedMsg.AttributeEnum.XML_ATTRIBUTE:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.PROTO_MEMBER:
-                                return new ProtoMemberAttribute(12201076L);
+                                return new ProtoMember(12201076L);
                             default:
                                 return null;
                         }
@@ -1170,7 +1170,7 @@ namespace VirtualServerMsg
                             case XmlManagedMsg.AttributeEnum.XML_ATTRIBUTE:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.PROTO_MEMBER:
-                                return new ProtoMemberAttribute(9556286L);
+                                return new ProtoMember(9556286L);
                             default:
                                 return null;
                         }
@@ -1184,7 +1184,7 @@ namespace VirtualServerMsg
                             case XmlManagedMsg.AttributeEnum.XML_ATTRIBUTE:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.PROTO_MEMBER:
-                                return new ProtoMemberAttribute(8032367L);
+                                return new ProtoMember(8032367L);
                             default:
                                 return null;
                         }
@@ -1198,7 +1198,7 @@ namespace VirtualServerMsg
                             case XmlManagedMsg.AttributeEnum.XML_ATTRIBUTE:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.PROTO_MEMBER:
-                                return new ProtoMemberAttribute(14269978L);
+                                return new ProtoMember(14269978L);
                             default:
                                 return null;
                         }
@@ -1210,7 +1210,7 @@ namespace VirtualServerMsg
                             case XmlManagedMsg.AttributeEnum.XML_ELEMENT:
                                 return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             case XmlManagedMsg.AttributeEnum.PROTO_MEMBER:
-                                return new ProtoMemberAttribute(3554298L);
+                                return new ProtoMember(3554298L);
                             default:
                                 return null;
                         }
@@ -1222,7 +1222,7 @@ namespace VirtualServerMsg
                             case XmlManagedMsg.AttributeEnum.XML_ATTRIBUTE:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.PROTO_MEMBER:
-                                return new ProtoMemberAttribute(7020118L);
+                                return new ProtoMember(7020118L);
                             default:
                                 return null;
                         }
@@ -1236,7 +1236,7 @@ namespace VirtualServerMsg
                             case XmlManagedMsg.AttributeEnum.XML_ELEMENT:
                                 return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             case XmlManagedMsg.AttributeEnum.PROTO_MEMBER:
-                                return new ProtoMemberAttribute(7532369L);
+                                return new ProtoMember(7532369L);
                             default:
                                 return null;
                         }
@@ -1248,7 +1248,7 @@ namespace VirtualServerMsg
                             case XmlManagedMsg.AttributeEnum.XML_ATTRIBUTE:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.PROTO_MEMBER:
-                                return new ProtoMemberAttribute(3601339L);
+                                return new ProtoMember(3601339L);
                             default:
                                 return null;
                         }
@@ -1260,7 +1260,7 @@ namespace VirtualServerMsg
                             case XmlManagedMsg.AttributeEnum.XML_ATTRIBUTE:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.PROTO_MEMBER:
-                                return new ProtoMemberAttribute(12748109L);
+                                return new ProtoMember(12748109L);
                             default:
                                 return null;
                         }
@@ -1279,7 +1279,7 @@ namespace VirtualServerMsg
                             case XmlManagedMsg.AttributeEnum.LIST:
                                 return new ListAttribute("String");
                             case XmlManagedMsg.AttributeEnum.PROTO_MEMBER:
-                                return new ProtoMemberAttribute(13350399L);
+                                return new ProtoMember(13350399L);
                             default:
                                 return null;
                         }
@@ -1291,7 +1291,7 @@ namespace VirtualServerMsg
                             case XmlManagedMsg.AttributeEnum.XML_ATTRIBUTE:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.PROTO_MEMBER:
-                                return new ProtoMemberAttribute(1492449L);
+                                return new ProtoMember(1492449L);
                             default:
                                 return null;
                         }
@@ -1310,11 +1310,11 @@ namespace VirtualServerMsg
             switch (attributeName)
             {
                 case XmlManagedMsg.AttributeEnum.PROTO_CONTRACT:
-                    return new ProtoContractAttribute();
+                    return new ProtoContract();
                 case XmlManagedMsg.AttributeEnum.PROTO_CLASS:
                     // Must equal the id in the ProtoClass attribute on the class and in
                     // getClassDef; a mismatch would make the same class report two ids.
-                    return new ProtoClassAttribute(448261032L);
+                    return new ProtoClass(448261032L);
                 case XmlManagedMsg.AttributeEnum.SERIALIZABLE:
                     return new System.SerializableAttribute();
                 case XmlManagedMsg.AttributeEnum.XML_SPECIAL:

@@ -1,0 +1,9 @@
+using System;
+using System.Xml.Serialization;
+using XmlManagedMsg;
+
+namespace AppMsg {
+[Serializable]
+public enum BrivilorEnvironmentType {
+}
+}
