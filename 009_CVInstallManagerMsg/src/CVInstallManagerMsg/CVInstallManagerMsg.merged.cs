@@ -3,37 +3,8 @@ using System.Xml.Serialization;
 using System.Xml;
 using System.Collections.Generic;
 using AppMsg;
-using CVJobManagerMsg;
 using CommonMsg;
-using CVJobStorageMsg;
-using DeviceStorageMsg;
-using DTO;
-using CVDataCopyCommandMsg;
-using CVStorageMultiplexingMsg;
-using Database;
-using EvMsg;
-using CVMsgClientRegistryMsg;
-using CVMessageAgentMsg;
-using CVArchiveMsg;
 using CvEntitiesMsg;
-using CommonUtilityMsg;
-using CVArgumentsMsg;
-using ArchCVLibMsg;
-using StoragePolicyMsg;
-using CVMediaManagementMsg;
-using CVGenericAgentMsg;
-using MediaManagementAgentMsg;
-using CVAlertManagerMsg;
-using xmlReport;
-using CVStorageManagerMsg;
-using CVStorageEngineMsg;
-using CVDRMessageMsg;
-using CVLogCopyMsg;
-using ActivateUIMsg;
-using Module;
-using CvDiaglibMsg;
-using ApplicationPNCoordinatorMsg;
-using ApplicationPropertiesMsg;
 
 namespace CVInstallManagerMsg {
     /// <summary>

@@ -4,6 +4,7 @@ namespace CVInstallManagerMsg {
     using System.Xml.Schema;
     using System.ComponentModel;
     using System.Collections.Generic;
+    using FenraRix;
 
     
     /// <summary>

@@ -1,6 +1,7 @@
 namespace CVInstallManagerMsg 
 {
 	using System.Xml.Serialization;
+	using FenraRix;
 	
 	
 	/// <summary>

@@ -96,7 +96,7 @@ namespace CVInstallManagerMsg
         /// is to be considered valid. if not, then we initialize the fieldValue
         /// to a dummy value.
         /// </summary>
-        public override bool getFieldValue(int fieldId, out object fieldValue)
+        public override bool getFieldValue(int fieldId, ref object fieldValue)
         {
             // Last-digit buckets: 11364371 ends in 1, 3507196 in 6, 11026758 in 8 and 7769519 in
             // 9. An id moved to another bucket would no longer be found.
@@ -224,7 +224,7 @@ namespace CVInstallManagerMsg
                 }
             }
             // Only ids not matched above reach the base, which must assign fieldValue for them.
-            return base.getFieldValue(fieldId, out fieldValue);
+            return base.getFieldValue(fieldId, ref fieldValue);
         }
 
         /// <summary>

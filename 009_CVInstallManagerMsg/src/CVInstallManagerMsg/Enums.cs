@@ -196,4 +196,76 @@ namespace CVInstallManagerMsg
         /// </summary>
         SIM_FLAG_B_CUSTOMER_DB_MODE = 8
     }
+    /// <summary>
+    /// Operation asked of the server for one client (ClientsComposition.clientOperationtype).
+    /// </summary>
+    [System.Xml.Serialization.XmlType]
+    public enum SIMOperationType
+    {
+    }
+
+    /// <summary>
+    /// Data type of a registry value in RegistryKeyData.
+    /// </summary>
+    [System.Xml.Serialization.XmlType]
+    public enum RegDataType
+    {
+    }
+
+    /// <summary>
+    /// How packages reach the client (ClientsComposition.packageDeliveryOption).
+    /// </summary>
+    [System.Xml.Serialization.XmlType]
+    public enum PackageDelivery
+    {
+        CopyPackage
+    }
+
+    /// <summary>
+    /// Which global filters apply to the client (CommonInfoForComponents.globalFilters).
+    /// </summary>
+    [System.Xml.Serialization.XmlType]
+    public enum GlobalFilter
+    {
+        UseCellLevelPolicy
+    }
+
+    /// <summary>
+    /// How the CommServe database is set up (CSDBInfo.installMode).
+    /// </summary>
+    [System.Xml.Serialization.XmlType]
+    public enum InstallMode
+    {
+        MODE_NTW_INST_XML_BASED,
+        MODE_GALAXY_REUPGRADE,
+        MODE_USE_EXISTING_CSDB_FILES,
+        MODE_USE_CSDB_DUMP
+    }
+
+    /// <summary>
+    /// Console launched at the end of the configuration (InstallerFlags.launchConsole).
+    /// </summary>
+    [System.Xml.Serialization.XmlType]
+    public enum ConsoleType
+    {
+        ACCESSCONSOLE
+    }
+
+    /// <summary>
+    /// Licence type of the CommServe (CSClientInfo.LicenseType).
+    /// </summary>
+    [System.Xml.Serialization.XmlType]
+    public enum CSLicenseType
+    {
+    }
+
+    /// <summary>
+    /// Level of a SIMError. Any other value, such as an unset 0, is neither a warning nor an error.
+    /// </summary>
+    [System.Xml.Serialization.XmlType]
+    public enum ErrorLevel
+    {
+        Warning = 1,
+        Error = 2
+    }
 }

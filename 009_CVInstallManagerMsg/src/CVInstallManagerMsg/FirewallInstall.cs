@@ -9,7 +9,7 @@ namespace CVInstallManagerMsg
 	[XmlRoot(ElementName = "CVInstallManager_FirewallInstall", Namespace = "", IsNullable = false)]
 	[XmlManagedMsg.ProtoContract]
 	[XmlManagedMsg.ProtoClass(139286619L)]
-	public class FirewallInstall : XmlManagedMsg.ProcessingInfoBase
+	public class FirewallInstall : ProcessingInfoBase
 	{
 
         #region FieldDefinitions

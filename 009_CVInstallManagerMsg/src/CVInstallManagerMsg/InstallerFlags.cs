@@ -1,5 +1,6 @@
 namespace CVInstallManagerMsg
 {
+    using FenraRix;
     
 
     /// <remarks/>
@@ -7,7 +8,7 @@ namespace CVInstallManagerMsg
     [XmlManagedMsg.ProtoClass(135661567)]
     [XmlManagedMsg.ProtoContract]
     [System.SerializableAttribute()]
-    public class InstallerFlags : CVInstallManagerMsg.ProcessingInfoBase
+    public class InstallerFlags : ProcessingInfoBase
     {
 
         /// <summary>
@@ -1971,7 +1972,7 @@ namespace CVInstallManagerMsg
                         return;
                     }
                     if (fieldId == 1604589) {
-                        this.sqlInstall = ((CVInstallManagerMsg.MSSQLInstall)(fieldValue));
+                        this.sqlInstall = ((MSSQLInstall)(fieldValue));
                         return;
                     }
                     break;

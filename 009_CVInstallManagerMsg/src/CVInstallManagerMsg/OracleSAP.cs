@@ -12,7 +12,7 @@ namespace CVInstallManagerMsg
 	[XmlManagedMsg.ProtoContract]
 	[XmlManagedMsg.ProtoClass(145852772)]
 	[System.Xml.Serialization.XmlRootAttribute("CVInstallManager_OracleSAP", Namespace="", IsNullable=false)]
-	public class OracleSAP : XmlManagedMsg.ProcessingInfoBase
+	public class OracleSAP : ProcessingInfoBase
 	{
 		///<summary>
 		///to get the summary of the SAPEXE Directory

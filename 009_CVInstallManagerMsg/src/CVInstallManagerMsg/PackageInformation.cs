@@ -12,7 +12,7 @@ namespace CVInstallManagerMsg {
     [System.Xml.Serialization.XmlRootAttribute("CVInstallManager_PackageInformation", Namespace="", IsNullable=false)]
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(145317158)]
-    public class PackageInformation : CVInstallManagerMsg.ProcessingInfoBase {
+    public class PackageInformation : ProcessingInfoBase {
         
         /// <summary>
         /// Each value field has a matching ...Specified flag. Only the property setters and

@@ -139,7 +139,7 @@ namespace CVInstallManagerMsg
         /// is to be considered valid. if not, then we initialize the fieldValue
         /// to a dummy value.
         /// </summary>
-        public override bool getFieldValue(int fieldId, out object fieldValue)
+        public override bool getFieldValue(int fieldId, ref object fieldValue)
         {
             // The dispatch has two levels. The outer switch on the last decimal digit narrows the
             // search, and the inner switch matches the exact id. An id must sit under the case
@@ -266,7 +266,7 @@ namespace CVInstallManagerMsg
                 }
             }
             // Only ids not matched above reach the base, which must assign fieldValue for them.
-            return base.getFieldValue(fieldId, out fieldValue);
+            return base.getFieldValue(fieldId, ref fieldValue);
         }
 
         /// <summary>

@@ -12,7 +12,7 @@ namespace CVInstallManagerMsg
 	[XmlManagedMsg.ProtoContract]
 	[XmlManagedMsg.ProtoClass(138146665)]
 	[System.Xml.Serialization.XmlRootAttribute("CVInstallManager_TestAutomation", Namespace="", IsNullable=false)]
-	public class TestAutomation : XmlManagedMsg.ProcessingInfoBase
+	public class TestAutomation : ProcessingInfoBase
 	{
 		///<summary>
 		///To get the summary of the TA Setting File Path

@@ -54,7 +54,7 @@ namespace CVInstallManagerMsg
         /// is to be considered valid. if not, then we initialize the fieldValue
         /// to a dummy value.
         /// </summary>
-        public override bool getFieldValue(int fieldId, out object fieldValue)
+        public override bool getFieldValue(int fieldId, ref object fieldValue)
         {
             // 12807121 % 10 = 1, so the list field sits under case 1 in every dispatch below.
             switch((fieldId % 10))
@@ -161,7 +161,7 @@ namespace CVInstallManagerMsg
                     break;
                 }
             }
-            return base.getFieldValue(fieldId, out fieldValue);
+            return base.getFieldValue(fieldId, ref fieldValue);
         }
 
         /// <summary>

@@ -12,7 +12,7 @@ namespace CVInstallManagerMsg
 	[System.Xml.Serialization.XmlRootAttribute("CVInstallManager_WorkFlowEngine", Namespace="", IsNullable=false)]
 	[XmlManagedMsg.ProtoContract]
 	[XmlManagedMsg.ProtoClass(142236449)]
-	public class WorkFlowEngine : XmlManagedMsg.ProcessingInfoBase
+	public class WorkFlowEngine : ProcessingInfoBase
 	{
 		///<summary>
 		///to get the summary of the Dump File Path

@@ -3,6 +3,7 @@ namespace FenraRix {
     using System.Xml.Serialization;
     using XmlManagedMsg;
     using System.Collections.Generic;
+    using CVInstallManagerMsg;
     
     
     /// <summary>
