@@ -557,49 +557,49 @@ namespace CvEntitiesMsg
                 if (fieldId == (int)3552281L) {
                     // isRepeated is true only for tags, the one list field; its element type comes
                     // from the List attribute, not from this definition.
-                    return new XmlManagedMsg.Fdef("tags", PrimitiveType.class_, (uint)3552281L, isRepeated: true, isEnum: false);
+                    return new XmlManagedMsg.Fdef("tags", PrimitiveType.class_, (uint)3552281L, true, false);
                 }
                 break;
             case 2: 
                 if (fieldId == (int)12041062L) {
-                    return new XmlManagedMsg.Fdef("_type_", PrimitiveType.enum_, (uint)12041062L, isRepeated: false, isEnum: true);
+                    return new XmlManagedMsg.Fdef("_type_", PrimitiveType.enum_, (uint)12041062L, false, true);
                 }
                 if (fieldId == (int)11667082L) {
-                    return new XmlManagedMsg.Fdef("criteriaName", PrimitiveType.wstring_, (uint)11667082L, isRepeated: false, isEnum: false);
+                    return new XmlManagedMsg.Fdef("criteriaName", PrimitiveType.wstring_, (uint)11667082L, false, false);
                 }
                 if (fieldId == (int)14146502L) {
-                    return new XmlManagedMsg.Fdef("workloadRegionId", PrimitiveType.int_, (uint)14146502L, isRepeated: false, isEnum: false);
+                    return new XmlManagedMsg.Fdef("workloadRegionId", PrimitiveType.int_, (uint)14146502L, false, false);
                 }
                 break;
             case 3: 
                 if (fieldId == (int)16304203L) {
-                    return new XmlManagedMsg.Fdef("newName", PrimitiveType.string_, (uint)16304203L, isRepeated: false, isEnum: false);
+                    return new XmlManagedMsg.Fdef("newName", PrimitiveType.string_, (uint)16304203L, false, false);
                 }
                 if (fieldId == (int)9835313L) {
-                    return new XmlManagedMsg.Fdef("entityInfo", PrimitiveType.class_, (uint)9835313L, isRepeated: false, isEnum: false);
+                    return new XmlManagedMsg.Fdef("entityInfo", PrimitiveType.class_, (uint)9835313L, false, false);
                 }
                 break;
             case 5: 
                 if (fieldId == (int)12311315L) {
-                    return new XmlManagedMsg.Fdef("globalConfigInfo", PrimitiveType.class_, (uint)12311315L, isRepeated: false, isEnum: false);
+                    return new XmlManagedMsg.Fdef("globalConfigInfo", PrimitiveType.class_, (uint)12311315L, false, false);
                 }
                 if (fieldId == (int)13627015L) {
-                    return new XmlManagedMsg.Fdef("flags", PrimitiveType.class_, (uint)13627015L, isRepeated: false, isEnum: false);
+                    return new XmlManagedMsg.Fdef("flags", PrimitiveType.class_, (uint)13627015L, false, false);
                 }
                 break;
             case 6: 
                 if (fieldId == (int)4872226L) {
-                    return new XmlManagedMsg.Fdef("workloadRegionDisplayName", PrimitiveType.string_, (uint)4872226L, isRepeated: false, isEnum: false);
+                    return new XmlManagedMsg.Fdef("workloadRegionDisplayName", PrimitiveType.string_, (uint)4872226L, false, false);
                 }
                 break;
             case 7: 
                 if (fieldId == (int)2199177L) {
-                    return new XmlManagedMsg.Fdef("GUID", PrimitiveType.string_, (uint)2199177L, isRepeated: false, isEnum: false);
+                    return new XmlManagedMsg.Fdef("GUID", PrimitiveType.string_, (uint)2199177L, false, false);
                 }
                 break;
             case 8: 
                 if (fieldId == (int)6261978L) {
-                    return new XmlManagedMsg.Fdef("criteriaId", PrimitiveType.uint_, (uint)6261978L, isRepeated: false, isEnum: false);
+                    return new XmlManagedMsg.Fdef("criteriaId", PrimitiveType.uint_, (uint)6261978L, false, false);
                 }
                 break;
             }
@@ -614,17 +614,17 @@ namespace CvEntitiesMsg
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = base.getAllFields();
             // Each entry repeats the name, kind and id used in getFieldDef; changing a field means
             // editing both places and the property attributes.
-            fields.Add(new XmlManagedMsg.Fdef("workloadRegionId", PrimitiveType.int_, (uint)14146502L, isRepeated: false, isEnum: false));
-            fields.Add(new XmlManagedMsg.Fdef("_type_", PrimitiveType.enum_, (uint)12041062L, isRepeated: false, isEnum: true));
-            fields.Add(new XmlManagedMsg.Fdef("newName", PrimitiveType.string_, (uint)16304203L, isRepeated: false, isEnum: false));
-            fields.Add(new XmlManagedMsg.Fdef("criteriaId", PrimitiveType.uint_, (uint)6261978L, isRepeated: false, isEnum: false));
-            fields.Add(new XmlManagedMsg.Fdef("GUID", PrimitiveType.string_, (uint)2199177L, isRepeated: false, isEnum: false));
-            fields.Add(new XmlManagedMsg.Fdef("workloadRegionDisplayName", PrimitiveType.string_, (uint)4872226L, isRepeated: false, isEnum: false));
-            fields.Add(new XmlManagedMsg.Fdef("criteriaName", PrimitiveType.wstring_, (uint)11667082L, isRepeated: false, isEnum: false));
-            fields.Add(new XmlManagedMsg.Fdef("entityInfo", PrimitiveType.class_, (uint)9835313L, isRepeated: false, isEnum: false));
-            fields.Add(new XmlManagedMsg.Fdef("flags", PrimitiveType.class_, (uint)13627015L, isRepeated: false, isEnum: false));
-            fields.Add(new XmlManagedMsg.Fdef("globalConfigInfo", PrimitiveType.class_, (uint)12311315L, isRepeated: false, isEnum: false));
-            fields.Add(new XmlManagedMsg.Fdef("tags", PrimitiveType.class_, (uint)3552281L, isRepeated: true, isEnum: false));
+            fields.Add(new XmlManagedMsg.Fdef("workloadRegionId", PrimitiveType.int_, (uint)14146502L, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("_type_", PrimitiveType.enum_, (uint)12041062L, false, true));
+            fields.Add(new XmlManagedMsg.Fdef("newName", PrimitiveType.string_, (uint)16304203L, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("criteriaId", PrimitiveType.uint_, (uint)6261978L, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("GUID", PrimitiveType.string_, (uint)2199177L, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("workloadRegionDisplayName", PrimitiveType.string_, (uint)4872226L, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("criteriaName", PrimitiveType.wstring_, (uint)11667082L, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("entityInfo", PrimitiveType.class_, (uint)9835313L, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("flags", PrimitiveType.class_, (uint)13627015L, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("globalConfigInfo", PrimitiveType.class_, (uint)12311315L, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("tags", PrimitiveType.class_, (uint)3552281L, true, false));
             return fields;
         }
 

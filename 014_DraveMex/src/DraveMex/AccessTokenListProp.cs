@@ -698,55 +698,55 @@ namespace DraveMex
 		            case 2:
 		                if (fieldId==5495172)
 		                {
-		                    return new global::XmlManagedMsg.Fdef(name:"allowedIPs", type:global::XmlManagedMsg.PrimitiveType.string_, fieldId:5495172, isList:true);
+		                    return new global::XmlManagedMsg.Fdef("allowedIPs", global::XmlManagedMsg.PrimitiveType.string_, 5495172, true);
 		                }
 		                break;
 		            case 4:
 		                if (fieldId==2829894)
 		                {
-		                    return new global::XmlManagedMsg.Fdef(name:"userId", type:global::XmlManagedMsg.PrimitiveType.int_, fieldId:2829894);
+		                    return new global::XmlManagedMsg.Fdef("userId", global::XmlManagedMsg.PrimitiveType.int_, 2829894);
 		                }
 		                break;
 		            case 5:
 		                if (fieldId==9005945)
 		                {
-		                    return new global::XmlManagedMsg.Fdef(name:"enableIPAllowListFeature", type:global::XmlManagedMsg.PrimitiveType.boolean_, fieldId:9005945);
+		                    return new global::XmlManagedMsg.Fdef("enableIPAllowListFeature", global::XmlManagedMsg.PrimitiveType.boolean_, 9005945);
 		                }
 		                break;
 		            case 6:
 		                if (fieldId==784516)
 		                {
-		                    return new global::XmlManagedMsg.Fdef(name:"apiEndpoints", type:global::XmlManagedMsg.PrimitiveType.string_, fieldId:784516, isList:true);
+		                    return new global::XmlManagedMsg.Fdef("apiEndpoints", global::XmlManagedMsg.PrimitiveType.string_, 784516, true);
 		                }
 		                break;
 		            case 7:
 		                if (fieldId==13406677)
 		                {
-		                    return new global::XmlManagedMsg.Fdef(name:"createdTime", type:global::XmlManagedMsg.PrimitiveType.int_, fieldId:13406677);
+		                    return new global::XmlManagedMsg.Fdef("createdTime", global::XmlManagedMsg.PrimitiveType.int_, 13406677);
 		                }
 		                break;
 		            case 8:
 		                if (fieldId==11596528)
 		                {
-		                    return new global::XmlManagedMsg.Fdef(name:"accessTokenId", type:global::XmlManagedMsg.PrimitiveType.int_, fieldId:11596528);
+		                    return new global::XmlManagedMsg.Fdef("accessTokenId", global::XmlManagedMsg.PrimitiveType.int_, 11596528);
 		                }
 		                if (fieldId==7078948)
 		                {
-		                    return new global::XmlManagedMsg.Fdef(name:"tokenName", type:global::XmlManagedMsg.PrimitiveType.string_, fieldId:7078948);
+		                    return new global::XmlManagedMsg.Fdef("tokenName", global::XmlManagedMsg.PrimitiveType.string_, 7078948);
 		                }
 		                if (fieldId==13405408)
 		                {
-		                    return new global::XmlManagedMsg.Fdef(name:"lastUsedTime", type:global::XmlManagedMsg.PrimitiveType.int_, fieldId:13405408);
+		                    return new global::XmlManagedMsg.Fdef("lastUsedTime", global::XmlManagedMsg.PrimitiveType.int_, 13405408);
 		                }
 		                if (fieldId==7610858)
 		                {
-		                    return new global::XmlManagedMsg.Fdef(name:"tokenExpiryTimestamp", type:global::XmlManagedMsg.PrimitiveType.int_, fieldId:7610858);
+		                    return new global::XmlManagedMsg.Fdef("tokenExpiryTimestamp", global::XmlManagedMsg.PrimitiveType.int_, 7610858);
 		                }
 		                break;
 		            case 9:
 		                if (fieldId==16486559)
 		                {
-		                    return new global::XmlManagedMsg.Fdef(name:"renewableUntilTimestamp", type:global::XmlManagedMsg.PrimitiveType.int_, fieldId:16486559);
+		                    return new global::XmlManagedMsg.Fdef("renewableUntilTimestamp", global::XmlManagedMsg.PrimitiveType.int_, 16486559);
 		                }
 		                break;
 		            #endregion
@@ -762,17 +762,17 @@ namespace DraveMex
 		    {
 		        var allFields = base.getAllFields();
 		            #region generated c#code for method getAllFields of class AccessTokenListProp
-		            allFields.Add(new global::XmlManagedMsg.Fdef(name:"accessTokenId", type:global::XmlManagedMsg.PrimitiveType.int_, fieldId:11596528));
-		            allFields.Add(new global::XmlManagedMsg.Fdef(name:"enableIPAllowListFeature", type:global::XmlManagedMsg.PrimitiveType.boolean_, fieldId:9005945));
-		            allFields.Add(new global::XmlManagedMsg.Fdef(name:"renewableUntilTimestamp", type:global::XmlManagedMsg.PrimitiveType.int_, fieldId:16486559));
-		            allFields.Add(new global::XmlManagedMsg.Fdef(name:"tokenName", type:global::XmlManagedMsg.PrimitiveType.string_, fieldId:7078948));
-		            allFields.Add(new global::XmlManagedMsg.Fdef(name:"createdTime", type:global::XmlManagedMsg.PrimitiveType.int_, fieldId:13406677));
+		            allFields.Add(new global::XmlManagedMsg.Fdef("accessTokenId", global::XmlManagedMsg.PrimitiveType.int_, 11596528));
+		            allFields.Add(new global::XmlManagedMsg.Fdef("enableIPAllowListFeature", global::XmlManagedMsg.PrimitiveType.boolean_, 9005945));
+		            allFields.Add(new global::XmlManagedMsg.Fdef("renewableUntilTimestamp", global::XmlManagedMsg.PrimitiveType.int_, 16486559));
+		            allFields.Add(new global::XmlManagedMsg.Fdef("tokenName", global::XmlManagedMsg.PrimitiveType.string_, 7078948));
+		            allFields.Add(new global::XmlManagedMsg.Fdef("createdTime", global::XmlManagedMsg.PrimitiveType.int_, 13406677));
 		            allFields.Add(new global::XmlManagedMsg.Fdef("tokenType", global::XmlManagedMsg.PrimitiveType.enum_, 7280851, false, true));
-		            allFields.Add(new global::XmlManagedMsg.Fdef(name:"lastUsedTime", type:global::XmlManagedMsg.PrimitiveType.int_, fieldId:13405408));
-		            allFields.Add(new global::XmlManagedMsg.Fdef(name:"userId", type:global::XmlManagedMsg.PrimitiveType.int_, fieldId:2829894));
-		            allFields.Add(new global::XmlManagedMsg.Fdef(name:"tokenExpiryTimestamp", type:global::XmlManagedMsg.PrimitiveType.int_, fieldId:7610858));
-		            allFields.Add(new global::XmlManagedMsg.Fdef(name:"allowedIPs", type:global::XmlManagedMsg.PrimitiveType.string_, fieldId:5495172, isList:true));
-		            allFields.Add(new global::XmlManagedMsg.Fdef(name:"apiEndpoints", type:global::XmlManagedMsg.PrimitiveType.string_, fieldId:784516, isList:true));
+		            allFields.Add(new global::XmlManagedMsg.Fdef("lastUsedTime", global::XmlManagedMsg.PrimitiveType.int_, 13405408));
+		            allFields.Add(new global::XmlManagedMsg.Fdef("userId", global::XmlManagedMsg.PrimitiveType.int_, 2829894));
+		            allFields.Add(new global::XmlManagedMsg.Fdef("tokenExpiryTimestamp", global::XmlManagedMsg.PrimitiveType.int_, 7610858));
+		            allFields.Add(new global::XmlManagedMsg.Fdef("allowedIPs", global::XmlManagedMsg.PrimitiveType.string_, 5495172, true));
+		            allFields.Add(new global::XmlManagedMsg.Fdef("apiEndpoints", global::XmlManagedMsg.PrimitiveType.string_, 784516, true));
 		            #endregion
 		        return allFields;
 		    }

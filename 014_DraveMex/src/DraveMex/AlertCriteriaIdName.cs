@@ -305,22 +305,22 @@ namespace DraveMex
                 case 5:
                     g = fieldId;
                     if ((g == 3355)) {
-                        return new XmlManagedMsg.Fdef(name: "id", type: XmlManagedMsg.PrimitiveType.int_, fieldId: 3355, isList: false, isMap: false);
+                        return new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.int_, 3355, false, false);
                     }
                     break;
                 case 7:
                     g = fieldId;
                     if ((g == 3373707)) {
-                        return new XmlManagedMsg.Fdef(name: "name", type: XmlManagedMsg.PrimitiveType.string_, fieldId: 3373707, isList: false, isMap: false);
+                        return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.string_, 3373707, false, false);
                     }
                     break;
                 case 8:
                     g = fieldId;
                     if ((g == 7909738)) {
-                        return new XmlManagedMsg.Fdef(name: "notificationCriteria", type: XmlManagedMsg.PrimitiveType.class_, fieldId: 7909738, isList: false, isMap: false);
+                        return new XmlManagedMsg.Fdef("notificationCriteria", XmlManagedMsg.PrimitiveType.class_, 7909738, false, false);
                     }
                     if ((g == 715588)) {
-                        return new XmlManagedMsg.Fdef(name: "paramsList", type: XmlManagedMsg.PrimitiveType.class_, fieldId: 715588, isList: true, isMap: false);
+                        return new XmlManagedMsg.Fdef("paramsList", XmlManagedMsg.PrimitiveType.class_, 715588, true, false);
                     }
                     break;
                 default:
@@ -337,10 +337,10 @@ namespace DraveMex
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = base.getAllFields();
-            fields.Add(new XmlManagedMsg.Fdef(name: "name", type: XmlManagedMsg.PrimitiveType.string_, fieldId: 3373707, isList: false, isMap: false));
-            fields.Add(new XmlManagedMsg.Fdef(name: "id", type: XmlManagedMsg.PrimitiveType.int_, fieldId: 3355, isList: false, isMap: false));
-            fields.Add(new XmlManagedMsg.Fdef(name: "notificationCriteria", type: XmlManagedMsg.PrimitiveType.class_, fieldId: 7909738, isList: false, isMap: false));
-            fields.Add(new XmlManagedMsg.Fdef(name: "paramsList", type: XmlManagedMsg.PrimitiveType.class_, fieldId: 715588, isList: true, isMap: false));
+            fields.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.string_, 3373707, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.int_, 3355, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("notificationCriteria", XmlManagedMsg.PrimitiveType.class_, 7909738, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("paramsList", XmlManagedMsg.PrimitiveType.class_, 715588, true, false));
             return fields;
         }
 

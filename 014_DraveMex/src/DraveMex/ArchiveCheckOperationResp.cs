@@ -199,12 +199,12 @@ namespace DraveMex {
 			switch (fieldId % 10) {
 			case 1:
 				if (fieldId == 3044681) {
-					return new Fdef(fieldName: "jobInfoList", fieldType: PrimitiveType.class_, fieldId: 3044681, isList: true, isMap: false);
+					return new Fdef("jobInfoList", PrimitiveType.class_, 3044681, true, false);
 				}
 				break;
 			case 4:
 				if (fieldId == 12898824) {
-					return new Fdef(fieldName: "error", fieldType: PrimitiveType.class_, fieldId: 12898824, isList: false, isMap: false);
+					return new Fdef("error", PrimitiveType.class_, 12898824, false, false);
 				}
 				break;
 			}
@@ -214,8 +214,8 @@ namespace DraveMex {
 		
 		public override List<Fdef> getAllFields() {
 			List<Fdef> list = base.getAllFields();
-			list.Add(new Fdef(fieldName: "jobInfoList", fieldType: PrimitiveType.class_, fieldId: 3044681, isList: true, isMap: false));
-			list.Add(new Fdef(fieldName: "error", fieldType: PrimitiveType.class_, fieldId: 12898824, isList: false, isMap: false));
+			list.Add(new Fdef("jobInfoList", PrimitiveType.class_, 3044681, true, false));
+			list.Add(new Fdef("error", PrimitiveType.class_, 12898824, false, false));
 			return list;
 		}
 		

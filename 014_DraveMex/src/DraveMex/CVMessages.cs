@@ -188,12 +188,12 @@ namespace DraveMex {
             switch (fieldId % 10) {
                 case 3:
                     if ((fieldId == 9026203)) {
-                        return new Fdef("password", PrimitiveType.string_, 9026203, isVector: false, isEnum: false);
+                        return new Fdef("password", PrimitiveType.string_, 9026203, false, false);
                     }
                     break;
                 case 4:
                     if ((fieldId == 1768694)) {
-                        return new Fdef("userName", PrimitiveType.string_, 1768694, isVector: false, isEnum: false);
+                        return new Fdef("userName", PrimitiveType.string_, 1768694, false, false);
                     }
                     break;
             }
@@ -205,8 +205,8 @@ namespace DraveMex {
         /// </summary>
         public override System.Collections.Generic.List<Fdef> getAllFields() {
             System.Collections.Generic.List<Fdef> allFields = base.getAllFields();
-            allFields.Add(new Fdef("password", PrimitiveType.string_, 9026203, isVector: false, isEnum: false));
-            allFields.Add(new Fdef("userName", PrimitiveType.string_, 1768694, isVector: false, isEnum: false));
+            allFields.Add(new Fdef("password", PrimitiveType.string_, 9026203, false, false));
+            allFields.Add(new Fdef("userName", PrimitiveType.string_, 1768694, false, false));
             return allFields;
         }
         
@@ -434,10 +434,10 @@ namespace DraveMex {
             switch (case0) {
                 case 0:
                     if ((fieldId == 15415250)) {
-                        return new Fdef("credentialId", PrimitiveType.int_, 15415250, isVector: false, isEnum: false);
+                        return new Fdef("credentialId", PrimitiveType.int_, 15415250, false, false);
                     }
                     if ((fieldId == 16700290)) {
-                        return new Fdef("credentialName", PrimitiveType.string_, 16700290, isVector: false, isEnum: false);
+                        return new Fdef("credentialName", PrimitiveType.string_, 16700290, false, false);
                     }
                     break;
             }
@@ -446,8 +446,8 @@ namespace DraveMex {
         
         public override System.Collections.Generic.List<Fdef> getAllFields() {
             System.Collections.Generic.List<Fdef> allFields = base.getAllFields();
-            allFields.Add(new Fdef("credentialId", PrimitiveType.int_, 15415250, isVector: false, isEnum: false));
-            allFields.Add(new Fdef("credentialName", PrimitiveType.string_, 16700290, isVector: false, isEnum: false));
+            allFields.Add(new Fdef("credentialId", PrimitiveType.int_, 15415250, false, false));
+            allFields.Add(new Fdef("credentialName", PrimitiveType.string_, 16700290, false, false));
             return allFields;
         }
         
@@ -873,33 +873,33 @@ namespace DraveMex {
             switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 3575610)) {
-                        return new Fdef("type", PrimitiveType.enum_, 3575610, isVector: false, isEnum: true);
+                        return new Fdef("type", PrimitiveType.enum_, 3575610, false, true);
                     }
                     break;
                 case 1:
                     if ((fieldId == 2872941)) {
-                        return new Fdef("displayName", PrimitiveType.string_, 2872941, isVector: false, isEnum: false);
+                        return new Fdef("displayName", PrimitiveType.string_, 2872941, false, false);
                     }
                     break;
                 case 5:
                     if ((fieldId == 11103515)) {
-                        return new Fdef("condition", PrimitiveType.enum_, 11103515, isVector: false, isEnum: true);
+                        return new Fdef("condition", PrimitiveType.enum_, 11103515, false, true);
                     }
                     if ((fieldId == 11309425)) {
-                        return new Fdef("value", PrimitiveType.string_, 11309425, isVector: false, isEnum: false);
+                        return new Fdef("value", PrimitiveType.string_, 11309425, false, false);
                     }
                     break;
                 case 6:
                     if ((fieldId == 3507196)) {
-                        return new Fdef("description", PrimitiveType.string_, 3507196, isVector: false, isEnum: false);
+                        return new Fdef("description", PrimitiveType.string_, 3507196, false, false);
                     }
                     break;
                 case 7:
                     if ((fieldId == 3373707)) {
-                        return new Fdef("name", PrimitiveType.string_, 3373707, isVector: false, isEnum: false);
+                        return new Fdef("name", PrimitiveType.string_, 3373707, false, false);
                     }
                     if ((fieldId == 2199177)) {
-                        return new Fdef("GUID", PrimitiveType.string_, 2199177, isVector: false, isEnum: false);
+                        return new Fdef("GUID", PrimitiveType.string_, 2199177, false, false);
                     }
                     break;
             }
@@ -911,13 +911,13 @@ namespace DraveMex {
         /// </summary>
         public override System.Collections.Generic.List<Fdef> getAllFields() {
             System.Collections.Generic.List<Fdef> allFields = base.getAllFields();
-            allFields.Add(new Fdef("condition", PrimitiveType.enum_, 11103515, isVector: false, isEnum: true));
-            allFields.Add(new Fdef("displayName", PrimitiveType.string_, 2872941, isVector: false, isEnum: false));
-            allFields.Add(new Fdef("name", PrimitiveType.string_, 3373707, isVector: false, isEnum: false));
-            allFields.Add(new Fdef("GUID", PrimitiveType.string_, 2199177, isVector: false, isEnum: false));
-            allFields.Add(new Fdef("description", PrimitiveType.string_, 3507196, isVector: false, isEnum: false));
-            allFields.Add(new Fdef("type", PrimitiveType.enum_, 3575610, isVector: false, isEnum: true));
-            allFields.Add(new Fdef("value", PrimitiveType.string_, 11309425, isVector: false, isEnum: false));
+            allFields.Add(new Fdef("condition", PrimitiveType.enum_, 11103515, false, true));
+            allFields.Add(new Fdef("displayName", PrimitiveType.string_, 2872941, false, false));
+            allFields.Add(new Fdef("name", PrimitiveType.string_, 3373707, false, false));
+            allFields.Add(new Fdef("GUID", PrimitiveType.string_, 2199177, false, false));
+            allFields.Add(new Fdef("description", PrimitiveType.string_, 3507196, false, false));
+            allFields.Add(new Fdef("type", PrimitiveType.enum_, 3575610, false, true));
+            allFields.Add(new Fdef("value", PrimitiveType.string_, 11309425, false, false));
             return allFields;
         }
         

@@ -367,38 +367,38 @@ namespace DraveMex {
       switch (fieldId%10) {
       case 0:
         if (fieldId == 14305770) {
-          return new Fdef("bucket", PrimitiveType.string_, 14305770, isList:false, isMap: false);
+          return new Fdef("bucket", PrimitiveType.string_, 14305770, false, false);
         }
         break;
       case 1:
         if (fieldId == 15937921) {
-          return new Fdef("mediaAgent", PrimitiveType.class_, 15937921, isList:false, isMap: false);
+          return new Fdef("mediaAgent", PrimitiveType.class_, 15937921, false, false);
         }
         break;
       case 4:
         if (fieldId == 56864) {
-          return new Fdef("deduplicationDBLocation", PrimitiveType.class_, 56864, isList:true, isMap: false);
+          return new Fdef("deduplicationDBLocation", PrimitiveType.class_, 56864, true, false);
         }
         break;
       case 7:
         if (fieldId == 642557) {
-          return new Fdef("serviceHost", PrimitiveType.string_, 642557, isList:false, isMap: false);
+          return new Fdef("serviceHost", PrimitiveType.string_, 642557, false, false);
         }
         if (fieldId == 3373707) {
-          return new Fdef("name", PrimitiveType.string_, 3373707, isList:false, isMap: false);
+          return new Fdef("name", PrimitiveType.string_, 3373707, false, false);
         }
         break;
       case 8:
         if (fieldId == 3744508) {
-          return new Fdef("credentials", PrimitiveType.class_, 3744508, isList:false, isMap: false);
+          return new Fdef("credentials", PrimitiveType.class_, 3744508, false, false);
         }
         if (fieldId == 6355398) {
-          return new Fdef("useDeduplication", PrimitiveType.boolean_, 6355398, isList:false, isMap: false);
+          return new Fdef("useDeduplication", PrimitiveType.boolean_, 6355398, false, false);
         }
         break;
       case 9:
         if (fieldId == 10075919) {
-          return new Fdef("cloudType", PrimitiveType.string_, 10075919, isList:false, isMap: false);
+          return new Fdef("cloudType", PrimitiveType.string_, 10075919, false, false);
         }
         break;
       }
@@ -410,14 +410,14 @@ namespace DraveMex {
     /// </summary>
     public override List<Fdef> getAllFields() {
       List<Fdef> l = base.getAllFields();
-      l.Add( new Fdef("bucket", PrimitiveType.string_, 14305770, isList:false, isMap: false));
-      l.Add( new Fdef("serviceHost", PrimitiveType.string_, 642557, isList:false, isMap: false));
-      l.Add( new Fdef("useDeduplication", PrimitiveType.boolean_, 6355398, isList:false, isMap: false));
-      l.Add( new Fdef("cloudType", PrimitiveType.string_, 10075919, isList:false, isMap: false));
-      l.Add( new Fdef("name", PrimitiveType.string_, 3373707, isList:false, isMap: false));
-      l.Add( new Fdef("deduplicationDBLocation", PrimitiveType.class_, 56864, isList:true, isMap: false));
-      l.Add( new Fdef("mediaAgent", PrimitiveType.class_, 15937921, isList:false, isMap: false));
-      l.Add( new Fdef("credentials", PrimitiveType.class_, 3744508, isList:false, isMap: false));
+      l.Add( new Fdef("bucket", PrimitiveType.string_, 14305770, false, false));
+      l.Add( new Fdef("serviceHost", PrimitiveType.string_, 642557, false, false));
+      l.Add( new Fdef("useDeduplication", PrimitiveType.boolean_, 6355398, false, false));
+      l.Add( new Fdef("cloudType", PrimitiveType.string_, 10075919, false, false));
+      l.Add( new Fdef("name", PrimitiveType.string_, 3373707, false, false));
+      l.Add( new Fdef("deduplicationDBLocation", PrimitiveType.class_, 56864, true, false));
+      l.Add( new Fdef("mediaAgent", PrimitiveType.class_, 15937921, false, false));
+      l.Add( new Fdef("credentials", PrimitiveType.class_, 3744508, false, false));
       return l;
     }
     /// <summary>

@@ -99,7 +99,7 @@ namespace DraveMex {
         /// <summary>
         /// This function sets the field value inside the class
         /// </summary>
-        public override void setFieldValue(int fieldId, dynamic fieldValue) {
+        public override void setFieldValue(int fieldId, object fieldValue) {
             switch(fieldId % 10) {
                 // class fields
                 case 3: {
@@ -121,7 +121,7 @@ namespace DraveMex {
         /// <summary>
         /// This function adds key,value pair in the dictionary field
         /// </summary>
-        public override void addMapEntryInField(int fieldId, dynamic fieldKeyContent, dynamic fieldValueContent) {
+        public override void addMapEntryInField(int fieldId, object fieldKeyContent, object fieldValueContent) {
             switch(fieldId % 10) {
                 // class fields
             }

@@ -237,13 +237,13 @@ namespace DraveMex
 		                {
 		                    // The error field is a single nested object, so isList is left at its
 		                    // default.
-		                    return new global::XmlManagedMsg.Fdef(name:"error", type:global::XmlManagedMsg.PrimitiveType.class_, fieldId:12898824);
+		                    return new global::XmlManagedMsg.Fdef("error", global::XmlManagedMsg.PrimitiveType.class_, 12898824);
 		                }
 		                break;
 		            case 6:
 		                if (fieldId==4228506)
 		                {
-		                    return new global::XmlManagedMsg.Fdef(name:"tokens", type:global::XmlManagedMsg.PrimitiveType.class_, fieldId:4228506, isList:true);
+		                    return new global::XmlManagedMsg.Fdef("tokens", global::XmlManagedMsg.PrimitiveType.class_, 4228506, true);
 		                }
 		                break;
 		            #endregion
@@ -257,8 +257,8 @@ namespace DraveMex
 		    {
 		        var allFields = base.getAllFields();
 		            #region generated c#code for method getAllFields of class GetAccessTokenListResp
-		            allFields.Add(new global::XmlManagedMsg.Fdef(name:"tokens", type:global::XmlManagedMsg.PrimitiveType.class_, fieldId:4228506, isList:true));
-		            allFields.Add(new global::XmlManagedMsg.Fdef(name:"error", type:global::XmlManagedMsg.PrimitiveType.class_, fieldId:12898824));
+		            allFields.Add(new global::XmlManagedMsg.Fdef("tokens", global::XmlManagedMsg.PrimitiveType.class_, 4228506, true));
+		            allFields.Add(new global::XmlManagedMsg.Fdef("error", global::XmlManagedMsg.PrimitiveType.class_, 12898824));
 		            #endregion
 		        return allFields;
 		    }

@@ -204,12 +204,12 @@ namespace DraveMex {
 			switch (fieldId % 10) {
 			case 5:
 				if (fieldId == 1090555) {
-					return new Fdef(fieldName: "filters", fieldType: PrimitiveType.class_, fieldId: 1090555, isList: true, isMap: false);
+					return new Fdef("filters", PrimitiveType.class_, 1090555, true, false);
 				}
 				break;
 			case 6:
 				if (fieldId == 10097566) {
-					return new Fdef(fieldName: "diskFilters", fieldType: PrimitiveType.class_, fieldId: 10097566, isList: true, isMap: false);
+					return new Fdef("diskFilters", PrimitiveType.class_, 10097566, true, false);
 				}
 				break;
 			}
@@ -222,8 +222,8 @@ namespace DraveMex {
 		/// </summary>
 		public override List<Fdef> getAllFields() {
 			List<Fdef> list = base.getAllFields();
-			list.Add(new Fdef(fieldName: "diskFilters", fieldType: PrimitiveType.class_, fieldId: 10097566, isList: true, isMap: false));
-			list.Add(new Fdef(fieldName: "filters", fieldType: PrimitiveType.class_, fieldId: 1090555, isList: true, isMap: false));
+			list.Add(new Fdef("diskFilters", PrimitiveType.class_, 10097566, true, false));
+			list.Add(new Fdef("filters", PrimitiveType.class_, 1090555, true, false));
 			return list;
 		}
 		

@@ -272,7 +272,7 @@ namespace DraveMex {
             }
             // Ids not owned by this class, including inherited fields from ProcessingInfoBase, are
             // resolved by the base implementation.
-            return base.getFieldValue(fieldId,out fieldValue);
+            return base.getFieldValue(fieldId,ref fieldValue);
         }
  
         /// <summary>
@@ -754,7 +754,7 @@ namespace DraveMex {
                     break;
                 
             }
-            return base.getFieldValue(fieldId,out fieldValue);
+            return base.getFieldValue(fieldId,ref fieldValue);
         }
  
         /// <summary>
@@ -960,7 +960,7 @@ namespace DraveMex {
             switch (fieldId%10) {
                 
             }
-            return base.getFieldValue(fieldId,out fieldValue);
+            return base.getFieldValue(fieldId,ref fieldValue);
         }
  
         /// <summary>

@@ -444,7 +444,7 @@ namespace DraveMex
 							
 							
 						case AttributeEnum.ListAttribute:
-							return new List("CVModelsMsg.TCOCloudResourceProperties");
+							return new ListAttribute("CVModelsMsg.TCOCloudResourceProperties");
 							
 
 						

@@ -272,7 +272,7 @@ namespace DraveMex
 							
 							
 						case AttributeEnum.ListAttribute:
-							return new List("CVModelsMsg.NameValue");
+							return new ListAttribute("CVModelsMsg.NameValue");
 							
 
 						

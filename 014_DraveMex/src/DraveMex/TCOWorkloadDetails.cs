@@ -415,7 +415,7 @@ namespace DraveMex
 							
 							
 						case AttributeEnum.ListAttribute:
-							return new List("CVModelsMsg.NameValue");
+							return new ListAttribute("CVModelsMsg.NameValue");
 							
 
 						
@@ -439,7 +439,7 @@ namespace DraveMex
 							
 							
 						case AttributeEnum.ListAttribute:
-							return new List("CVModelsMsg.ResourceDetails");
+							return new ListAttribute("CVModelsMsg.ResourceDetails");
 							
 
 						

@@ -249,17 +249,17 @@ namespace DraveMex {
 			switch (fieldId % 10) {
 			case 5:
 				if (fieldId == 1090555) {
-					return new Fdef(fieldName: "filters", fieldType: PrimitiveType.class_, fieldId: 1090555, isList: false, isMap: false);
+					return new Fdef("filters", PrimitiveType.class_, 1090555, false, false);
 				}
 				break;
 			case 6:
 				if (fieldId == 10097566) {
-					return new Fdef(fieldName: "diskFilters", fieldType: PrimitiveType.class_, fieldId: 10097566, isList: false, isMap: false);
+					return new Fdef("diskFilters", PrimitiveType.class_, 10097566, false, false);
 				}
 				break;
 			case 7:
 				if (fieldId == 13699227) {
-					return new Fdef(fieldName: "backupsetId", fieldType: PrimitiveType.int_, fieldId: 13699227, isList: false, isMap: false);
+					return new Fdef("backupsetId", PrimitiveType.int_, 13699227, false, false);
 				}
 				break;
 			}
@@ -269,9 +269,9 @@ namespace DraveMex {
 		
 		public override List<Fdef> getAllFields() {
 			List<Fdef> list = base.getAllFields();
-			list.Add(new Fdef(fieldName: "backupsetId", fieldType: PrimitiveType.int_, fieldId: 13699227, isList: false, isMap: false));
-			list.Add(new Fdef(fieldName: "diskFilters", fieldType: PrimitiveType.class_, fieldId: 10097566, isList: false, isMap: false));
-			list.Add(new Fdef(fieldName: "filters", fieldType: PrimitiveType.class_, fieldId: 1090555, isList: false, isMap: false));
+			list.Add(new Fdef("backupsetId", PrimitiveType.int_, 13699227, false, false));
+			list.Add(new Fdef("diskFilters", PrimitiveType.class_, 10097566, false, false));
+			list.Add(new Fdef("filters", PrimitiveType.class_, 1090555, false, false));
 			return list;
 		}
 		

@@ -76,7 +76,7 @@ namespace XmlManagedMsg
                     // A list is added to the collection the target already holds, not put in a new
                     // one. Elements already there stay, and decoding the same JSON twice doubles
                     // the list.
-                    target.getFieldValue(fDef.HashId, ref fieldValue);
+                    target.getFieldValue((int)fDef.HashId, ref fieldValue);
 
                     System.Collections.IList fieldAsList = (System.Collections.IList)fieldValue;
                     while (reader.PeekTokenType() != JsonTokenType.ArrayEnd)
@@ -85,13 +85,13 @@ namespace XmlManagedMsg
                         {
                             // getElementInstance gives a fresh instance for each element; the
                             // class elements are decoded into that instance before it is added.
-                            object listElem = target.getElementInstance(fDef.HashId);
+                            object listElem = target.getElementInstance((int)fDef.HashId);
                             DecodeRecur((CSMessageBase)listElem);
                             fieldAsList.Add(listElem);
                         }
                         else if (fDef.PrimitiveType == PrimitiveType.enum_)
                         {
-                            object listElem = target.getElementInstance(fDef.HashId);
+                            object listElem = target.getElementInstance((int)fDef.HashId);
                             // The enum text is matched ignoring case, e.g. "full" matches a member
                             // named Full. Text that names no member throws ArgumentException.
                             listElem = Enum.Parse(listElem.GetType(), reader.ReadEnum(), true);
@@ -110,7 +110,7 @@ namespace XmlManagedMsg
                     // A map is read as a run of repeated fields with the same name, each holding
                     // one object of the form {"__mapKey__": k, "__mapValue__": v}. The key must
                     // come before the value, since the names are read in that order.
-                    target.getFieldValue(fDef.HashId, ref fieldValue);
+                    target.getFieldValue((int)fDef.HashId, ref fieldValue);
                     System.Collections.IDictionary fieldAsDict = (System.Collections.IDictionary)fieldValue;
 
                     while (true)
@@ -128,7 +128,7 @@ namespace XmlManagedMsg
                             // values; any other type is decoded as a nested message.
                             if (fDef.PrimitiveType != PrimitiveType.string_ && fDef.PrimitiveType != PrimitiveType.longlong_)
                             {
-                                mapKey = target.getMapKeyInstance(fDef.HashId);
+                                mapKey = target.getMapKeyInstance((int)fDef.HashId);
                                 DecodeRecur((CSMessageBase)mapKey);
                             }
                             else
@@ -142,7 +142,7 @@ namespace XmlManagedMsg
                         {
                             if (fDef.MapValueType != PrimitiveType.string_ && fDef.MapValueType != PrimitiveType.longlong_)
                             {
-                                mapValue = target.getMapValueInstance(fDef.HashId);
+                                mapValue = target.getMapValueInstance((int)fDef.HashId);
                                 DecodeRecur((CSMessageBase)mapValue);
                             }
                             else
@@ -172,12 +172,12 @@ namespace XmlManagedMsg
                 {
                     // A nested message is filled in place inside the instance the target already
                     // holds. setFieldValue afterwards stores that same object back.
-                    target.getFieldValue(fDef.HashId, ref fieldValue);
+                    target.getFieldValue((int)fDef.HashId, ref fieldValue);
                     DecodeRecur((CSMessageBase)fieldValue);
                 }
                 else if (fDef.PrimitiveType == PrimitiveType.enum_)
                 {
-                    target.getFieldValue(fDef.HashId, ref fieldValue);
+                    target.getFieldValue((int)fDef.HashId, ref fieldValue);
                     // The current value is read only to get the enum type; it is then replaced
                     // with the parsed member.
                     fieldValue = Enum.Parse(fieldValue.GetType(), reader.ReadEnum(), true);
@@ -185,7 +185,7 @@ namespace XmlManagedMsg
                 else
                     fieldValue = ReadPrimitiveField(fDef.PrimitiveType);
 
-                target.setFieldValue(fDef.HashId, fieldValue);
+                target.setFieldValue((int)fDef.HashId, fieldValue);
             }
 
             reader.ReadObjectEnd();

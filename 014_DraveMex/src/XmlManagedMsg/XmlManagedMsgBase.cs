@@ -62,6 +62,18 @@ namespace XmlManagedMsg
         {
             Id = (long)classId;
         }
+        public bool IsEnum { get; set; }
+        public int Version { get; set; }
+        public ProtoClass(long classId, bool isEnum)
+        {
+            Id = classId;
+            IsEnum = isEnum;
+        }
+        public ProtoClass(long classId, int version)
+        {
+            Id = classId;
+            Version = version;
+        }
     }
     /// <summary>
     /// Sensitive class
@@ -135,7 +147,10 @@ namespace XmlManagedMsg
     public class ListAttribute : Attribute
     {
         public string itemType;
-        public string name;
+        /// <summary>
+        /// The element class name, as the reflection decoders read it.
+        /// </summary>
+        public string name { get { return itemType; } set { itemType = value; } }
         public string elementType { get { return itemType; } set { itemType = value; } }
         public ListAttribute(string type)
         {
