@@ -81,6 +81,14 @@ namespace org.apache.solr.SolrSharp.Query.Parameters
         {
             return string.Format("{0}:{1}{2} TO {3}{4}", Field, ExclusiveStart ? "{" : "[", Start, End, ExclusiveEnd ? "}" : "]");
         }
+
+        /// <summary>
+        /// The bounds as an inclusive range text: "[start TO end]".
+        /// </summary>
+        public static string FormatString(string start, string end)
+        {
+            return string.Format("[{0} TO {1}]", start, end);
+        }
     }
 
     /// <summary>
@@ -244,17 +252,17 @@ namespace org.apache.solr.SolrSharp.Query
     {
         public Sort(string field, SortOrder order)
         {
-            Field = field;
+            SortField = field;
             Order = order;
         }
 
-        public string Field { get; private set; }
+        public string SortField { get; private set; }
 
         public SortOrder Order { get; private set; }
 
         public override string ToString()
         {
-            return Field + (Order == SortOrder.Ascending ? " asc" : " desc");
+            return SortField + (Order == SortOrder.Ascending ? " asc" : " desc");
         }
     }
 
@@ -276,14 +284,24 @@ namespace org.apache.solr.SolrSharp.Query.Highlights
     {
         public HighlightParameter(SolrField field)
         {
-            Field = field;
+            SolrField = field;
         }
 
-        public SolrField Field { get; private set; }
+        public SolrField SolrField { get; private set; }
 
         public string SimplePreText { get; set; }
 
         public string SimplePostText { get; set; }
+
+        /// <summary>
+        /// Number of snippets per document; 0 leaves Solr's default.
+        /// </summary>
+        public int Snippets { get; set; }
+
+        /// <summary>
+        /// Whether adjacent fragments are merged into one snippet.
+        /// </summary>
+        public bool MergeContiguous { get; set; }
 
         /// <summary>
         /// f.&lt;field&gt;.hl.simple.pre/post parameters.
@@ -291,28 +309,32 @@ namespace org.apache.solr.SolrSharp.Query.Highlights
         public override string ToString()
         {
             List<string> p = new List<string>();
-            if (Field == null)
+            if (SolrField == null)
                 return string.Empty;
             if (SimplePreText != null)
-                p.Add(string.Format("f.{0}.hl.simple.pre={1}", Field.Name, HttpUtility.UrlEncode(SimplePreText)));
+                p.Add(string.Format("f.{0}.hl.simple.pre={1}", SolrField.Name, HttpUtility.UrlEncode(SimplePreText)));
             if (SimplePostText != null)
-                p.Add(string.Format("f.{0}.hl.simple.post={1}", Field.Name, HttpUtility.UrlEncode(SimplePostText)));
+                p.Add(string.Format("f.{0}.hl.simple.post={1}", SolrField.Name, HttpUtility.UrlEncode(SimplePostText)));
+            if (Snippets > 0)
+                p.Add(string.Format("f.{0}.hl.snippets={1}", SolrField.Name, Snippets));
+            if (MergeContiguous)
+                p.Add(string.Format("f.{0}.hl.mergeContiguous=true", SolrField.Name));
             return string.Join("&", p);
         }
     }
 
     public class HighlightParameterCollection
     {
-        public HighlightParameterCollection()
-        {
-            HighlightParameters = new List<HighlightParameter>();
-        }
+        private readonly List<HighlightParameter> _parameters = new List<HighlightParameter>();
 
-        public List<HighlightParameter> HighlightParameters { get; private set; }
+        public HighlightParameter[] HighlightParameters
+        {
+            get { return _parameters.ToArray(); }
+        }
 
         public void Add(HighlightParameter parameter)
         {
-            HighlightParameters.Add(parameter);
+            _parameters.Add(parameter);
         }
 
         /// <summary>
@@ -320,10 +342,10 @@ namespace org.apache.solr.SolrSharp.Query.Highlights
         /// </summary>
         public override string ToString()
         {
-            List<HighlightParameter> withField = HighlightParameters.Where(h => h != null && h.Field != null).ToList();
+            List<HighlightParameter> withField = _parameters.Where(h => h != null && h.SolrField != null).ToList();
             if (withField.Count == 0)
                 return string.Empty;
-            List<string> p = new List<string> { "hl=true", "hl.fl=" + string.Join(",", withField.Select(h => h.Field.Name).Distinct()) };
+            List<string> p = new List<string> { "hl=true", "hl.fl=" + string.Join(",", withField.Select(h => h.SolrField.Name).Distinct()) };
             p.AddRange(withField.Select(h => h.ToString()).Where(s => s.Length > 0));
             return string.Join("&", p);
         }

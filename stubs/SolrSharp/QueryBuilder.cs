@@ -46,7 +46,7 @@ namespace org.apache.solr.SolrSharp.Query
         private readonly List<Query> _filters = new List<Query>();
         private readonly List<Sort> _sorts = new List<Sort>();
         private readonly List<Facet> _facets = new List<Facet>();
-        private readonly List<KeyValuePair<string, string>> _searchParameters = new List<KeyValuePair<string, string>>();
+        protected Dictionary<string, string> _searchkeyvalues = new Dictionary<string, string>();
         private HighlightParameterCollection _highlights;
 
         public QueryBuilder(SolrSearcher solrSearcher)
@@ -74,9 +74,9 @@ namespace org.apache.solr.SolrSharp.Query
             get { return _filters; }
         }
 
-        public List<Sort> Sorts
+        public Sort[] Sorts
         {
-            get { return _sorts; }
+            get { return _sorts.ToArray(); }
         }
 
         public List<Facet> Facets
@@ -134,9 +134,12 @@ namespace org.apache.solr.SolrSharp.Query
             _facets.Add(facet);
         }
 
+        /// <summary>
+        /// Sets a request parameter; a name set again keeps its last value.
+        /// </summary>
         public void AddSearchParameter(string name, string value)
         {
-            _searchParameters.Add(new KeyValuePair<string, string>(name, value));
+            _searchkeyvalues[name] = value;
         }
 
         public void AddHighlightParameterCollection(HighlightParameterCollection highlights)
@@ -216,7 +219,7 @@ namespace org.apache.solr.SolrSharp.Query
             if (_sorts.Count > 0)
             {
                 List<string> sorts = _sorts.Select(s => s.ToString()).ToList();
-                if (!DisableSortByScore && !_sorts.Any(s => s.Field == "score"))
+                if (!DisableSortByScore && !_sorts.Any(s => s.SortField == "score"))
                     sorts.Add("score desc");
                 Append(sb, SOLR_PARAM_SORT, string.Join(",", sorts));
             }
@@ -240,7 +243,7 @@ namespace org.apache.solr.SolrSharp.Query
                 Append(sb, "debugQuery", "true");
             if (TimeoutInMS > 0)
                 Append(sb, "timeAllowed", TimeoutInMS.ToString());
-            foreach (var p in _searchParameters)
+            foreach (var p in _searchkeyvalues)
                 Append(sb, p.Key, p.Value);
             sb.Append(ExtendedParameters);
             _queryurl = sb.ToString();

@@ -35,9 +35,9 @@ namespace org.apache.solr.SolrSharp.Results
         protected long _totalresults;
         protected int _startat;
         protected int _rows;
-        protected int _querytime;
+        protected int _qtime;
+        protected List<T> _searchrecords = new List<T>();
         protected int _status;
-        private T[] _records;
         private HighlightRecord[] _highlights;
 
         protected SearchResults()
@@ -63,7 +63,7 @@ namespace org.apache.solr.SolrSharp.Results
 
         public T[] SearchRecords
         {
-            get { return _records; }
+            get { return _searchrecords.ToArray(); }
         }
 
         public HighlightRecord[] HighlightingRecords
@@ -88,7 +88,7 @@ namespace org.apache.solr.SolrSharp.Results
 
         public int QueryTime
         {
-            get { return _querytime; }
+            get { return _qtime; }
         }
 
         /// <summary>
@@ -103,6 +103,11 @@ namespace org.apache.solr.SolrSharp.Results
         public string ErrorMessage { get; protected set; }
 
         public long UpdatedRows { get; protected set; }
+
+        /// <summary>
+        /// Total size of the matching documents, when the request asked for it (quota).
+        /// </summary>
+        public long TotalSize { get; protected set; }
 
         public string NextCursorMark { get; protected set; }
 
@@ -152,7 +157,6 @@ namespace org.apache.solr.SolrSharp.Results
             {
                 _status = httpStatus;
                 ErrorMessage = text;
-                _records = new T[0];
                 return;
             }
 
@@ -164,23 +168,24 @@ namespace org.apache.solr.SolrSharp.Results
             else
                 _status = httpStatus == (int)HttpStatusCode.OK ? 0 : httpStatus;
             if (int.TryParse(root?.SelectSingleNode("lst[@name='responseHeader']/int[@name='QTime']")?.InnerText, out value))
-                _querytime = value;
+                _qtime = value;
             ErrorMessage = root?.SelectSingleNode("lst[@name='error']/str[@name='msg']")?.InnerText;
             if (long.TryParse(root?.SelectSingleNode("*[@name='updatedRows']")?.InnerText, out lvalue))
                 UpdatedRows = lvalue;
+            if (long.TryParse(root?.SelectSingleNode("*[@name='totalSize']")?.InnerText, out lvalue))
+                TotalSize = lvalue;
             NextCursorMark = root?.SelectSingleNode("str[@name='nextCursorMark']")?.InnerText;
 
             XmlNode result = root?.SelectSingleNode("result[@name='response']");
-            List<T> records = new List<T>();
+            _searchrecords.Clear();
             if (result != null)
             {
                 long.TryParse(result.Attributes?["numFound"]?.Value, out _totalresults);
                 int.TryParse(result.Attributes?["start"]?.Value, out _startat);
                 foreach (XmlNode doc in result.SelectNodes("doc"))
-                    records.Add(InitSearchRecord(doc));
+                    _searchrecords.Add(InitSearchRecord(doc));
             }
-            _records = records.ToArray();
-            _rows = _records.Length;
+            _rows = _searchrecords.Count;
 
             XmlNode facets = root?.SelectSingleNode("lst[@name='facet_counts']");
             if (facets != null)

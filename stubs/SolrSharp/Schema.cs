@@ -194,6 +194,15 @@ namespace org.apache.solr.SolrSharp.Configuration.Schema
         }
 
         /// <summary>
+        /// Name of the sortable copy of a field ("&lt;name&gt;_sort") when the schema holds one.
+        /// </summary>
+        public string GetSortAbleFieldNameFormat(string name)
+        {
+            string sortName = name + "_sort";
+            return GetSolrField(sortName) != null ? sortName : null;
+        }
+
+        /// <summary>
         /// Schema API commands for one field: add-field, replace-field or delete-field (with
         /// -dynamic-field for dynamic ones). A language suffixes text types, e.g. text_deu.
         /// </summary>

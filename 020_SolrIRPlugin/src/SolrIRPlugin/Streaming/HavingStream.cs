@@ -32,7 +32,7 @@ namespace SolrIRPlugin.Streaming
             {
                 throw new Exception("Boolean evaluator is missing");
             }
-            if (BooleanEvaluator.ReturnType != Constants.EvaluatorReturnTypes.Boolean)
+            if (BooleanEvaluator.ReturnType != EvaluatorReturnTypes.Boolean)
             {
                 throw new Exception("Only boolean evaulator is possible in having stream");
             }

@@ -22,29 +22,29 @@ namespace SolrIRPlugin.Streaming
         public int MinParamCount = 1;
 
         // what type of parameters evaluator can take
-        public Constants.EvaluatorValueTypes AllowedParamTypes = Constants.EvaluatorValueTypes.Field;
+        public EvaluatorValueTypes AllowedParamTypes = EvaluatorValueTypes.Field;
 
         // what is the output type of the evaluator
-        public Constants.EvaluatorReturnTypes ReturnType = Constants.EvaluatorReturnTypes.String;
+        public EvaluatorReturnTypes ReturnType = EvaluatorReturnTypes.String;
 
 
         public string Name { get; private set; }
 
-        public Constants.StreamEvaulatorTypes Type { get; set; }    
+        public StreamEvaulatorTypes Type { get; set; }    
 
         private List<object> _values = null;
 
 
-        public StreamEvaluator(Constants.StreamEvaulatorTypes type)
+        public StreamEvaluator(StreamEvaulatorTypes type)
         {
             Type = type;
             // Every field initializer above is overwritten here from the attribute, so the
             // defaults never survive construction.
-            Name = type.GetCustomAttributes<Constants.StreamEvalInfo>().Name;
-            MaxParamCount = type.GetCustomAttributes<Constants.StreamEvalInfo>().MaxParamCount;
-            MinParamCount = type.GetCustomAttributes<Constants.StreamEvalInfo>().MinParamCount;
-            AllowedParamTypes = type.GetCustomAttributes<Constants.StreamEvalInfo>().AllowedParamTypes;
-            ReturnType = type.GetCustomAttributes<Constants.StreamEvalInfo>().ReturnType;
+            Name = type.GetCustomAttributes<StreamEvalInfo>().Name;
+            MaxParamCount = type.GetCustomAttributes<StreamEvalInfo>().MaxParamCount;
+            MinParamCount = type.GetCustomAttributes<StreamEvalInfo>().MinParamCount;
+            AllowedParamTypes = type.GetCustomAttributes<StreamEvalInfo>().AllowedParamTypes;
+            ReturnType = type.GetCustomAttributes<StreamEvalInfo>().ReturnType;
         }
 
         /// <summary>
@@ -83,7 +83,7 @@ namespace SolrIRPlugin.Streaming
             if (val == null)
             {
                 // Null is accepted only when the Null flag is set.
-                if (!AllowedParamTypes.HasFlag(Constants.EvaluatorValueTypes.Null))
+                if (!AllowedParamTypes.HasFlag(EvaluatorValueTypes.Null))
                     throw new Exception(string.Format("{0} - Null value is not allowed as a parameter", Name));
             }
             else
@@ -91,8 +91,8 @@ namespace SolrIRPlugin.Streaming
                 if (val is StreamEvaluator)
                 {
                     // A nested evaluator is accepted only if at least one evaluator flag is set.
-                    if (!AllowedParamTypes.HasFlag(Constants.EvaluatorValueTypes.BooleanEvaluator) && !AllowedParamTypes.HasFlag(Constants.EvaluatorValueTypes.NumberEvaluator)
-                        && !AllowedParamTypes.HasFlag(Constants.EvaluatorValueTypes.Evaluator))
+                    if (!AllowedParamTypes.HasFlag(EvaluatorValueTypes.BooleanEvaluator) && !AllowedParamTypes.HasFlag(EvaluatorValueTypes.NumberEvaluator)
+                        && !AllowedParamTypes.HasFlag(EvaluatorValueTypes.Evaluator))
                     {
                         throw new Exception(string.Format("{0} - Parameter cannot be another evaluator", Name));
                     }
@@ -100,24 +100,24 @@ namespace SolrIRPlugin.Streaming
                     // The general Evaluator flag accepts a nested evaluator of any return type.
                     // Otherwise, a Boolean result needs BooleanEvaluator, a Number result needs
                     // NumberEvaluator, and a String result is always rejected.
-                    if (!AllowedParamTypes.HasFlag(Constants.EvaluatorValueTypes.Evaluator))
+                    if (!AllowedParamTypes.HasFlag(EvaluatorValueTypes.Evaluator))
                     {
                         switch ((val as StreamEvaluator).ReturnType)
                         {
-                            case Constants.EvaluatorReturnTypes.String:
-                                if (!AllowedParamTypes.HasFlag(Constants.EvaluatorValueTypes.Evaluator))
+                            case EvaluatorReturnTypes.String:
+                                if (!AllowedParamTypes.HasFlag(EvaluatorValueTypes.Evaluator))
                                 {
                                     throw new Exception(string.Format("{0} - Parameter is not of expected Evaluator type", Name));
                                 }
                                 break;
-                            case Constants.EvaluatorReturnTypes.Boolean:
-                                if (!AllowedParamTypes.HasFlag(Constants.EvaluatorValueTypes.BooleanEvaluator))
+                            case EvaluatorReturnTypes.Boolean:
+                                if (!AllowedParamTypes.HasFlag(EvaluatorValueTypes.BooleanEvaluator))
                                 {
                                     throw new Exception(string.Format("{0} - Parameter is not of expected Evaluator type", Name));
                                 }
                                 break;
-                            case Constants.EvaluatorReturnTypes.Number:
-                                if (!AllowedParamTypes.HasFlag(Constants.EvaluatorValueTypes.NumberEvaluator))
+                            case EvaluatorReturnTypes.Number:
+                                if (!AllowedParamTypes.HasFlag(EvaluatorValueTypes.NumberEvaluator))
                                 {
                                     throw new Exception(string.Format("{0} - Parameter is not of expected Evaluator type", Name));
                                 }
@@ -129,11 +129,11 @@ namespace SolrIRPlugin.Streaming
                 { 
                     // Raw booleans need RawBoolean, and numbers need Number or RawValue. Other
                     // values, such as field-name strings, are not checked against the Field flag.
-                    if (val.GetType() == typeof(bool) && !AllowedParamTypes.HasFlag(Constants.EvaluatorValueTypes.RawBoolean))
+                    if (val.GetType() == typeof(bool) && !AllowedParamTypes.HasFlag(EvaluatorValueTypes.RawBoolean))
                     {
                         throw new Exception(string.Format("{0} - Boolean value is not allowed as a parameter", Name));
                     }
-                    if (this.IsNumber(val) && !AllowedParamTypes.HasFlag(Constants.EvaluatorValueTypes.Number) && !AllowedParamTypes.HasFlag(Constants.EvaluatorValueTypes.RawValue))
+                    if (this.IsNumber(val) && !AllowedParamTypes.HasFlag(EvaluatorValueTypes.Number) && !AllowedParamTypes.HasFlag(EvaluatorValueTypes.RawValue))
                     {
                         throw new Exception(string.Format("{0} - Numeric value is not allowed as a parameter", Name));
                     }

@@ -1,0 +1,16 @@
+using System;
+using System.Collections.Generic;
+
+namespace DM2ContentIndexingMsg
+{
+    /// <summary>
+    /// Items found by a search.
+    /// </summary>
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_GResultItems", Namespace = "", IsNullable = false)]
+    public class GResultItems
+    {
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public List<GResultItem> resultItem { get; set; }
+    }
+}
