@@ -211,6 +211,7 @@ namespace CommonMsg {
         SHOW_ITEMS,
         DETECT,
         REGISTER,
+        Create = ADD,
     }
 
     [System.Xml.Serialization.XmlTypeAttribute()]

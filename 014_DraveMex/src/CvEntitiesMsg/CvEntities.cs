@@ -3414,7 +3414,30 @@ namespace XmlManagedMsg
         PANEL,
         GROUP_RADIO,
         DnDList,
-        LOCAL_PATH
+        LOCAL_PATH,
+        CVDServer,
+        EntitySimple,
+        TEEntityById,
+        DONOT_Show,
+        // Other spellings of the components above, as the messages write them.
+        COMBOBOX = DROPDOWN,
+        ComboBox = DROPDOWN,
+        Combobox = DROPDOWN,
+        COMP_DROPDOWN = DROPDOWN,
+        ChooserDropdown = DROPDOWN,
+        TCOMBO_UICOMP = DROPDOWN,
+        COMP_EDITBOX = DEFAULT,
+        String = DEFAULT,
+        browse = BROWSE,
+        FolderControl = BROWSE,
+        DIRECTORY_UICOMP = BROWSE,
+        EDITBOX_BROWSE = BROWSE,
+        DirPath = LOCAL_PATH,
+        FilePath = LOCAL_PATH,
+        List = LIST,
+        ListWidget = LIST,
+        tableType = TABLE,
+        Radiobutton = GROUP_RADIO
     };
 
     /// <summary>
@@ -3431,6 +3454,12 @@ namespace XmlManagedMsg
         HIDE_ALL,
         DO_NOT_HIDE,
         HIDE_EXCEPT,
+        HideOnlyInScreen,
+        // Other spellings of the kinds above, as the messages write them.
+        hide = HIDE_ALL,
+        yes = HIDE_ALL,
+        basic = DO_NOT_HIDE,
+        AdvancedUI = HIDE_EXCEPT,
     };
 
     /// <summary>

@@ -33,6 +33,12 @@ namespace XmlManagedMsg
             Id = fieldId;
             IsRepeated = isRepeated;
         }
+        public int Version { get; set; }
+        public ProtoMember(long fieldId, int version)
+        {
+            Id = fieldId;
+            Version = version;
+        }
         public ProtoMember()
         {
         }
@@ -251,7 +257,7 @@ namespace XmlManagedMsg
     [AttributeUsage(AttributeTargets.All, AllowMultiple = false)]
     public class ValidateAttribute : Attribute
     {
-        public string validatePath;
+        public bool validatePath;
         public long min;
         public long max;
     }

@@ -54,6 +54,10 @@ namespace XmlManagedMsg
     {
         public long Id { get; set; }
         public long ClassId { get { return Id; } set { Id = value; } }
+        public long classId { get { return Id; } set { Id = value; } }
+        public ProtoClass()
+        {
+        }
         public ProtoClass(long classId)
         {
             Id = classId;
