@@ -16,6 +16,13 @@ namespace CVInstallManagerMsg {
     [ProtoContract]
     [ProtoClass(140666556)]
     public class CSDBInfo : ProcessingInfoBase {
+
+        public bool isCommCellUserSet
+        {
+            get { return this.CommCellUserField != null; }
+            set { }
+        }
+
         private CvEntitiesMsg.ClientEntity commserveHostInfoField;
         private bool setupSoftwareCacheField;
         /// <summary>

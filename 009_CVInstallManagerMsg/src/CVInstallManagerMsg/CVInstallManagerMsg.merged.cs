@@ -347,6 +347,17 @@ public  class MongoDBInfo : ProcessingInfoBase {
 [System.Xml.Serialization.XmlRootAttribute("CVInstallManager_CSClientInfo", Namespace="", IsNullable=false)]
 [XmlManagedMsg.ProtoContract()]
 public  class CSClientInfo : ProcessingInfoBase {
+        private string endPointField;
+        private bool endPointFieldSpecified;
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        [XmlManagedMsg.ProtoMember((long)273781)]
+        public string endPoint
+        {
+            get { return this.endPointField; }
+            set { this.endPointField = value; this.endPointFieldSpecified = true; }
+        }
+
     
     private OEMInfo oemInfoField;
     
@@ -473,6 +484,11 @@ public  class CSClientInfo : ProcessingInfoBase {
     /// </summary>
     public override bool getFieldValue(Int32 fieldId, ref Object fieldValue)
     {
+            if (fieldId == 273781)
+            {
+                fieldValue = this.endPoint;
+                return this.endPointFieldSpecified;
+            }
         // Cases are keyed by the last digit of the id. Case 1 holds two fields, 12115711 and
         // 3417851, so both are tested there.
         switch(fieldId%10) {
@@ -543,6 +559,11 @@ public  class CSClientInfo : ProcessingInfoBase {
     /// </summary>
     public override void setFieldValue(Int32 fieldId, object fieldValue)
     {
+            if (fieldId == 273781)
+            {
+                this.endPoint = ((string)(fieldValue));
+                return;
+            }
         switch(fieldId%10) {
         	case 0:
 		        if (fieldId == 10353760) {
@@ -597,6 +618,8 @@ public  class CSClientInfo : ProcessingInfoBase {
     }
 
     public override Int32 getNameToFieldId(String fieldName) {
+            if (fieldName == "endPoint")
+                return 273781;
         switch(fieldName) {
             case "oemInfo":
                 return 5243557;
@@ -616,6 +639,8 @@ public  class CSClientInfo : ProcessingInfoBase {
     }
     
     public override XmlManagedMsg.Fdef getFieldDef(Int32 fieldId) {
+            if (fieldId == 273781)
+                return new XmlManagedMsg.Fdef("endPoint", XmlManagedMsg.PrimitiveType.string_, ((uint)(273781)), false, false);
         switch(fieldId%10) {
         	case 0:
 		        if (fieldId == 10353760) {
@@ -663,10 +688,23 @@ public  class CSClientInfo : ProcessingInfoBase {
         l.Add(new XmlManagedMsg.Fdef("CommserveHostInfo", XmlManagedMsg.PrimitiveType.Message, 1980153, false, false));
         l.Add(new XmlManagedMsg.Fdef("sqlServerInfo", XmlManagedMsg.PrimitiveType.Message, 12115711, false, false));
         l.Add(new XmlManagedMsg.Fdef("mongoDbInfo", XmlManagedMsg.PrimitiveType.Message, 10353760, false, false));
+        l.Add(new XmlManagedMsg.Fdef("endPoint", XmlManagedMsg.PrimitiveType.string_, ((uint)(273781)), false, false));
         return l; 
     } 
 
     public override System.Attribute getFieldAttribute(Int32 fieldId, XmlManagedMsg.AttributeEnum attributeName) {
+            if (fieldId == 273781)
+            {
+                switch (attributeName)
+                {
+                    case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
+                        return new System.Xml.Serialization.XmlAttributeAttribute();
+                    case XmlManagedMsg.AttributeEnum.ProtoMember:
+                        return new XmlManagedMsg.ProtoMember((long)273781);
+                    default:
+                        return null;
+                }
+            }
         switch(fieldId%10) {
         	case 0:
 		        if (fieldId == 10353760) {
@@ -866,6 +904,13 @@ public  class CSClientInfo : ProcessingInfoBase {
 [XmlManagedMsg.ProtoContract()]
 [XmlManagedMsg.ProtoClass((Int32)135736163)]
 public  class Commserve : ProcessingInfoBase {
+
+        public bool iscsdbInfoSet
+        {
+            get { return this.csdbInfoField != null; }
+            set { }
+        }
+
     
     private CSDBInfo csdbInfoField;
     

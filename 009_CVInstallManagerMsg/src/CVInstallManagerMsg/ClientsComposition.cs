@@ -19,6 +19,13 @@ namespace CVInstallManagerMsg {
     [global::XmlManagedMsg.ProtoContract]
     [global::XmlManagedMsg.ProtoClass(136204962)]
     public class ClientsComposition : ProcessingInfoBase {
+
+        public bool iscomponentsSet
+        {
+            get { return this.componentsField != null; }
+            set { }
+        }
+
         
         /// <summary>
         /// Defaults to true, but activateClientFieldSpecified stays false until the setter runs.

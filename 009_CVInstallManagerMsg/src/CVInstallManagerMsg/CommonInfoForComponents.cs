@@ -15,6 +15,26 @@ namespace CVInstallManagerMsg
     [ProtoClass(136068070L), ProtoContract]
     public class CommonInfoForComponents : ProcessingInfoBase
     {
+        private System.Collections.Generic.List<AvailableFileCacheServers> availableFileCacheServersField;
+        private CvEntitiesMsg.PlanEntity subclientPlanToUseField;
+
+        [System.Xml.Serialization.XmlElementAttribute("availableFileCacheServers", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [XmlManagedMsg.ListAttribute("CVInstallManagerMsg.AvailableFileCacheServers")]
+        [XmlManagedMsg.ProtoMember((long)12600479)]
+        public System.Collections.Generic.List<AvailableFileCacheServers> availableFileCacheServers
+        {
+            get { return this.availableFileCacheServersField; }
+            set { this.availableFileCacheServersField = value; }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [XmlManagedMsg.ProtoMember((long)8833157)]
+        public CvEntitiesMsg.PlanEntity subclientPlanToUse
+        {
+            get { return this.subclientPlanToUseField; }
+            set { this.subclientPlanToUseField = value; }
+        }
+
         /// <summary>
         /// Each value-typed field has a companion Specified flag. Only the property setter raises
         /// it, so a value left at its initializer or CLR default reads back from getFieldValue as
@@ -355,6 +375,16 @@ namespace CVInstallManagerMsg
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue)
         {
+            if (fieldId == 12600479)
+            {
+                fieldValue = this.availableFileCacheServers;
+                return this.availableFileCacheServers != null;
+            }
+            if (fieldId == 8833157)
+            {
+                fieldValue = this.subclientPlanToUse;
+                return this.subclientPlanToUse != null;
+            }
             // Buckets the ids by their last decimal digit before the exact comparison. For
             // example, 10551960 % 10 = 0 and 15812991 % 10 = 1. A new id must go under the case
             // matching its own last digit, or it is never found here and falls to the base class.
@@ -519,6 +549,16 @@ namespace CVInstallManagerMsg
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue)
         {
+            if (fieldId == 12600479)
+            {
+                this.availableFileCacheServers = ((System.Collections.Generic.List<AvailableFileCacheServers>)(fieldValue));
+                return;
+            }
+            if (fieldId == 8833157)
+            {
+                this.subclientPlanToUse = ((CvEntitiesMsg.PlanEntity)(fieldValue));
+                return;
+            }
             // Uses the same last-digit bucketing as getFieldValue. Both switches must stay
             // aligned.
             switch ((fieldId % 10))
@@ -628,6 +668,10 @@ namespace CVInstallManagerMsg
         /// </summary>
         public override object getElementInstance(int fieldId)
         {
+            if (fieldId == 12600479)
+                return new AvailableFileCacheServers();
+            if (fieldId == 8833157)
+                return new CvEntitiesMsg.PlanEntity();
             switch ((fieldId % 10))
             {
                 case 0:
@@ -676,6 +720,10 @@ namespace CVInstallManagerMsg
         /// </summary>
         public override int getNameToFieldId(string fieldName)
         {
+            if (fieldName == "availableFileCacheServers")
+                return 12600479;
+            if (fieldName == "subclientPlanToUse")
+                return 8833157;
             if ((fieldName == "HighestCommServeSPLevel"))
             {
                 return 13235976;
@@ -746,6 +794,10 @@ namespace CVInstallManagerMsg
         /// </summary>
         public override Fdef getFieldDef(int fieldId)
         {
+            if (fieldId == 12600479)
+                return new XmlManagedMsg.Fdef("availableFileCacheServers", XmlManagedMsg.PrimitiveType.class_, ((uint)(12600479)), true, false);
+            if (fieldId == 8833157)
+                return new XmlManagedMsg.Fdef("subclientPlanToUse", XmlManagedMsg.PrimitiveType.class_, ((uint)(8833157)), false, false);
             switch ((fieldId % 10))
             {
                 case 0:
@@ -849,6 +901,8 @@ namespace CVInstallManagerMsg
             retValue.Add(new Fdef("availableContentIndexingClusters", PrimitiveType.MessageType, 6441273u, true, false));
             retValue.Add(new Fdef("availableStoragePolicy", PrimitiveType.MessageType, 3735364u, true, false));
             retValue.Add(new Fdef("availableContentIndexingClusters2", PrimitiveType.MessageType, 15130137u, true, false));
+            retValue.Add(new XmlManagedMsg.Fdef("availableFileCacheServers", XmlManagedMsg.PrimitiveType.class_, ((uint)(12600479)), true, false));
+            retValue.Add(new XmlManagedMsg.Fdef("subclientPlanToUse", XmlManagedMsg.PrimitiveType.class_, ((uint)(8833157)), false, false));
             return retValue;
         }
         
@@ -859,6 +913,36 @@ namespace CVInstallManagerMsg
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
         {
+            if (fieldId == 12600479)
+            {
+                switch (attributeName)
+                {
+                    case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
+                        System.Xml.Serialization.XmlElementAttribute availableFileCacheServersElement = new System.Xml.Serialization.XmlElementAttribute("availableFileCacheServers");
+                        availableFileCacheServersElement.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
+                        return availableFileCacheServersElement;
+                    case XmlManagedMsg.AttributeEnum.ListAttribute:
+                        return new XmlManagedMsg.ListAttribute("CVInstallManagerMsg.AvailableFileCacheServers");
+                    case XmlManagedMsg.AttributeEnum.ProtoMember:
+                        return new XmlManagedMsg.ProtoMember((long)12600479);
+                    default:
+                        return null;
+                }
+            }
+            if (fieldId == 8833157)
+            {
+                switch (attributeName)
+                {
+                    case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
+                        System.Xml.Serialization.XmlElementAttribute subclientPlanToUseElement = new System.Xml.Serialization.XmlElementAttribute();
+                        subclientPlanToUseElement.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
+                        return subclientPlanToUseElement;
+                    case XmlManagedMsg.AttributeEnum.ProtoMember:
+                        return new XmlManagedMsg.ProtoMember((long)8833157);
+                    default:
+                        return null;
+                }
+            }
             switch ((fieldId % 10))
             {
                 case 0:

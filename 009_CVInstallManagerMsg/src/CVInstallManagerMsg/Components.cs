@@ -16,6 +16,49 @@ namespace CVInstallManagerMsg
 	[System.Xml.Serialization.XmlRootAttribute("CVInstallManager_Components", Namespace="", IsNullable=false)]
 	[XmlManagedMsg.ProtoContract()]
 	public class Components : ProcessingInfoBase {
+        private ClinicalImageArchiving clinicalImageArchivingField;
+        private FileCacheServer fileCacheServerField;
+        private IndexGateway indexGatewayField;
+        private MessageQueue messageQueueField;
+
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [XmlManagedMsg.ProtoMember((long)6203847)]
+        public ClinicalImageArchiving clinicalImageArchiving
+        {
+            get { return this.clinicalImageArchivingField; }
+            set { this.clinicalImageArchivingField = value; }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [XmlManagedMsg.ProtoMember((long)11742905)]
+        public FileCacheServer fileCacheServer
+        {
+            get { return this.fileCacheServerField; }
+            set { this.fileCacheServerField = value; }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [XmlManagedMsg.ProtoMember((long)3085216)]
+        public IndexGateway indexGateway
+        {
+            get { return this.indexGatewayField; }
+            set { this.indexGatewayField = value; }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [XmlManagedMsg.ProtoMember((long)9460173)]
+        public MessageQueue messageQueue
+        {
+            get { return this.messageQueueField; }
+            set { this.messageQueueField = value; }
+        }
+
+        public bool iscommserveSet
+        {
+            get { return this.commserveField != null; }
+            set { }
+        }
+
 		/// <summary>
 		/// Every component member below is a reference that stays null until assigned. In
 		/// getFieldValue, null means "not present".
@@ -891,6 +934,26 @@ namespace CVInstallManagerMsg
 		/// treating the value as real. Ids not matched here go to the base class.
 		/// </summary>
 		public override bool getFieldValue(int fieldId, ref object fieldValue) {
+            if (fieldId == 6203847)
+            {
+                fieldValue = this.clinicalImageArchiving;
+                return this.clinicalImageArchiving != null;
+            }
+            if (fieldId == 11742905)
+            {
+                fieldValue = this.fileCacheServer;
+                return this.fileCacheServer != null;
+            }
+            if (fieldId == 3085216)
+            {
+                fieldValue = this.indexGateway;
+                return this.indexGateway != null;
+            }
+            if (fieldId == 9460173)
+            {
+                fieldValue = this.messageQueue;
+                return this.messageQueue != null;
+            }
             // Buckets ids by last decimal digit to shorten the chain of comparisons. For example,
             // 14548350 % 10 = 0 and 11611979 % 10 = 9. A new id must be placed in the case for its
             // last digit, or it falls through to the base class. A negative id gives a negative
@@ -1361,6 +1424,26 @@ namespace CVInstallManagerMsg
 		/// throws InvalidCastException. Ids not matched here go to the base class.
 		/// </summary>
 		public override void setFieldValue(int fieldId, object fieldValue) {
+            if (fieldId == 6203847)
+            {
+                this.clinicalImageArchiving = ((ClinicalImageArchiving)(fieldValue));
+                return;
+            }
+            if (fieldId == 11742905)
+            {
+                this.fileCacheServer = ((FileCacheServer)(fieldValue));
+                return;
+            }
+            if (fieldId == 3085216)
+            {
+                this.indexGateway = ((IndexGateway)(fieldValue));
+                return;
+            }
+            if (fieldId == 9460173)
+            {
+                this.messageQueue = ((MessageQueue)(fieldValue));
+                return;
+            }
             switch(fieldId % 10) {
 					case 0:
 						if (fieldId==14548350) {
@@ -1601,6 +1684,14 @@ namespace CVInstallManagerMsg
 		/// other id returns null, and the base class is not consulted.
 		/// </summary>
 		public override object getElementInstance(int fieldId) {
+            if (fieldId == 6203847)
+                return new ClinicalImageArchiving();
+            if (fieldId == 11742905)
+                return new FileCacheServer();
+            if (fieldId == 3085216)
+                return new IndexGateway();
+            if (fieldId == 9460173)
+                return new MessageQueue();
             int fieldIndex = fieldId % 10;
             switch (fieldIndex) {
 					case 9:
@@ -1616,6 +1707,14 @@ namespace CVInstallManagerMsg
         /// to the base class. Each id here must equal the ProtoMember on the property of that name.
         /// </summary>
         public override int getNameToFieldId(string fieldName) {
+            if (fieldName == "clinicalImageArchiving")
+                return 6203847;
+            if (fieldName == "fileCacheServer")
+                return 11742905;
+            if (fieldName == "indexGateway")
+                return 3085216;
+            if (fieldName == "messageQueue")
+                return 9460173;
 			switch(fieldName) {
 				case "sqlAgent": return 14091735;
 				case "workflowEngine": return 6402785;
@@ -1677,6 +1776,14 @@ namespace CVInstallManagerMsg
 		/// the first flag to true. These values must match getAllFields.
 		/// </summary>
 		public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
+            if (fieldId == 6203847)
+                return new XmlManagedMsg.Fdef("clinicalImageArchiving", XmlManagedMsg.PrimitiveType.class_, ((uint)(6203847)), false, false);
+            if (fieldId == 11742905)
+                return new XmlManagedMsg.Fdef("fileCacheServer", XmlManagedMsg.PrimitiveType.class_, ((uint)(11742905)), false, false);
+            if (fieldId == 3085216)
+                return new XmlManagedMsg.Fdef("indexGateway", XmlManagedMsg.PrimitiveType.class_, ((uint)(3085216)), false, false);
+            if (fieldId == 9460173)
+                return new XmlManagedMsg.Fdef("messageQueue", XmlManagedMsg.PrimitiveType.class_, ((uint)(9460173)), false, false);
             switch(fieldId % 10) {
 					case 0:
 						if (fieldId==14548350) {
@@ -1912,6 +2019,10 @@ namespace CVInstallManagerMsg
             allFields.Add(new XmlManagedMsg.Fdef("groupwiseDB", (XmlManagedMsg.PrimitiveType)13, (uint)1440609, false, false));
             allFields.Add(new XmlManagedMsg.Fdef("db2", (XmlManagedMsg.PrimitiveType)13, (uint)99188, false, false));
             allFields.Add(new XmlManagedMsg.Fdef("componentInfo", (XmlManagedMsg.PrimitiveType)13, (uint)11611979, true, false));
+            allFields.Add(new XmlManagedMsg.Fdef("clinicalImageArchiving", XmlManagedMsg.PrimitiveType.class_, ((uint)(6203847)), false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("fileCacheServer", XmlManagedMsg.PrimitiveType.class_, ((uint)(11742905)), false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("indexGateway", XmlManagedMsg.PrimitiveType.class_, ((uint)(3085216)), false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("messageQueue", XmlManagedMsg.PrimitiveType.class_, ((uint)(9460173)), false, false));
             return allFields;
 		}
 		
@@ -1921,6 +2032,62 @@ namespace CVInstallManagerMsg
 		/// here go to the base class.
 		/// </summary>
 		public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
+            if (fieldId == 6203847)
+            {
+                switch (attributeName)
+                {
+                    case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
+                        System.Xml.Serialization.XmlElementAttribute clinicalImageArchivingElement = new System.Xml.Serialization.XmlElementAttribute();
+                        clinicalImageArchivingElement.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
+                        return clinicalImageArchivingElement;
+                    case XmlManagedMsg.AttributeEnum.ProtoMember:
+                        return new XmlManagedMsg.ProtoMember((long)6203847);
+                    default:
+                        return null;
+                }
+            }
+            if (fieldId == 11742905)
+            {
+                switch (attributeName)
+                {
+                    case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
+                        System.Xml.Serialization.XmlElementAttribute fileCacheServerElement = new System.Xml.Serialization.XmlElementAttribute();
+                        fileCacheServerElement.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
+                        return fileCacheServerElement;
+                    case XmlManagedMsg.AttributeEnum.ProtoMember:
+                        return new XmlManagedMsg.ProtoMember((long)11742905);
+                    default:
+                        return null;
+                }
+            }
+            if (fieldId == 3085216)
+            {
+                switch (attributeName)
+                {
+                    case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
+                        System.Xml.Serialization.XmlElementAttribute indexGatewayElement = new System.Xml.Serialization.XmlElementAttribute();
+                        indexGatewayElement.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
+                        return indexGatewayElement;
+                    case XmlManagedMsg.AttributeEnum.ProtoMember:
+                        return new XmlManagedMsg.ProtoMember((long)3085216);
+                    default:
+                        return null;
+                }
+            }
+            if (fieldId == 9460173)
+            {
+                switch (attributeName)
+                {
+                    case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
+                        System.Xml.Serialization.XmlElementAttribute messageQueueElement = new System.Xml.Serialization.XmlElementAttribute();
+                        messageQueueElement.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
+                        return messageQueueElement;
+                    case XmlManagedMsg.AttributeEnum.ProtoMember:
+                        return new XmlManagedMsg.ProtoMember((long)9460173);
+                    default:
+                        return null;
+                }
+            }
             switch(fieldId % 10) {
 					case 0:
 						if (fieldId==14548350) {

@@ -6,6 +6,19 @@ namespace CVInstallManagerMsg {
     [global::XmlManagedMsg.ProtoContract()]
     [global::XmlManagedMsg.ProtoClass(145471723)]
     public class ContentIndexingEngine : ProcessingInfoBase {
+
+        public bool isfastBasePortSet
+        {
+            get { return this.fastBasePortFieldSpecified; }
+            set { }
+        }
+
+        public bool iscreateNewCloudSet
+        {
+            get { return this.createNewCloudFieldSpecified; }
+            set { }
+        }
+
         
         private string installPathField;
         

@@ -11,6 +11,51 @@ namespace CVInstallManagerMsg
 	[XmlManagedMsg.ProtoClass(139286619L)]
 	public class FirewallInstall : ProcessingInfoBase
 	{
+        private bool encryptedTunnelField;
+        private bool encryptedTunnelFieldSpecified;
+        private System.Collections.Generic.List<ProxyInfo> proxyInfoField;
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        [XmlManagedMsg.ProtoMember((long)5317408)]
+        public bool encryptedTunnel
+        {
+            get { return this.encryptedTunnelField; }
+            set { this.encryptedTunnelField = value; this.encryptedTunnelFieldSpecified = true; }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute("proxyInfo", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [XmlManagedMsg.ListAttribute("CVInstallManagerMsg.ProxyInfo")]
+        [XmlManagedMsg.ProtoMember((long)10206268)]
+        public System.Collections.Generic.List<ProxyInfo> proxyInfo
+        {
+            get { return this.proxyInfoField; }
+            set { this.proxyInfoField = value; }
+        }
+
+        public bool isencryptedTunnelSet
+        {
+            get { return this.encryptedTunnelFieldSpecified; }
+            set { }
+        }
+
+        public bool ishttpProxyConfigurationTypeSet
+        {
+            get { return this.httpProxyConfigurationTypeFieldSpecified; }
+            set { }
+        }
+
+        public bool ishttpProxyPortNumberSet
+        {
+            get { return this.httpProxyPortNumberFieldSpecified; }
+            set { }
+        }
+
+        public bool isportNumberSet
+        {
+            get { return this.portNumberFieldSpecified; }
+            set { }
+        }
+
 
         #region FieldDefinitions
 
@@ -296,6 +341,16 @@ namespace CVInstallManagerMsg
 		/// </summary>
 		public override bool getFieldValue(int fieldId, ref object fieldValue)
 		{
+            if (fieldId == 5317408)
+            {
+                fieldValue = this.encryptedTunnel;
+                return this.encryptedTunnelFieldSpecified;
+            }
+            if (fieldId == 10206268)
+            {
+                fieldValue = this.proxyInfo;
+                return this.proxyInfo != null;
+            }
 			// Dispatch on the last decimal digit of the id narrows the candidates before the exact
 			// compare; for example 9748112 % 10 is 2, so it shares a bucket with 4852522 and
 			// 2374442. Any new field must be added under the case for its own last digit or it
@@ -403,6 +458,16 @@ namespace CVInstallManagerMsg
 		/// </summary>
 		public override void setFieldValue(int fieldId, object fieldValue)
 		{
+            if (fieldId == 5317408)
+            {
+                this.encryptedTunnel = ((bool)(fieldValue));
+                return;
+            }
+            if (fieldId == 10206268)
+            {
+                this.proxyInfo = ((System.Collections.Generic.List<ProxyInfo>)(fieldValue));
+                return;
+            }
 			// Uses the same last-digit buckets as getFieldValue; an id must sit in the same case
 			// in both methods, and in getFieldDef and getFieldAttribute, or reads and writes
 			// disagree.
@@ -508,6 +573,8 @@ namespace CVInstallManagerMsg
 		/// </summary>
 		public override object getElementInstance(int fieldId)
 		{
+            if (fieldId == 10206268)
+                return new ProxyInfo();
 			switch (fieldId % 10)
 			{
 				default:
@@ -524,6 +591,10 @@ namespace CVInstallManagerMsg
 		/// </summary>
 		public override int getNameToFieldId(string fieldName)
 		{
+            if (fieldName == "encryptedTunnel")
+                return 5317408;
+            if (fieldName == "proxyInfo")
+                return 10206268;
 			switch (fieldName)
 			{
 				case "httpProxyConfigurationType":
@@ -580,6 +651,10 @@ namespace CVInstallManagerMsg
 		/// </summary>
 		public override Fdef getFieldDef(int fieldId)
 		{
+            if (fieldId == 5317408)
+                return new XmlManagedMsg.Fdef("encryptedTunnel", XmlManagedMsg.PrimitiveType.boolean_, ((uint)(5317408)), false, false);
+            if (fieldId == 10206268)
+                return new XmlManagedMsg.Fdef("proxyInfo", XmlManagedMsg.PrimitiveType.class_, ((uint)(10206268)), true, false);
 			switch (fieldId % 10)
 			{
 				case 0:
@@ -702,6 +777,8 @@ namespace CVInstallManagerMsg
 			fdef_glist.Add(fdef_9);
 			Fdef fdef_10 = new Fdef("portNumber", PrimitiveType.ProtoInt32, 2374442u, false, false);
 			fdef_glist.Add(fdef_10);
+			fdef_glist.Add(new XmlManagedMsg.Fdef("encryptedTunnel", XmlManagedMsg.PrimitiveType.boolean_, ((uint)(5317408)), false, false));
+			fdef_glist.Add(new XmlManagedMsg.Fdef("proxyInfo", XmlManagedMsg.PrimitiveType.class_, ((uint)(10206268)), true, false));
 			return fdef_glist;
 		}
 		
@@ -713,6 +790,34 @@ namespace CVInstallManagerMsg
 		/// </summary>
 		public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
 		{
+            if (fieldId == 5317408)
+            {
+                switch (attributeName)
+                {
+                    case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
+                        return new System.Xml.Serialization.XmlAttributeAttribute();
+                    case XmlManagedMsg.AttributeEnum.ProtoMember:
+                        return new XmlManagedMsg.ProtoMember((long)5317408);
+                    default:
+                        return null;
+                }
+            }
+            if (fieldId == 10206268)
+            {
+                switch (attributeName)
+                {
+                    case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
+                        System.Xml.Serialization.XmlElementAttribute proxyInfoElement = new System.Xml.Serialization.XmlElementAttribute("proxyInfo");
+                        proxyInfoElement.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
+                        return proxyInfoElement;
+                    case XmlManagedMsg.AttributeEnum.ListAttribute:
+                        return new XmlManagedMsg.ListAttribute("CVInstallManagerMsg.ProxyInfo");
+                    case XmlManagedMsg.AttributeEnum.ProtoMember:
+                        return new XmlManagedMsg.ProtoMember((long)10206268);
+                    default:
+                        return null;
+                }
+            }
 			switch (fieldId % 10)
 			{
 				case 0:

@@ -10,6 +10,79 @@ namespace CVInstallManagerMsg
     [System.SerializableAttribute()]
     public class InstallerFlags : ProcessingInfoBase
     {
+        private bool autoInstallPassiveNodesField;
+        private bool autoInstallPassiveNodesFieldSpecified;
+        private bool autoRebootPassiveNodesField;
+        private bool autoRebootPassiveNodesFieldSpecified;
+        private bool cleanupExistingInstanceField;
+        private bool cleanupExistingInstanceFieldSpecified;
+        private int clientAuthModeField;
+        private bool clientAuthModeFieldSpecified;
+        private bool patchStandbyCSField;
+        private bool patchStandbyCSFieldSpecified;
+        private bool registerActiveCSField;
+        private bool registerActiveCSFieldSpecified;
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        [XmlManagedMsg.ProtoMember((long)4418290)]
+        public bool autoInstallPassiveNodes
+        {
+            get { return this.autoInstallPassiveNodesField; }
+            set { this.autoInstallPassiveNodesField = value; this.autoInstallPassiveNodesFieldSpecified = true; }
+        }
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        [XmlManagedMsg.ProtoMember((long)7736021)]
+        public bool autoRebootPassiveNodes
+        {
+            get { return this.autoRebootPassiveNodesField; }
+            set { this.autoRebootPassiveNodesField = value; this.autoRebootPassiveNodesFieldSpecified = true; }
+        }
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        [XmlManagedMsg.ProtoMember((long)2950614)]
+        public bool cleanupExistingInstance
+        {
+            get { return this.cleanupExistingInstanceField; }
+            set { this.cleanupExistingInstanceField = value; this.cleanupExistingInstanceFieldSpecified = true; }
+        }
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        [XmlManagedMsg.ProtoMember((long)10567343)]
+        public int clientAuthMode
+        {
+            get { return this.clientAuthModeField; }
+            set { this.clientAuthModeField = value; this.clientAuthModeFieldSpecified = true; }
+        }
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        [XmlManagedMsg.ProtoMember((long)13177459)]
+        public bool patchStandbyCS
+        {
+            get { return this.patchStandbyCSField; }
+            set { this.patchStandbyCSField = value; this.patchStandbyCSFieldSpecified = true; }
+        }
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        [XmlManagedMsg.ProtoMember((long)1084526)]
+        public bool registerActiveCS
+        {
+            get { return this.registerActiveCSField; }
+            set { this.registerActiveCSField = value; this.registerActiveCSFieldSpecified = true; }
+        }
+
+        public bool isclientAuthModeSet
+        {
+            get { return this.clientAuthModeFieldSpecified; }
+            set { }
+        }
+
+        public bool ispreferredIPFamilySet
+        {
+            get { return this.preferredIPFamilyFieldSpecified; }
+            set { }
+        }
+
 
         /// <summary>
         /// Each scalar option below is paired with a "Specified" flag. Only the property setters
@@ -1420,6 +1493,36 @@ namespace CVInstallManagerMsg
 
         /// <remarks/>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
+            if (fieldId == 4418290)
+            {
+                fieldValue = this.autoInstallPassiveNodes;
+                return this.autoInstallPassiveNodesFieldSpecified;
+            }
+            if (fieldId == 7736021)
+            {
+                fieldValue = this.autoRebootPassiveNodes;
+                return this.autoRebootPassiveNodesFieldSpecified;
+            }
+            if (fieldId == 2950614)
+            {
+                fieldValue = this.cleanupExistingInstance;
+                return this.cleanupExistingInstanceFieldSpecified;
+            }
+            if (fieldId == 10567343)
+            {
+                fieldValue = this.clientAuthMode;
+                return this.clientAuthModeFieldSpecified;
+            }
+            if (fieldId == 13177459)
+            {
+                fieldValue = this.patchStandbyCS;
+                return this.patchStandbyCSFieldSpecified;
+            }
+            if (fieldId == 1084526)
+            {
+                fieldValue = this.registerActiveCS;
+                return this.registerActiveCSFieldSpecified;
+            }
             // Fields are bucketed by the last decimal digit of their id so each lookup compares
             // against fewer constants. For example, 4679660 % 10 = 0 falls under case 0 and
             // 7400831 % 10 = 1 falls under case 1. A new field must be placed under the case for
@@ -1709,6 +1812,36 @@ namespace CVInstallManagerMsg
         
         /// <remarks/>
         public override void setFieldValue(int fieldId, object fieldValue) {
+            if (fieldId == 4418290)
+            {
+                this.autoInstallPassiveNodes = ((bool)(fieldValue));
+                return;
+            }
+            if (fieldId == 7736021)
+            {
+                this.autoRebootPassiveNodes = ((bool)(fieldValue));
+                return;
+            }
+            if (fieldId == 2950614)
+            {
+                this.cleanupExistingInstance = ((bool)(fieldValue));
+                return;
+            }
+            if (fieldId == 10567343)
+            {
+                this.clientAuthMode = ((int)(fieldValue));
+                return;
+            }
+            if (fieldId == 13177459)
+            {
+                this.patchStandbyCS = ((bool)(fieldValue));
+                return;
+            }
+            if (fieldId == 1084526)
+            {
+                this.registerActiveCS = ((bool)(fieldValue));
+                return;
+            }
             // This uses the same last-digit bucketing as getFieldValue, so a field's id has to sit
             // in the same case in both methods.
             switch (fieldId % 10) {
@@ -1989,6 +2122,18 @@ namespace CVInstallManagerMsg
         }
         /// <remarks/>
         public override int getNameToFieldId(string fieldName) {
+            if (fieldName == "autoInstallPassiveNodes")
+                return 4418290;
+            if (fieldName == "autoRebootPassiveNodes")
+                return 7736021;
+            if (fieldName == "cleanupExistingInstance")
+                return 2950614;
+            if (fieldName == "clientAuthMode")
+                return 10567343;
+            if (fieldName == "patchStandbyCS")
+                return 13177459;
+            if (fieldName == "registerActiveCS")
+                return 1084526;
             // The match is exact and case-sensitive. "RepairMode" needs its capital R, and
             // "useExsitingCSdump" must be spelled as its property. A name that is not listed falls
             // through to the base class.
@@ -2119,6 +2264,18 @@ namespace CVInstallManagerMsg
         }
         /// <remarks/>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
+            if (fieldId == 4418290)
+                return new XmlManagedMsg.Fdef("autoInstallPassiveNodes", XmlManagedMsg.PrimitiveType.boolean_, ((uint)(4418290)), false, false);
+            if (fieldId == 7736021)
+                return new XmlManagedMsg.Fdef("autoRebootPassiveNodes", XmlManagedMsg.PrimitiveType.boolean_, ((uint)(7736021)), false, false);
+            if (fieldId == 2950614)
+                return new XmlManagedMsg.Fdef("cleanupExistingInstance", XmlManagedMsg.PrimitiveType.boolean_, ((uint)(2950614)), false, false);
+            if (fieldId == 10567343)
+                return new XmlManagedMsg.Fdef("clientAuthMode", XmlManagedMsg.PrimitiveType.int_, ((uint)(10567343)), false, false);
+            if (fieldId == 13177459)
+                return new XmlManagedMsg.Fdef("patchStandbyCS", XmlManagedMsg.PrimitiveType.boolean_, ((uint)(13177459)), false, false);
+            if (fieldId == 1084526)
+                return new XmlManagedMsg.Fdef("registerActiveCS", XmlManagedMsg.PrimitiveType.boolean_, ((uint)(1084526)), false, false);
             // This uses the same last-digit bucketing as getFieldValue. The name, type and id
             // given here must agree with getAllFields.
             switch (fieldId % 10) {
@@ -2392,10 +2549,88 @@ namespace CVInstallManagerMsg
             t.Add(new XmlManagedMsg.Fdef("preferredOwnersInACluster", XmlManagedMsg.PrimitiveType.stringType, 7400831, true, false));
             t.Add(new XmlManagedMsg.Fdef("firewallInstall", XmlManagedMsg.PrimitiveType.msgType, 12230779, false, false));
             t.Add(new XmlManagedMsg.Fdef("sqlInstall", XmlManagedMsg.PrimitiveType.msgType, 1604589, false, false));
+            t.Add(new XmlManagedMsg.Fdef("autoInstallPassiveNodes", XmlManagedMsg.PrimitiveType.boolean_, ((uint)(4418290)), false, false));
+            t.Add(new XmlManagedMsg.Fdef("autoRebootPassiveNodes", XmlManagedMsg.PrimitiveType.boolean_, ((uint)(7736021)), false, false));
+            t.Add(new XmlManagedMsg.Fdef("cleanupExistingInstance", XmlManagedMsg.PrimitiveType.boolean_, ((uint)(2950614)), false, false));
+            t.Add(new XmlManagedMsg.Fdef("clientAuthMode", XmlManagedMsg.PrimitiveType.int_, ((uint)(10567343)), false, false));
+            t.Add(new XmlManagedMsg.Fdef("patchStandbyCS", XmlManagedMsg.PrimitiveType.boolean_, ((uint)(13177459)), false, false));
+            t.Add(new XmlManagedMsg.Fdef("registerActiveCS", XmlManagedMsg.PrimitiveType.boolean_, ((uint)(1084526)), false, false));
             return t;
         }
         /// <remarks/>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
+            if (fieldId == 4418290)
+            {
+                switch (attributeName)
+                {
+                    case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
+                        return new System.Xml.Serialization.XmlAttributeAttribute();
+                    case XmlManagedMsg.AttributeEnum.ProtoMember:
+                        return new XmlManagedMsg.ProtoMember((long)4418290);
+                    default:
+                        return null;
+                }
+            }
+            if (fieldId == 7736021)
+            {
+                switch (attributeName)
+                {
+                    case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
+                        return new System.Xml.Serialization.XmlAttributeAttribute();
+                    case XmlManagedMsg.AttributeEnum.ProtoMember:
+                        return new XmlManagedMsg.ProtoMember((long)7736021);
+                    default:
+                        return null;
+                }
+            }
+            if (fieldId == 2950614)
+            {
+                switch (attributeName)
+                {
+                    case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
+                        return new System.Xml.Serialization.XmlAttributeAttribute();
+                    case XmlManagedMsg.AttributeEnum.ProtoMember:
+                        return new XmlManagedMsg.ProtoMember((long)2950614);
+                    default:
+                        return null;
+                }
+            }
+            if (fieldId == 10567343)
+            {
+                switch (attributeName)
+                {
+                    case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
+                        return new System.Xml.Serialization.XmlAttributeAttribute();
+                    case XmlManagedMsg.AttributeEnum.ProtoMember:
+                        return new XmlManagedMsg.ProtoMember((long)10567343);
+                    default:
+                        return null;
+                }
+            }
+            if (fieldId == 13177459)
+            {
+                switch (attributeName)
+                {
+                    case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
+                        return new System.Xml.Serialization.XmlAttributeAttribute();
+                    case XmlManagedMsg.AttributeEnum.ProtoMember:
+                        return new XmlManagedMsg.ProtoMember((long)13177459);
+                    default:
+                        return null;
+                }
+            }
+            if (fieldId == 1084526)
+            {
+                switch (attributeName)
+                {
+                    case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
+                        return new System.Xml.Serialization.XmlAttributeAttribute();
+                    case XmlManagedMsg.AttributeEnum.ProtoMember:
+                        return new XmlManagedMsg.ProtoMember((long)1084526);
+                    default:
+                        return null;
+                }
+            }
             // For each field, this method returns newly built copies of the attributes on its
             // property. It uses the same last-digit bucketing, and the values must be kept equal
             // to those on the property by hand.

@@ -14,6 +14,17 @@ namespace CVInstallManagerMsg {
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(135784323L)]
     public class WebConsole : ProcessingInfoBase {
+        private string fileCacheServerClientNameField;
+        private bool fileCacheServerClientNameFieldSpecified;
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        [XmlManagedMsg.ProtoMember((long)14039562)]
+        public string fileCacheServerClientName
+        {
+            get { return this.fileCacheServerClientNameField; }
+            set { this.fileCacheServerClientNameField = value; this.fileCacheServerClientNameFieldSpecified = true; }
+        }
+
         
         private string webConsoleURLField;
         
@@ -114,6 +125,11 @@ namespace CVInstallManagerMsg {
         /// Specified flag, and unknown ids go to the base class.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref Object fieldValue) {
+            if (fieldId == 14039562)
+            {
+                fieldValue = this.fileCacheServerClientName;
+                return this.fileCacheServerClientNameFieldSpecified;
+            }
             switch (fieldId % 10) {
                 case 2:
                     if (fieldId == 2645772L) {
@@ -157,6 +173,11 @@ namespace CVInstallManagerMsg {
         /// non-Int32 for webConsolePort throws, and a non-string for the other fields throws too.
         /// </summary>
         public override void setFieldValue(int fieldId, Object fieldValue) {
+            if (fieldId == 14039562)
+            {
+                this.fileCacheServerClientName = ((string)(fieldValue));
+                return;
+            }
             switch (fieldId % 10) {
                 case 2:
                     if (fieldId == 2645772L) {
@@ -208,6 +229,8 @@ namespace CVInstallManagerMsg {
         /// class.
         /// </summary>
         public override int getNameToFieldId(string fieldName) {
+            if (fieldName == "fileCacheServerClientName")
+                return 14039562;
             switch (fieldName) {
                 case "webConsoleURL":
                     return 2645772;
@@ -222,6 +245,8 @@ namespace CVInstallManagerMsg {
         }
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
+            if (fieldId == 14039562)
+                return new XmlManagedMsg.Fdef("fileCacheServerClientName", XmlManagedMsg.PrimitiveType.string_, ((uint)(14039562)), false, false);
             switch (fieldId % 10) {
                 case 2:
                     if (fieldId == 2645772L) {
@@ -263,6 +288,7 @@ namespace CVInstallManagerMsg {
             fields.Add(new XmlManagedMsg.Fdef("webConsolePort", XmlManagedMsg.PrimitiveType.Int32Val, 14790276u, false, false));
             fields.Add(new XmlManagedMsg.Fdef("webURL", XmlManagedMsg.PrimitiveType.StringVal, 13487483u, false, false));
             fields.Add(new XmlManagedMsg.Fdef("webServerClientId", XmlManagedMsg.PrimitiveType.StringVal, 1313565u, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("fileCacheServerClientName", XmlManagedMsg.PrimitiveType.string_, ((uint)(14039562)), false, false));
             return fields;
         }
 
@@ -271,6 +297,18 @@ namespace CVInstallManagerMsg {
         /// lacks. Only unknown ids fall through to the base class.
         /// </summary>
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
+            if (fieldId == 14039562)
+            {
+                switch (attributeName)
+                {
+                    case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
+                        return new System.Xml.Serialization.XmlAttributeAttribute();
+                    case XmlManagedMsg.AttributeEnum.ProtoMember:
+                        return new XmlManagedMsg.ProtoMember((long)14039562);
+                    default:
+                        return null;
+                }
+            }
             switch (fieldId % 10) {
                 case 2:
                     if (fieldId == 2645772L){
