@@ -4,7 +4,6 @@ using System.Runtime.Caching;
 using Microsoft.Office.Interop.Outlook;
 using BrivaZo;
 
-using DownloaderCVDotNet;
 
 namespace BrivaZo
 {

@@ -4,7 +4,7 @@
 namespace BrivaZo
 {
     //Class for exchange based stubs
-    public class StubData
+    public partial class StubData
     {
         /// <summary>
         /// True only for a stub carrying exactly one attachment with either list file name.

@@ -3,10 +3,8 @@
 
 using BrivaZo.Properties;
 using CVMapiProxy;
-using PelveVel.Framework.ErrorClasses;
 using Office = Microsoft.Office.Core;
 using System.Security.Cryptography;
-using BrivaZo.FSO;
 
 namespace BrivaZo
 {

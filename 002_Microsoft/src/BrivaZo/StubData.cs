@@ -1,5 +1,7 @@
 using System;
 using DalleVik;
+using CVStubPreview;
+using Microsoft.Office.Interop.Outlook;
 
 namespace BrivaZo
 {
@@ -16,7 +18,7 @@ namespace BrivaZo
         private StubMessage _stub;
 
         // This is the message that is being layered
-        private object _m;
+        private dynamic _m;
         private DownloadProgressForm _downloadProgress;
 
         private const string ENTRYID_CACHE_KEY_PREFIX = "emailentryid";
@@ -130,6 +132,22 @@ namespace BrivaZo
         #endregion
 
         #region "Event Methods"
+
+        /// <summary>
+        /// Makes opening, replying to, replying to all and forwarding the stub act on the downloaded
+        /// original. Opening is left to Outlook when DisableDoubleclickRecall is set.
+        /// </summary>
+        public void HookEvents()
+        {
+            ItemEvents_10_Event itemEvents = (ItemEvents_10_Event)_m;
+            if (!Globals.ThisAddIn.DisableDoubleclickRecall)
+            {
+                itemEvents.Open += new ItemEvents_10_OpenEventHandler(StubData_Open);
+            }
+            itemEvents.Reply += new ItemEvents_10_ReplyEventHandler(StubData_Reply);
+            itemEvents.ReplyAll += new ItemEvents_10_ReplyAllEventHandler(StubData_ReplyAll);
+            itemEvents.Forward += new ItemEvents_10_ForwardEventHandler(StubData_Forward);
+        }
 
         private void StubData_Open(ref bool Cancel)
         {

@@ -7,7 +7,6 @@ using PelveVel.Common.Diagnostics;
 using CVMapiProxy;
 using Microsoft.Office.Interop.Outlook;
 using CVStubPreview;
-using BrivaZo.FilterDefinition;
 using System.Threading;
 using Microsoft.Win32;
 using Exception = System.Exception;
@@ -16,6 +15,52 @@ namespace BrivaZo
 {
     public sealed partial class ThisAddIn
     {
+        #region fields
+
+        internal Microsoft.Office.Interop.Outlook.Application Application;
+        internal Microsoft.Office.Tools.CustomTaskPaneCollection CustomTaskPanes;
+        public LogFile Log;
+        /// <summary>
+        /// Display name of the content store in this profile; empty while it is not known.
+        /// </summary>
+        private string contentStoreDisplayName;
+        public bool ShowBCC;
+        public bool EnableRichView;
+        public bool NoStubPreview;
+        public bool DisableDoubleclickRecall;
+        public bool AcceptAllCertificates;
+        /// <summary>
+        /// Set once the content store was removed from the profile in this session.
+        /// </summary>
+        public bool ShowReopenButton;
+        private int _logLevel;
+        private int _maxDaysToCacheEntryIDs;
+        private Explorer _curExplorer;
+        private Explorers _explorers;
+        private Stores _stores;
+        /// <summary>
+        /// Ribbon state of the last selection: true while one content-store item is selected.
+        /// </summary>
+        private bool previousState;
+        private object missing;
+        internal static Microsoft.Office.Core.IRibbonUI m_Ribbon;
+        private CVRibbonAddin ribbonObject;
+        private string cachedStubEntryid;
+        private string cachedCVMsgEntryid;
+        private DateTime cachedLastModTimeCVMsg;
+        public string MetadataMailboxGuid;
+        /// <summary>
+        /// The archive server's Recall endpoint, from the configuration message or the hook file.
+        /// </summary>
+        public string RecallServer;
+        public string StubIconLocation;
+        /// <summary>
+        /// Counter that names the temporary files stub attachment lists are saved to.
+        /// </summary>
+        public int msgCount;
+
+        #endregion
+
         #region public members
 
         private void SetLCID(int lcid)
@@ -241,6 +286,89 @@ namespace BrivaZo
         {
             ribbonObject = new CVRibbonAddin(this.Application);
             return ribbonObject;
+        }
+
+        /// <summary>
+        /// Runs once Outlook has loaded the add-in: logging, UI language, resiliency, the content
+        /// store in the profile, the settings, and the Outlook events the add-in follows.
+        /// </summary>
+        private void ThisAddIn_Startup(object sender, System.EventArgs e)
+        {
+            SetLogging();
+            Log.LogMessage("BrivaZo {0} starting in {1}.", Assembly.GetExecutingAssembly().GetName().Version, GetOutlookVersionReadable());
+
+            int lcid = Thread.CurrentThread.CurrentUICulture.LCID;
+            SetLCID(lcid);
+            LocalString.Initialize(lcid);
+            AddResiliencyForCVAddin();
+
+            if (IsContentStoreDisabled())
+            {
+                RemoveContentStore();
+            }
+            else
+            {
+                UpdateCVProfile();
+            }
+            this.contentStoreDisplayName = ReadContentStoreDisplayName();
+            Log.LogMessage("Content store: [{0}]", this.contentStoreDisplayName);
+            ReadCVMetadata();
+
+            _explorers = this.Application.Explorers;
+            _explorers.NewExplorer += new ExplorersEvents_NewExplorerEventHandler(Explorers_NewExplorer);
+            Explorers_NewExplorer(this.Application.ActiveExplorer());
+            this.Application.Inspectors.NewInspector += new InspectorsEvents_NewInspectorEventHandler(Inspectors_NewInspector);
+            _stores = this.Application.Session.Stores;
+            _stores.BeforeStoreRemove += new StoresEvents_12_BeforeStoreRemoveEventHandler(Stores_BeforeStoreRemove);
+            this.Application.Quit += new ApplicationEvents_11_QuitEventHandler(Application_Quit);
+        }
+
+        /// <summary>
+        /// The content store's display name, kept by the profile tool in the profile's entry
+        /// (HKCU\Software\CVProfile\&lt;profile&gt;, value DisplayName); empty when it is not there.
+        /// </summary>
+        private string ReadContentStoreDisplayName()
+        {
+            try
+            {
+                using (RegistryKey profileKey = Registry.CurrentUser.OpenSubKey(@"Software\CVProfile\" + this.Application.Session.CurrentProfileName))
+                {
+                    return (profileKey?.GetValue("DisplayName") as string) ?? string.Empty;
+                }
+            }
+            catch (Exception ex)
+            {
+                Log.LogException(ex);
+                return string.Empty;
+            }
+        }
+
+        /// <summary>
+        /// Selection changes are followed in the explorer opened last (the active one at startup).
+        /// </summary>
+        private void Explorers_NewExplorer(Explorer explorer)
+        {
+            if (explorer != null)
+            {
+                _curExplorer = explorer;
+                _curExplorer.SelectionChange += new ExplorerEvents_10_SelectionChangeEventHandler(_curExplorer_SelectionChange);
+            }
+        }
+
+        private void Inspectors_NewInspector(Inspector inspector)
+        {
+            inspector.Activate += new InspectorEvents_10_ActivateEventHandler(OutlookApplication_InspectorActivate);
+        }
+
+        private void Application_Quit()
+        {
+            Log.LogMessage("Outlook is closing.");
+            if (_curExplorer != null)
+            {
+                _curExplorer.SelectionChange -= new ExplorerEvents_10_SelectionChangeEventHandler(_curExplorer_SelectionChange);
+            }
+            _explorers.NewExplorer -= new ExplorersEvents_NewExplorerEventHandler(Explorers_NewExplorer);
+            _stores.BeforeStoreRemove -= new StoresEvents_12_BeforeStoreRemoveEventHandler(Stores_BeforeStoreRemove);
         }
 
         private void ThisAddIn_Shutdown(object sender, System.EventArgs e)
@@ -666,7 +794,7 @@ namespace BrivaZo
             if (hooksettings["AcceptAllCertificates"] != "")
             {
                 Log.LogTrace("Get AcceptAllCertificate from hook file: [" + hooksettings["AcceptAllCertificates"] + "]");
-                AcceptAllCertificates = hooksettings["AcceptAllCertificate"] == "1" ? true : false;
+                AcceptAllCertificates = hooksettings["AcceptAllCertificates"] == "1" ? true : false;
             }
 
             if (hooksettings["StubIconLocation"] != "")

@@ -1,0 +1,16 @@
+namespace Microsoft.Office.Interop.Outlook
+{
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+
+    /// <summary>
+    /// Source interface of the application's events; only DispIds must match.
+    /// </summary>
+    [ComImport, TypeIdentifier, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), Guid("0006302C-0000-0000-C000-000000000046")]
+    public interface ApplicationEvents_11
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(61447)]
+        void Quit();
+    }
+}
