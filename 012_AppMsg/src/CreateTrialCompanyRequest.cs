@@ -428,47 +428,47 @@ namespace AppMsg {
             switch (fieldId % 10) {
                 case 0: {
                     switch (fieldId) {
-                        case 1529750/*country*/: return new XmlManagedMsg.Fdef("country", XmlManagedMsg.Fdef.StringType, 1529750u    , false, false);
-                        case 9708120/*title*/: return new XmlManagedMsg.Fdef("title", XmlManagedMsg.Fdef.StringType, 9708120u    , false, false);
-                        case 12733340/*email*/: return new XmlManagedMsg.Fdef("email", XmlManagedMsg.Fdef.StringType, 12733340u    , false, false);
-                        case 15129800/*cloudProductInfo*/: return new XmlManagedMsg.Fdef("cloudProductInfo", XmlManagedMsg.Fdef.ObjectType, 15129800u    , false, false);
+                        case 1529750/*country*/: return new XmlManagedMsg.Fdef("country", XmlManagedMsg.PrimitiveType.string_, 1529750u    , false, false);
+                        case 9708120/*title*/: return new XmlManagedMsg.Fdef("title", XmlManagedMsg.PrimitiveType.string_, 9708120u    , false, false);
+                        case 12733340/*email*/: return new XmlManagedMsg.Fdef("email", XmlManagedMsg.PrimitiveType.string_, 12733340u    , false, false);
+                        case 15129800/*cloudProductInfo*/: return new XmlManagedMsg.Fdef("cloudProductInfo", XmlManagedMsg.PrimitiveType.class_, 15129800u    , false, false);
                     }
                     break;
                 }
                 case 1: {
                     switch (fieldId) {
-                        case 111421/*pwd*/: return new XmlManagedMsg.Fdef("pwd", XmlManagedMsg.Fdef.Base64BinaryType, 111421u    , false, false);
+                        case 111421/*pwd*/: return new XmlManagedMsg.Fdef("pwd", XmlManagedMsg.PrimitiveType.bstring_, 111421u    , false, false);
                     }
                     break;
                 }
                 case 2: {
                     switch (fieldId) {
-                        case 5979502/*phone*/: return new XmlManagedMsg.Fdef("phone", XmlManagedMsg.Fdef.StringType, 5979502u    , false, false);
+                        case 5979502/*phone*/: return new XmlManagedMsg.Fdef("phone", XmlManagedMsg.PrimitiveType.string_, 5979502u    , false, false);
                     }
                     break;
                 }
                 case 3: {
                     switch (fieldId) {
-                        case 15395163/*firstName*/: return new XmlManagedMsg.Fdef("firstName", XmlManagedMsg.Fdef.StringType, 15395163u    , false, false);
-                        case 9026203/*password*/: return new XmlManagedMsg.Fdef("password", XmlManagedMsg.Fdef.StringType, 9026203u    , false, false);
+                        case 15395163/*firstName*/: return new XmlManagedMsg.Fdef("firstName", XmlManagedMsg.PrimitiveType.string_, 15395163u    , false, false);
+                        case 9026203/*password*/: return new XmlManagedMsg.Fdef("password", XmlManagedMsg.PrimitiveType.string_, 9026203u    , false, false);
                     }
                     break;
                 }
                 case 5: {
                     switch (fieldId) {
-                        case 17985/*lastName*/: return new XmlManagedMsg.Fdef("lastName", XmlManagedMsg.Fdef.StringType, 17985u    , false, false);
+                        case 17985/*lastName*/: return new XmlManagedMsg.Fdef("lastName", XmlManagedMsg.PrimitiveType.string_, 17985u    , false, false);
                     }
                     break;
                 }
                 case 7: {
                     switch (fieldId) {
-                        case 10959997/*company*/: return new XmlManagedMsg.Fdef("company", XmlManagedMsg.Fdef.StringType, 10959997u    , false, false);
+                        case 10959997/*company*/: return new XmlManagedMsg.Fdef("company", XmlManagedMsg.PrimitiveType.string_, 10959997u    , false, false);
                     }
                     break;
                 }
                 case 9: {
                     switch (fieldId) {
-                        case 9094289/*state*/: return new XmlManagedMsg.Fdef("state", XmlManagedMsg.Fdef.StringType, 9094289u    , false, false);
+                        case 9094289/*state*/: return new XmlManagedMsg.Fdef("state", XmlManagedMsg.PrimitiveType.string_, 9094289u    , false, false);
                     }
                     break;
                 }
@@ -480,17 +480,17 @@ namespace AppMsg {
             // This class's fields are appended after those of the base class, in property
             // declaration order.
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldDefs = base.getAllFields();
-            fieldDefs.Add(new XmlManagedMsg.Fdef("firstName", XmlManagedMsg.Fdef.StringType, 15395163u, false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("lastName", XmlManagedMsg.Fdef.StringType, 17985u, false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("country", XmlManagedMsg.Fdef.StringType, 1529750u, false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("password", XmlManagedMsg.Fdef.StringType, 9026203u, false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("phone", XmlManagedMsg.Fdef.StringType, 5979502u, false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("company", XmlManagedMsg.Fdef.StringType, 10959997u, false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("state", XmlManagedMsg.Fdef.StringType, 9094289u, false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("pwd", XmlManagedMsg.Fdef.Base64BinaryType, 111421u, false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("title", XmlManagedMsg.Fdef.StringType, 9708120u, false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("email", XmlManagedMsg.Fdef.StringType, 12733340u, false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("cloudProductInfo", XmlManagedMsg.Fdef.ObjectType, 15129800u, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("firstName", XmlManagedMsg.PrimitiveType.string_, 15395163u, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("lastName", XmlManagedMsg.PrimitiveType.string_, 17985u, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("country", XmlManagedMsg.PrimitiveType.string_, 1529750u, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("password", XmlManagedMsg.PrimitiveType.string_, 9026203u, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("phone", XmlManagedMsg.PrimitiveType.string_, 5979502u, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("company", XmlManagedMsg.PrimitiveType.string_, 10959997u, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("state", XmlManagedMsg.PrimitiveType.string_, 9094289u, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("pwd", XmlManagedMsg.PrimitiveType.bstring_, 111421u, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("title", XmlManagedMsg.PrimitiveType.string_, 9708120u, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("email", XmlManagedMsg.PrimitiveType.string_, 12733340u, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("cloudProductInfo", XmlManagedMsg.PrimitiveType.class_, 15129800u, false, false));
             return fieldDefs;
         }
 

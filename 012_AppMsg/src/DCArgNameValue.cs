@@ -113,9 +113,9 @@ namespace AppMsg {
         /// </summary>
         public override System.Collections.Generic.List<Fdef> getAllFields() {
             System.Collections.Generic.List<Fdef> fieldDefList = base.getAllFields();
-            fieldDefList.Add(new Fdef("isSensitive", Fdef.Tbool, 16421004, false, false));
-            fieldDefList.Add(new Fdef("name", Fdef.Tstring, 3373707, false, false));
-            fieldDefList.Add(new Fdef("value", Fdef.Tstring, 11309425, false, false));
+            fieldDefList.Add(new Fdef("isSensitive", PrimitiveType.boolean_, 16421004, false, false));
+            fieldDefList.Add(new Fdef("name", PrimitiveType.string_, 3373707, false, false));
+            fieldDefList.Add(new Fdef("value", PrimitiveType.string_, 11309425, false, false));
             return fieldDefList;
         }
         
@@ -199,17 +199,17 @@ namespace AppMsg {
             switch (fieldId % 10) {
                 case 7:
                     if ((fieldId == 3373707)) {
-                        return new Fdef("name", Fdef.Tstring, 3373707, false, false);
+                        return new Fdef("name", PrimitiveType.string_, 3373707, false, false);
                     }
                     break;
                 case 5:
                     if ((fieldId == 11309425)) {
-                        return new Fdef("value", Fdef.Tstring, 11309425, false, false);
+                        return new Fdef("value", PrimitiveType.string_, 11309425, false, false);
                     }
                     break;
                 case 4:
                     if ((fieldId == 16421004)) {
-                        return new Fdef("isSensitive", Fdef.Tbool, 16421004, false, false);
+                        return new Fdef("isSensitive", PrimitiveType.boolean_, 16421004, false, false);
                     }
                     break;
             }

@@ -112,23 +112,23 @@ namespace AppMsg {
         /// 10 = 1 gives Fid1, 12193683 gives Fid3 and 1242059 gives Fid9.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch (((Fid) (fieldId % 10)))
+            switch (((FieldTag) (fieldId % 10)))
             {
-                case Fid.Fid1:
+                case FieldTag.FID_MOD_1:
                     if ((fieldId == 12133881L))
                     {
                         fieldValue = this.saName;
                         return this.saNameFieldSpecified;
                     }
                     break;
-                case Fid.Fid3:
+                case FieldTag.FID_MOD_3:
                     if ((fieldId == 12193683L))
                     {
                         fieldValue = this.saPath;
                         return this.saPathFieldSpecified;
                     }
                     break;
-                case Fid.Fid9:
+                case FieldTag.FID_MOD_9:
                     if ((fieldId == 1242059L))
                     {
                         // A null client is returned as a new empty ClientEntity with a false
@@ -151,23 +151,23 @@ namespace AppMsg {
         /// InvalidCastException.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch (((Fid) (fieldId % 10)))
+            switch (((FieldTag) (fieldId % 10)))
             {
-                case Fid.Fid1:
+                case FieldTag.FID_MOD_1:
                     if ((fieldId == 12133881L))
                     {
                         this.saName = ((string) (fieldValue));
                         return ;
                     }
                     break;
-                case Fid.Fid3:
+                case FieldTag.FID_MOD_3:
                     if ((fieldId == 12193683L))
                     {
                         this.saPath = ((string) (fieldValue));
                         return ;
                     }
                     break;
-                case Fid.Fid9:
+                case FieldTag.FID_MOD_9:
                     if ((fieldId == 1242059L))
                     {
                         this.client = ((CvEntitiesMsg.ClientEntity) (fieldValue));
@@ -179,7 +179,7 @@ namespace AppMsg {
         }
         
         public override void addMapEntryInField(int fieldId, object fieldKeyContent, object fieldValueContent) {
-            switch (((Fid) (fieldId % 10)))
+            switch (((FieldTag) (fieldId % 10)))
             {
             }
             base.addMapEntryInField(fieldId, fieldKeyContent, fieldValueContent);
@@ -190,21 +190,21 @@ namespace AppMsg {
         /// always null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch (((Fid) (fieldId % 10)))
+            switch (((FieldTag) (fieldId % 10)))
             {
             }
             return null;
         }
         
         public override object getMapKeyInstance(int fieldId) {
-            switch (((Fid) (fieldId % 10)))
+            switch (((FieldTag) (fieldId % 10)))
             {
             }
             return null;
         }
         
         public override object getMapValueInstance(int fieldId) {
-            switch (((Fid) (fieldId % 10)))
+            switch (((FieldTag) (fieldId % 10)))
             {
             }
             return null;
@@ -231,21 +231,21 @@ namespace AppMsg {
         /// getNameToFieldId.
         /// </summary>
         public override Fdef getFieldDef(int fieldId) {
-            switch (((Fid) (fieldId % 10)))
+            switch (((FieldTag) (fieldId % 10)))
             {
-                case Fid.Fid1:
+                case FieldTag.FID_MOD_1:
                     if ((fieldId == 12133881L))
                     {
                         return (new Fdef("saName", PrimitiveType.PRIMITIVE_STRING, 12133881u, false, false));
                     }
                     break;
-                case Fid.Fid3:
+                case FieldTag.FID_MOD_3:
                     if ((fieldId == 12193683L))
                     {
                         return (new Fdef("saPath", PrimitiveType.PRIMITIVE_STRING, 12193683u, false, false));
                     }
                     break;
-                case Fid.Fid9:
+                case FieldTag.FID_MOD_9:
                     if ((fieldId == 1242059L))
                     {
                         return (new Fdef("client", PrimitiveType.PRIMITIVE_COMP, 1242059u, false, false));
@@ -272,9 +272,9 @@ namespace AppMsg {
         /// only label text.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-            switch (((Fid)(fieldId % 10)))
+            switch (((FieldTag)(fieldId % 10)))
             {
-                case Fid.Fid1:
+                case FieldTag.FID_MOD_1:
                     if ((fieldId == 12133881L))
                     {
                         switch (attributeName)
@@ -298,7 +298,7 @@ namespace AppMsg {
                         }
                     }
                     break;
-                case Fid.Fid3:
+                case FieldTag.FID_MOD_3:
                     if ((fieldId == 12193683L))
                     {
                         switch (attributeName)
@@ -322,7 +322,7 @@ namespace AppMsg {
                         }
                     }
                     break;
-                case Fid.Fid9:
+                case FieldTag.FID_MOD_9:
                     if ((fieldId == 1242059L))
                     {
                         switch (attributeName)

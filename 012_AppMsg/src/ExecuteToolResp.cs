@@ -307,16 +307,16 @@ namespace AppMsg {
         /// </summary>
         public override System.Collections.Generic.List<Fdef> getAllFields() {
             System.Collections.Generic.List<Fdef> fieldDefList = base.getAllFields();
-            fieldDefList.Add(new Fdef("startupPath", Fdef.Tstring, 8492098, false, false));
-            fieldDefList.Add(new Fdef("wfJobId", Fdef.Tlong, 5936169, false, false));
-            fieldDefList.Add(new Fdef("processID", Fdef.Tint, 12535754, false, false));
-            fieldDefList.Add(new Fdef("formattedParameter", Fdef.Tstring, 15414861, false, false));
-            fieldDefList.Add(new Fdef("commandLineOutput", Fdef.Tstring, 477120, false, false));
-            fieldDefList.Add(new Fdef("errorMessage", Fdef.Tstring, 12053727, false, false));
-            fieldDefList.Add(new Fdef("errorCode", Fdef.Tint, 10268693, false, false));
-            fieldDefList.Add(new Fdef("formattedToolName", Fdef.Tstring, 12805407, false, false));
-            fieldDefList.Add(new Fdef("processExitCode", Fdef.Tint, 8896442, false, false));
-            fieldDefList.Add(new Fdef("isTimedOut", Fdef.Tbool, 15497185, false, false));
+            fieldDefList.Add(new Fdef("startupPath", PrimitiveType.string_, 8492098, false, false));
+            fieldDefList.Add(new Fdef("wfJobId", PrimitiveType.longlong_, 5936169, false, false));
+            fieldDefList.Add(new Fdef("processID", PrimitiveType.int_, 12535754, false, false));
+            fieldDefList.Add(new Fdef("formattedParameter", PrimitiveType.string_, 15414861, false, false));
+            fieldDefList.Add(new Fdef("commandLineOutput", PrimitiveType.string_, 477120, false, false));
+            fieldDefList.Add(new Fdef("errorMessage", PrimitiveType.string_, 12053727, false, false));
+            fieldDefList.Add(new Fdef("errorCode", PrimitiveType.int_, 10268693, false, false));
+            fieldDefList.Add(new Fdef("formattedToolName", PrimitiveType.string_, 12805407, false, false));
+            fieldDefList.Add(new Fdef("processExitCode", PrimitiveType.int_, 8896442, false, false));
+            fieldDefList.Add(new Fdef("isTimedOut", PrimitiveType.boolean_, 15497185, false, false));
             return fieldDefList;
         }
         
@@ -505,50 +505,50 @@ namespace AppMsg {
             switch (fieldId % 10) {
                 case 8:
                     if ((fieldId == 8492098)) {
-                        return new Fdef("startupPath", Fdef.Tstring, 8492098, false, false);
+                        return new Fdef("startupPath", PrimitiveType.string_, 8492098, false, false);
                     }
                     break;
                 case 9:
                     if ((fieldId == 5936169)) {
-                        return new Fdef("wfJobId", Fdef.Tlong, 5936169, false, false);
+                        return new Fdef("wfJobId", PrimitiveType.longlong_, 5936169, false, false);
                     }
                     break;
                 case 4:
                     if ((fieldId == 12535754)) {
-                        return new Fdef("processID", Fdef.Tint, 12535754, false, false);
+                        return new Fdef("processID", PrimitiveType.int_, 12535754, false, false);
                     }
                     break;
                 case 1:
                     if ((fieldId == 15414861)) {
-                        return new Fdef("formattedParameter", Fdef.Tstring, 15414861, false, false);
+                        return new Fdef("formattedParameter", PrimitiveType.string_, 15414861, false, false);
                     }
                     break;
                 case 0:
                     if ((fieldId == 477120)) {
-                        return new Fdef("commandLineOutput", Fdef.Tstring, 477120, false, false);
+                        return new Fdef("commandLineOutput", PrimitiveType.string_, 477120, false, false);
                     }
                     break;
                 case 7:
                     if ((fieldId == 12053727)) {
-                        return new Fdef("errorMessage", Fdef.Tstring, 12053727, false, false);
+                        return new Fdef("errorMessage", PrimitiveType.string_, 12053727, false, false);
                     }
                     if ((fieldId == 12805407)) {
-                        return new Fdef("formattedToolName", Fdef.Tstring, 12805407, false, false);
+                        return new Fdef("formattedToolName", PrimitiveType.string_, 12805407, false, false);
                     }
                     break;
                 case 3:
                     if ((fieldId == 10268693)) {
-                        return new Fdef("errorCode", Fdef.Tint, 10268693, false, false);
+                        return new Fdef("errorCode", PrimitiveType.int_, 10268693, false, false);
                     }
                     break;
                 case 2:
                     if ((fieldId == 8896442)) {
-                        return new Fdef("processExitCode", Fdef.Tint, 8896442, false, false);
+                        return new Fdef("processExitCode", PrimitiveType.int_, 8896442, false, false);
                     }
                     break;
                 case 5:
                     if ((fieldId == 15497185)) {
-                        return new Fdef("isTimedOut", Fdef.Tbool, 15497185, false, false);
+                        return new Fdef("isTimedOut", PrimitiveType.boolean_, 15497185, false, false);
                     }
                     break;
             }

@@ -322,7 +322,7 @@ namespace AppMsg
                                 attrLocaleMsg.messageId = 36307278 ;
                                 return attrLocaleMsg ; 
                             case AttributeEnum.ProtoMember:
-                                ProtoMemberAttribute attrProtoMember = new ProtoMember (10347491 );
+                                ProtoMember attrProtoMember = new ProtoMember (10347491 );
                                 return attrProtoMember ; 
                             default :return null;
                             }
@@ -339,7 +339,7 @@ namespace AppMsg
                                 attrLocaleMsg.messageId = 36308129 ;
                                 return attrLocaleMsg ; 
                             case AttributeEnum.ProtoMember:
-                                ProtoMemberAttribute attrProtoMember = new ProtoMember (5022633 );
+                                ProtoMember attrProtoMember = new ProtoMember (5022633 );
                                 return attrProtoMember ; 
                             default :return null;
                             }
@@ -354,7 +354,7 @@ namespace AppMsg
                                 attrLocaleMsg.messageId = 36307280 ;
                                 return attrLocaleMsg ; 
                             case AttributeEnum.ProtoMember:
-                                ProtoMemberAttribute attrProtoMember = new ProtoMember (10268693 );
+                                ProtoMember attrProtoMember = new ProtoMember (10268693 );
                                 return attrProtoMember ; 
                             default :return null;
                             }
@@ -371,7 +371,7 @@ namespace AppMsg
                                 attrLocaleMsg.messageId = 36307279 ;
                                 return attrLocaleMsg ; 
                             case AttributeEnum.ProtoMember:
-                                ProtoMemberAttribute attrProtoMember = new ProtoMember (13334585 );
+                                ProtoMember attrProtoMember = new ProtoMember (13334585 );
                                 return attrProtoMember ; 
                             default :return null;
                             }
@@ -388,7 +388,7 @@ namespace AppMsg
                                 attrLocaleMsg.messageId = 36308130 ;
                                 return attrLocaleMsg ; 
                             case AttributeEnum.ProtoMember:
-                                ProtoMemberAttribute attrProtoMember = new ProtoMember (6447307 );
+                                ProtoMember attrProtoMember = new ProtoMember (6447307 );
                                 return attrProtoMember ; 
                             default :return null;
                             }
@@ -405,10 +405,10 @@ namespace AppMsg
         public override System.Attribute getClassAttribute(AttributeEnum attributeName) {
             switch (attributeName) {
                 case AttributeEnum.ProtoContract: 
-                    ProtoContractAttribute attrProtoContract = new ProtoContract ();
+                    ProtoContract attrProtoContract = new ProtoContract ();
                     return attrProtoContract;
                 case AttributeEnum.ProtoClass: 
-                    ProtoClassAttribute attrProtoClass = new ProtoClass (518941403 );
+                    ProtoClass attrProtoClass = new ProtoClass (518941403 );
                     return attrProtoClass;
                 case AttributeEnum.Serializable: 
                     SerializableAttribute attrSerializable = new SerializableAttribute ();

@@ -24,7 +24,7 @@ namespace AppMsg
 		}
 		public override bool getFieldValue(int fieldId, ref object fieldValue)
 		{
-			switch (fieldId % Assembly.fdefLocalIdMask) {
+			switch (fieldId % DefaultProperties.CLASS_COUNTER_DIGIT) {
 				default:
 					break;
 			}
@@ -32,7 +32,7 @@ namespace AppMsg
 		}
 		public override void setFieldValue(int fieldId, Object fieldValue)
 		{
-			switch (fieldId % Assembly.fdefLocalIdMask) {
+			switch (fieldId % DefaultProperties.CLASS_COUNTER_DIGIT) {
 				default:
 					break;
 			}
@@ -40,7 +40,7 @@ namespace AppMsg
 		}
 		public override void addMapEntryInField(int fieldId, object fieldKeyContent, object fieldValueContent)
 		{
-			switch (fieldId % Assembly.fdefLocalIdMask) {
+			switch (fieldId % DefaultProperties.CLASS_COUNTER_DIGIT) {
 				default:
 					break;
 			}
@@ -48,7 +48,7 @@ namespace AppMsg
 		}
 		public override Object getElementInstance(int fieldId)
 		{
-			switch (fieldId % Assembly.fdefLocalIdMask) {
+			switch (fieldId % DefaultProperties.CLASS_COUNTER_DIGIT) {
 				default:
 					break;
 			}
@@ -56,7 +56,7 @@ namespace AppMsg
 		}
 		public override Object getMapKeyInstance(int fieldId)
 		{
-			switch (fieldId % Assembly.fdefLocalIdMask) {
+			switch (fieldId % DefaultProperties.CLASS_COUNTER_DIGIT) {
 				default:
 					break;
 			}
@@ -64,7 +64,7 @@ namespace AppMsg
 		}
 		public override Object getMapValueInstance(int fieldId)
 		{
-			switch (fieldId % Assembly.fdefLocalIdMask) {
+			switch (fieldId % DefaultProperties.CLASS_COUNTER_DIGIT) {
 				default:
 					break;
 			}
@@ -81,7 +81,7 @@ namespace AppMsg
 		}
 		public override Fdef getFieldDef(int fieldId)
 		{
-			switch (fieldId % Assembly.fdefLocalIdMask) {
+			switch (fieldId % DefaultProperties.CLASS_COUNTER_DIGIT) {
 				default:
 					break;
 			}
@@ -97,7 +97,7 @@ namespace AppMsg
 		}
 	    public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
         {
-			switch (fieldId % Assembly.fdefLocalIdMask) {
+			switch (fieldId % DefaultProperties.CLASS_COUNTER_DIGIT) {
 				default:
 					break;
 			}
@@ -163,9 +163,9 @@ namespace AppMsg
 		}
 		public override bool getFieldValue(int fieldId, ref object fieldValue)
 		{
-			// 6073534 is handled in bucket 4. A change to the id or to Assembly.fdefLocalIdMask
+			// 6073534 is handled in bucket 4. A change to the id or to DefaultProperties.CLASS_COUNTER_DIGIT
 			// must keep them consistent, or lookups fall through to the base class.
-			switch (fieldId % Assembly.fdefLocalIdMask) {
+			switch (fieldId % DefaultProperties.CLASS_COUNTER_DIGIT) {
 				case 4:
 					switch (fieldId) {
 						case 6073534:
@@ -184,7 +184,7 @@ namespace AppMsg
         }
 		public override void setFieldValue(int fieldId, Object fieldValue)
 		{
-			switch (fieldId % Assembly.fdefLocalIdMask) {
+			switch (fieldId % DefaultProperties.CLASS_COUNTER_DIGIT) {
 				case 4:
 					switch (fieldId) {
 						case 6073534:
@@ -199,7 +199,7 @@ namespace AppMsg
 		}
 		public override void addMapEntryInField(int fieldId, object fieldKeyContent, object fieldValueContent)
 		{
-			switch (fieldId % Assembly.fdefLocalIdMask) {
+			switch (fieldId % DefaultProperties.CLASS_COUNTER_DIGIT) {
 				default:
 					break;
 			}
@@ -207,7 +207,7 @@ namespace AppMsg
 		}
 		public override Object getElementInstance(int fieldId)
 		{
-			switch (fieldId % Assembly.fdefLocalIdMask) {
+			switch (fieldId % DefaultProperties.CLASS_COUNTER_DIGIT) {
 				default:
 					break;
 			}
@@ -215,7 +215,7 @@ namespace AppMsg
 		}
 		public override Object getMapKeyInstance(int fieldId)
 		{
-			switch (fieldId % Assembly.fdefLocalIdMask) {
+			switch (fieldId % DefaultProperties.CLASS_COUNTER_DIGIT) {
 				default:
 					break;
 			}
@@ -223,7 +223,7 @@ namespace AppMsg
 		}
 		public override Object getMapValueInstance(int fieldId)
 		{
-			switch (fieldId % Assembly.fdefLocalIdMask) {
+			switch (fieldId % DefaultProperties.CLASS_COUNTER_DIGIT) {
 				default:
 					break;
 			}
@@ -240,7 +240,7 @@ namespace AppMsg
 		}
 		public override Fdef getFieldDef(int fieldId)
 		{
-			switch (fieldId % Assembly.fdefLocalIdMask) {
+			switch (fieldId % DefaultProperties.CLASS_COUNTER_DIGIT) {
 				case 4:
 					switch (fieldId) {
 						case 6073534: return new Fdef("drBackupInfo", PrimitiveType.OBJECT, 6073534, false, false);
@@ -257,7 +257,7 @@ namespace AppMsg
 		}
 	    public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
         {
-			switch (fieldId % Assembly.fdefLocalIdMask) {
+			switch (fieldId % DefaultProperties.CLASS_COUNTER_DIGIT) {
 				case 4:
 					switch (fieldId) {
 						case 6073534:

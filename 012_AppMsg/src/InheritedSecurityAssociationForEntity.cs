@@ -229,7 +229,7 @@ namespace AppMsg
 				case AttributeEnum.XmlElement:
 					return new System.Xml.Serialization.XmlElementAttribute() {Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
 				case AttributeEnum.LocaleMsg:
-					return new LocaleMsg() {messageId=36313482};
+					return new LocaleMsgAttribute() {messageId=36313482};
 				case AttributeEnum.ProtoMember:
 					return new ProtoMember(2830637);
 			default : return null;
@@ -245,7 +245,7 @@ namespace AppMsg
 				case AttributeEnum.XmlElement:
 					return new System.Xml.Serialization.XmlElementAttribute() {Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
 				case AttributeEnum.LocaleMsg:
-					return new LocaleMsg() {messageId=36313481};
+					return new LocaleMsgAttribute() {messageId=36313481};
 				case AttributeEnum.ProtoMember:
 					return new ProtoMember(13163649);
 			default : return null;

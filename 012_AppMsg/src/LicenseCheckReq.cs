@@ -228,7 +228,7 @@ namespace AppMsg
                                 attrLocaleMsg.messageId = 36314397 ;
                                 return attrLocaleMsg ; 
                             case AttributeEnum.ProtoMember:
-                                ProtoMemberAttribute attrProtoMember = new ProtoMember (2438726 );
+                                ProtoMember attrProtoMember = new ProtoMember (2438726 );
                                 return attrProtoMember ; 
                             default :return null;
                             }
@@ -245,7 +245,7 @@ namespace AppMsg
                                 attrLocaleMsg.messageId = 36314398 ;
                                 return attrLocaleMsg ; 
                             case AttributeEnum.ProtoMember:
-                                ProtoMemberAttribute attrProtoMember = new ProtoMember (15266528 );
+                                ProtoMember attrProtoMember = new ProtoMember (15266528 );
                                 return attrProtoMember ; 
                             default :return null;
                             }
@@ -262,7 +262,7 @@ namespace AppMsg
                                 attrLocaleMsg.messageId = 36314399 ;
                                 return attrLocaleMsg ; 
                             case AttributeEnum.ProtoMember:
-                                ProtoMemberAttribute attrProtoMember = new ProtoMember (505749 );
+                                ProtoMember attrProtoMember = new ProtoMember (505749 );
                                 return attrProtoMember ; 
                             default :return null;
                             }
@@ -278,10 +278,10 @@ namespace AppMsg
         public override System.Attribute getClassAttribute(AttributeEnum attributeName) {
             switch (attributeName) {
                 case AttributeEnum.ProtoContract: 
-                    ProtoContractAttribute attrProtoContract = new ProtoContract ();
+                    ProtoContract attrProtoContract = new ProtoContract ();
                     return attrProtoContract;
                 case AttributeEnum.ProtoClass: 
-                    ProtoClassAttribute attrProtoClass = new ProtoClass (513060279 );
+                    ProtoClass attrProtoClass = new ProtoClass (513060279 );
                     return attrProtoClass;
                 case AttributeEnum.Serializable: 
                     SerializableAttribute attrSerializable = new SerializableAttribute ();

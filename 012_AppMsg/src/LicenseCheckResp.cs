@@ -143,7 +143,7 @@ namespace AppMsg
                                 attrLocaleMsg.messageId = 36314400 ;
                                 return attrLocaleMsg ; 
                             case AttributeEnum.ProtoMember:
-                                ProtoMemberAttribute attrProtoMember = new ProtoMember (9780466 );
+                                ProtoMember attrProtoMember = new ProtoMember (9780466 );
                                 return attrProtoMember ; 
                             default :return null;
                             }
@@ -159,10 +159,10 @@ namespace AppMsg
         public override System.Attribute getClassAttribute(AttributeEnum attributeName) {
             switch (attributeName) {
                 case AttributeEnum.ProtoContract: 
-                    ProtoContractAttribute attrProtoContract = new ProtoContract ();
+                    ProtoContract attrProtoContract = new ProtoContract ();
                     return attrProtoContract;
                 case AttributeEnum.ProtoClass: 
-                    ProtoClassAttribute attrProtoClass = new ProtoClass (503384535 );
+                    ProtoClass attrProtoClass = new ProtoClass (503384535 );
                     return attrProtoClass;
                 case AttributeEnum.Serializable: 
                     SerializableAttribute attrSerializable = new SerializableAttribute ();

@@ -805,74 +805,74 @@ public partial class MongoDBRestoreOptions : ProcessingInfoBase {
         switch (fieldId % 10) {
             case 0:
                 if ((fieldId == 8858980)) {
-                    return new Fdef("recover", Type.Primitive.BoolVal, 8858980u, false, false);
+                    return new Fdef("recover", PrimitiveType.boolean_, 8858980u, false, false);
                 }
                 break;
             case 1:
                 if ((fieldId == 16042291)) {
-                    return new Fdef("stagingPathForLogRestore", Type.Primitive.StringVal, 16042291u, false, false);
+                    return new Fdef("stagingPathForLogRestore", PrimitiveType.string_, 16042291u, false, false);
                 }
                 if ((fieldId == 7231491)) {
-                    return new Fdef("autoDBShutDown", Type.Primitive.BoolVal, 7231491u, false, false);
+                    return new Fdef("autoDBShutDown", PrimitiveType.boolean_, 7231491u, false, false);
                 }
                 if ((fieldId == 2858711)) {
-                    return new Fdef("pointInTimeToEndOfBackup", Type.Primitive.BoolVal, 2858711u, false, false);
+                    return new Fdef("pointInTimeToEndOfBackup", PrimitiveType.boolean_, 2858711u, false, false);
                 }
                 break;
             case 3:
                 if ((fieldId == 6588373)) {
-                    return new Fdef("restoreFilesOnly", Type.Primitive.BoolVal, 6588373u, false, false);
+                    return new Fdef("restoreFilesOnly", PrimitiveType.boolean_, 6588373u, false, false);
                 }
                 if ((fieldId == 2357623)) {
-                    return new Fdef("granularRestoreMongodumpArgs", Type.Primitive.StringVal, 2357623u, false, false);
+                    return new Fdef("granularRestoreMongodumpArgs", PrimitiveType.string_, 2357623u, false, false);
                 }
                 break;
             case 4:
                 if ((fieldId == 15249654)) {
-                    return new Fdef("isInplaceRestore", Type.Primitive.BoolVal, 15249654u, false, false);
+                    return new Fdef("isInplaceRestore", PrimitiveType.boolean_, 15249654u, false, false);
                 }
                 break;
             case 5:
                 if ((fieldId == 14069855)) {
-                    return new Fdef("isGranularRecovery", Type.Primitive.BoolVal, 14069855u, false, false);
+                    return new Fdef("isGranularRecovery", PrimitiveType.boolean_, 14069855u, false, false);
                 }
                 if ((fieldId == 8536685)) {
-                    return new Fdef("latestEndOfBackup", Type.Primitive.BoolVal, 8536685u, false, false);
+                    return new Fdef("latestEndOfBackup", PrimitiveType.boolean_, 8536685u, false, false);
                 }
                 if ((fieldId == 11182715)) {
-                    return new Fdef("restoreTime", Type.Obj.CvEntitiesMsgCVDateVal, 11182715u, false, false);
+                    return new Fdef("restoreTime", PrimitiveType.class_, 11182715u, false, false);
                 }
                 break;
             case 6:
                 if ((fieldId == 13940676)) {
-                    return new Fdef("mongoDbRecoveryArgs", Type.Primitive.StringVal, 13940676u, false, false);
+                    return new Fdef("mongoDbRecoveryArgs", PrimitiveType.string_, 13940676u, false, false);
                 }
                 if ((fieldId == 12541826)) {
-                    return new Fdef("retainCloneCluster", Type.Primitive.BoolVal, 12541826u, false, false);
+                    return new Fdef("retainCloneCluster", PrimitiveType.boolean_, 12541826u, false, false);
                 }
                 break;
             case 7:
                 if ((fieldId == 10313477)) {
-                    return new Fdef("mongoSRouterArgs", Type.Primitive.StringVal, 10313477u, false, false);
+                    return new Fdef("mongoSRouterArgs", PrimitiveType.string_, 10313477u, false, false);
                 }
                 if ((fieldId == 4940567)) {
-                    return new Fdef("latestOpLogSync", Type.Primitive.BoolVal, 4940567u, false, false);
+                    return new Fdef("latestOpLogSync", PrimitiveType.boolean_, 4940567u, false, false);
                 }
                 break;
             case 8:
                 if ((fieldId == 6081818)) {
-                    return new Fdef("destShardList", Type.Obj.ListOfAppMsgMongoDBDestShardVal, 6081818u, true, false);
+                    return new Fdef("destShardList", PrimitiveType.class_, 6081818u, true, false);
                 }
                 break;
             case 9:
                 if ((fieldId == 9753089)) {
-                    return new Fdef("pointInTimeToOpLogSync", Type.Primitive.BoolVal, 9753089u, false, false);
+                    return new Fdef("pointInTimeToOpLogSync", PrimitiveType.boolean_, 9753089u, false, false);
                 }
                 if ((fieldId == 5834979)) {
-                    return new Fdef("destGranularEntityList", Type.Obj.ListOfAppMsgMongoDBDestGranularEntityVal, 5834979u, true, false);
+                    return new Fdef("destGranularEntityList", PrimitiveType.class_, 5834979u, true, false);
                 }
                 if ((fieldId == 10155589)) {
-                    return new Fdef("granularRestoreMongorestoreArgs", Type.Primitive.StringVal, 10155589u, false, false);
+                    return new Fdef("granularRestoreMongorestoreArgs", PrimitiveType.string_, 10155589u, false, false);
                 }
                 break;
         }
@@ -885,24 +885,24 @@ public partial class MongoDBRestoreOptions : ProcessingInfoBase {
     /// </summary>
     public override System.Collections.Generic.List<Fdef> getAllFields() {
         System.Collections.Generic.List<Fdef> fdefList = base.getAllFields();
-        fdefList.Add(new Fdef("recover", Type.Primitive.BoolVal, 8858980u, false, false));
-        fdefList.Add(new Fdef("stagingPathForLogRestore", Type.Primitive.StringVal, 16042291u, false, false));
-        fdefList.Add(new Fdef("isGranularRecovery", Type.Primitive.BoolVal, 14069855u, false, false));
-        fdefList.Add(new Fdef("autoDBShutDown", Type.Primitive.BoolVal, 7231491u, false, false));
-        fdefList.Add(new Fdef("latestEndOfBackup", Type.Primitive.BoolVal, 8536685u, false, false));
-        fdefList.Add(new Fdef("mongoDbRecoveryArgs", Type.Primitive.StringVal, 13940676u, false, false));
-        fdefList.Add(new Fdef("restoreFilesOnly", Type.Primitive.BoolVal, 6588373u, false, false));
-        fdefList.Add(new Fdef("granularRestoreMongodumpArgs", Type.Primitive.StringVal, 2357623u, false, false));
-        fdefList.Add(new Fdef("pointInTimeToOpLogSync", Type.Primitive.BoolVal, 9753089u, false, false));
-        fdefList.Add(new Fdef("mongoSRouterArgs", Type.Primitive.StringVal, 10313477u, false, false));
-        fdefList.Add(new Fdef("pointInTimeToEndOfBackup", Type.Primitive.BoolVal, 2858711u, false, false));
-        fdefList.Add(new Fdef("latestOpLogSync", Type.Primitive.BoolVal, 4940567u, false, false));
-        fdefList.Add(new Fdef("retainCloneCluster", Type.Primitive.BoolVal, 12541826u, false, false));
-        fdefList.Add(new Fdef("isInplaceRestore", Type.Primitive.BoolVal, 15249654u, false, false));
-        fdefList.Add(new Fdef("granularRestoreMongorestoreArgs", Type.Primitive.StringVal, 10155589u, false, false));
-        fdefList.Add(new Fdef("destShardList", Type.Obj.ListOfAppMsgMongoDBDestShardVal, 6081818u, true, false));
-        fdefList.Add(new Fdef("restoreTime", Type.Obj.CvEntitiesMsgCVDateVal, 11182715u, false, false));
-        fdefList.Add(new Fdef("destGranularEntityList", Type.Obj.ListOfAppMsgMongoDBDestGranularEntityVal, 5834979u, true, false));
+        fdefList.Add(new Fdef("recover", PrimitiveType.boolean_, 8858980u, false, false));
+        fdefList.Add(new Fdef("stagingPathForLogRestore", PrimitiveType.string_, 16042291u, false, false));
+        fdefList.Add(new Fdef("isGranularRecovery", PrimitiveType.boolean_, 14069855u, false, false));
+        fdefList.Add(new Fdef("autoDBShutDown", PrimitiveType.boolean_, 7231491u, false, false));
+        fdefList.Add(new Fdef("latestEndOfBackup", PrimitiveType.boolean_, 8536685u, false, false));
+        fdefList.Add(new Fdef("mongoDbRecoveryArgs", PrimitiveType.string_, 13940676u, false, false));
+        fdefList.Add(new Fdef("restoreFilesOnly", PrimitiveType.boolean_, 6588373u, false, false));
+        fdefList.Add(new Fdef("granularRestoreMongodumpArgs", PrimitiveType.string_, 2357623u, false, false));
+        fdefList.Add(new Fdef("pointInTimeToOpLogSync", PrimitiveType.boolean_, 9753089u, false, false));
+        fdefList.Add(new Fdef("mongoSRouterArgs", PrimitiveType.string_, 10313477u, false, false));
+        fdefList.Add(new Fdef("pointInTimeToEndOfBackup", PrimitiveType.boolean_, 2858711u, false, false));
+        fdefList.Add(new Fdef("latestOpLogSync", PrimitiveType.boolean_, 4940567u, false, false));
+        fdefList.Add(new Fdef("retainCloneCluster", PrimitiveType.boolean_, 12541826u, false, false));
+        fdefList.Add(new Fdef("isInplaceRestore", PrimitiveType.boolean_, 15249654u, false, false));
+        fdefList.Add(new Fdef("granularRestoreMongorestoreArgs", PrimitiveType.string_, 10155589u, false, false));
+        fdefList.Add(new Fdef("destShardList", PrimitiveType.class_, 6081818u, true, false));
+        fdefList.Add(new Fdef("restoreTime", PrimitiveType.class_, 11182715u, false, false));
+        fdefList.Add(new Fdef("destGranularEntityList", PrimitiveType.class_, 5834979u, true, false));
         return fdefList;
     }
     

@@ -214,17 +214,17 @@ namespace AppMsg
 						// The list fields are defined as Type_Enum with the list flag set, unlike
 						// the object-typed region list. The operation type is the only field with
 						// the list flag cleared.
-						return new Fdef("inheritedCapabilities", Fdef.Type_Enum, 12662704, true, true);
+						return new Fdef("inheritedCapabilities", PrimitiveType.enum_, 12662704, true, true);
 					}
 					break;
 				case 8:
 					if (fieldId == 3756178) {
-						return new Fdef("individualCapabilitiesOperationType", Fdef.Type_Enum, 3756178, false, true);
+						return new Fdef("individualCapabilitiesOperationType", PrimitiveType.enum_, 3756178, false, true);
 					}
 					break;
 				case 9:
 					if (fieldId == 4843759) {
-						return new Fdef("individualCapabilities", Fdef.Type_Enum, 4843759, true, true);
+						return new Fdef("individualCapabilities", PrimitiveType.enum_, 4843759, true, true);
 					}
 					break;
 			}
@@ -235,9 +235,9 @@ namespace AppMsg
 			var fields = base.getAllFields();
 			// Fields are added in a different order than in getFieldDef. Only the ids and
 			// definitions have to agree.
-			fields.Add(new Fdef("individualCapabilitiesOperationType", Fdef.Type_Enum, 3756178, false, true));
-			fields.Add(new Fdef("inheritedCapabilities", Fdef.Type_Enum, 12662704, true, true));
-			fields.Add(new Fdef("individualCapabilities", Fdef.Type_Enum, 4843759, true, true));
+			fields.Add(new Fdef("individualCapabilitiesOperationType", PrimitiveType.enum_, 3756178, false, true));
+			fields.Add(new Fdef("inheritedCapabilities", PrimitiveType.enum_, 12662704, true, true));
+			fields.Add(new Fdef("individualCapabilities", PrimitiveType.enum_, 4843759, true, true));
 			return fields;
 		}
 

@@ -254,7 +254,7 @@ public class RotateSecretKeyRequest : ProcessingInfoBase
                             // Only the key field answers SENSITIVE. The user field yields null for
                             // it.
                             case AttributeEnum.SENSITIVE :
-                                return new Sensitive() as System.Attribute;
+                                return new SensitiveAttribute() as System.Attribute;
             
                              case AttributeEnum.XMLATTRIBUTE :
                                     return new System.Xml.Serialization.XmlAttributeAttribute() as System.Attribute;

@@ -305,7 +305,7 @@ public class RotateSecretKeyResponse : ProcessingInfoBase
                 		{
                             // Only the two key fields answer SENSITIVE.
                             case AttributeEnum.SENSITIVE :
-                                return new Sensitive() as System.Attribute;
+                                return new SensitiveAttribute() as System.Attribute;
             
                              case AttributeEnum.XMLATTRIBUTE :
                                     return new System.Xml.Serialization.XmlAttributeAttribute() as System.Attribute;
@@ -351,7 +351,7 @@ public class RotateSecretKeyResponse : ProcessingInfoBase
                 		switch (attributeName)
                 		{
                             case AttributeEnum.SENSITIVE :
-                                return new Sensitive() as System.Attribute;
+                                return new SensitiveAttribute() as System.Attribute;
             
                              case AttributeEnum.XMLATTRIBUTE :
                                     return new System.Xml.Serialization.XmlAttributeAttribute() as System.Attribute;

@@ -86,16 +86,16 @@ namespace AppMsg {
         /// 13979520 % 10 = 0 gives Fid0 for stream, and 14384057 % 10 = 7 gives Fid7 for saClient.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch (((Fid) (fieldId % 10)))
+            switch (((FieldTag) (fieldId % 10)))
             {
-                case Fid.Fid0:
+                case FieldTag.FID_MOD_0:
                     if ((fieldId == 13979520L))
                     {
                         fieldValue = this.stream;
                         return this.streamFieldSpecified;
                     }
                     break;
-                case Fid.Fid7:
+                case FieldTag.FID_MOD_7:
                     if ((fieldId == 14384057L))
                     {
                         // A null client is returned as a new empty ClientEntity with a false
@@ -117,16 +117,16 @@ namespace AppMsg {
         /// Unboxing stream needs a boxed int. A null, a long or another numeric type throws here.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch (((Fid) (fieldId % 10)))
+            switch (((FieldTag) (fieldId % 10)))
             {
-                case Fid.Fid0:
+                case FieldTag.FID_MOD_0:
                     if ((fieldId == 13979520L))
                     {
                         this.stream = ((int) (fieldValue));
                         return ;
                     }
                     break;
-                case Fid.Fid7:
+                case FieldTag.FID_MOD_7:
                     if ((fieldId == 14384057L))
                     {
                         this.saClient = ((CvEntitiesMsg.ClientEntity) (fieldValue));
@@ -138,28 +138,28 @@ namespace AppMsg {
         }
         
         public override void addMapEntryInField(int fieldId, object fieldKeyContent, object fieldValueContent) {
-            switch (((Fid) (fieldId % 10)))
+            switch (((FieldTag) (fieldId % 10)))
             {
             }
             base.addMapEntryInField(fieldId, fieldKeyContent, fieldValueContent);
         }
         
         public override object getElementInstance(int fieldId) {
-            switch (((Fid) (fieldId % 10)))
+            switch (((FieldTag) (fieldId % 10)))
             {
             }
             return null;
         }
         
         public override object getMapKeyInstance(int fieldId) {
-            switch (((Fid) (fieldId % 10)))
+            switch (((FieldTag) (fieldId % 10)))
             {
             }
             return null;
         }
         
         public override object getMapValueInstance(int fieldId) {
-            switch (((Fid) (fieldId % 10)))
+            switch (((FieldTag) (fieldId % 10)))
             {
             }
             return null;
@@ -181,15 +181,15 @@ namespace AppMsg {
         /// The fourth and fifth Fdef arguments are false for both fields, so neither is a list.
         /// </summary>
         public override Fdef getFieldDef(int fieldId) {
-            switch (((Fid) (fieldId % 10)))
+            switch (((FieldTag) (fieldId % 10)))
             {
-                case Fid.Fid0:
+                case FieldTag.FID_MOD_0:
                     if ((fieldId == 13979520L))
                     {
                         return (new Fdef("stream", PrimitiveType.PRIMITIVE_INT, 13979520u, false, false));
                     }
                     break;
-                case Fid.Fid7:
+                case FieldTag.FID_MOD_7:
                     if ((fieldId == 14384057L))
                     {
                         return (new Fdef("saClient", PrimitiveType.PRIMITIVE_COMP, 14384057u, false, false));
@@ -207,9 +207,9 @@ namespace AppMsg {
         }
 
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-            switch (((Fid)(fieldId % 10)))
+            switch (((FieldTag)(fieldId % 10)))
             {
-                case Fid.Fid0:
+                case FieldTag.FID_MOD_0:
                     if ((fieldId == 13979520L))
                     {
                         switch (attributeName)
@@ -236,7 +236,7 @@ namespace AppMsg {
                         }
                     }
                     break;
-                case Fid.Fid7:
+                case FieldTag.FID_MOD_7:
                     if ((fieldId == 14384057L))
                     {
                         switch (attributeName)

@@ -228,9 +228,9 @@ namespace AppMsg {
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             // A new field must go under the case for its id's last digit, or this lookup will skip
             // it and pass the id to the base class.
-            switch (((Fid) (fieldId % 10)))
+            switch (((FieldTag) (fieldId % 10)))
             {
-                case Fid.Fid2:
+                case FieldTag.FID_MOD_2:
                     if ((fieldId == 13746282L))
                     {
                         fieldValue = this.preBackupProcess;
@@ -239,7 +239,7 @@ namespace AppMsg {
                     break;
                 // Three fields share last digit 4: 8001424, 10183684 and 2725494. Inside this case
                 // they are told apart only by the full comparisons.
-                case Fid.Fid4:
+                case FieldTag.FID_MOD_4:
                     if ((fieldId == 8001424L))
                     {
                         fieldValue = this.backupSA;
@@ -264,7 +264,7 @@ namespace AppMsg {
                         return this.impersonationTypeFieldSpecified;
                     }
                     break;
-                case Fid.Fid6:
+                case FieldTag.FID_MOD_6:
                     if ((fieldId == 16751076L))
                     {
                         // Same rule as the list: a null user is returned as a new empty
@@ -278,7 +278,7 @@ namespace AppMsg {
                         return this.impersonateUserFieldSpecified;
                     }
                     break;
-                case Fid.Fid9:
+                case FieldTag.FID_MOD_9:
                     if ((fieldId == 7028109L))
                     {
                         fieldValue = this.postBackupProcess;
@@ -295,16 +295,16 @@ namespace AppMsg {
         /// impersonationType, unboxing a null value throws as well.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch (((Fid) (fieldId % 10)))
+            switch (((FieldTag) (fieldId % 10)))
             {
-                case Fid.Fid2:
+                case FieldTag.FID_MOD_2:
                     if ((fieldId == 13746282L))
                     {
                         this.preBackupProcess = ((string) (fieldValue));
                         return ;
                     }
                     break;
-                case Fid.Fid4:
+                case FieldTag.FID_MOD_4:
                     if ((fieldId == 8001424L))
                     {
                         // Unboxing needs an exact boxed bool. A null or a boxed value of another
@@ -323,14 +323,14 @@ namespace AppMsg {
                         return ;
                     }
                     break;
-                case Fid.Fid6:
+                case FieldTag.FID_MOD_6:
                     if ((fieldId == 16751076L))
                     {
                         this.impersonateUser = ((CommonMsg.UserPassword) (fieldValue));
                         return ;
                     }
                     break;
-                case Fid.Fid9:
+                case FieldTag.FID_MOD_9:
                     if ((fieldId == 7028109L))
                     {
                         this.postBackupProcess = ((string) (fieldValue));
@@ -346,7 +346,7 @@ namespace AppMsg {
         /// the base class.
         /// </summary>
         public override void addMapEntryInField(int fieldId, object fieldKeyContent, object fieldValueContent) {
-            switch (((Fid) (fieldId % 10)))
+            switch (((FieldTag) (fieldId % 10)))
             {
             }
             base.addMapEntryInField(fieldId, fieldKeyContent, fieldValueContent);
@@ -357,9 +357,9 @@ namespace AppMsg {
         /// is a list here, so every other id returns null and does not consult the base class.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch (((Fid) (fieldId % 10)))
+            switch (((FieldTag) (fieldId % 10)))
             {
-                case Fid.Fid4:
+                case FieldTag.FID_MOD_4:
                     if ((fieldId == 10183684L))
                     {
                         return (new DocumentumSA());
@@ -373,14 +373,14 @@ namespace AppMsg {
         /// There are no map fields here, so this always returns null.
         /// </summary>
         public override object getMapKeyInstance(int fieldId) {
-            switch (((Fid) (fieldId % 10)))
+            switch (((FieldTag) (fieldId % 10)))
             {
             }
             return null;
         }
         
         public override object getMapValueInstance(int fieldId) {
-            switch (((Fid) (fieldId % 10)))
+            switch (((FieldTag) (fieldId % 10)))
             {
             }
             return null;
@@ -423,15 +423,15 @@ namespace AppMsg {
         /// is true only for saComponents, the one list field.
         /// </summary>
         public override Fdef getFieldDef(int fieldId) {
-            switch (((Fid) (fieldId % 10)))
+            switch (((FieldTag) (fieldId % 10)))
             {
-                case Fid.Fid2:
+                case FieldTag.FID_MOD_2:
                     if ((fieldId == 13746282L))
                     {
                         return (new Fdef("preBackupProcess", PrimitiveType.PRIMITIVE_STRING, 13746282u, false, false));
                     }
                     break;
-                case Fid.Fid4:
+                case FieldTag.FID_MOD_4:
                     if ((fieldId == 8001424L))
                     {
                         return (new Fdef("backupSA", PrimitiveType.PRIMITIVE_BOOL, 8001424u, false, false));
@@ -445,13 +445,13 @@ namespace AppMsg {
                         return (new Fdef("impersonationType", PrimitiveType.PRIMITIVE_ENUM, 2725494u, false, true));
                     }
                     break;
-                case Fid.Fid6:
+                case FieldTag.FID_MOD_6:
                     if ((fieldId == 16751076L))
                     {
                         return (new Fdef("impersonateUser", PrimitiveType.PRIMITIVE_COMP, 16751076u, false, false));
                     }
                     break;
-                case Fid.Fid9:
+                case FieldTag.FID_MOD_9:
                     if ((fieldId == 7028109L))
                     {
                         return (new Fdef("postBackupProcess", PrimitiveType.PRIMITIVE_STRING, 7028109u, false, false));
@@ -482,9 +482,9 @@ namespace AppMsg {
         /// base class. Ids that match no field fall through to the base class.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-            switch (((Fid)(fieldId % 10)))
+            switch (((FieldTag)(fieldId % 10)))
             {
-                case Fid.Fid2:
+                case FieldTag.FID_MOD_2:
                     if ((fieldId == 13746282L))
                     {
                         switch (attributeName)
@@ -510,7 +510,7 @@ namespace AppMsg {
                         }
                     }
                     break;
-                case Fid.Fid4:
+                case FieldTag.FID_MOD_4:
                     if ((fieldId == 8001424L))
                     {
                         switch (attributeName)
@@ -577,7 +577,7 @@ namespace AppMsg {
                         }
                     }
                     break;
-                case Fid.Fid6:
+                case FieldTag.FID_MOD_6:
                     if ((fieldId == 16751076L))
                     {
                         switch (attributeName)
@@ -598,7 +598,7 @@ namespace AppMsg {
                         }
                     }
                     break;
-                case Fid.Fid9:
+                case FieldTag.FID_MOD_9:
                     if ((fieldId == 7028109L))
                     {
                         switch (attributeName)

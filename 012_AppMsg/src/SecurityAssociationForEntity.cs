@@ -378,7 +378,7 @@ namespace AppMsg
 				case AttributeEnum.List:
 					return new List("CvEntitiesMsg.GenericEntity");
 				case AttributeEnum.LocaleMsg:
-					return new LocaleMsg() {messageId=36313190};
+					return new LocaleMsgAttribute() {messageId=36313190};
 				case AttributeEnum.ProtoMember:
 					return new ProtoMember(8130577);
 			default : return null;
@@ -389,7 +389,7 @@ namespace AppMsg
 				case AttributeEnum.XmlElement:
 					return new System.Xml.Serialization.XmlElementAttribute() {Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
 				case AttributeEnum.LocaleMsg:
-					return new LocaleMsg() {messageId=36313191};
+					return new LocaleMsgAttribute() {messageId=36313191};
 				case AttributeEnum.ProtoMember:
 					return new ProtoMember(13471027);
 			default : return null;

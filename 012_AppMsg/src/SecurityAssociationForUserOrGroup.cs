@@ -232,7 +232,7 @@ namespace AppMsg
 				case AttributeEnum.XmlElement:
 					return new System.Xml.Serialization.XmlElementAttribute() {Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
 				case AttributeEnum.LocaleMsg:
-					return new LocaleMsg() {messageId=36313193};
+					return new LocaleMsgAttribute() {messageId=36313193};
 				case AttributeEnum.ProtoMember:
 					return new ProtoMember(13471027);
 			default : return null;
@@ -248,7 +248,7 @@ namespace AppMsg
 				case AttributeEnum.XmlElement:
 					return new System.Xml.Serialization.XmlElementAttribute() {Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
 				case AttributeEnum.LocaleMsg:
-					return new LocaleMsg() {messageId=36313192};
+					return new LocaleMsgAttribute() {messageId=36313192};
 				case AttributeEnum.ProtoMember:
 					return new ProtoMember(11814849);
 			default : return null;

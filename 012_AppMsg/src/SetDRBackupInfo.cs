@@ -50,7 +50,7 @@ namespace AppMsg
 		}
 		public override bool getFieldValue(int fieldId, ref object fieldValue)
 		{
-			switch (fieldId % Assembly.fdefLocalIdMask) {
+			switch (fieldId % DefaultProperties.CLASS_COUNTER_DIGIT) {
 				case 4:
 					switch (fieldId) {
 						case 6073534:
@@ -70,7 +70,7 @@ namespace AppMsg
         }
 		public override void setFieldValue(int fieldId, Object fieldValue)
 		{
-			switch (fieldId % Assembly.fdefLocalIdMask) {
+			switch (fieldId % DefaultProperties.CLASS_COUNTER_DIGIT) {
 				case 4:
 					switch (fieldId) {
 						case 6073534:
@@ -85,7 +85,7 @@ namespace AppMsg
 		}
 		public override void addMapEntryInField(int fieldId, object fieldKeyContent, object fieldValueContent)
 		{
-			switch (fieldId % Assembly.fdefLocalIdMask) {
+			switch (fieldId % DefaultProperties.CLASS_COUNTER_DIGIT) {
 				default:
 					break;
 			}
@@ -93,7 +93,7 @@ namespace AppMsg
 		}
 		public override Object getElementInstance(int fieldId)
 		{
-			switch (fieldId % Assembly.fdefLocalIdMask) {
+			switch (fieldId % DefaultProperties.CLASS_COUNTER_DIGIT) {
 				default:
 					break;
 			}
@@ -101,7 +101,7 @@ namespace AppMsg
 		}
 		public override Object getMapKeyInstance(int fieldId)
 		{
-			switch (fieldId % Assembly.fdefLocalIdMask) {
+			switch (fieldId % DefaultProperties.CLASS_COUNTER_DIGIT) {
 				default:
 					break;
 			}
@@ -109,7 +109,7 @@ namespace AppMsg
 		}
 		public override Object getMapValueInstance(int fieldId)
 		{
-			switch (fieldId % Assembly.fdefLocalIdMask) {
+			switch (fieldId % DefaultProperties.CLASS_COUNTER_DIGIT) {
 				default:
 					break;
 			}
@@ -124,7 +124,7 @@ namespace AppMsg
 		}
 		public override Fdef getFieldDef(int fieldId)
 		{
-			switch (fieldId % Assembly.fdefLocalIdMask) {
+			switch (fieldId % DefaultProperties.CLASS_COUNTER_DIGIT) {
 				case 4:
 					switch (fieldId) {
 						case 6073534: return new Fdef("drBackupInfo", PrimitiveType.OBJECT, 6073534, false, false);
@@ -143,7 +143,7 @@ namespace AppMsg
 		}
 	    public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
         {
-			switch (fieldId % Assembly.fdefLocalIdMask) {
+			switch (fieldId % DefaultProperties.CLASS_COUNTER_DIGIT) {
 				case 4:
 					switch (fieldId) {
 						case 6073534:
@@ -223,7 +223,7 @@ namespace AppMsg
 		}
 		public override bool getFieldValue(int fieldId, ref object fieldValue)
 		{
-			switch (fieldId % Assembly.fdefLocalIdMask) {
+			switch (fieldId % DefaultProperties.CLASS_COUNTER_DIGIT) {
 				case 3:
 					switch (fieldId) {
 						case 11998273:
@@ -242,7 +242,7 @@ namespace AppMsg
         }
 		public override void setFieldValue(int fieldId, Object fieldValue)
 		{
-			switch (fieldId % Assembly.fdefLocalIdMask) {
+			switch (fieldId % DefaultProperties.CLASS_COUNTER_DIGIT) {
 				case 3:
 					switch (fieldId) {
 						case 11998273:
@@ -257,7 +257,7 @@ namespace AppMsg
 		}
 		public override void addMapEntryInField(int fieldId, object fieldKeyContent, object fieldValueContent)
 		{
-			switch (fieldId % Assembly.fdefLocalIdMask) {
+			switch (fieldId % DefaultProperties.CLASS_COUNTER_DIGIT) {
 				default:
 					break;
 			}
@@ -269,7 +269,7 @@ namespace AppMsg
 		/// </summary>
 		public override Object getElementInstance(int fieldId)
 		{
-			switch (fieldId % Assembly.fdefLocalIdMask) {
+			switch (fieldId % DefaultProperties.CLASS_COUNTER_DIGIT) {
 				case 3:
 					switch (fieldId) {
 						case 11998273: return new GenericEntityResponse();
@@ -280,7 +280,7 @@ namespace AppMsg
 		}
 		public override Object getMapKeyInstance(int fieldId)
 		{
-			switch (fieldId % Assembly.fdefLocalIdMask) {
+			switch (fieldId % DefaultProperties.CLASS_COUNTER_DIGIT) {
 				default:
 					break;
 			}
@@ -288,7 +288,7 @@ namespace AppMsg
 		}
 		public override Object getMapValueInstance(int fieldId)
 		{
-			switch (fieldId % Assembly.fdefLocalIdMask) {
+			switch (fieldId % DefaultProperties.CLASS_COUNTER_DIGIT) {
 				default:
 					break;
 			}
@@ -303,7 +303,7 @@ namespace AppMsg
 		}
 		public override Fdef getFieldDef(int fieldId)
 		{
-			switch (fieldId % Assembly.fdefLocalIdMask) {
+			switch (fieldId % DefaultProperties.CLASS_COUNTER_DIGIT) {
 				case 3:
 					switch (fieldId) {
 						// The fourth flag is true because this field is a list. getAllFields must
@@ -322,7 +322,7 @@ namespace AppMsg
 		}
 	    public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
         {
-			switch (fieldId % Assembly.fdefLocalIdMask) {
+			switch (fieldId % DefaultProperties.CLASS_COUNTER_DIGIT) {
 				case 3:
 					switch (fieldId) {
 						case 11998273:

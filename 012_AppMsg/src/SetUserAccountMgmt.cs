@@ -48,13 +48,13 @@ namespace AppMsg
 			return new Cdef("SetUserAccountMgmtRequest", "AppMsg", 504336430);
 		}
 		/// <summary>
-		/// Ids are first bucketed by their remainder against Assembly.fdefLocalIdMask and then
+		/// Ids are first bucketed by their remainder against DefaultProperties.CLASS_COUNTER_DIGIT and then
 		/// matched exactly. 503055 must therefore leave remainder 5, or this branch never sees it.
 		/// The return value says whether the field counts as set.
 		/// </summary>
 		public override bool getFieldValue(int fieldId, ref object fieldValue)
 		{
-			switch (fieldId % Assembly.fdefLocalIdMask) {
+			switch (fieldId % DefaultProperties.CLASS_COUNTER_DIGIT) {
 				case 5:
 					switch (fieldId) {
 						case 503055:
@@ -76,7 +76,7 @@ namespace AppMsg
         }
 		public override void setFieldValue(int fieldId, Object fieldValue)
 		{
-			switch (fieldId % Assembly.fdefLocalIdMask) {
+			switch (fieldId % DefaultProperties.CLASS_COUNTER_DIGIT) {
 				case 5:
 					switch (fieldId) {
 						case 503055:
@@ -92,7 +92,7 @@ namespace AppMsg
 		}
 		public override void addMapEntryInField(int fieldId, object fieldKeyContent, object fieldValueContent)
 		{
-			switch (fieldId % Assembly.fdefLocalIdMask) {
+			switch (fieldId % DefaultProperties.CLASS_COUNTER_DIGIT) {
 				default:
 					break;
 			}
@@ -104,7 +104,7 @@ namespace AppMsg
 		/// </summary>
 		public override Object getElementInstance(int fieldId)
 		{
-			switch (fieldId % Assembly.fdefLocalIdMask) {
+			switch (fieldId % DefaultProperties.CLASS_COUNTER_DIGIT) {
 				default:
 					break;
 			}
@@ -112,7 +112,7 @@ namespace AppMsg
 		}
 		public override Object getMapKeyInstance(int fieldId)
 		{
-			switch (fieldId % Assembly.fdefLocalIdMask) {
+			switch (fieldId % DefaultProperties.CLASS_COUNTER_DIGIT) {
 				default:
 					break;
 			}
@@ -120,7 +120,7 @@ namespace AppMsg
 		}
 		public override Object getMapValueInstance(int fieldId)
 		{
-			switch (fieldId % Assembly.fdefLocalIdMask) {
+			switch (fieldId % DefaultProperties.CLASS_COUNTER_DIGIT) {
 				default:
 					break;
 			}
@@ -139,7 +139,7 @@ namespace AppMsg
 		}
 		public override Fdef getFieldDef(int fieldId)
 		{
-			switch (fieldId % Assembly.fdefLocalIdMask) {
+			switch (fieldId % DefaultProperties.CLASS_COUNTER_DIGIT) {
 				case 5:
 					switch (fieldId) {
 						// Must stay identical to the entry added in getAllFields, since both
@@ -160,7 +160,7 @@ namespace AppMsg
 		}
 	    public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
         {
-			switch (fieldId % Assembly.fdefLocalIdMask) {
+			switch (fieldId % DefaultProperties.CLASS_COUNTER_DIGIT) {
 				case 5:
 					switch (fieldId) {
 						case 503055:
@@ -239,7 +239,7 @@ namespace AppMsg
 		}
 		public override bool getFieldValue(int fieldId, ref object fieldValue)
 		{
-			switch (fieldId % Assembly.fdefLocalIdMask) {
+			switch (fieldId % DefaultProperties.CLASS_COUNTER_DIGIT) {
 				case 3:
 					switch (fieldId) {
 						case 11998273:
@@ -258,7 +258,7 @@ namespace AppMsg
         }
 		public override void setFieldValue(int fieldId, Object fieldValue)
 		{
-			switch (fieldId % Assembly.fdefLocalIdMask) {
+			switch (fieldId % DefaultProperties.CLASS_COUNTER_DIGIT) {
 				case 3:
 					switch (fieldId) {
 						case 11998273:
@@ -271,7 +271,7 @@ namespace AppMsg
 		}
 		public override void addMapEntryInField(int fieldId, object fieldKeyContent, object fieldValueContent)
 		{
-			switch (fieldId % Assembly.fdefLocalIdMask) {
+			switch (fieldId % DefaultProperties.CLASS_COUNTER_DIGIT) {
 				default:
 					break;
 			}
@@ -283,7 +283,7 @@ namespace AppMsg
 		/// </summary>
 		public override Object getElementInstance(int fieldId)
 		{
-			switch (fieldId % Assembly.fdefLocalIdMask) {
+			switch (fieldId % DefaultProperties.CLASS_COUNTER_DIGIT) {
 				case 3:
 					switch (fieldId) {
 						case 11998273: return new GenericEntityResponse();
@@ -294,7 +294,7 @@ namespace AppMsg
 		}
 		public override Object getMapKeyInstance(int fieldId)
 		{
-			switch (fieldId % Assembly.fdefLocalIdMask) {
+			switch (fieldId % DefaultProperties.CLASS_COUNTER_DIGIT) {
 				default:
 					break;
 			}
@@ -302,7 +302,7 @@ namespace AppMsg
 		}
 		public override Object getMapValueInstance(int fieldId)
 		{
-			switch (fieldId % Assembly.fdefLocalIdMask) {
+			switch (fieldId % DefaultProperties.CLASS_COUNTER_DIGIT) {
 				default:
 					break;
 			}
@@ -317,7 +317,7 @@ namespace AppMsg
 		}
 		public override Fdef getFieldDef(int fieldId)
 		{
-			switch (fieldId % Assembly.fdefLocalIdMask) {
+			switch (fieldId % DefaultProperties.CLASS_COUNTER_DIGIT) {
 				case 3:
 					switch (fieldId) {
 						// The fourth argument is true here, for the list field, and false for
@@ -336,7 +336,7 @@ namespace AppMsg
 		}
 	    public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
         {
-			switch (fieldId % Assembly.fdefLocalIdMask) {
+			switch (fieldId % DefaultProperties.CLASS_COUNTER_DIGIT) {
 				case 3:
 					switch (fieldId) {
 						case 11998273:

@@ -132,7 +132,7 @@ namespace AppMsg
 					if (fieldId == 12367871) {
 						// This definition must match the one in getAllFields and the attributes on
 						// the property.
-						return new Fdef("regions", Fdef.Type_Object, 12367871, true, false);
+						return new Fdef("regions", PrimitiveType.class_, 12367871, true, false);
 					}
 					break;
 			}
@@ -141,7 +141,7 @@ namespace AppMsg
 
 		public override System.Collections.Generic.List<Fdef> getAllFields() {
 			var fields = base.getAllFields();
-			fields.Add(new Fdef("regions", Fdef.Type_Object, 12367871, true, false));
+			fields.Add(new Fdef("regions", PrimitiveType.class_, 12367871, true, false));
 			return fields;
 		}
 
