@@ -14,6 +14,12 @@ namespace CvEntitiesMsg
         public string groupName { get; set; }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string sortField { get; set; }
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string sortStyle { get; set; }
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
         public long offset { get; set; }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]

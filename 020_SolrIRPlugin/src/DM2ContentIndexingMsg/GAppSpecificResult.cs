@@ -11,6 +11,9 @@ namespace DM2ContentIndexingMsg
     public class GAppSpecificResult
     {
         [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public AppSpecificItemFlags appSpecificFlags { get; set; }
+
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public GEMailResult eMail { get; set; }
 
         [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]

@@ -6,7 +6,6 @@ using System.Security.Cryptography;
 using System.Text.RegularExpressions;
 using DM2WebLib.Utils;
 using CustomGen = DM2WebLib.CustomGen;
-using LongPath = DM2WebLib.LongPath;
 
 namespace DM2WebLib
 {

@@ -9,6 +9,14 @@ namespace DM2WebLib
     /// </summary>
     public struct DM2Constants
     {
+        /// <summary>
+        /// Log level of a piece of information, by how widely it applies.
+        /// </summary>
+        public enum CV_INFORMATION_LEVEL
+        {
+            SESSION_LEVEL = 3
+        }
+
         public const int SIZEPRECISION = 3;
         public const int TIMEPRECISION = 3;
         public const int DEFAULT_NUM_RESULTS_IN_PAGE = 10;

@@ -1,4 +1,3 @@
-using DM2Commons.DOM;
 using DM2WebLib.Utils;
 using System;
 using System.Net;
@@ -102,6 +101,59 @@ namespace DM2WebLib
                     HttpResponse.Close();
             }
             return bResult;
+        }
+
+        /// <summary>
+        /// POSTs bodyData with its content type and returns the status and body; an error status
+        /// comes back in the response, a failure to connect in exception.
+        /// </summary>
+        public static HttpResp HttpPostString(HttpReq req)
+        {
+            string functionName = "HttpPostString";
+            EvDebugDM2Wrapper logger = LogUtil.getLogger();
+            HttpResp resp = new HttpResp();
+            string url = req.useTunnel ? CvNetworkClient.GetUri(req.inputUrl) : req.inputUrl;
+            if (req.logReq)
+                logger?.DebugLvl(functionName, (int)LOGLEVEL.VerboseDetailed, "POST [{0}] body [{1}]", url, req.bodyData);
+            try
+            {
+                HttpWebRequest request = (HttpWebRequest)WebRequest.Create(url);
+                request.Method = "POST";
+                request.ContentType = req.contentType;
+                if (req.timeOut > 0)
+                    request.Timeout = req.timeOut;
+                if (req.DefaultCredential != null)
+                    request.Credentials = req.DefaultCredential;
+                byte[] body = System.Text.Encoding.UTF8.GetBytes(req.bodyData ?? string.Empty);
+                request.ContentLength = body.Length;
+                using (var stream = request.GetRequestStream())
+                {
+                    stream.Write(body, 0, body.Length);
+                }
+                HttpWebResponse response;
+                try
+                {
+                    response = (HttpWebResponse)request.GetResponse();
+                }
+                catch (WebException we) when (we.Response is HttpWebResponse)
+                {
+                    response = (HttpWebResponse)we.Response;
+                }
+                using (response)
+                using (var reader = new System.IO.StreamReader(response.GetResponseStream()))
+                {
+                    resp.statusCode = response.StatusCode;
+                    resp.responseString = reader.ReadToEnd();
+                }
+                if (req.logResp)
+                    logger?.DebugLvl(functionName, (int)LOGLEVEL.VerboseDetailed, "Response [{0}] [{1}]", resp.statusCode, resp.responseString);
+            }
+            catch (Exception ex)
+            {
+                resp.exception = ex;
+                logger?.logException(functionName, ex);
+            }
+            return resp;
         }
         #endregion
     }

@@ -7,7 +7,6 @@ using System.Threading;
 using DM2WebLib.Utils;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using XmlManagedMsgApp.Search;
 
 namespace DM2WebLib
 {

@@ -1,15 +1,10 @@
 using Newtonsoft.Json;
 using org.apache.solr.SolrSharp.Configuration;
 using org.apache.solr.SolrSharp.Query.Parameters;
-using org.apache.solr.SolrSharp.Xml.Results;
-using org.apache.solr.SolrSharp.Xml.Update;
 using System;
 using System.IO;
 using System.Net;
 using System.Text;
-using org.apache.solr.SolrSharp.Util;
-using org.apache.solr.SolrSharp.Collections.List;
-using org.apache.solr.SolrSharp.Collections.Map;
 using DM2WebLib;
 
 namespace SolrIRPlugin

@@ -1,5 +1,4 @@
 using DM2WebLib.DM2Cache;
-using DM2WebLib.DM2Cache.helper;
 using DM2WebLib;
 
 namespace SolrIRPlugin
@@ -15,7 +14,7 @@ namespace SolrIRPlugin
         public static void AddSolrStreamToCache(string streamResultsId, object value, int slidingExpiryInSec = 0)
         {
             CacheImpl.AddToCustomEntity(string.Format("StreamResultsId_{0}", streamResultsId), value,
-                CacheImpl.CacheEntity.StreamResults.ToString(), 0);
+                CacheImpl.CacheEntity.StreamResults.ToString());
         }
 
         #endregion Add Items to Cache

@@ -18,20 +18,14 @@ using System.Xml.XPath;
 using ZalvaTix.DataContract;
 using DM2ContentIndexingMsg;
 using org.apache.solr.SolrSharp.Query;
-using org.apache.solr.SolrSharp.Response;
 using org.apache.solr.SolrSharp.Configuration;
-using org.apache.solr.SolrSharp.Schema;
 using org.apache.solr.SolrSharp;
 
-using CVSolrPlugin;
-using Pelvevel.InfoRetrieval.AccessToken;
 using DM2WebLib;
 using SolrIRPlugin.SolrQuery;
 using SolrIRPlugin.SolrResults;
 using Pelvevel.InfoRetrieval;
-using Pelvevel.UMS;
 
-using CvManagedLogger;
 
 using SolrIRPlugin.Streaming;
 using SolrIRPlugin.Streaming.StreamResults;
@@ -39,9 +33,6 @@ using databrowseMsg;
 
 using Newtonsoft.Json.Linq;
 
-using CVEnumerations=CVEnumerations_Libs_CsWrapper.CVEnumerations;
-using Pelvevel.InfoRetrieval.AuthProvider;
-using Pelvevel.InfoRetrieval.Context;
 namespace SolrIRPlugin
 {
     public partial class SolrQueryLayer : Pelvevel.InfoRetrieval.IQueryLayer
@@ -839,6 +830,10 @@ namespace SolrIRPlugin
             }
         }
         #endregion
+        /// <summary>
+        /// COMMIT, POPULATE and FingerprintDiff are passed on as handler types, so their values
+        /// are the QueryHandlerType codes of those handlers.
+        /// </summary>
         protected enum SolrOperationType
         {
             Insert,
@@ -846,7 +841,10 @@ namespace SolrIRPlugin
             Delete,
             PruneVersions,
             Transaction,
-            UpdatePath
+            UpdatePath,
+            COMMIT = Pelvevel.InfoRetrieval.Constants.QueryHandlerType.UpdateHandler,
+            POPULATE = Pelvevel.InfoRetrieval.Constants.QueryHandlerType.ReviewSetPopulateHandler,
+            FingerprintDiff = Pelvevel.InfoRetrieval.Constants.QueryHandlerType.ComputeFingerPrintDiffHandler
         }
     }
 }

@@ -12,11 +12,9 @@ using org.apache.solr.SolrSharp.Configuration.Schema;
 using org.apache.solr.SolrSharp.Query;
 using org.apache.solr.SolrSharp.Query.Parameters;
 using org.apache.solr.SolrSharp.Results;
-using org.apache.solr.SolrSharp.Results.Parsers;
 using Pelvevel.InfoRetrieval;
 using DM2ContentIndexingMsg;
 using DM2WebLib;
-using DM2WebLib.Configuration;
 using SolrIRPlugin.SolrQuery;
 using Util = DM2WebLib.Utils;
 

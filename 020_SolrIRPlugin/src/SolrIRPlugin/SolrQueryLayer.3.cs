@@ -13,15 +13,12 @@ using DM2WebLib;
 using Newtonsoft.Json;
 using org.apache.solr.SolrSharp.Configuration;
 using org.apache.solr.SolrSharp.Query;
-using org.apache.solr.SolrSharp.Query.Filter;
 using databrowseMsg;
 using Pelvevel.InfoRetrieval.Constants;
-using Pelvevel.InfoRetrieval.SQLServerIndex;
 using SolrIRPlugin.SolrQuery;
 using SolrIRPlugin.SolrResults;
 using SolrIRPlugin.Streaming.StreamResults;
 using System.Xml.Linq;
-using DM2ContentIndexingMsg.Solr.Search;
 #endregion
 
 namespace SolrIRPlugin

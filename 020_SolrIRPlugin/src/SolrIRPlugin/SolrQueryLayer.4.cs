@@ -7,8 +7,6 @@ using System.Net;
 using System.Web;
 
 using org.apache.solr.SolrSharp;
-using org.apache.solr.SolrSharp.Types;
-using org.apache.solr.SolrSharp.Response;
 using DM2WebLib;
 using DM2WebLib.Utils;
 using Pelvevel.InfoRetrieval;
@@ -16,16 +14,12 @@ using Pelvevel.InfoRetrieval.Constants;
 using SolrIRPlugin.SolrQuery;
 using SolrIRPlugin.SolrResults;
 using XmlManagedMsg;
-using DM2ControlMsg;
 
 using DM2ContentIndexingMsg;
 
-using SEARCH_SERVICE;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using org.apache.solr.SolrSharp.Query;
-using org.apache.solr.SolrSharp.Constants;
-using org.apache.solr.SolrSharp.Utils;
 using Tuple = System.Tuple;
 
 namespace SolrIRPlugin

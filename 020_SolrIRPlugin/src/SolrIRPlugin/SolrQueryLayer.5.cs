@@ -4,26 +4,14 @@ using System.Linq;
 using System.Collections.Generic;
 
 using DM2WebLib;
-using DM2WebLib.dmConstants;
-using DM2WebLib.querylayerutil;
-using DM2WebLib.dmMessaging;
-using DM2WebLib.Configuration;
 using DM2WebLib.Utils;
-using DM2ReadInterfaceMsgBase;
 using DM2ContentIndexingMsg;
 using Pelvevel.InfoRetrieval;
-using org.apache.solr.SolrSharp.WeightConstructors;
 using org.apache.solr.SolrSharp.Results;
 using org.apache.solr.SolrSharp.Configuration;
 using org.apache.solr.SolrSharp.Configuration.Schema;
-using org.apache.solr.SolrSharp.QueryFilterConstructors;
-using org.apache.solr.SolrSharp.QueryPhrase;
-using DM2SolrClasses.Configuration.Schema;
-using Pelvevel.InfoRetrieval.Interfaces;
-using Pelvevel.Entity.ExtendedProperties.OneDrive;
 using ZalvaTix.DataContract;
 using org.apache.solr.SolrSharp;
-using Pelvevel.Client.Utilities;
 
 
 namespace SolrIRPlugin

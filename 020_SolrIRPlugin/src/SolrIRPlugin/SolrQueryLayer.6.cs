@@ -13,27 +13,17 @@ using Newtonsoft.Json;
 
 using Pelvevel.Utils;
 using Pelvevel.InfoRetrieval;
-using Pelvevel.FileType;
-using Pelvevel.SbrireFengine;
 
 using DM2WebLib;
-using DM2WebLib.DAST;
-using XmlManagedMsgBase;
-using SearchXmlManagedMsg;
 using DM2ContentIndexingMsg;
 
-using IQueryParameters = Pelvevel.SbrireFengine.IQueryParameters;
 using org.apache.solr.SolrSharp;
-using org.apache.solr.SolrSharp.Response;
 using org.apache.solr.SolrSharp.Query;
 using System.Text.RegularExpressions;
-using Pelvevel.Utils.Security;
-using Pelvevel.Activation;
 
 using ThreadTask = System.Threading.Tasks.Task;
-using InfoRetrieval.SearchCriteria;
 using SolrIRPlugin.SolrQuery;
-using SolrIRPlugin.SolrQuery.SearchCriteria;
+using Constants = Pelvevel.InfoRetrieval.Constants;
 
 namespace SolrIRPlugin
 {

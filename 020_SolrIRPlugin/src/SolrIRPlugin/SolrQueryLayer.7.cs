@@ -4,7 +4,6 @@ using System.Linq;
 using System.Text;
 using System.Xml;
 using DM2WebLib;
-using CvManagedLogger;
 using SolrIRPlugin.SolrQuery;
 using SolrIRPlugin.SolrResults;
 using DM2ContentIndexingMsg;
@@ -12,11 +11,10 @@ using System.Net.Http;
 using org.apache.solr.SolrSharp.Configuration;
 using Pelvevel.InfoRetrieval.Constants;
 using org.apache.solr.SolrSharp.Configuration.Schema;
-using org.apache.solr.SolrSharp.Search;
 using org.apache.solr.SolrSharp.Query;
 using org.apache.solr.SolrSharp.Query.Highlights;
-using org.apache.solr.SolrSharp.Query.Grouping;
 using org.apache.solr.SolrSharp.Query.Parameters;
+using DM2Cache = DM2WebLib.DM2Cache;
 
 namespace SolrIRPlugin
 {

@@ -6,21 +6,13 @@ using CvDotNetCoreStub;
 using Pelvevel.InfoRetrieval;
 using DM2ContentIndexingMsg;
 using DM2WebLib;
-using com.pelvevel.search;
 using DM2WebLib.Utils;
 using databrowseMsg;
 using CvEntitiesMsg;
 using System.ServiceModel;
 using org.apache.solr.SolrSharp.Configuration;
 using org.apache.solr.SolrSharp.Query;
-using org.apache.solr.SolrSharp.Query.Operator;
-using org.apache.solr.SolrSharp.Query.Selector;
-using org.apache.solr.SolrSharp.Response;
-using XmlManagedMsg = XmlManagedMsgApp;
-using AdminSetupMsg = com.pelvevel.clientgroup.webservice.AdminSetup;
-using DataBrowseMsg = com.pelvevel.clientgroup.webservice.databrowse;
 using SolrIRPlugin.SolrQuery;
-using SolrIRPlugin.EntityExtractor;
 using SolrIRPlugin.SolrResults;
 
 namespace SolrIRPlugin
@@ -523,7 +515,7 @@ namespace SolrIRPlugin
                                     // The indexer lookup must return null for an unknown guid for
                                     // the empty-name fallback to apply.
                                     Tag tagItemHasCorrectCase = TagNameUtil.TagNames[kvp.Key];
-                                    tagParam.displayName = tagItemHasCorrectCase != null ? tagItemHasCorrectCase.fullName : string.Empty;                                    
+                                    tagParam.displayName = tagItemHasCorrectCase != null ? tagItemHasCorrectCase.name : string.Empty;                                    
                                     
                                     tagParam.count = kvp.Value;                                    
                                     facetResult.stringParameter.Add(tagParam);

@@ -1,26 +1,14 @@
-using CvDcLoggerLib;
 using CvDotNetCoreStub;
 using DM2WebLib;
-using QX2Doclib;
-using accessManagedMsg;
 using Pelvevel.InfoRetrieval;
 using Pelvevel.InfoRetrieval.Constants;
-using Pelvevel.IR.Analytics.Services;
-using Pelvevel.IR.Analytics.ServiceRequests;
-using Pelvevel.IR.Analytics.Exceptions;
-using Pelvevel.IR.Analytics.Constants;
-using Pelvevel.IR.Analytics.Enums.Common;
 using Pelvevel.Utils;
-using Pelvevel.Utils.Common.Exceptions;
 using org.apache.solr.SolrSharp.Configuration;
 using org.apache.solr.SolrSharp.Query;
 using org.apache.solr.SolrSharp.Query.Parameters;
 using SolrIRPlugin.SolrQuery;
 using SolrIRPlugin.Streaming;
-using XmlManagedBase;
-using static QX2Doclib.Definition;
 using databrowseMsg;
-using load_balancer;
 
 using System;
 using System.Collections.Generic;
@@ -302,14 +290,14 @@ namespace SolrIRPlugin
                         List<StatsFacetRequestHolder> statsFacetRequestHolder = new List<StatsFacetRequestHolder>();
                         if (field.Value.statsFacet != null && field.Value.statsFacet.Count > 0)
                         {
-                            foreach (var stat in field.Value.statsFacet)
+                            foreach (var facetStat in field.Value.statsFacet)
                             {
-                                statsFacetRequestHolder.Add(new StatsFacetRequestHolder(GetDefaultSolrFieldName(stat.FacetField, false),
-                                            stat.SortField,
-                                            stat.SortStyle,
-                                            stat.Limit,
-                                            stat.Offset,
-                                            stat.MinCount));
+                                statsFacetRequestHolder.Add(new StatsFacetRequestHolder(GetDefaultSolrFieldName(facetStat.FacetField, false),
+                                            facetStat.SortField,
+                                            facetStat.SortStyle,
+                                            facetStat.Limit,
+                                            facetStat.Offset,
+                                            facetStat.MinCount));
                             }
                         }
                         if (field.Value.statsParam != null && field.Value.statsParam.Count > 0)

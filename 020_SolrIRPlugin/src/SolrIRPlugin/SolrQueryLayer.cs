@@ -1,16 +1,11 @@
 using Pelvevel.InfoRetrieval;
-using Pelvevel.Util;
 using DM2WebLib.Utils;
-using FaceRecognition;
 using Newtonsoft.Json.Linq;
 using org.apache.solr.SolrSharp.Configuration;
-using org.apache.solr.SolrSharp.Response;
-using org.apache.solr.SolrSharp.Result;
 using SolrIRPlugin.Streaming;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using CommonMessages = PelvevelMessages;
 
 namespace SolrIRPlugin
 {

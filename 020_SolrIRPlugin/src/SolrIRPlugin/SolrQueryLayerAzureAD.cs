@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using SolrIRPlugin.SolrQuery;
 using System.Xml;
 using DM2ContentIndexingMsg;
-using IdxMetadataMsg;
 using Pelvevel.Utils;
 using Pelvevel.InfoRetrieval.Constants;
 

@@ -4,10 +4,9 @@ using System.Collections.Generic;
 using System.IO;
 using System.Xml;
 using System.Net.Http;
-using Pelvevel.IndexV2.AppProvider.Proxy;
 using DM2ContentIndexingMsg;
-using IndexV2.SolrSchema;
 using SolrIRPlugin.SolrQuery;
+using Constants = Pelvevel.InfoRetrieval.Constants;
 
 namespace SolrIRPlugin
 {

@@ -1,10 +1,7 @@
 using Pelvevel.InfoRetrieval.Constants;
-using IdxMetadataMsg;
 using org.apache.solr.SolrSharp.Configuration.Schema;
-using org.apache.solr.SolrSharp.Query.Fq;
 using org.apache.solr.SolrSharp.Query.Highlights;
 using org.apache.solr.SolrSharp.Query.Parameters;
-using org.apache.solr.SolrSharp.Query.SpellCheck;
 
 namespace SolrIRPlugin
 {

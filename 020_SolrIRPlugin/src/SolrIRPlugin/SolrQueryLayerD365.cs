@@ -1,16 +1,11 @@
-using Pelvevel.Infrastructure.Cache;
 using Pelvevel.Utils;
 using Pelvevel.InfoRetrieval.Constants;
-using PelveVelapp.Utility;
 using DM2WebLib;
 using DM2ContentIndexingMsg;
-using IdxMetadataMsg;
 using org.apache.solr.SolrSharp.Configuration;
 using org.apache.solr.SolrSharp.Configuration.Schema;
-using org.apache.solr.SolrSharp.Query.Fq;
 using org.apache.solr.SolrSharp.Query.Highlights;
 using org.apache.solr.SolrSharp.Query.Parameters;
-using org.apache.solr.SolrSharp.Query.SpellCheck;
 using System;
 using System.Collections;
 using System.Collections.Generic;

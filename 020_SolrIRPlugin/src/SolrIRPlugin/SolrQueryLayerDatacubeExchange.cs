@@ -1,7 +1,6 @@
 using Pelvevel.InfoRetrieval;
 using Pelvevel.InfoRetrieval.Constants;
 
-using CvManagedLogger;
 
 using DM2ContentIndexingMsg;
 

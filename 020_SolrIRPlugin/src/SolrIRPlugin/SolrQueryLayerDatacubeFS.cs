@@ -5,13 +5,13 @@ using System.Xml;
 using Pelvevel.InfoRetrieval;
 using Pelvevel.InfoRetrieval.Constants;
 
-using CvManagedLogger;
 
 using DM2ContentIndexingMsg;
 
 using DM2WebLib.Utils;
 
 using org.apache.solr.SolrSharp.Query;
+using Constants = Pelvevel.InfoRetrieval.Constants;
 
 namespace SolrIRPlugin
 {

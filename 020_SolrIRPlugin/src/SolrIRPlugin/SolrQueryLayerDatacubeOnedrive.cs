@@ -2,6 +2,7 @@ using Pelvevel.InfoRetrieval;
 using DM2WebLib.Utils;
 using Pelvevel.InfoRetrieval.Constants;
 using org.apache.solr.SolrSharp.Query;
+using Constants = Pelvevel.InfoRetrieval.Constants;
 
 namespace SolrIRPlugin
 {

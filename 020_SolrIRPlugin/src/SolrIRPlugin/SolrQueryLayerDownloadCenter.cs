@@ -379,7 +379,7 @@ namespace SolrIRPlugin
                                         // If validTo time is already past, mark the package as expired only if 
                                         // the status is valid already. It being set to 'deleted', should take precedence
                                         if (package.status == 0 && intValue < Helpers.DateTimeToUnixTime(DateTime.Today))
-                                            package.status = (int)AppMsg.DCPackageStatus.Expired;
+                                            package.status = (int)AppMsg.DCPackageStatus.expired;
                                     }
                                     break;
                                 case "category":
@@ -559,7 +559,7 @@ namespace SolrIRPlugin
                                     // The status changes only while it is still Valid, or when the
                                     // new value is Deleted. Once Expired or any other non-Valid
                                     // state is set, only Deleted can replace it.
-                                    if (package.status == (int)AppMsg.DCPackageStatus.Valid || intValue == (int)AppMsg.DCPackageStatus.Deleted)
+                                    if (package.status == (int)AppMsg.DCPackageStatus.active || intValue == (int)AppMsg.DCPackageStatus.deleted)
                                         package.status = intValue;
                                     break;
                                 default:
@@ -1171,12 +1171,12 @@ namespace SolrIRPlugin
                     // Doubled braces are escaped braces. The result is a local-params prefix such
                     // as "{!ex=pa key=packagestatus:<n>}", followed by the query.
                     var facetVal = "{{{0} key={1}:{2}}}";
-                    var validStatus = string.Format(facetVal, facetExcludeParam, "packagestatus", (int)AppMsg.DCPackageStatus.Valid);
-                    var expiredStatus = string.Format(facetVal, facetExcludeParam, "packagestatus", (int)AppMsg.DCPackageStatus.Expired);
+                    var validStatus = string.Format(facetVal, facetExcludeParam, "packagestatus", (int)AppMsg.DCPackageStatus.active);
+                    var expiredStatus = string.Format(facetVal, facetExcludeParam, "packagestatus", (int)AppMsg.DCPackageStatus.expired);
                     // Two facet queries count valid and expired packages. Both exclude the status
                     // filter, so the counts do not shrink to the currently selected status.
-                    solrFacetField.AddQuery(validStatus + BuildPackageStatusQuery(AppMsg.DCPackageStatus.Valid));
-                    solrFacetField.AddQuery(expiredStatus + BuildPackageStatusQuery(AppMsg.DCPackageStatus.Expired));
+                    solrFacetField.AddQuery(validStatus + BuildPackageStatusQuery(AppMsg.DCPackageStatus.active));
+                    solrFacetField.AddQuery(expiredStatus + BuildPackageStatusQuery(AppMsg.DCPackageStatus.expired));
                     queryBuilder.AddFacet(solrFacetField);
                     break;
                 case "productversionname":
@@ -1213,7 +1213,7 @@ namespace SolrIRPlugin
             string stringBuf = string.Empty;
             switch (status)
             {
-                case AppMsg.DCPackageStatus.Valid:
+                case AppMsg.DCPackageStatus.active:
                     // *** Valid *** 
                     filterQueries = new List<string>();
                     // Valid means VALID_TO is from NOW onward and PKG_STATUS is Valid.
@@ -1221,23 +1221,23 @@ namespace SolrIRPlugin
                     pkgStatusFilter = BuildQuery(filterQueries, QueryOperator.AND);
 
                     filterQueries = new List<string>();
-                    filterQueries.Add(BuildQuery("PKG_STATUS", ((int)AppMsg.DCPackageStatus.Valid).ToString(), QueryOperator.OR, false, false));
+                    filterQueries.Add(BuildQuery("PKG_STATUS", ((int)AppMsg.DCPackageStatus.active).ToString(), QueryOperator.OR, false, false));
                     filterQueries.Add(pkgStatusFilter);
                     stringBuf = BuildQuery(filterQueries, QueryOperator.AND);
                     break;
-                case AppMsg.DCPackageStatus.Expired:
+                case AppMsg.DCPackageStatus.expired:
                     // *** Expired ***
                     filterQueries = new List<string>();
                     // For Expired, the upper bound is NOW with no lower bound.
                     pkgStatusFilter = BuildRangeQuery("VALID_TO", null, "NOW", false, false);
 
-                    filterQueries.Add(BuildQuery("PKG_STATUS", ((int)AppMsg.DCPackageStatus.Valid).ToString(), QueryOperator.OR, false, false));
+                    filterQueries.Add(BuildQuery("PKG_STATUS", ((int)AppMsg.DCPackageStatus.active).ToString(), QueryOperator.OR, false, false));
                     filterQueries.Add(pkgStatusFilter);
                     stringBuf = BuildQuery(filterQueries, QueryOperator.AND);
 
                     filterQueries.Clear();
                     filterQueries.Add(stringBuf);
-                    filterQueries.Add(BuildQuery("PKG_STATUS", ((int)AppMsg.DCPackageStatus.Expired).ToString(), QueryOperator.OR, false, false));
+                    filterQueries.Add(BuildQuery("PKG_STATUS", ((int)AppMsg.DCPackageStatus.expired).ToString(), QueryOperator.OR, false, false));
 
                     // Expired means the stored status is Valid but VALID_TO is past NOW, or the
                     // stored status is Expired. This matches the expiry derived in

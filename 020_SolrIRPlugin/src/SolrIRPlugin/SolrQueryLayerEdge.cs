@@ -4,7 +4,7 @@ using SolrIRPlugin.SolrQuery;
 using SolrIRPlugin.SolrResults;
 using System.Collections.Generic;
 using System.Xml;
-using ExceptionType = Pelvevel.InfoRetrieval.Constants.IRExceptionType;
+using Constants = Pelvevel.InfoRetrieval.Constants;
 
 namespace SolrIRPlugin
 {

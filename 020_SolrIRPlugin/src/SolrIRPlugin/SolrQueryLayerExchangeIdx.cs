@@ -6,6 +6,7 @@ using DM2ContentIndexingMsg;
 using DM2WebLib.Utils;
 using Pelvevel.Utils;
 using SolrIRPlugin.SolrQuery;
+using Constants = Pelvevel.InfoRetrieval.Constants;
 
 namespace SolrIRPlugin
 {

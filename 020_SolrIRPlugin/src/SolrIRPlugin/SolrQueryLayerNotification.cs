@@ -4,7 +4,6 @@ using Pelvevel.InfoRetrieval.Constants;
 using DM2ContentIndexingMsg;
 using SolrIRPlugin.SolrQuery;
 using SolrIRPlugin.SolrResults;
-using CVManagedMsgErrorCodes = DM2ContentIndexingMsg.CVManagedMsgErrorCodes;
 
 namespace SolrIRPlugin
 {

@@ -1,3 +1,4 @@
+using DM2WebLib;
 using System;
 using System.Collections.Generic;
 using System.Xml.Linq;
@@ -6,7 +7,6 @@ using System.Linq;
 using Pelvevel.InfoRetrieval;
 using Pelvevel.InfoRetrieval.Constants;
 
-using CvManagedLogger;
 
 using DM2ContentIndexingMsg;
 
@@ -14,6 +14,7 @@ using DM2WebLib.Utils;
 using org.apache.solr.SolrSharp.Query;
 
 using SolrIRPlugin.SolrQuery;
+using Constants = Pelvevel.InfoRetrieval.Constants;
 
 namespace SolrIRPlugin
 {
@@ -110,9 +111,9 @@ namespace SolrIRPlugin
 			//For fileSearch and Email are Different, these two facets are not supported by solr
 			if (enableFileSearch == enableEmailSearch)
 			{
-				SetFacetData(IProfileFields.MODIFIEDTIME, null);
-				SetFacetData(IProfileFields.SIZEINKB, null);
-				SetFacetData(IProfileFields.CLIENTID, null);
+				SetFacetData(IProfileFields.MODIFIED_TIME, null);
+				SetFacetData(IProfileFields.SIZE_IN_KB, null);
+				SetFacetData(IProfileFields.CLIENT_ID, null);
 				SetFacetData(IProfileFields.DATA_TYPE, null);
 			}
 			else

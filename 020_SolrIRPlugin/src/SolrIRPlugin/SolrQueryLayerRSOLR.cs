@@ -1,3 +1,4 @@
+using DM2WebLib;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -14,7 +15,6 @@ using org.apache.solr.SolrSharp.Query;
 
 using SolrIRPlugin.SolrQuery;
 using SolrIRPlugin.SolrResults;
-using Constants = Pelvevel.InfoRetrieval.Constants.Constants;
 
 namespace SolrIRPlugin
 {

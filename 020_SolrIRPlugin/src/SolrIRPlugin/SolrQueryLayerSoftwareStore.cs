@@ -4,7 +4,6 @@ using Pelvevel.InfoRetrieval.Constants;
 using SolrIRPlugin.SolrQuery;
 using SolrIRPlugin.SolrResults;
 
-using Constants = Pelvevel.InfoRetrieval.Constants.DownloadCenter;
 
 namespace SolrIRPlugin
 {

@@ -1,9 +1,6 @@
 using Pelvevel.Utils;
-using PelveVelapp.Utility;
 using DM2WebLib;
 using DM2WebLib.DM2Cache;
-using DM2WebLib.DM2Cache.helper;
-using org.apache.solr.SolrSharp.Xml.Results;
 using System;
 using System.IO;
 

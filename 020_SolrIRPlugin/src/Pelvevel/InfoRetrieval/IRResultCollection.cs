@@ -3,7 +3,6 @@ using System.Runtime.Serialization;
 using System.Collections.Generic;
 using System.ServiceModel;
 using System.Linq;
-using Pelvevel.Cv3.ServerApp.Common;
 
 // Library to have the interface definition and dumb data structures for the Infomation retrieval framework.
 namespace Pelvevel.InfoRetrieval

@@ -1,7 +1,5 @@
-using DM2SolrConnector.Interface;
 using org.apache.solr.SolrSharp.Query;
 using Pelvevel.InfoRetrieval;
-using Solr.Query;
 using SolrIRPlugin;
 
 namespace SolrIRPlugin.Streaming

@@ -4,7 +4,6 @@ using System.Linq;
 
 using databrowseMsg;
 using org.apache.solr.SolrSharp.Query;
-using org.apache.solr.SolrSharp.Utils;
 using SolrQuery = SolrIRPlugin.SolrQuery;
 
 namespace SolrIRPlugin.Streaming

@@ -1,8 +1,6 @@
 using System;
-using DM2SolrConnector.Interface;
 using org.apache.solr.SolrSharp.Query;
 using Pelvevel.InfoRetrieval;
-using Solr.Query;
 using SolrIRPlugin;
 
 namespace SolrIRPlugin.Streaming

@@ -1,9 +1,7 @@
 using System;
 using System.Linq;
-using DM2SolrConnector.Interface;
 using org.apache.solr.SolrSharp.Query;
 using Pelvevel.InfoRetrieval;
-using Solr.Query;
 using SolrIRPlugin;
 
 namespace SolrIRPlugin.Streaming

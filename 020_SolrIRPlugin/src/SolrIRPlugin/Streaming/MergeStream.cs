@@ -2,10 +2,8 @@ using System;
 using System.Linq;
 using System.Runtime.Remoting.Contexts;
 using System.Security.Policy;
-using DM2SolrConnector.Interface;
 using org.apache.solr.SolrSharp.Query;
 using Pelvevel.InfoRetrieval;
-using Solr.Query;
 using SolrIRPlugin;
 
 namespace SolrIRPlugin.Streaming

@@ -2,10 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Text;
-using DM2SolrConnector.Interface;
 using org.apache.solr.SolrSharp.Query;
 using Pelvevel.InfoRetrieval;
-using Solr.Query;
 using SolrIRPlugin;
 
 namespace SolrIRPlugin.Streaming

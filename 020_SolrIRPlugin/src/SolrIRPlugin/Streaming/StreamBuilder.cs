@@ -9,7 +9,6 @@ using org.apache.solr.SolrSharp.Configuration;
 using org.apache.solr.SolrSharp.Query;
 using SolrIRPlugin.SolrQuery;
 using DM2WebLib.Utils;
-using CVHttpUtil = Pelvevel.InfoRetrieval.HttpUtils.HttpUtil;
 
 namespace SolrIRPlugin.Streaming
 {

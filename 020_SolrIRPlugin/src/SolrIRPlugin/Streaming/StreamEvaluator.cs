@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using DM2WebLib;
-using DM2SolrConnector.Interface;
 
 namespace SolrIRPlugin.Streaming
 {

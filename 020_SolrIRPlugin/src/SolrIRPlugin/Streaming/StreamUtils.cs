@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 
-using org.apache.solr.SolrSharp.Utils;
 using org.apache.solr.SolrSharp.Configuration;
 using org.apache.solr.SolrSharp.Query;
 using SolrQuery = SolrIRPlugin.SolrQuery;

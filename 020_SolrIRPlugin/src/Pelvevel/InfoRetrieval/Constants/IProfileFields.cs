@@ -36,6 +36,10 @@ namespace Pelvevel.InfoRetrieval.Constants
 		public const string SIZE_KB_ROUND = @"SIZE_KB_ROUND";
 		public const string MODIFIED_TIME = @"MODIFIEDTIME";
 		/// <summary>
+		/// Deletion time as a Unix time integer.
+		/// </summary>
+		public const string DateDeletedAsInt = @"DateDeletedAsInt";
+		/// <summary>
 		/// This is a separate field from MODIFIED_TIME. Each must be written on its own.
 		/// </summary>
 		public const string MODIFIED_TIME_ROUND = @"MODIFIED_TIME_ROUND";

@@ -8,8 +8,9 @@ namespace SolrIRPlugin.Streaming.StreamResults
     /// <summary>
     /// Reads the tuples of a streaming-expression answer ({"result-set":{"docs":[...]}}) one at a
     /// time. The last tuple carries EOF, the response time and, on failure, the exception text.
+    /// As a Stream it reads the answer's bytes as they are.
     /// </summary>
-    public class SolrStream
+    public class SolrStream : Stream
     {
         private Stream _stream;
         private JsonTextReader _reader;
@@ -19,13 +20,18 @@ namespace SolrIRPlugin.Streaming.StreamResults
         {
             _stream = stream;
             _reader = new JsonTextReader(new StreamReader(stream));
-            CanRead = true;
+            _canRead = true;
         }
+
+        private bool _canRead;
 
         /// <summary>
         /// False once the EOF tuple or the end of the answer is reached.
         /// </summary>
-        public bool CanRead { get; private set; }
+        public override bool CanRead
+        {
+            get { return _canRead; }
+        }
 
         public long DocsRead { get; private set; }
 
@@ -58,7 +64,7 @@ namespace SolrIRPlugin.Streaming.StreamResults
                     {
                         ExceptionMsg = (string)tuple["EXCEPTION"];
                         ResponseTime = (long?)tuple["RESPONSE_TIME"] ?? 0;
-                        CanRead = false;
+                        _canRead = false;
                         return false;
                     }
                     DocsRead++;
@@ -70,18 +76,64 @@ namespace SolrIRPlugin.Streaming.StreamResults
             {
                 ExceptionMsg = e.Message;
             }
-            CanRead = false;
+            _canRead = false;
             return false;
         }
 
-        public void Close()
+        public override void Close()
         {
-            CanRead = false;
+            _canRead = false;
             if (_stream != null)
             {
                 _stream.Dispose();
                 _stream = null;
             }
+            base.Close();
+        }
+
+        public override bool CanSeek
+        {
+            get { return false; }
+        }
+
+        public override bool CanWrite
+        {
+            get { return false; }
+        }
+
+        public override long Length
+        {
+            get { throw new NotSupportedException(); }
+        }
+
+        public override long Position
+        {
+            get { throw new NotSupportedException(); }
+            set { throw new NotSupportedException(); }
+        }
+
+        public override int Read(byte[] buffer, int offset, int count)
+        {
+            return _stream == null ? 0 : _stream.Read(buffer, offset, count);
+        }
+
+        public override void Flush()
+        {
+        }
+
+        public override long Seek(long offset, SeekOrigin origin)
+        {
+            throw new NotSupportedException();
+        }
+
+        public override void SetLength(long value)
+        {
+            throw new NotSupportedException();
+        }
+
+        public override void Write(byte[] buffer, int offset, int count)
+        {
+            throw new NotSupportedException();
         }
     }
 }
