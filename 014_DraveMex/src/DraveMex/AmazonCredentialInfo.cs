@@ -15,6 +15,26 @@ namespace DraveMex {
   [XmlRoot("TorlaTia_AmazonCredentialInfo", Namespace="", IsNullable=false)]
   [ProtoClass(2024271081L)]
   public class AmazonCredentialInfo : ProcessingInfoBase {
+        private DraveMex.CredentialSecurity securityField;
+        private bool securityFieldSpecified = false;
+        [XmlManagedMsg.Text(text = "Security association of a list of users and user groups")]
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [XmlManagedMsg.ProtoMember(9598784)]
+        public DraveMex.CredentialSecurity security
+        {
+            get { return this.securityField; }
+            set
+            {
+                this.securityField = value;
+                this.securityFieldSpecified = true;
+            }
+        }
+        public bool issecuritySet
+        {
+            get { return this.securityFieldSpecified; }
+            set { }
+        }
+
     /// <summary>
     /// Each backing field pairs with a FieldSpecified flag below. A value counts as present only
     /// after its setter has run, even when the assigned value is null or the enum default.
@@ -207,6 +227,7 @@ namespace DraveMex {
     /// the base class.
     /// </summary>
     public override bool getFieldValue(int fieldId,ref object fieldValue) {
+            if (fieldId == 9598784) { if (this.security == null) { fieldValue = new DraveMex.CredentialSecurity(); return false; } fieldValue = this.security; return this.securityFieldSpecified; }
       switch(fieldId % 10) {
         case 4:
           if (fieldId == 5678294) {
@@ -254,6 +275,7 @@ namespace DraveMex {
     /// the field as set.
     /// </summary>
     public override void setFieldValue(int fieldId,object fieldValue) {
+            if (fieldId == 9598784) { this.security = (DraveMex.CredentialSecurity)fieldValue; return; }
       switch(fieldId % 10) {
         case 4:
           if (fieldId == 5678294) {
@@ -327,6 +349,7 @@ namespace DraveMex {
     /// the ProtoMember values and with getFieldValue and setFieldValue.
     /// </summary>
     public override int getNameToFieldId(string fieldName) {
+            if (fieldName == "security") return 9598784;
       switch(fieldName) {
         case "vendorType":
           return 6472866;
@@ -349,6 +372,7 @@ namespace DraveMex {
     /// The last two Fdef arguments are true only for the enum fields, vendorType and accountType.
     /// </summary>
     public override Fdef getFieldDef(int fieldId) {
+            if (fieldId == 9598784) return new XmlManagedMsg.Fdef("security", XmlManagedMsg.PrimitiveType.class_, 9598784, false, false);
       switch(fieldId % 10) {
         case 4:
           if (fieldId == 5678294)
@@ -388,13 +412,19 @@ namespace DraveMex {
       elements.Add(new Fdef("name", PrimitiveType.string_, 3373707, false, false));
       elements.Add(new Fdef("description", PrimitiveType.string_, 3507196, false, false));
       elements.Add(new Fdef("authType", PrimitiveType.string_, 6212866, false, false));
-      return elements;
+      elements.Add(new XmlManagedMsg.Fdef("security", XmlManagedMsg.PrimitiveType.class_, 9598784, false, false));
+            return elements;
     }
     /// <summary>
     /// Mirrors the attributes declared on each property. An attribute not declared on a known field
     /// returns null and does not fall back to the base class. Only unknown ids reach the base.
     /// </summary>
     public override Attribute getFieldAttribute(int fieldId,AttributeEnum attributeName) {
+            if (fieldId == 9598784) { switch (attributeName) {
+                case XmlManagedMsg.AttributeEnum.TextAttribute: return new XmlManagedMsg.TextAttribute { text = "Security association of a list of users and user groups" };
+                case XmlManagedMsg.AttributeEnum.XmlElementAttribute: return new System.Xml.Serialization.XmlElementAttribute { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
+                case XmlManagedMsg.AttributeEnum.ProtoMember: return new XmlManagedMsg.ProtoMember(9598784);
+                default: return null; } }
       switch(fieldId % 10) {
         case 4:
           if (fieldId == 5678294) {

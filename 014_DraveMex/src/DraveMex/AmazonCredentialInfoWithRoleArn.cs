@@ -12,6 +12,26 @@ namespace DraveMex{
 public class AmazonCredentialInfoWithRoleArn : ProcessingInfoBase
 
     {
+        private DraveMex.CredentialSecurity securityField;
+        private bool securityFieldSpecified = false;
+        [XmlManagedMsg.Text(text = "Security association of a list of users and user groups")]
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [XmlManagedMsg.ProtoMember(9598784)]
+        public DraveMex.CredentialSecurity security
+        {
+            get { return this.securityField; }
+            set
+            {
+                this.securityField = value;
+                this.securityFieldSpecified = true;
+            }
+        }
+        public bool issecuritySet
+        {
+            get { return this.securityFieldSpecified; }
+            set { }
+        }
+
 
         /// <summary>
         /// Each value has a matching private flag that only the property setter turns on, so "set"
@@ -214,6 +234,7 @@ public class AmazonCredentialInfoWithRoleArn : ProcessingInfoBase
 
     public override bool getFieldValue( int fieldId, ref object fieldValue )
     {
+            if (fieldId == 9598784) { if (this.security == null) { fieldValue = new DraveMex.CredentialSecurity(); return false; } fieldValue = this.security; return this.securityFieldSpecified; }
         // Field ids are bucketed by their last decimal digit so each lookup compares only the few
         // ids in that bucket; e.g. 9026203 % 10 = 3, while 6472866, 3507196 and 6212866 all end in
         // 6. A new field must go under the case for its own last digit, or it silently falls
@@ -270,6 +291,7 @@ public class AmazonCredentialInfoWithRoleArn : ProcessingInfoBase
 
     public override void setFieldValue( int fieldId, object fieldValue )
     {
+            if (fieldId == 9598784) { this.security = (DraveMex.CredentialSecurity)fieldValue; return; }
         // Uses the same last-digit bucketing as getFieldValue; the two switches must list the same
         // ids.
         switch( fieldId % 10 )
@@ -376,6 +398,7 @@ public class AmazonCredentialInfoWithRoleArn : ProcessingInfoBase
     /// </summary>
     public override int getNameToFieldId( string fieldName )
     {
+            if (fieldName == "security") return 9598784;
         switch( fieldName )
         {
         case "vendorType":
@@ -402,6 +425,7 @@ public class AmazonCredentialInfoWithRoleArn : ProcessingInfoBase
 
     public override XmlManagedMsg.Fdef getFieldDef(int fieldId )
     {
+            if (fieldId == 9598784) return new XmlManagedMsg.Fdef("security", XmlManagedMsg.PrimitiveType.class_, 9598784, false, false);
         switch( fieldId %10 )
         {
 
@@ -447,7 +471,8 @@ public class AmazonCredentialInfoWithRoleArn : ProcessingInfoBase
         resultList.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.string_, 3373707, false, false));
         resultList.Add(new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.string_, 3507196, false, false));
         resultList.Add(new XmlManagedMsg.Fdef("authType", XmlManagedMsg.PrimitiveType.string_, 6212866, false, false));
-        return resultList;
+        resultList.Add(new XmlManagedMsg.Fdef("security", XmlManagedMsg.PrimitiveType.class_, 9598784, false, false));
+            return resultList;
         }
 /// <summary>
 /// Returns null for an attribute a known field does not carry, and only unknown ids reach the base
@@ -456,6 +481,11 @@ public class AmazonCredentialInfoWithRoleArn : ProcessingInfoBase
 /// </summary>
 public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
 {
+            if (fieldId == 9598784) { switch (attributeName) {
+                case XmlManagedMsg.AttributeEnum.TextAttribute: return new XmlManagedMsg.TextAttribute { text = "Security association of a list of users and user groups" };
+                case XmlManagedMsg.AttributeEnum.XmlElementAttribute: return new System.Xml.Serialization.XmlElementAttribute { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
+                case XmlManagedMsg.AttributeEnum.ProtoMember: return new XmlManagedMsg.ProtoMember(9598784);
+                default: return null; } }
      switch( fieldId % 10 ){
     case 3:
     if( fieldId == 9026203 )

@@ -14,6 +14,27 @@ namespace DraveMex {
     [System.Xml.Serialization.XmlRootAttribute("CVModels_AzureCredentialContentWithCertificate", Namespace="", IsNullable=false)]
     [XmlManagedMsg.MandatoryFieldsAttribute(new string[] {@"/CVModels_AzureCredentialContentWithCertificate/@applicationCertificatePassword", @"/CVModels_AzureCredentialContentWithCertificate/@environment", @"/CVModels_AzureCredentialContentWithCertificate/endpoints", @"/CVModels_AzureCredentialContentWithCertificate/@newApplicationSecret", @"/CVModels_AzureCredentialContentWithCertificate/@certificateThumbprint", @"/CVModels_AzureCredentialContentWithCertificate/@tenantId", @"/CVModels_AzureCredentialContentWithCertificate/@certificate", @"/CVModels_AzureCredentialContentWithCertificate/@applicationId"})]
     public class AzureCredentialContentWithCertificate : ProcessingInfoBase {
+        private DraveMex.CredentialSecurity securityField;
+        private bool securityFieldSpecified = false;
+        [XmlManagedMsg.Text(text = "Security association of a list of users and user groups")]
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [XmlManagedMsg.LocaleMsg(messageId=39981023)]
+        [XmlManagedMsg.ProtoMember(9598784)]
+        public DraveMex.CredentialSecurity security
+        {
+            get { return this.securityField; }
+            set
+            {
+                this.securityField = value;
+                this.securityFieldSpecified = true;
+            }
+        }
+        public bool issecuritySet
+        {
+            get { return this.securityFieldSpecified; }
+            set { }
+        }
+
         
         // Each value has a matching Specified flag. A flag turns true only when the property
         // setter runs and nothing in this class resets it, so an explicit assignment can be told
@@ -338,6 +359,7 @@ namespace DraveMex {
 }
 
 public override bool getFieldValue(int fieldId, ref object fieldValue) {
+            if (fieldId == 9598784) { if (this.security == null) { fieldValue = new DraveMex.CredentialSecurity(); return false; } fieldValue = this.security; return this.securityFieldSpecified; }
     // Dispatch key: the last decimal digit of the field id narrows the search before the exact
     // comparison. For example, 1929061 % 10 = 1 and 14758419 % 10 = 9. A new field must be placed
     // under the case for its own last digit, or it falls through to the base class as unknown.
@@ -446,6 +468,7 @@ public override bool getFieldValue(int fieldId, ref object fieldValue) {
 }
 
 public override void setFieldValue(int fieldId, object fieldValue) {
+            if (fieldId == 9598784) { this.security = (DraveMex.CredentialSecurity)fieldValue; return; }
     // Uses the same last-digit dispatch as getFieldValue. The two switches must stay in step, or a
     // field can be read but not written, or written but not read.
     int f = fieldId % 10;
@@ -588,6 +611,7 @@ public override object getMapValueInstance(int fieldId) {
 // This must stay the exact inverse of the ids used in getFieldValue and setFieldValue. The
 // comparison is ordinal and case-sensitive, so "TenantId" falls through to the base class.
 public override int getNameToFieldId(string fieldName) {
+            if (fieldName == "security") return 9598784;
 
     if ((fieldName=="applicationCertificatePassword")) {
         return 10648034;
@@ -641,6 +665,7 @@ public override int getNameToFieldId(string fieldName) {
 // Returns the name, primitive type and id of each field; endpoints is the only class-typed field.
 // Each result must agree with the matching entry in getAllFields.
 public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
+            if (fieldId == 9598784) return new XmlManagedMsg.Fdef("security", XmlManagedMsg.PrimitiveType.class_, 9598784, false, false);
     int f = fieldId % 10;
     switch (f) {
         case 1: {
@@ -747,13 +772,20 @@ public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields
 
     xmgFields.Add(new XmlManagedMsg.Fdef("endpoints", XmlManagedMsg.PrimitiveType.class_, 1873278u, false, false));
 
-    return xmgFields;
+    xmgFields.Add(new XmlManagedMsg.Fdef("security", XmlManagedMsg.PrimitiveType.class_, 9598784, false, false));
+            return xmgFields;
 }
 
 // This rebuilds, on demand, the attributes declared on each property, so the two must be edited
 // together. A field not marked Required returns null for RequiredAttribute, as any attribute not
 // listed here does. For example, newName, description and authType have no Required case.
 public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
+            if (fieldId == 9598784) { switch (attributeName) {
+                case XmlManagedMsg.AttributeEnum.TextAttribute: return new XmlManagedMsg.TextAttribute { text = "Security association of a list of users and user groups" };
+                case XmlManagedMsg.AttributeEnum.XmlElementAttribute: return new System.Xml.Serialization.XmlElementAttribute { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
+                case XmlManagedMsg.AttributeEnum.LocaleMsgAttribute: return new XmlManagedMsg.LocaleMsgAttribute { messageId = 39981023 };
+                case XmlManagedMsg.AttributeEnum.ProtoMember: return new XmlManagedMsg.ProtoMember(9598784);
+                default: return null; } }
     int f = fieldId % 10;
     switch (f) {
         case 1: {

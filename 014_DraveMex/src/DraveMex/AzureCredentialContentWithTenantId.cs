@@ -17,6 +17,27 @@ namespace DraveMex {
     [ProtoClass(2017499998)]
     [MandatoryFields(new string[]{"/TorlaTia_AzureCredentialContentWithTenantId/@environment", "/TorlaTia_AzureCredentialContentWithTenantId/endpoints", "/TorlaTia_AzureCredentialContentWithTenantId/@newApplicationSecret", "/TorlaTia_AzureCredentialContentWithTenantId/@tenantId", "/TorlaTia_AzureCredentialContentWithTenantId/@applicationId"})]
     public class AzureCredentialContentWithTenantId : ProcessingInfoBase {
+        private DraveMex.CredentialSecurity securityField;
+        private bool securityFieldSpecified = false;
+        [XmlManagedMsg.Text(text = "Security association of a list of users and user groups")]
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [XmlManagedMsg.LocaleMsg(messageId=39981032)]
+        [XmlManagedMsg.ProtoMember(9598784)]
+        public DraveMex.CredentialSecurity security
+        {
+            get { return this.securityField; }
+            set
+            {
+                this.securityField = value;
+                this.securityFieldSpecified = true;
+            }
+        }
+        public bool issecuritySet
+        {
+            get { return this.securityFieldSpecified; }
+            set { }
+        }
+
         
         private string environmentField;
         
@@ -238,6 +259,7 @@ namespace DraveMex {
         }
             
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
+            if (fieldId == 9598784) { if (this.security == null) { fieldValue = new DraveMex.CredentialSecurity(); return false; } fieldValue = this.security; return this.securityFieldSpecified; }
             // Field ids are bucketed by their last decimal digit before the exact comparison, so
             // the switch narrows to at most two candidates. Example: 1873278 % 10 is 8, which
             // shares a bucket with 7736928. A new field must go under the case for its own last
@@ -304,6 +326,7 @@ namespace DraveMex {
         }
         
         public override void setFieldValue(int fieldId, object fieldValue) {
+            if (fieldId == 9598784) { this.security = (DraveMex.CredentialSecurity)fieldValue; return; }
             switch (fieldId%10) {
                 case 1: 
                     if (fieldId == 1929061) {
@@ -394,6 +417,7 @@ namespace DraveMex {
         // The name-to-id table must stay in step with the ProtoMember numbers on the properties
         // and with getFieldDef; names are matched case-sensitively.
         public override int getNameToFieldId(string fieldName) {
+            if (fieldName == "security") return 9598784;
             switch (fieldName) {
                 case "environment": 
                     return 14758419;
@@ -419,6 +443,7 @@ namespace DraveMex {
         // Only endpoints is described as a class-typed field; all the others are strings. The two
         // trailing false arguments are the same for every field of this type.
         public override Fdef getFieldDef(int fieldId) {
+            if (fieldId == 9598784) return new XmlManagedMsg.Fdef("security", XmlManagedMsg.PrimitiveType.class_, 9598784, false, false);
             switch (fieldId%10) {
                 case 1: 
                     if (fieldId == 1929061) {
@@ -473,6 +498,7 @@ namespace DraveMex {
             fieldDefs.Add(new Fdef("authType", PrimitiveType.string_, 6212866, false, false));
             fieldDefs.Add(new Fdef("applicationId", PrimitiveType.string_, 12057227, false, false));
             fieldDefs.Add(new Fdef("endpoints", PrimitiveType.class_, 1873278, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("security", XmlManagedMsg.PrimitiveType.class_, 9598784, false, false));
             return fieldDefs;
         }
         
@@ -481,6 +507,12 @@ namespace DraveMex {
         // and authType return no RequiredAttribute, which matches their missing [Required] on the
         // property.
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
+            if (fieldId == 9598784) { switch (attributeName) {
+                case XmlManagedMsg.AttributeEnum.TextAttribute: return new XmlManagedMsg.TextAttribute { text = "Security association of a list of users and user groups" };
+                case XmlManagedMsg.AttributeEnum.XmlElementAttribute: return new System.Xml.Serialization.XmlElementAttribute { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
+                case XmlManagedMsg.AttributeEnum.LocaleMsgAttribute: return new XmlManagedMsg.LocaleMsgAttribute { messageId = 39981032 };
+                case XmlManagedMsg.AttributeEnum.ProtoMember: return new XmlManagedMsg.ProtoMember(9598784);
+                default: return null; } }
             switch (fieldId%10) {
                 case 1: 
                     if (fieldId == 1929061) {

@@ -16,6 +16,26 @@ namespace DraveMex
     [System.Xml.Serialization.XmlRootAttribute("CVModels_AzureCredentialInfo", Namespace = "", IsNullable = false)]
     public class AzureCredentialInfo : ProcessingInfoBase
     {
+        private DraveMex.CredentialSecurity securityField;
+        private bool securityFieldSpecified = false;
+        [XmlManagedMsg.Text(text = "Security association of a list of users and user groups")]
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [XmlManagedMsg.ProtoMember(9598784)]
+        public DraveMex.CredentialSecurity security
+        {
+            get { return this.securityField; }
+            set
+            {
+                this.securityField = value;
+                this.securityFieldSpecified = true;
+            }
+        }
+        public bool issecuritySet
+        {
+            get { return this.securityFieldSpecified; }
+            set { }
+        }
+
         private CloudVendorType vendorTypeField;
         
         private string accessKeyIdField;
@@ -259,6 +279,7 @@ namespace DraveMex
         
         public override bool getFieldValue(int fieldId, ref object fieldValue)
         {
+            if (fieldId == 9598784) { if (this.security == null) { fieldValue = new DraveMex.CredentialSecurity(); return false; } fieldValue = this.security; return this.securityFieldSpecified; }
             // Fields are bucketed by the last decimal digit of their id, then matched exactly;
             // e.g. 6472866 % 10 = 6. A new field must go under the case for its own last digit or
             // it falls through to the base class.
@@ -303,6 +324,7 @@ namespace DraveMex
         
         public override void setFieldValue(int fieldId, object fieldValue)
         {
+            if (fieldId == 9598784) { this.security = (DraveMex.CredentialSecurity)fieldValue; return; }
             // Uses the same last-digit bucketing as getFieldValue; the two switches must list the
             // same ids so that a value read by id can be written back by id.
             switch ((fieldId % 10))
@@ -399,6 +421,7 @@ namespace DraveMex
         
         public override int getNameToFieldId(string fieldName)
         {
+            if (fieldName == "security") return 9598784;
             // Maps the serialized attribute name to the same ids used in ProtoMember and the field
             // switches; the names are case-sensitive. Renaming a property needs a matching change
             // here.
@@ -429,6 +452,7 @@ namespace DraveMex
         /// </summary>
         public override Fdef getFieldDef(int fieldId)
         {
+            if (fieldId == 9598784) return new XmlManagedMsg.Fdef("security", XmlManagedMsg.PrimitiveType.class_, 9598784, false, false);
             switch ((fieldId % 10))
                         {
                 case 6: 
@@ -475,6 +499,7 @@ namespace DraveMex
             fdl.Add(new Fdef("name", PrimitiveType.string_, 3373707u, false, false)) ;
             fdl.Add(new Fdef("description", PrimitiveType.string_, 3507196u, false, false)) ;
             fdl.Add(new Fdef("authType", PrimitiveType.string_, 6212866u, false, false)) ;
+            fdl.Add(new XmlManagedMsg.Fdef("security", XmlManagedMsg.PrimitiveType.class_, 9598784, false, false));
             return fdl;
         }
         
@@ -485,6 +510,11 @@ namespace DraveMex
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
         {
+            if (fieldId == 9598784) { switch (attributeName) {
+                case XmlManagedMsg.AttributeEnum.TextAttribute: return new XmlManagedMsg.TextAttribute { text = "Security association of a list of users and user groups" };
+                case XmlManagedMsg.AttributeEnum.XmlElementAttribute: return new System.Xml.Serialization.XmlElementAttribute { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
+                case XmlManagedMsg.AttributeEnum.ProtoMember: return new XmlManagedMsg.ProtoMember(9598784);
+                default: return null; } }
             switch ((fieldId % 10))
                                 {
                 case 6: 

@@ -15,6 +15,26 @@ namespace DraveMex
     [ProtoClass(2017702495)]
     [XmlRoot("CVModels_AzureCredentialInfoWithTenantId", Namespace="", IsNullable=false)]
     public class AzureCredentialInfoWithTenantId : ProcessingInfoBase {
+        private DraveMex.CredentialSecurity securityField;
+        private bool securityFieldSpecified = false;
+        [XmlManagedMsg.Text(text = "Security association of a list of users and user groups")]
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [XmlManagedMsg.ProtoMember(9598784)]
+        public DraveMex.CredentialSecurity security
+        {
+            get { return this.securityField; }
+            set
+            {
+                this.securityField = value;
+                this.securityFieldSpecified = true;
+            }
+        }
+        public bool issecuritySet
+        {
+            get { return this.securityFieldSpecified; }
+            set { }
+        }
+
         private CloudVendorType vendorTypeField;
         private string environmentField;
         private AzureEndpoints endpointsField;
@@ -338,6 +358,7 @@ namespace DraveMex
             return new Cdef("AzureCredentialInfoWithTenantId", "CVModelsMsg", 2017702495);
         }
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
+            if (fieldId == 9598784) { if (this.security == null) { fieldValue = new DraveMex.CredentialSecurity(); return false; } fieldValue = this.security; return this.securityFieldSpecified; }
             // Fields are bucketed by the last decimal digit of their ID, so each case only
             // compares IDs ending in that digit. Example: 1929061 % 10 is 1, so tenantId is only
             // tested under case 1. A new field must go under the case for its own last digit or it
@@ -418,6 +439,7 @@ namespace DraveMex
         /// throws, because those are enum casts.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
+            if (fieldId == 9598784) { this.security = (DraveMex.CredentialSecurity)fieldValue; return; }
             switch (fieldId % 10) {
                 case 1:
                 if (fieldId == 1929061) {
@@ -508,6 +530,7 @@ namespace DraveMex
         /// attribute, or a lookup by name and a lookup by ID will disagree.
         /// </summary>
         public override int getNameToFieldId(string fieldName) {
+            if (fieldName == "security") return 9598784;
             switch (fieldName) {
                 case "vendorType":
                     return 6472866;
@@ -538,6 +561,7 @@ namespace DraveMex
         /// others carry false.
         /// </summary>
         public override Fdef getFieldDef(int fieldId) {
+            if (fieldId == 9598784) return new XmlManagedMsg.Fdef("security", XmlManagedMsg.PrimitiveType.class_, 9598784, false, false);
             switch (fieldId % 10) {
                 case 1:
                 if (fieldId == 1929061) {
@@ -600,6 +624,7 @@ namespace DraveMex
             fList.Add(new Fdef("applicationId", PrimitiveType.string_, 12057227, false, false));
             fList.Add(new Fdef("applicationSecret", PrimitiveType.string_, 2032672, false, false));
             fList.Add(new Fdef("endpoints", PrimitiveType.class_, 1873278, false, false));
+            fList.Add(new XmlManagedMsg.Fdef("security", XmlManagedMsg.PrimitiveType.class_, 9598784, false, false));
             return fList;
         }
         /// <summary>
@@ -609,6 +634,11 @@ namespace DraveMex
         /// null for those.
         /// </summary>
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
+            if (fieldId == 9598784) { switch (attributeName) {
+                case XmlManagedMsg.AttributeEnum.TextAttribute: return new XmlManagedMsg.TextAttribute { text = "Security association of a list of users and user groups" };
+                case XmlManagedMsg.AttributeEnum.XmlElementAttribute: return new System.Xml.Serialization.XmlElementAttribute { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
+                case XmlManagedMsg.AttributeEnum.ProtoMember: return new XmlManagedMsg.ProtoMember(9598784);
+                default: return null; } }
             switch (fieldId % 10) {
                 case 1:
                 if (fieldId == 1929061) {

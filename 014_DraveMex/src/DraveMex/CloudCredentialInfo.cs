@@ -11,6 +11,26 @@ namespace DraveMex {
 [ProtoClass(2020454170u)]
 [XmlRoot("TorlaTia_CloudCredentialInfo", Namespace="", IsNullable=false)]
 public class CloudCredentialInfo: ProcessingInfoBase {
+        private DraveMex.CredentialSecurity securityField;
+        private bool securityFieldSpecified = false;
+        [XmlManagedMsg.Text(text = "Security association of a list of users and user groups")]
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [XmlManagedMsg.ProtoMember(9598784)]
+        public DraveMex.CredentialSecurity security
+        {
+            get { return this.securityField; }
+            set
+            {
+                this.securityField = value;
+                this.securityFieldSpecified = true;
+            }
+        }
+        public bool issecuritySet
+        {
+            get { return this.securityFieldSpecified; }
+            set { }
+        }
+
 			
 	private CloudVendorType vendorTypeField;
 			
@@ -85,6 +105,7 @@ public class CloudCredentialInfo: ProcessingInfoBase {
 		return new XmlManagedMsg.Cdef("CloudCredentialInfo", "DraveMex", 2020454170);
 	}
 	public override bool getFieldValue(int fieldId, ref object fieldValue) {
+            if (fieldId == 9598784) { if (this.security == null) { fieldValue = new DraveMex.CredentialSecurity(); return false; } fieldValue = this.security; return this.securityFieldSpecified; }
 		int c;
 		// Field ids are bucketed by their last decimal digit, so each id is compared only against
 		// the ids sharing that digit. For example, 5678294 % 10 = 4 selects the accessKeyId
@@ -126,6 +147,7 @@ public class CloudCredentialInfo: ProcessingInfoBase {
 		return base.getFieldValue(fieldId, ref fieldValue);
 	}
 	public override void setFieldValue(int fieldId, object fieldValue) {
+            if (fieldId == 9598784) { this.security = (DraveMex.CredentialSecurity)fieldValue; return; }
 		int c;
 		// This uses the same last-digit buckets as getFieldValue, and both must stay in step with
 		// getNameToFieldId and getFieldDef.
@@ -192,6 +214,7 @@ public class CloudCredentialInfo: ProcessingInfoBase {
 		return null;
 	}
 	public override int getNameToFieldId(string fieldName) {
+            if (fieldName == "security") return 9598784;
 		// These ids must match the ProtoMember numbers on the properties and the ids in
 		// getFieldDef, getAllFields and getFieldAttribute. Changing one place alone breaks the
 		// lookup by name or by id.
@@ -206,6 +229,7 @@ public class CloudCredentialInfo: ProcessingInfoBase {
 	return base.getNameToFieldId(fieldName);
 	}
 	public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
+            if (fieldId == 9598784) return new XmlManagedMsg.Fdef("security", XmlManagedMsg.PrimitiveType.class_, 9598784, false, false);
 		int c;
 		int f=fieldId%10;
 		c=f;
@@ -242,9 +266,15 @@ public class CloudCredentialInfo: ProcessingInfoBase {
 		fdefs.Add(new XmlManagedMsg.Fdef("accountType", XmlManagedMsg.PrimitiveType.enum_, 10530567u, false, true));
 		fdefs.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.string_, 3373707u, false, false));
 		fdefs.Add(new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.string_, 3507196u, false, false));
-		return fdefs;
+		fdefs.Add(new XmlManagedMsg.Fdef("security", XmlManagedMsg.PrimitiveType.class_, 9598784, false, false));
+            return fdefs;
 	}
 	public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
+            if (fieldId == 9598784) { switch (attributeName) {
+                case XmlManagedMsg.AttributeEnum.TextAttribute: return new XmlManagedMsg.TextAttribute { text = "Security association of a list of users and user groups" };
+                case XmlManagedMsg.AttributeEnum.XmlElementAttribute: return new System.Xml.Serialization.XmlElementAttribute { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
+                case XmlManagedMsg.AttributeEnum.ProtoMember: return new XmlManagedMsg.ProtoMember(9598784);
+                default: return null; } }
 		int c;
 		int f=fieldId%10;
 		c=f;

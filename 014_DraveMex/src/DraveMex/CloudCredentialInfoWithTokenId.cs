@@ -14,6 +14,26 @@ namespace DraveMex {
   [ProtoClass(2028415444)]
   [XmlRoot("CVModels_CloudCredentialInfoWithTokenId", Namespace="", IsNullable=false)]
   public partial class CloudCredentialInfoWithTokenId : ProcessingInfoBase {
+        private DraveMex.CredentialSecurity securityField;
+        private bool securityFieldSpecified = false;
+        [XmlManagedMsg.Text(text = "Security association of a list of users and user groups")]
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [XmlManagedMsg.ProtoMember(9598784)]
+        public DraveMex.CredentialSecurity security
+        {
+            get { return this.securityField; }
+            set
+            {
+                this.securityField = value;
+                this.securityFieldSpecified = true;
+            }
+        }
+        public bool issecuritySet
+        {
+            get { return this.securityFieldSpecified; }
+            set { }
+        }
+
     /// <summary>
     /// Each field has a companion flag that starts false and turns true on any assignment through
     /// the property, including assigning null or the enum default. Readers use the flag to tell
@@ -167,6 +187,7 @@ namespace DraveMex {
     //Operations related to fieldValue of type object, given its field id.      
     //fieldId to value lookup
     public override bool getFieldValue(int fieldId, ref object fieldValue) {
+            if (fieldId == 9598784) { if (this.security == null) { fieldValue = new DraveMex.CredentialSecurity(); return false; } fieldValue = this.security; return this.securityFieldSpecified; }
       // Dispatch goes by the last decimal digit of the id, then by the exact id. For example,
       // 13641972 % 10 = 2 selects case 2. A new field has to go under the case for its own last
       // digit, or it falls through to the base class.
@@ -213,6 +234,7 @@ namespace DraveMex {
     }
     //fieldId to value setter
     public override void setFieldValue(int fieldId, object fieldValue) {
+            if (fieldId == 9598784) { this.security = (DraveMex.CredentialSecurity)fieldValue; return; }
       // Mirrors getFieldValue: the same id must be in the same digit case in both switches, or a
       // field can be read but not written, or the reverse.
       switch(fieldId % 10) {
@@ -312,6 +334,7 @@ namespace DraveMex {
 
     //FieldName to fieldId lookup
     public override int getNameToFieldId(string fieldName) {
+            if (fieldName == "security") return 9598784;
       // Names are matched exactly and case-sensitively. For example, "TokenId" does not match
       // "tokenId" and goes to the base class.
       switch (fieldName) {
@@ -334,6 +357,7 @@ namespace DraveMex {
 
     //Given field Id, return field def
     public override Fdef getFieldDef(int fieldId) {
+            if (fieldId == 9598784) return new XmlManagedMsg.Fdef("security", XmlManagedMsg.PrimitiveType.class_, 9598784, false, false);
       // Each Fdef here must match the matching entry in getAllFields; the two lists are kept by
       // hand and can drift apart.
       switch(fieldId % 10) {
@@ -379,11 +403,17 @@ namespace DraveMex {
       lf.Add(new Fdef("name", PrimitiveType.string_, 3373707, false));
       lf.Add(new Fdef("description", PrimitiveType.string_, 3507196, false));
       lf.Add(new Fdef("sharedSecret", PrimitiveType.string_, 2705269, false));
-      return lf;
+      lf.Add(new XmlManagedMsg.Fdef("security", XmlManagedMsg.PrimitiveType.class_, 9598784, false, false));
+            return lf;
     }
         
     //Get attribute FieldAttribute, given FieldId
     public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
+            if (fieldId == 9598784) { switch (attributeName) {
+                case XmlManagedMsg.AttributeEnum.TextAttribute: return new XmlManagedMsg.TextAttribute { text = "Security association of a list of users and user groups" };
+                case XmlManagedMsg.AttributeEnum.XmlElementAttribute: return new System.Xml.Serialization.XmlElementAttribute { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
+                case XmlManagedMsg.AttributeEnum.ProtoMember: return new XmlManagedMsg.ProtoMember(9598784);
+                default: return null; } }
         // Rebuilds at runtime the attributes declared on each property. Adding or removing an
         // attribute on a property also needs a change here.
         switch(fieldId % 10) {

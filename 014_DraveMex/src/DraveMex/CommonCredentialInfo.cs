@@ -11,6 +11,27 @@ namespace DraveMex {
 [ProtoClass(2021044368u)]
 [XmlRoot("TorlaTia_CommonCredentialInfo", Namespace="", IsNullable=false)]
 public class CommonCredentialInfo: ProcessingInfoBase {
+        private DraveMex.CredentialSecurity securityField;
+        private bool securityFieldSpecified = false;
+        [XmlManagedMsg.Text(text = "Security association of a list of users and user groups")]
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [XmlManagedMsg.LocaleMsg(messageId=39980860)]
+        [XmlManagedMsg.ProtoMember(9598784)]
+        public DraveMex.CredentialSecurity security
+        {
+            get { return this.securityField; }
+            set
+            {
+                this.securityField = value;
+                this.securityFieldSpecified = true;
+            }
+        }
+        public bool issecuritySet
+        {
+            get { return this.securityFieldSpecified; }
+            set { }
+        }
+
 			
 	private string descriptionField;
 			[Text(text="Description of Credential")]
@@ -26,6 +47,7 @@ public class CommonCredentialInfo: ProcessingInfoBase {
 		return new XmlManagedMsg.Cdef("CommonCredentialInfo", "DraveMex", 2021044368);
 	}
 	public override bool getFieldValue(int fieldId, ref object fieldValue) {
+            if (fieldId == 9598784) { if (this.security == null) { fieldValue = new DraveMex.CredentialSecurity(); return false; } fieldValue = this.security; return this.securityFieldSpecified; }
 		int c;
 		// The last decimal digit picks the bucket: 3507196 % 10 = 6, which selects the only field
 		// this class declares.
@@ -41,6 +63,7 @@ public class CommonCredentialInfo: ProcessingInfoBase {
 		return base.getFieldValue(fieldId, ref fieldValue);
 	}
 	public override void setFieldValue(int fieldId, object fieldValue) {
+            if (fieldId == 9598784) { this.security = (DraveMex.CredentialSecurity)fieldValue; return; }
 		int c;
 		int f=fieldId%10;
 		c=f;
@@ -81,6 +104,7 @@ public class CommonCredentialInfo: ProcessingInfoBase {
 		return null;
 	}
 	public override int getNameToFieldId(string fieldName) {
+            if (fieldName == "security") return 9598784;
 		switch(fieldName) {
 		// This must equal the ProtoMember number and the id used in getFieldDef, getAllFields and
 		// getFieldAttribute.
@@ -89,6 +113,7 @@ public class CommonCredentialInfo: ProcessingInfoBase {
 	return base.getNameToFieldId(fieldName);
 	}
 	public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
+            if (fieldId == 9598784) return new XmlManagedMsg.Fdef("security", XmlManagedMsg.PrimitiveType.class_, 9598784, false, false);
 		int c;
 		int f=fieldId%10;
 		c=f;
@@ -101,9 +126,16 @@ public class CommonCredentialInfo: ProcessingInfoBase {
 	public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
 		List<XmlManagedMsg.Fdef> fdefs = base.getAllFields();
 		fdefs.Add(new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.string_, 3507196u, false, false));
-		return fdefs;
+		fdefs.Add(new XmlManagedMsg.Fdef("security", XmlManagedMsg.PrimitiveType.class_, 9598784, false, false));
+            return fdefs;
 	}
 	public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
+            if (fieldId == 9598784) { switch (attributeName) {
+                case XmlManagedMsg.AttributeEnum.TextAttribute: return new XmlManagedMsg.TextAttribute { text = "Security association of a list of users and user groups" };
+                case XmlManagedMsg.AttributeEnum.XmlElementAttribute: return new System.Xml.Serialization.XmlElementAttribute { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
+                case XmlManagedMsg.AttributeEnum.LocaleMsgAttribute: return new XmlManagedMsg.LocaleMsgAttribute { messageId = 39980860 };
+                case XmlManagedMsg.AttributeEnum.ProtoMember: return new XmlManagedMsg.ProtoMember(9598784);
+                default: return null; } }
 		int c;
 		int f=fieldId%10;
 		c=f;

@@ -558,6 +558,26 @@ namespace DraveMex {
     [XmlManagedMsg.ProtoClass(2017692101L)]
     [System.Xml.Serialization.XmlRootAttribute("TorlaTia_CredentialInfo", Namespace="", IsNullable=false)]
     public class CredentialInfo : ProcessingInfoBase {
+        private DraveMex.CredentialSecurity securityField;
+        private bool securityFieldSpecified = false;
+        [XmlManagedMsg.Text(text = "Security association of a list of users and user groups")]
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [XmlManagedMsg.ProtoMember(9598784)]
+        public DraveMex.CredentialSecurity security
+        {
+            get { return this.securityField; }
+            set
+            {
+                this.securityField = value;
+                this.securityFieldSpecified = true;
+            }
+        }
+        public bool issecuritySet
+        {
+            get { return this.securityFieldSpecified; }
+            set { }
+        }
+
         
         /// <summary>
         /// vendorType and accountType are value types, so they read as their enum default until
@@ -734,6 +754,7 @@ namespace DraveMex {
         }
         
         public override bool getFieldValue(int fieldId, ref Object fieldValue) {
+            if (fieldId == 9598784) { if (this.security == null) { fieldValue = new DraveMex.CredentialSecurity(); return false; } fieldValue = this.security; return this.securityFieldSpecified; }
             // The buckets are by last digit. 9026203 falls under 3; 6472866, 13986786 and 3507196
             // fall under 6; 10530567 and 3373707 fall under 7.
             switch(fieldId % 10) {
@@ -781,6 +802,7 @@ namespace DraveMex {
         }
         
         public override void setFieldValue(int fieldId, Object fieldValue) {
+            if (fieldId == 9598784) { this.security = (DraveMex.CredentialSecurity)fieldValue; return; }
             switch(fieldId % 10) {
             case (3):
                 if ((fieldId == 9026203)) {
@@ -845,6 +867,7 @@ namespace DraveMex {
         }
         
         public override int getNameToFieldId(string fieldName) {
+            if (fieldName == "security") return 9598784;
             switch(fieldName) {
             case ("vendorType"):
                 return 6472866;
@@ -864,6 +887,7 @@ namespace DraveMex {
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
+            if (fieldId == 9598784) return new XmlManagedMsg.Fdef("security", XmlManagedMsg.PrimitiveType.class_, 9598784, false, false);
             switch(fieldId % 10) {
             case (3):
                 if ((fieldId == 9026203)) {
@@ -912,10 +936,16 @@ namespace DraveMex {
             fieldDefList.Add(new XmlManagedMsg.Fdef("userAccount", XmlManagedMsg.PrimitiveType.string_, 13986786u, false, false));
             fieldDefList.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.string_, 3373707u, false, false));
             fieldDefList.Add(new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.string_, 3507196u, false, false));
+            fieldDefList.Add(new XmlManagedMsg.Fdef("security", XmlManagedMsg.PrimitiveType.class_, 9598784, false, false));
             return fieldDefList;
         }
         
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
+            if (fieldId == 9598784) { switch (attributeName) {
+                case XmlManagedMsg.AttributeEnum.TextAttribute: return new XmlManagedMsg.TextAttribute { text = "Security association of a list of users and user groups" };
+                case XmlManagedMsg.AttributeEnum.XmlElementAttribute: return new System.Xml.Serialization.XmlElementAttribute { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
+                case XmlManagedMsg.AttributeEnum.ProtoMember: return new XmlManagedMsg.ProtoMember(9598784);
+                default: return null; } }
             switch(fieldId % 10) {
             case (3):
                 if ((fieldId == 9026203)) {

@@ -622,6 +622,8 @@ namespace DraveMex
         Tag_VirtualMachinesContent = 2027155298,
         Tag_DeviceType = 2019680976,
         Tag_ReplicationSubclientFilter = 2020605975,
+        Tag_JobsForSnapCatalog = 2018056828,
+        Tag_JobDetailsForSnapCatalog = 2029070251,
         Tag_JobActionsOnCopy = 2026078388,
         Tag_JobDetailsOnCopy = 2013749817,
         Tag_UpdatePassKey = 2017380197,

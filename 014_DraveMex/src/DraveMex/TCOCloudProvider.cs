@@ -1,0 +1,10 @@
+namespace DraveMex
+{
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    public enum TCOCloudProvider {
+
+        AWS,
+
+        AZURE,
+    }
+}
