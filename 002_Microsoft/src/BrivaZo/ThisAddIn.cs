@@ -294,6 +294,8 @@ namespace BrivaZo
         /// </summary>
         private void ThisAddIn_Startup(object sender, System.EventArgs e)
         {
+            // Downloaded originals and the hook file are kept here.
+            System.IO.Directory.CreateDirectory(CacheFolder);
             SetLogging();
             Log.LogMessage("BrivaZo {0} starting in {1}.", Assembly.GetExecutingAssembly().GetName().Version, GetOutlookVersionReadable());
 
