@@ -16,7 +16,7 @@ namespace XmlManagedMsg
         /// </summary>
         private static readonly Dictionary<string, Type> basicTypes = new Dictionary<string, Type>(StringComparer.OrdinalIgnoreCase)
         {
-            { "String", typeof(string) }, { "string", typeof(string) },
+            { "String", typeof(string) },
             { "Int32", typeof(int) }, { "int", typeof(int) },
             { "UInt32", typeof(uint) }, { "uint", typeof(uint) },
             { "Int64", typeof(long) }, { "long", typeof(long) },
@@ -24,7 +24,7 @@ namespace XmlManagedMsg
             { "Int16", typeof(short) }, { "short", typeof(short) },
             { "Boolean", typeof(bool) }, { "bool", typeof(bool) },
             { "Single", typeof(float) }, { "float", typeof(float) },
-            { "Double", typeof(double) }, { "double", typeof(double) },
+            { "Double", typeof(double) },
             { "Byte[]", typeof(byte[]) }
         };
 

@@ -1,0 +1,193 @@
+using System;
+using System.Collections.Generic;
+using System.Text;
+using CommonMsg;
+using CvEntitiesMsg;
+using XmlManagedMsg;
+using Xunit;
+
+namespace DraveMex.Tests
+{
+    /// <summary>
+    /// The XmlManagedMsg encoders and decoders on two messages: Script (two enums and a nested
+    /// UserPassword carrying a password) and SyncWebFolderEntity (a list of Tag, an enum and a
+    /// nested EntityBaseInfo).
+    /// </summary>
+    public class MessageCodecTests
+    {
+        private static Script NewScript()
+        {
+            return new Script
+            {
+                mode = CommonMsg.RunMode.SYNCHRONOUS,
+                path = @"C:\scripts\pre.bat",
+                userCreation = UserPasswordCreation.CREATEUSER,
+                clientId = 7,
+                bUnix = true,
+                scriptCredentials = new UserPassword
+                {
+                    userName = "admin",
+                    domainName = "corp",
+                    password = Encoding.ASCII.GetBytes("s3cret")
+                }
+            };
+        }
+
+        private static SyncWebFolderEntity NewFolder()
+        {
+            return new SyncWebFolderEntity
+            {
+                syncWebFolderName = "docs",
+                syncWebFolderId = 42,
+                _type_ = EntityType.COMMCELL_ENTITY,
+                entityInfo = new EntityBaseInfo { companyId = 3, multiCommcellName = "east" },
+                tags = new List<Tag> { new Tag { name = "owner", value = "ops" }, new Tag { name = "tier", value = "gold" } }
+            };
+        }
+
+        private static void AssertScript(Script back)
+        {
+            Assert.Equal(CommonMsg.RunMode.SYNCHRONOUS, back.mode);
+            Assert.Equal(@"C:\scripts\pre.bat", back.path);
+            Assert.Equal(UserPasswordCreation.CREATEUSER, back.userCreation);
+            Assert.Equal(7u, back.clientId);
+            Assert.True(back.bUnix);
+            Assert.Equal("admin", back.scriptCredentials.userName);
+            Assert.Equal("corp", back.scriptCredentials.domainName);
+            Assert.Equal("s3cret", Encoding.ASCII.GetString(back.scriptCredentials.password));
+        }
+
+        private static void AssertFolder(SyncWebFolderEntity back)
+        {
+            Assert.Equal("docs", back.syncWebFolderName);
+            Assert.Equal(42, back.syncWebFolderId);
+            Assert.Equal(EntityType.COMMCELL_ENTITY, back._type_);
+            Assert.Equal(3, back.entityInfo.companyId);
+            Assert.Equal("east", back.entityInfo.multiCommcellName);
+            Assert.Equal(2, back.tags.Count);
+            Assert.Equal("owner", back.tags[0].name);
+            Assert.Equal("gold", back.tags[1].value);
+        }
+
+        [Fact]
+        public void Xml_encode_and_ReadXml_round_trip()
+        {
+            string scriptXml = XMLEncoder.encode(NewScript());
+            AssertScript((Script)XMLDecoderRef.ReadXml(scriptXml, new Script()));
+
+            string folderXml = XMLEncoder.encode(NewFolder());
+            AssertFolder((SyncWebFolderEntity)XMLDecoderRef.ReadXml(folderXml, new SyncWebFolderEntity()));
+        }
+
+        [Fact]
+        public void Xml_encodeForLogging_leaves_the_password_out()
+        {
+            string full = XMLEncoder.encode(NewScript());
+            string logged = XMLEncoder.encodeForLogging(NewScript());
+
+            Assert.Contains("s3cret", full);
+            Assert.DoesNotContain("s3cret", logged);
+            Assert.Contains("admin", logged);
+        }
+
+        [Fact]
+        public void Xml_decoder_skips_elements_and_attributes_it_does_not_know()
+        {
+            string xml = XMLEncoder.encode(NewScript())
+                .Replace("<scriptCredentials", "<noSuchElement a=\"1\" /><scriptCredentials")
+                .Replace("path=", "noSuchAttribute=\"x\" path=");
+
+            AssertScript((Script)XMLDecoderRef.ReadXml(xml, new Script()));
+        }
+
+        [Fact]
+        public void Binary_encoder_and_decoder_round_trip()
+        {
+            byte[] scriptBytes = new CVBinaryEncoder().SerializeObject(NewScript());
+            AssertScript((Script)new CVBinaryDecoder().UnserializeObject(scriptBytes, new Script()));
+
+            byte[] folderBytes = new CVBinaryEncoder().SerializeObject(NewFolder());
+            AssertFolder((SyncWebFolderEntity)new CVBinaryDecoder().UnserializeObject(folderBytes, new SyncWebFolderEntity()));
+        }
+
+        [Fact]
+        public void Binary_decoder_refuses_a_nested_message_longer_than_the_buffer()
+        {
+            byte[] bytes = new CVBinaryEncoder().SerializeObject(NewScript());
+            // Cut inside the nested credentials: their length prefix now runs past the end.
+            int cutAt = Encoding.ASCII.GetString(bytes).IndexOf("s3cret") + 3;
+            byte[] cut = new byte[cutAt];
+            Array.Copy(bytes, cut, cut.Length);
+
+            Exception e = Assert.ThrowsAny<Exception>(() => new CVBinaryDecoder().UnserializeObject(cut, new Script()));
+            Assert.Contains("Invalid data length", e.Message);
+        }
+
+        [Fact]
+        public void Json_encode_and_ReadJson_round_trip()
+        {
+            string scriptJson = JsonEncoder.encode(NewScript());
+            AssertScript((Script)CVJsonDecoder.ReadJson(scriptJson, new Script()));
+
+            string folderJson = JsonEncoder.encode(NewFolder());
+            AssertFolder((SyncWebFolderEntity)CVJsonDecoder.ReadJson(folderJson, new SyncWebFolderEntity()));
+
+            Assert.DoesNotContain("s3cret", JsonEncoder.encodeForLogging(NewScript()));
+        }
+
+        [Fact]
+        public void Json_decoder_skips_fields_it_does_not_know()
+        {
+            string json = JsonEncoder.encode(NewScript());
+            json = "{\"noSuchField\":{\"a\":[1,2,{\"b\":null}]}," + json.Substring(1);
+
+            AssertScript((Script)CVJsonDecoder.ReadJson(json, new Script()));
+        }
+
+        [Fact]
+        public void XMLToJson_Convert_writes_elements_attributes_and_repeats()
+        {
+            string json = XMLToJson.Convert(XMLEncoder.encode(NewFolder()));
+
+            Assert.StartsWith("{", json);
+            Assert.Contains("\"@syncWebFolderName\":\"docs\"", json);
+            Assert.Contains("\"@syncWebFolderId\":42", json);
+            Assert.Contains("\"tags\":[{", json);
+            Assert.Contains("\"@value\":\"gold\"", json);
+        }
+
+        private class Recorder : XMLTraverseHandler
+        {
+            public readonly List<string> visited = new List<string>();
+            public void Visit(object objectVal, Fdef field, object fieldObject)
+            {
+                visited.Add(field.Name + "=" + fieldObject);
+            }
+        }
+
+        [Fact]
+        public void XMLTraverse_visits_nested_fields_and_EntityTypeHandler_keeps_enum_values()
+        {
+            string xml = XMLEncoder.encode(NewFolder());
+            Recorder recorder = new Recorder();
+            XMLTraverse.Traverse(xml, recorder, new SyncWebFolderEntity());
+
+            Assert.Contains("syncWebFolderName=docs", recorder.visited);
+            Assert.Contains("multiCommcellName=east", recorder.visited);
+            Assert.Contains("value=gold", recorder.visited);
+
+            var traversed = (SyncWebFolderEntity)XMLTraverse.Traverse(xml, new EntityTypeHandler(), new SyncWebFolderEntity());
+            AssertFolder(traversed);
+        }
+
+        [Fact]
+        public void hashClass_finds_a_message_class_by_its_id()
+        {
+            Dictionary<int, Cdef> registry = new DraveMex.hashClass().getHashClass();
+            Cdef cdef = registry[new AmazonCredentialContentWithRoleArn().getClassDef().ClassId];
+
+            Assert.Equal("AmazonCredentialContentWithRoleArn", cdef.ClassName);
+            Assert.NotNull(typeof(AmazonCredentialContentWithRoleArn).Assembly.GetType("DraveMex." + cdef.ClassName));
+        }
+    }
+}
