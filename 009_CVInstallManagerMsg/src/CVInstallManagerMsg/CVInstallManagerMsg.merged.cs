@@ -44,7 +44,7 @@ public  class MongoDBInfo : ProcessingInfoBase {
     private bool nMongoPortFieldSpecified;
 
 [XmlManagedMsg.LocaleMsgAttribute(messageId=(Int32)1828717154)]
-[XmlManagedMsg.ProtoMemberAttribute((UInt32)12270824)]
+[XmlManagedMsg.ProtoMember((UInt32)12270824)]
 [System.Xml.Serialization.XmlAttributeAttribute()]
     public string pMongoAccess {
         get {
@@ -59,7 +59,7 @@ public  class MongoDBInfo : ProcessingInfoBase {
     }
 
 
-[XmlManagedMsg.ProtoMemberAttribute((UInt32)8366070)]
+[XmlManagedMsg.ProtoMember((UInt32)8366070)]
 [XmlManagedMsg.LocaleMsgAttribute(messageId=(Int32)1828717153)]
 [System.Xml.Serialization.XmlAttributeAttribute()]
     public string sMongoInstance {
@@ -73,7 +73,7 @@ public  class MongoDBInfo : ProcessingInfoBase {
     }
 
 
-[XmlManagedMsg.ProtoMemberAttribute((UInt32)12144327)]
+[XmlManagedMsg.ProtoMember((UInt32)12144327)]
 [System.Xml.Serialization.XmlAttributeAttribute()]
 [XmlManagedMsg.LocaleMsgAttribute(messageId=(Int32)1828717155)]
     public string nMongoPort {
@@ -386,7 +386,7 @@ public  class CSClientInfo : ProcessingInfoBase {
 /// reuse is harmless here, but it must stay the same in both places.
 /// </summary>
 [XmlManagedMsg.LocaleMsgAttribute(messageId=(Int32)1828716653)]
-[XmlManagedMsg.ProtoMemberAttribute((UInt32)5243557)]
+[XmlManagedMsg.ProtoMember((UInt32)5243557)]
 [XmlManagedMsg.TextAttribute(text="OEM Information")]
 [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
     public OEMInfo oemInfo {
@@ -401,7 +401,7 @@ public  class CSClientInfo : ProcessingInfoBase {
 
 [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
 [XmlManagedMsg.LocaleMsgAttribute(messageId=(Int32)1828716654)]
-[XmlManagedMsg.ProtoMemberAttribute((UInt32)2995384)]
+[XmlManagedMsg.ProtoMember((UInt32)2995384)]
     public AppMsg.VersionInfo Version {
         get {
             return this.VersionField;
@@ -417,7 +417,7 @@ public  class CSClientInfo : ProcessingInfoBase {
 /// that same attribute for the hide kind.
 /// </summary>
 [XmlManagedMsg.LocaleMsgAttribute(messageId=(Int32)1828716656)]
-[XmlManagedMsg.ProtoMemberAttribute((UInt32)1980153)]
+[XmlManagedMsg.ProtoMember((UInt32)1980153)]
 [XmlManagedMsg.TextAttribute(comment="CommServe Host Information", text="CommServe Host Information")]
 [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
 [XmlManagedMsg.UIAttribute(hide=XmlManagedMsg.HideType.yes, group="OptionalSettings")]
@@ -431,7 +431,7 @@ public  class CSClientInfo : ProcessingInfoBase {
     }
 
 
-[XmlManagedMsg.ProtoMemberAttribute((UInt32)12115711)]
+[XmlManagedMsg.ProtoMember((UInt32)12115711)]
 [XmlManagedMsg.LocaleMsgAttribute(messageId=(Int32)1828716878)]
 [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
     public SQLServerInfo sqlServerInfo {
@@ -444,7 +444,7 @@ public  class CSClientInfo : ProcessingInfoBase {
     }
 
 
-[XmlManagedMsg.ProtoMemberAttribute((UInt32)10353760)]
+[XmlManagedMsg.ProtoMember((UInt32)10353760)]
 [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
 [XmlManagedMsg.LocaleMsgAttribute(messageId=(Int32)1828717156)]
     public MongoDBInfo mongoDbInfo {
@@ -457,7 +457,7 @@ public  class CSClientInfo : ProcessingInfoBase {
     }
 
 
-[XmlManagedMsg.ProtoMemberAttribute((UInt32)3417851)]
+[XmlManagedMsg.ProtoMember((UInt32)3417851)]
 [System.Xml.Serialization.XmlAttributeAttribute()]
 [XmlManagedMsg.LocaleMsgAttribute(messageId=(Int32)1828716655)]
     public CSLicenseType LicenseType {
@@ -925,7 +925,7 @@ public  class Commserve : ProcessingInfoBase {
     private OEMInfo oemInfoField;
 
 [XmlManagedMsg.LocaleMsgAttribute(messageId=(Int32)1828716659)]
-[XmlManagedMsg.ProtoMemberAttribute((UInt32)11366076)]
+[XmlManagedMsg.ProtoMember((UInt32)11366076)]
 [XmlManagedMsg.SuppressAttribute()]
 [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
     public CSDBInfo csdbInfo {
@@ -939,7 +939,7 @@ public  class Commserve : ProcessingInfoBase {
 
 
 [System.Xml.Serialization.XmlAttributeAttribute()]
-[XmlManagedMsg.ProtoMemberAttribute((UInt32)2129666)]
+[XmlManagedMsg.ProtoMember((UInt32)2129666)]
 [XmlManagedMsg.LocaleMsgAttribute(messageId=(Int32)1828716660)]
     public string LicenseFilePath {
         get {
@@ -955,7 +955,7 @@ public  class Commserve : ProcessingInfoBase {
 /// <summary>
 /// Same id as oemInfo in CSClientInfo. Unlike there, it carries Suppress and no text attribute.
 /// </summary>
-[XmlManagedMsg.ProtoMemberAttribute((UInt32)5243557)]
+[XmlManagedMsg.ProtoMember((UInt32)5243557)]
 [XmlManagedMsg.SuppressAttribute()]
 [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
 [XmlManagedMsg.LocaleMsgAttribute(messageId=(Int32)1828716658)]
