@@ -68,7 +68,7 @@ namespace AppMsg
         private DCProperties propertiesField;
 
         [System.Xml.Serialization.XmlAttribute()]
-        [LocaleMsgAttribute(messageId = 36316166ul)]
+        [LocaleMsgAttribute(messageId = 36316166L)]
         [XmlManagedMsg.ProtoMember(8139967ul)]
         public string lookupPath
         {
@@ -86,7 +86,7 @@ namespace AppMsg
         }
 
         [System.Xml.Serialization.XmlAttribute()]
-        [LocaleMsgAttribute(messageId = 36316167ul)]
+        [LocaleMsgAttribute(messageId = 36316167L)]
         [XmlManagedMsg.ProtoMember(12993550ul)]
         public string destination
         {
@@ -103,7 +103,7 @@ namespace AppMsg
 
         [System.Xml.Serialization.XmlElementAttribute("resources", Form = XmlSchemaForm.Unqualified)]
         [ListAttribute("AppMsg.AppStoreComponent")]
-        [LocaleMsgAttribute(messageId = 36316170ul)]
+        [LocaleMsgAttribute(messageId = 36316170L)]
         [XmlManagedMsg.ProtoMember(13418021ul)]
         public List<AppStoreComponent> resources
         {
@@ -118,7 +118,7 @@ namespace AppMsg
         }
 
         [System.Xml.Serialization.XmlAttribute()]
-        [LocaleMsgAttribute(messageId = 36316169ul)]
+        [LocaleMsgAttribute(messageId = 36316169L)]
         [XmlManagedMsg.ProtoMember(16773236ul)]
         public int destinationClientId
         {
@@ -134,7 +134,7 @@ namespace AppMsg
         }
 
         [System.Xml.Serialization.XmlAttribute()]
-        [LocaleMsgAttribute(messageId = 36316160ul)]
+        [LocaleMsgAttribute(messageId = 36316160L)]
         [XmlManagedMsg.ProtoMember(3575610ul)]
         public string type
         {
@@ -150,7 +150,7 @@ namespace AppMsg
         }
 
         [System.Xml.Serialization.XmlAttribute()]
-        [LocaleMsgAttribute(messageId = 36316165ul)]
+        [LocaleMsgAttribute(messageId = 36316165L)]
         [XmlManagedMsg.ProtoMember(11554268ul)]
         public string storeId
         {
@@ -166,7 +166,7 @@ namespace AppMsg
         }
 
         [System.Xml.Serialization.XmlAttribute()]
-        [LocaleMsgAttribute(messageId = 36316162ul)]
+        [LocaleMsgAttribute(messageId = 36316162L)]
         [XmlManagedMsg.ProtoMember(7649243ul)]
         public string revision
         {
@@ -182,7 +182,7 @@ namespace AppMsg
         }
 
         [System.Xml.Serialization.XmlAttribute()]
-        [LocaleMsgAttribute(messageId = 36316164ul)]
+        [LocaleMsgAttribute(messageId = 36316164L)]
         [XmlManagedMsg.ProtoMember(3960296ul)]
         public int payloadType
         {
@@ -198,7 +198,7 @@ namespace AppMsg
         }
 
         [System.Xml.Serialization.XmlAttribute()]
-        [LocaleMsgAttribute(messageId = 36316163ul)]
+        [LocaleMsgAttribute(messageId = 36316163L)]
         [XmlManagedMsg.ProtoMember(1827214ul)]
         public string payload
         {
@@ -214,7 +214,7 @@ namespace AppMsg
         }
 
         [System.Xml.Serialization.XmlAttribute()]
-        [LocaleMsgAttribute(messageId = 36316159ul)]
+        [LocaleMsgAttribute(messageId = 36316159L)]
         [XmlManagedMsg.ProtoMember(3373707ul)]
         public string name
         {
@@ -230,7 +230,7 @@ namespace AppMsg
         }
 
         [System.Xml.Serialization.XmlAttribute()]
-        [LocaleMsgAttribute(messageId = 36316161ul)]
+        [LocaleMsgAttribute(messageId = 36316161L)]
         [XmlManagedMsg.ProtoMember(3184265ul)]
         public string guid
         {
@@ -246,7 +246,7 @@ namespace AppMsg
         }
 
         [System.Xml.Serialization.XmlAttribute()]
-        [LocaleMsgAttribute(messageId = 36316168ul)]
+        [LocaleMsgAttribute(messageId = 36316168L)]
         [XmlManagedMsg.ProtoMember(15831144ul)]
         public int destinationType
         {
@@ -262,7 +262,7 @@ namespace AppMsg
         }
 
         [System.Xml.Serialization.XmlAttribute()]
-        [LocaleMsgAttribute(messageId = 36316158ul)]
+        [LocaleMsgAttribute(messageId = 36316158L)]
         [XmlManagedMsg.ProtoMember(3355ul)]
         public int id
         {
@@ -278,7 +278,7 @@ namespace AppMsg
         }
 
         [System.Xml.Serialization.XmlElementAttribute(Form = XmlSchemaForm.Unqualified)]
-        [LocaleMsgAttribute(messageId = 36316171ul)]
+        [LocaleMsgAttribute(messageId = 36316171L)]
         [XmlManagedMsg.ProtoMember(13471027ul)]
         public DCProperties properties
         {
@@ -778,7 +778,7 @@ namespace AppMsg
                             case XmlManagedMsg.AttributeEnum.ATTRIBUTE_XMLATTRIBUTE:
                                 return new XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.ATTRIBUTE_LOCALEMSG:
-                                return new LocaleMsgAttribute { messageId = 36316167ul };
+                                return new LocaleMsgAttribute { messageId = 36316167L };
                             case XmlManagedMsg.AttributeEnum.ATTRIBUTE_PROTOBUF:
                                 return new XmlManagedMsg.ProtoMember(12993550ul);
                             default:
@@ -793,7 +793,7 @@ namespace AppMsg
                             case XmlManagedMsg.AttributeEnum.ATTRIBUTE_XMLATTRIBUTE:
                                 return new XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.ATTRIBUTE_LOCALEMSG:
-                                return new LocaleMsgAttribute { messageId = 36316160ul };
+                                return new LocaleMsgAttribute { messageId = 36316160L };
                             case XmlManagedMsg.AttributeEnum.ATTRIBUTE_PROTOBUF:
                                 return new XmlManagedMsg.ProtoMember(3575610ul);
                             default:
@@ -812,7 +812,7 @@ namespace AppMsg
                             case XmlManagedMsg.AttributeEnum.ATTRIBUTE_LIST:
                                 return new ListAttribute("AppMsg.AppStoreComponent");
                             case XmlManagedMsg.AttributeEnum.ATTRIBUTE_LOCALEMSG:
-                                return new LocaleMsgAttribute { messageId = 36316170ul };
+                                return new LocaleMsgAttribute { messageId = 36316170L };
                             case XmlManagedMsg.AttributeEnum.ATTRIBUTE_PROTOBUF:
                                 return new XmlManagedMsg.ProtoMember(13418021ul);
                             default:
@@ -829,7 +829,7 @@ namespace AppMsg
                             case XmlManagedMsg.AttributeEnum.ATTRIBUTE_XMLATTRIBUTE:
                                 return new XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.ATTRIBUTE_LOCALEMSG:
-                                return new LocaleMsgAttribute { messageId = 36316162ul };
+                                return new LocaleMsgAttribute { messageId = 36316162L };
                             case XmlManagedMsg.AttributeEnum.ATTRIBUTE_PROTOBUF:
                                 return new XmlManagedMsg.ProtoMember(7649243ul);
                             default:
@@ -846,7 +846,7 @@ namespace AppMsg
                             case XmlManagedMsg.AttributeEnum.ATTRIBUTE_XMLATTRIBUTE:
                                 return new XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.ATTRIBUTE_LOCALEMSG:
-                                return new LocaleMsgAttribute { messageId = 36316163ul };
+                                return new LocaleMsgAttribute { messageId = 36316163L };
                             case XmlManagedMsg.AttributeEnum.ATTRIBUTE_PROTOBUF:
                                 return new XmlManagedMsg.ProtoMember(1827214ul);
                             default:
@@ -861,7 +861,7 @@ namespace AppMsg
                             case XmlManagedMsg.AttributeEnum.ATTRIBUTE_XMLATTRIBUTE:
                                 return new XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.ATTRIBUTE_LOCALEMSG:
-                                return new LocaleMsgAttribute { messageId = 36316168ul };
+                                return new LocaleMsgAttribute { messageId = 36316168L };
                             case XmlManagedMsg.AttributeEnum.ATTRIBUTE_PROTOBUF:
                                 return new XmlManagedMsg.ProtoMember(15831144ul);
                             default:
@@ -878,7 +878,7 @@ namespace AppMsg
                             case XmlManagedMsg.AttributeEnum.ATTRIBUTE_XMLATTRIBUTE:
                                 return new XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.ATTRIBUTE_LOCALEMSG:
-                                return new LocaleMsgAttribute { messageId = 36316161ul };
+                                return new LocaleMsgAttribute { messageId = 36316161L };
                             case XmlManagedMsg.AttributeEnum.ATTRIBUTE_PROTOBUF:
                                 return new XmlManagedMsg.ProtoMember(3184265ul);
                             default:
@@ -893,7 +893,7 @@ namespace AppMsg
                             case XmlManagedMsg.AttributeEnum.ATTRIBUTE_XMLATTRIBUTE:
                                 return new XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.ATTRIBUTE_LOCALEMSG:
-                                return new LocaleMsgAttribute { messageId = 36316158ul };
+                                return new LocaleMsgAttribute { messageId = 36316158L };
                             case XmlManagedMsg.AttributeEnum.ATTRIBUTE_PROTOBUF:
                                 return new XmlManagedMsg.ProtoMember(3355ul);
                             default:
@@ -910,7 +910,7 @@ namespace AppMsg
                             case XmlManagedMsg.AttributeEnum.ATTRIBUTE_XMLATTRIBUTE:
                                 return new XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.ATTRIBUTE_LOCALEMSG:
-                                return new LocaleMsgAttribute { messageId = 36316169ul };
+                                return new LocaleMsgAttribute { messageId = 36316169L };
                             case XmlManagedMsg.AttributeEnum.ATTRIBUTE_PROTOBUF:
                                 return new XmlManagedMsg.ProtoMember(16773236ul);
                             default:
@@ -925,7 +925,7 @@ namespace AppMsg
                             case XmlManagedMsg.AttributeEnum.ATTRIBUTE_XMLATTRIBUTE:
                                 return new XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.ATTRIBUTE_LOCALEMSG:
-                                return new LocaleMsgAttribute { messageId = 36316164ul };
+                                return new LocaleMsgAttribute { messageId = 36316164L };
                             case XmlManagedMsg.AttributeEnum.ATTRIBUTE_PROTOBUF:
                                 return new XmlManagedMsg.ProtoMember(3960296ul);
                             default:
@@ -942,7 +942,7 @@ namespace AppMsg
                             case XmlManagedMsg.AttributeEnum.ATTRIBUTE_XMLATTRIBUTE:
                                 return new XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.ATTRIBUTE_LOCALEMSG:
-                                return new LocaleMsgAttribute { messageId = 36316166ul };
+                                return new LocaleMsgAttribute { messageId = 36316166L };
                             case XmlManagedMsg.AttributeEnum.ATTRIBUTE_PROTOBUF:
                                 return new XmlManagedMsg.ProtoMember(8139967ul);
                             default:
@@ -957,7 +957,7 @@ namespace AppMsg
                             case XmlManagedMsg.AttributeEnum.ATTRIBUTE_XMLATTRIBUTE:
                                 return new XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.ATTRIBUTE_LOCALEMSG:
-                                return new LocaleMsgAttribute { messageId = 36316159ul };
+                                return new LocaleMsgAttribute { messageId = 36316159L };
                             case XmlManagedMsg.AttributeEnum.ATTRIBUTE_PROTOBUF:
                                 return new XmlManagedMsg.ProtoMember(3373707ul);
                             default:
@@ -972,7 +972,7 @@ namespace AppMsg
                             case XmlManagedMsg.AttributeEnum.ATTRIBUTE_XMLELEMENT:
                                 return new XmlElementAttribute { Form = XmlSchemaForm.Unqualified };
                             case XmlManagedMsg.AttributeEnum.ATTRIBUTE_LOCALEMSG:
-                                return new LocaleMsgAttribute { messageId = 36316171ul };
+                                return new LocaleMsgAttribute { messageId = 36316171L };
                             case XmlManagedMsg.AttributeEnum.ATTRIBUTE_PROTOBUF:
                                 return new XmlManagedMsg.ProtoMember(13471027ul);
                             default:
@@ -989,7 +989,7 @@ namespace AppMsg
                             case XmlManagedMsg.AttributeEnum.ATTRIBUTE_XMLATTRIBUTE:
                                 return new XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.ATTRIBUTE_LOCALEMSG:
-                                return new LocaleMsgAttribute { messageId = 36316165ul };
+                                return new LocaleMsgAttribute { messageId = 36316165L };
                             case XmlManagedMsg.AttributeEnum.ATTRIBUTE_PROTOBUF:
                                 return new XmlManagedMsg.ProtoMember(11554268ul);
                             default:

@@ -277,9 +277,9 @@ namespace AppMsg {
         }
         
         public override XmlManagedMsg.Cdef getClassDef() {
-            return new XmlManagedMsg.Cdef(typeName: "AzureEnvironmentEndpoints",
-            nameSpace: "AppMsg",
-            classFieldId: 514916794);
+            return new XmlManagedMsg.Cdef("AzureEnvironmentEndpoints",
+            "AppMsg",
+            514916794);
         }
         
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
@@ -493,92 +493,92 @@ namespace AppMsg {
             switch ((fieldId % 10)){
                 case 1:
                 if ((fieldId == 10046911L)) {
-                    return new XmlManagedMsg.Fdef(nativeName: "o365OutlookEndpoint",
-                    fieldType: XmlManagedMsg.PrimitiveType.PrimString,
-                    fieldId: 10046911u,
-                    isList: false,
-                    isMap: false);
+                    return new XmlManagedMsg.Fdef("o365OutlookEndpoint",
+                    XmlManagedMsg.PrimitiveType.PrimString,
+                    10046911u,
+                    false,
+                    false);
                 }
                 break;
                 case 2:
                 if ((fieldId == 13703472L)) {
-                    return new XmlManagedMsg.Fdef(nativeName: "storageEndpoint",
-                    fieldType: XmlManagedMsg.PrimitiveType.PrimString,
-                    fieldId: 13703472u,
-                    isList: false,
-                    isMap: false);
+                    return new XmlManagedMsg.Fdef("storageEndpoint",
+                    XmlManagedMsg.PrimitiveType.PrimString,
+                    13703472u,
+                    false,
+                    false);
                 }
                 else {
                     if ((fieldId == 7655612L)) {
-                        return new XmlManagedMsg.Fdef(nativeName: "activeDirectoryEndpoint",
-                        fieldType: XmlManagedMsg.PrimitiveType.PrimString,
-                        fieldId: 7655612u,
-                        isList: false,
-                        isMap: false);
+                        return new XmlManagedMsg.Fdef("activeDirectoryEndpoint",
+                        XmlManagedMsg.PrimitiveType.PrimString,
+                        7655612u,
+                        false,
+                        false);
                     }
                     else {
                         if ((fieldId == 9120372L)) {
-                            return new XmlManagedMsg.Fdef(nativeName: "resourceManagerEndpoint",
-                            fieldType: XmlManagedMsg.PrimitiveType.PrimString,
-                            fieldId: 9120372u,
-                            isList: false,
-                            isMap: false);
+                            return new XmlManagedMsg.Fdef("resourceManagerEndpoint",
+                            XmlManagedMsg.PrimitiveType.PrimString,
+                            9120372u,
+                            false,
+                            false);
                         }
                     }
                 }
                 break;
                 case 3:
                 if ((fieldId == 15627723L)) {
-                    return new XmlManagedMsg.Fdef(nativeName: "rdbmsEndpoint",
-                    fieldType: XmlManagedMsg.PrimitiveType.PrimString,
-                    fieldId: 15627723u,
-                    isList: false,
-                    isMap: false);
+                    return new XmlManagedMsg.Fdef("rdbmsEndpoint",
+                    XmlManagedMsg.PrimitiveType.PrimString,
+                    15627723u,
+                    false,
+                    false);
                 }
                 else {
                     if ((fieldId == 2762993L)) {
-                        return new XmlManagedMsg.Fdef(nativeName: "tokenExchangeEndpoint",
-                        fieldType: XmlManagedMsg.PrimitiveType.PrimString,
-                        fieldId: 2762993u,
-                        isList: false,
-                        isMap: false);
+                        return new XmlManagedMsg.Fdef("tokenExchangeEndpoint",
+                        XmlManagedMsg.PrimitiveType.PrimString,
+                        2762993u,
+                        false,
+                        false);
                     }
                 }
                 break;
                 case 4:
                 if ((fieldId == 14026184L)) {
-                    return new XmlManagedMsg.Fdef(nativeName: "keyVaultEndpoint",
-                    fieldType: XmlManagedMsg.PrimitiveType.PrimString,
-                    fieldId: 14026184u,
-                    isList: false,
-                    isMap: false);
+                    return new XmlManagedMsg.Fdef("keyVaultEndpoint",
+                    XmlManagedMsg.PrimitiveType.PrimString,
+                    14026184u,
+                    false,
+                    false);
                 }
                 break;
                 case 5:
                 if ((fieldId == 726275L)) {
-                    return new XmlManagedMsg.Fdef(nativeName: "graphEndpoint",
-                    fieldType: XmlManagedMsg.PrimitiveType.PrimString,
-                    fieldId: 726275u,
-                    isList: false,
-                    isMap: false);
+                    return new XmlManagedMsg.Fdef("graphEndpoint",
+                    XmlManagedMsg.PrimitiveType.PrimString,
+                    726275u,
+                    false,
+                    false);
                 }
                 break;
                 case 6:
                 if ((fieldId == 7053906L)) {
-                    return new XmlManagedMsg.Fdef(nativeName: "diskEndpoint",
-                    fieldType: XmlManagedMsg.PrimitiveType.PrimString,
-                    fieldId: 7053906u,
-                    isList: false,
-                    isMap: false);
+                    return new XmlManagedMsg.Fdef("diskEndpoint",
+                    XmlManagedMsg.PrimitiveType.PrimString,
+                    7053906u,
+                    false,
+                    false);
                 }
                 break;
                 case 9:
                 if ((fieldId == 2053989L)) {
-                    return new XmlManagedMsg.Fdef(nativeName: "discoveryEndpoint",
-                    fieldType: XmlManagedMsg.PrimitiveType.PrimString,
-                    fieldId: 2053989u,
-                    isList: false,
-                    isMap: false);
+                    return new XmlManagedMsg.Fdef("discoveryEndpoint",
+                    XmlManagedMsg.PrimitiveType.PrimString,
+                    2053989u,
+                    false,
+                    false);
                 }
                 break;
             }
@@ -589,56 +589,56 @@ namespace AppMsg {
             // Base fields come first, then this class's fields in declaration order, not id or
             // bucket order.
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = base.getAllFields();
-            fields.Add(new XmlManagedMsg.Fdef(nativeName: "storageEndpoint",
-            fieldType: XmlManagedMsg.PrimitiveType.PrimString,
-            fieldId: 13703472u,
-            isList: false,
-            isMap: false));
-            fields.Add(new XmlManagedMsg.Fdef(nativeName: "rdbmsEndpoint",
-            fieldType: XmlManagedMsg.PrimitiveType.PrimString,
-            fieldId: 15627723u,
-            isList: false,
-            isMap: false));
-            fields.Add(new XmlManagedMsg.Fdef(nativeName: "o365OutlookEndpoint",
-            fieldType: XmlManagedMsg.PrimitiveType.PrimString,
-            fieldId: 10046911u,
-            isList: false,
-            isMap: false));
-            fields.Add(new XmlManagedMsg.Fdef(nativeName: "activeDirectoryEndpoint",
-            fieldType: XmlManagedMsg.PrimitiveType.PrimString,
-            fieldId: 7655612u,
-            isList: false,
-            isMap: false));
-            fields.Add(new XmlManagedMsg.Fdef(nativeName: "graphEndpoint",
-            fieldType: XmlManagedMsg.PrimitiveType.PrimString,
-            fieldId: 726275u,
-            isList: false,
-            isMap: false));
-            fields.Add(new XmlManagedMsg.Fdef(nativeName: "diskEndpoint",
-            fieldType: XmlManagedMsg.PrimitiveType.PrimString,
-            fieldId: 7053906u,
-            isList: false,
-            isMap: false));
-            fields.Add(new XmlManagedMsg.Fdef(nativeName: "discoveryEndpoint",
-            fieldType: XmlManagedMsg.PrimitiveType.PrimString,
-            fieldId: 2053989u,
-            isList: false,
-            isMap: false));
-            fields.Add(new XmlManagedMsg.Fdef(nativeName: "tokenExchangeEndpoint",
-            fieldType: XmlManagedMsg.PrimitiveType.PrimString,
-            fieldId: 2762993u,
-            isList: false,
-            isMap: false));
-            fields.Add(new XmlManagedMsg.Fdef(nativeName: "keyVaultEndpoint",
-            fieldType: XmlManagedMsg.PrimitiveType.PrimString,
-            fieldId: 14026184u,
-            isList: false,
-            isMap: false));
-            fields.Add(new XmlManagedMsg.Fdef(nativeName: "resourceManagerEndpoint",
-            fieldType: XmlManagedMsg.PrimitiveType.PrimString,
-            fieldId: 9120372u,
-            isList: false,
-            isMap: false));
+            fields.Add(new XmlManagedMsg.Fdef("storageEndpoint",
+            XmlManagedMsg.PrimitiveType.PrimString,
+            13703472u,
+            false,
+            false));
+            fields.Add(new XmlManagedMsg.Fdef("rdbmsEndpoint",
+            XmlManagedMsg.PrimitiveType.PrimString,
+            15627723u,
+            false,
+            false));
+            fields.Add(new XmlManagedMsg.Fdef("o365OutlookEndpoint",
+            XmlManagedMsg.PrimitiveType.PrimString,
+            10046911u,
+            false,
+            false));
+            fields.Add(new XmlManagedMsg.Fdef("activeDirectoryEndpoint",
+            XmlManagedMsg.PrimitiveType.PrimString,
+            7655612u,
+            false,
+            false));
+            fields.Add(new XmlManagedMsg.Fdef("graphEndpoint",
+            XmlManagedMsg.PrimitiveType.PrimString,
+            726275u,
+            false,
+            false));
+            fields.Add(new XmlManagedMsg.Fdef("diskEndpoint",
+            XmlManagedMsg.PrimitiveType.PrimString,
+            7053906u,
+            false,
+            false));
+            fields.Add(new XmlManagedMsg.Fdef("discoveryEndpoint",
+            XmlManagedMsg.PrimitiveType.PrimString,
+            2053989u,
+            false,
+            false));
+            fields.Add(new XmlManagedMsg.Fdef("tokenExchangeEndpoint",
+            XmlManagedMsg.PrimitiveType.PrimString,
+            2762993u,
+            false,
+            false));
+            fields.Add(new XmlManagedMsg.Fdef("keyVaultEndpoint",
+            XmlManagedMsg.PrimitiveType.PrimString,
+            14026184u,
+            false,
+            false));
+            fields.Add(new XmlManagedMsg.Fdef("resourceManagerEndpoint",
+            XmlManagedMsg.PrimitiveType.PrimString,
+            9120372u,
+            false,
+            false));
             return fields;
         }
         

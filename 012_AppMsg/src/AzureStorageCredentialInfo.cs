@@ -193,12 +193,12 @@ public class AzureStorageCredentialInfo: ProcessingInfoBase
 			case 2:
 				if (fieldId == 3772362) {
 					// The size argument carries the field id, the same number as the ProtoMember.
-					return new Fdef(name: "keyVaultCredential", type: XmlManagedMsg.PrimitiveType.CType, size: 3772362, isdf2: false, isdf3: false );
+					return new Fdef("keyVaultCredential", XmlManagedMsg.PrimitiveType.CType, 3772362, false, false );
 				}
 				break;
 			case 8:
 				if (fieldId == 2545838) {
-					return new Fdef(name: "useKeyVaultToManageKeys", type: XmlManagedMsg.PrimitiveType.FType, size: 2545838, isdf2: false, isdf3: false );
+					return new Fdef("useKeyVaultToManageKeys", XmlManagedMsg.PrimitiveType.FType, 2545838, false, false );
 				}
 				break;
 		}
@@ -210,8 +210,8 @@ public class AzureStorageCredentialInfo: ProcessingInfoBase
 	public override List<Fdef> getAllFields () {
 		// The result is the base fields followed by these two, with the flag first.
 		var fl = base.getAllFields();
-		fl.Add(new Fdef(name: "useKeyVaultToManageKeys", type: XmlManagedMsg.PrimitiveType.FType, size: 2545838, isdf2: false, isdf3: false ));
-		fl.Add(new Fdef(name: "keyVaultCredential", type: XmlManagedMsg.PrimitiveType.CType, size: 3772362, isdf2: false, isdf3: false ));
+		fl.Add(new Fdef("useKeyVaultToManageKeys", XmlManagedMsg.PrimitiveType.FType, 2545838, false, false ));
+		fl.Add(new Fdef("keyVaultCredential", XmlManagedMsg.PrimitiveType.CType, 3772362, false, false ));
 		return fl;
 	}
 

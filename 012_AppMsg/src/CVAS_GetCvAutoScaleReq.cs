@@ -7,7 +7,7 @@ using XmlManagedMsg;
     /// XML root name and message id must match on both ends of the channel.
     /// </summary>
     [System.SerializableAttribute()]
-    [ProtoClass(txpl_msgId:514199762)]
+    [ProtoClass(514199762)]
     [System.Xml.Serialization.XmlRootAttribute("App_CVAS_GetCvAutoScaleReq", Namespace="", IsNullable=false)]
     [ProtoContract]
     public class CVAS_GetCvAutoScaleReq : ProcessingInfoBase {
@@ -20,7 +20,7 @@ using XmlManagedMsg;
         private CvEntitiesMsg.GenericEntity sourceEntityField;
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [ProtoMember(txpl_fieldId:15562718)]
+        [ProtoMember(15562718)]
         public CvEntitiesMsg.GenericEntity sourceEntity {
             get {
                 return this.sourceEntityField;

@@ -7,7 +7,7 @@ using XmlManagedMsg;
     /// chosen.
     /// </summary>
     [System.SerializableAttribute()]
-    [ProtoClass(txpl_msgId:505154076)]
+    [ProtoClass(505154076)]
     [System.Xml.Serialization.XmlRootAttribute("App_CVAS_GetCvAutoScaleResp", Namespace="", IsNullable=false)]
     [ProtoContract]
     public class CVAS_GetCvAutoScaleResp : ProcessingInfoBase {
@@ -24,7 +24,7 @@ using XmlManagedMsg;
         private System.Collections.Generic.List<CVAS_ScaleMgrEntity> availableScaleMgrsField;
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [ProtoMember(txpl_fieldId:4162370)]
+        [ProtoMember(4162370)]
         public CVAS_Configuration config {
             get {
                 return this.configField;
@@ -48,7 +48,7 @@ using XmlManagedMsg;
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute("availableScaleMgrs", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [ListAttribute(("AppMsg." + "CVAS_ScaleMgrEntity"))]
-        [ProtoMember(txpl_fieldId:232700)]
+        [ProtoMember(232700)]
         public System.Collections.Generic.List<CVAS_ScaleMgrEntity> availableScaleMgrs {
             get {
                 return this.availableScaleMgrsField;

@@ -6,7 +6,7 @@ using XmlManagedMsg;
     /// Request message that applies a configuration to the given source entity.
     /// </summary>
     [System.SerializableAttribute()]
-    [ProtoClass(txpl_msgId:513571038)]
+    [ProtoClass(513571038)]
     [System.Xml.Serialization.XmlRootAttribute("App_CVAS_SetCvAutoScaleReq", Namespace="", IsNullable=false)]
     [ProtoContract]
     public class CVAS_SetCvAutoScaleReq : ProcessingInfoBase {
@@ -23,7 +23,7 @@ using XmlManagedMsg;
         private CVAS_Configuration configField;
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [ProtoMember(txpl_fieldId:15562718)]
+        [ProtoMember(15562718)]
         public CvEntitiesMsg.GenericEntity sourceEntity {
             get {
                 return this.sourceEntityField;
@@ -42,7 +42,7 @@ using XmlManagedMsg;
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [ProtoMember(txpl_fieldId:4162370)]
+        [ProtoMember(4162370)]
         public CVAS_Configuration config {
             get {
                 return this.configField;

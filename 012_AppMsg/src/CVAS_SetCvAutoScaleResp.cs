@@ -6,7 +6,7 @@ using XmlManagedMsg;
     /// Response to a set request. It has only an optional error reply.
     /// </summary>
     [System.SerializableAttribute()]
-    [ProtoClass(txpl_msgId:519218064)]
+    [ProtoClass(519218064)]
     [System.Xml.Serialization.XmlRootAttribute("App_CVAS_SetCvAutoScaleResp", Namespace="", IsNullable=false)]
     [ProtoContract]
     public class CVAS_SetCvAutoScaleResp : ProcessingInfoBase {
@@ -19,7 +19,7 @@ using XmlManagedMsg;
         private GenericResp errorRespField;
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [ProtoMember(txpl_fieldId:10706424)]
+        [ProtoMember(10706424)]
         public GenericResp errorResp {
             get {
                 return this.errorRespField;

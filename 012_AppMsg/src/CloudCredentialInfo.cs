@@ -194,12 +194,12 @@ public class CloudCredentialInfo: ProcessingInfoBase
 		switch ((fieldId % 10)) {
 			case 0:
 				if (fieldId == 9927720) {
-					return new Fdef(name: "azureStorageCredInfo", type: XmlManagedMsg.PrimitiveType.CType, size: 9927720, isdf2: false, isdf3: false );
+					return new Fdef("azureStorageCredInfo", XmlManagedMsg.PrimitiveType.CType, 9927720, false, false );
 				}
 				break;
 			case 7:
 				if (fieldId == 8101907) {
-					return new Fdef(name: "amazonStorageCredInfo", type: XmlManagedMsg.PrimitiveType.CType, size: 8101907, isdf2: false, isdf3: false );
+					return new Fdef("amazonStorageCredInfo", XmlManagedMsg.PrimitiveType.CType, 8101907, false, false );
 				}
 				break;
 		}
@@ -211,8 +211,8 @@ public class CloudCredentialInfo: ProcessingInfoBase
 	public override List<Fdef> getAllFields () {
 		// The result is the base fields first, then Amazon, then Azure.
 		var fl = base.getAllFields();
-		fl.Add(new Fdef(name: "amazonStorageCredInfo", type: XmlManagedMsg.PrimitiveType.CType, size: 8101907, isdf2: false, isdf3: false ));
-		fl.Add(new Fdef(name: "azureStorageCredInfo", type: XmlManagedMsg.PrimitiveType.CType, size: 9927720, isdf2: false, isdf3: false ));
+		fl.Add(new Fdef("amazonStorageCredInfo", XmlManagedMsg.PrimitiveType.CType, 8101907, false, false ));
+		fl.Add(new Fdef("azureStorageCredInfo", XmlManagedMsg.PrimitiveType.CType, 9927720, false, false ));
 		return fl;
 	}
 

@@ -290,22 +290,22 @@ namespace AppMsg
             switch ((fieldId % 10)) {
             case 1:
                 if ((fieldId == 11559141)) {
-                    return new Fdef("webserverInfo", PrimitiveType.Object, 11559141, keycoll: false, sens: false);
+                    return new Fdef("webserverInfo", PrimitiveType.Object, 11559141, false, false);
                 }
                 break;
             case 2:
                 if ((fieldId == 10830572)) {
-                    return new Fdef("webconsoleClientList", PrimitiveType.Object, 10830572, keycoll: true, sens: false);
+                    return new Fdef("webconsoleClientList", PrimitiveType.Object, 10830572, true, false);
                 }
                 break;
             case 4:
                 if ((fieldId == 5920684)) {
-                    return new Fdef("serviceCommcellClientList", PrimitiveType.Object, 5920684, keycoll: true, sens: false);
+                    return new Fdef("serviceCommcellClientList", PrimitiveType.Object, 5920684, true, false);
                 }
                 break;
             case 7:
                 if ((fieldId == 9224197)) {
-                    return new Fdef("configMode", PrimitiveType.Custom, 9224197, keycoll: false, sens: true);
+                    return new Fdef("configMode", PrimitiveType.Custom, 9224197, false, true);
                 }
                 break;
             }

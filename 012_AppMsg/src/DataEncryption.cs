@@ -7,7 +7,7 @@ namespace AppMsg
     /// </summary>
     [System.SerializableAttribute()]
     [XmlManagedMsg.ProtoContract()]
-    [XmlManagedMsg.ProtoClass(option: 509516525L)]
+    [XmlManagedMsg.ProtoClass(509516525L)]
     [System.Xml.Serialization.XmlRootAttribute("App_DataEncryption", Namespace = "", IsNullable = false)]
     public class DataEncryption : ProcessingInfoBase
     {
@@ -625,7 +625,7 @@ namespace AppMsg
                             case XmlManagedMsg.AttributeEnum.LocaleMsgAttributedata:
                                 return new XmlManagedMsg.LocaleMsgAttribute() {messageId = 36311370L};
                             case XmlManagedMsg.AttributeEnum.ProtoMemberdata:
-                                return new XmlManagedMsg.ProtoMember(option: 6755810L);
+                                return new XmlManagedMsg.ProtoMember(6755810L);
                             default:
                                 return null;
                         }
@@ -640,7 +640,7 @@ namespace AppMsg
                             case XmlManagedMsg.AttributeEnum.LocaleMsgAttributedata:
                                 return new XmlManagedMsg.LocaleMsgAttribute() {messageId = 36314873L};
                             case XmlManagedMsg.AttributeEnum.ProtoMemberdata:
-                                return new XmlManagedMsg.ProtoMember(option: 15153520L);
+                                return new XmlManagedMsg.ProtoMember(15153520L);
                             default:
                                 return null;
                         }
@@ -662,7 +662,7 @@ namespace AppMsg
                             case XmlManagedMsg.AttributeEnum.LocaleMsgAttributedata:
                                 return new XmlManagedMsg.LocaleMsgAttribute() {messageId = 36311368L};
                             case XmlManagedMsg.AttributeEnum.ProtoMemberdata:
-                                return new XmlManagedMsg.ProtoMember(option: 16374703L);
+                                return new XmlManagedMsg.ProtoMember(16374703L);
                             default:
                                 return null;
                         }
@@ -677,7 +677,7 @@ namespace AppMsg
                             case XmlManagedMsg.AttributeEnum.LocaleMsgAttributedata:
                                 return new XmlManagedMsg.LocaleMsgAttribute() {messageId = 36314872L};
                             case XmlManagedMsg.AttributeEnum.ProtoMemberdata:
-                                return new XmlManagedMsg.ProtoMember(option: 15855643L);
+                                return new XmlManagedMsg.ProtoMember(15855643L);
                             default:
                                 return null;
                         }
@@ -694,7 +694,7 @@ namespace AppMsg
                             case XmlManagedMsg.AttributeEnum.LocaleMsgAttributedata:
                                 return new XmlManagedMsg.LocaleMsgAttribute() {messageId = 36314870L};
                             case XmlManagedMsg.AttributeEnum.ProtoMemberdata:
-                                return new XmlManagedMsg.ProtoMember(option: 2116906L);
+                                return new XmlManagedMsg.ProtoMember(2116906L);
                             default:
                                 return null;
                         }
@@ -711,7 +711,7 @@ namespace AppMsg
                             case XmlManagedMsg.AttributeEnum.LocaleMsgAttributedata:
                                 return new XmlManagedMsg.LocaleMsgAttribute() {messageId = 36311369L};
                             case XmlManagedMsg.AttributeEnum.ProtoMemberdata:
-                                return new XmlManagedMsg.ProtoMember(option: 1415517L);
+                                return new XmlManagedMsg.ProtoMember(1415517L);
                             default:
                                 return null;
                         }
@@ -728,7 +728,7 @@ namespace AppMsg
                             case XmlManagedMsg.AttributeEnum.LocaleMsgAttributedata:
                                 return new XmlManagedMsg.LocaleMsgAttribute() {messageId = 36314871L};
                             case XmlManagedMsg.AttributeEnum.ProtoMemberdata:
-                                return new XmlManagedMsg.ProtoMember(option: 3367298L);
+                                return new XmlManagedMsg.ProtoMember(3367298L);
                             default:
                                 return null;
                         }
@@ -745,7 +745,7 @@ namespace AppMsg
                             case XmlManagedMsg.AttributeEnum.LocaleMsgAttributedata:
                                 return new XmlManagedMsg.LocaleMsgAttribute() {messageId = 36313479L};
                             case XmlManagedMsg.AttributeEnum.ProtoMemberdata:
-                                return new XmlManagedMsg.ProtoMember(option: 13029778L);
+                                return new XmlManagedMsg.ProtoMember(13029778L);
                             default:
                                 return null;
                         }
@@ -767,7 +767,7 @@ namespace AppMsg
                 case XmlManagedMsg.AttributeEnum.ProtoContractdata:
                     return new XmlManagedMsg.ProtoContract();
                 case XmlManagedMsg.AttributeEnum.ProtoClassdata:
-                    return new XmlManagedMsg.ProtoClass(option:509516525L);
+                    return new XmlManagedMsg.ProtoClass(509516525L);
                 case XmlManagedMsg.AttributeEnum.Serializabledata:
                     return new System.SerializableAttribute();
                 case XmlManagedMsg.AttributeEnum.XmlRootAttributedata:

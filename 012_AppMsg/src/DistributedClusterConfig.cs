@@ -113,7 +113,7 @@ namespace AppMsg  {
 		}
 	
 	    [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-		[XmlManagedMsg.LocaleMsgAttribute(messageId = (ulong)36314714)]
+		[XmlManagedMsg.LocaleMsgAttribute(messageId = 36314714L)]
 		[XmlManagedMsg.ProtoMember(10830634)]
 		public CassandraConfig cassandraConfig {
 			get {
@@ -152,7 +152,7 @@ namespace AppMsg  {
 		}
 	
 	    [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-		[XmlManagedMsg.LocaleMsgAttribute(messageId = (ulong)36314717)]
+		[XmlManagedMsg.LocaleMsgAttribute(messageId = 36314717L)]
 		[XmlManagedMsg.ProtoMember(14674125)]
 		public MongoDBConfig mdbConfig {
 			get {
@@ -172,7 +172,7 @@ namespace AppMsg  {
 		}
 	
 	    [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-		[XmlManagedMsg.LocaleMsgAttribute(messageId = (ulong)36314712)]
+		[XmlManagedMsg.LocaleMsgAttribute(messageId = 36314712L)]
 		[XmlManagedMsg.ProtoMember(3148743)]
 		public HadoopConfig hadoopConfig {
 			get {
@@ -192,7 +192,7 @@ namespace AppMsg  {
 		}
 	
 	    [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-		[XmlManagedMsg.LocaleMsgAttribute(messageId = (ulong)36314715)]
+		[XmlManagedMsg.LocaleMsgAttribute(messageId = 36314715L)]
 		[XmlManagedMsg.ProtoMember(9737347)]
 		public CloudInfo cloudInfo {
 			get {
@@ -231,7 +231,7 @@ namespace AppMsg  {
 		}
 	
 	    [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-		[XmlManagedMsg.LocaleMsgAttribute(messageId = (ulong)36314711)]
+		[XmlManagedMsg.LocaleMsgAttribute(messageId = 36314711L)]
 		[XmlManagedMsg.ProtoMember(16214411)]
 		public GreenPlumConfig gpConfig {
 			get {
@@ -251,7 +251,7 @@ namespace AppMsg  {
 		}
 	
 	    [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-		[XmlManagedMsg.LocaleMsgAttribute(messageId = (ulong)36314716)]
+		[XmlManagedMsg.LocaleMsgAttribute(messageId = 36314716L)]
 		[XmlManagedMsg.ProtoMember(13604755)]
 		public HACClusterPseudoClientProperties hacClusterProp {
 			get {
@@ -309,7 +309,7 @@ namespace AppMsg  {
 		}
 	
 	    [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-		[XmlManagedMsg.LocaleMsgAttribute(messageId = (ulong)36314713)]
+		[XmlManagedMsg.LocaleMsgAttribute(messageId = 36314713L)]
 		[XmlManagedMsg.ProtoMember(7186962)]
 		public UXFSConfig uxfsConfig {
 			get {
@@ -787,7 +787,7 @@ namespace AppMsg  {
 								case AttributeEnum.XmlElementAttribute:
 									return new System.Xml.Serialization.XmlElementAttribute() {Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
 								case AttributeEnum.LocaleMsgAttribute:
-									return new XmlManagedMsg.LocaleMsgAttribute() {messageId = (ulong)36314711};
+									return new XmlManagedMsg.LocaleMsgAttribute() {messageId = 36314711L};
 								case AttributeEnum.ProtoMember:
 									return new XmlManagedMsg.ProtoMember(16214411uL);
 							}
@@ -800,7 +800,7 @@ namespace AppMsg  {
 								case AttributeEnum.XmlElementAttribute:
 									return new System.Xml.Serialization.XmlElementAttribute() {Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
 								case AttributeEnum.LocaleMsgAttribute:
-									return new XmlManagedMsg.LocaleMsgAttribute() {messageId = (ulong)36314713};
+									return new XmlManagedMsg.LocaleMsgAttribute() {messageId = 36314713L};
 								case AttributeEnum.ProtoMember:
 									return new XmlManagedMsg.ProtoMember(7186962uL);
 							}
@@ -813,7 +813,7 @@ namespace AppMsg  {
 								case AttributeEnum.XmlElementAttribute:
 									return new System.Xml.Serialization.XmlElementAttribute() {Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
 								case AttributeEnum.LocaleMsgAttribute:
-									return new XmlManagedMsg.LocaleMsgAttribute() {messageId = (ulong)36314712};
+									return new XmlManagedMsg.LocaleMsgAttribute() {messageId = 36314712L};
 								case AttributeEnum.ProtoMember:
 									return new XmlManagedMsg.ProtoMember(3148743uL);
 							}
@@ -826,7 +826,7 @@ namespace AppMsg  {
 								case AttributeEnum.XmlElementAttribute:
 									return new System.Xml.Serialization.XmlElementAttribute() {Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
 								case AttributeEnum.LocaleMsgAttribute:
-									return new XmlManagedMsg.LocaleMsgAttribute() {messageId = (ulong)36314714};
+									return new XmlManagedMsg.LocaleMsgAttribute() {messageId = 36314714L};
 								case AttributeEnum.ProtoMember:
 									return new XmlManagedMsg.ProtoMember(10830634uL);
 							}
@@ -848,7 +848,7 @@ namespace AppMsg  {
 								case AttributeEnum.XmlElementAttribute:
 									return new System.Xml.Serialization.XmlElementAttribute() {Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
 								case AttributeEnum.LocaleMsgAttribute:
-									return new XmlManagedMsg.LocaleMsgAttribute() {messageId = (ulong)36314717};
+									return new XmlManagedMsg.LocaleMsgAttribute() {messageId = 36314717L};
 								case AttributeEnum.ProtoMember:
 									return new XmlManagedMsg.ProtoMember(14674125uL);
 							}
@@ -868,7 +868,7 @@ namespace AppMsg  {
 								case AttributeEnum.XmlElementAttribute:
 									return new System.Xml.Serialization.XmlElementAttribute() {Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
 								case AttributeEnum.LocaleMsgAttribute:
-									return new XmlManagedMsg.LocaleMsgAttribute() {messageId = (ulong)36314716};
+									return new XmlManagedMsg.LocaleMsgAttribute() {messageId = 36314716L};
 								case AttributeEnum.ProtoMember:
 									return new XmlManagedMsg.ProtoMember(13604755uL);
 							}
@@ -881,7 +881,7 @@ namespace AppMsg  {
 								case AttributeEnum.XmlElementAttribute:
 									return new System.Xml.Serialization.XmlElementAttribute() {Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
 								case AttributeEnum.LocaleMsgAttribute:
-									return new XmlManagedMsg.LocaleMsgAttribute() {messageId = (ulong)36314715};
+									return new XmlManagedMsg.LocaleMsgAttribute() {messageId = 36314715L};
 								case AttributeEnum.ProtoMember:
 									return new XmlManagedMsg.ProtoMember(9737347uL);
 							}

@@ -1140,6 +1140,7 @@ namespace AppMsg
 		multiUserAccess = 4,
 		noRetention = 5,
 		isProtected = 6,
+		kAttachmentCount = 7,
 	}
 
 	[System.Xml.Serialization.XmlType(TypeName = "EDiscoverySubType")]

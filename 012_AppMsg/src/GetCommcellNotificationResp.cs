@@ -271,19 +271,19 @@ namespace AppMsg
 				case 0:
 					// notifType is the only field marked required. It is an ENUM with pointer
 					// false, which fits a value that always exists.
-					if (fieldId == 5192330) { return new XmlManagedMsg.Fdef("notifType", XmlManagedMsg.PrimitiveType.ENUM, (uint)5192330, pointer:false, required:true); }
-					if (fieldId == 9708120) { return new XmlManagedMsg.Fdef("title", XmlManagedMsg.PrimitiveType.STRING, (uint)9708120, pointer:false, required:false); }
+					if (fieldId == 5192330) { return new XmlManagedMsg.Fdef("notifType", XmlManagedMsg.PrimitiveType.ENUM, (uint)5192330, false, true); }
+					if (fieldId == 9708120) { return new XmlManagedMsg.Fdef("title", XmlManagedMsg.PrimitiveType.STRING, (uint)9708120, false, false); }
 					break;
 				case 3:
 					// notification is the only field marked pointer true. It is a list of messages
 					// and may be null until it is assigned.
-					if (fieldId == 8030443) { return new XmlManagedMsg.Fdef("notification", XmlManagedMsg.PrimitiveType.MESSAGE, (uint)8030443, pointer:true, required:false); }
+					if (fieldId == 8030443) { return new XmlManagedMsg.Fdef("notification", XmlManagedMsg.PrimitiveType.MESSAGE, (uint)8030443, true, false); }
 					break;
 				case 4:
-					if (fieldId == 12898824) { return new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.MESSAGE, (uint)12898824, pointer:false, required:false); }
+					if (fieldId == 12898824) { return new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.MESSAGE, (uint)12898824, false, false); }
 					break;
 				case 8:
-					if (fieldId == 8708848) { return new XmlManagedMsg.Fdef("msgStr", XmlManagedMsg.PrimitiveType.STRING, (uint)8708848, pointer:false, required:false); }
+					if (fieldId == 8708848) { return new XmlManagedMsg.Fdef("msgStr", XmlManagedMsg.PrimitiveType.STRING, (uint)8708848, false, false); }
 					break;
 			}
 
@@ -296,11 +296,11 @@ namespace AppMsg
 			// order differs from the declaration order above.
 			var ret = base.getAllFields();
 
-			ret.Add(new XmlManagedMsg.Fdef("msgStr", XmlManagedMsg.PrimitiveType.STRING, fieldId:(uint)8708848, pointer:false, required:false));
-			ret.Add(new XmlManagedMsg.Fdef("notifType", XmlManagedMsg.PrimitiveType.ENUM, fieldId:(uint)5192330, pointer:false, required:true));
-			ret.Add(new XmlManagedMsg.Fdef("title", XmlManagedMsg.PrimitiveType.STRING, fieldId:(uint)9708120, pointer:false, required:false));
-			ret.Add(new XmlManagedMsg.Fdef("notification", XmlManagedMsg.PrimitiveType.MESSAGE, fieldId:(uint)8030443, pointer:true, required:false));
-			ret.Add(new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.MESSAGE, fieldId:(uint)12898824, pointer:false, required:false));
+			ret.Add(new XmlManagedMsg.Fdef("msgStr", XmlManagedMsg.PrimitiveType.STRING, (uint)8708848, false, false));
+			ret.Add(new XmlManagedMsg.Fdef("notifType", XmlManagedMsg.PrimitiveType.ENUM, (uint)5192330, false, true));
+			ret.Add(new XmlManagedMsg.Fdef("title", XmlManagedMsg.PrimitiveType.STRING, (uint)9708120, false, false));
+			ret.Add(new XmlManagedMsg.Fdef("notification", XmlManagedMsg.PrimitiveType.MESSAGE, (uint)8030443, true, false));
+			ret.Add(new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.MESSAGE, (uint)12898824, false, false));
 
 			return ret;
 		}

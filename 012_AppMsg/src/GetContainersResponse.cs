@@ -46,9 +46,9 @@ namespace AppMsg {
         }
         
         public override XmlManagedMsg.Cdef getClassDef() {
-            return new XmlManagedMsg.Cdef(typeName: "GetContainersResponse",
-            nameSpace: "AppMsg",
-            classFieldId: 516111433);
+            return new XmlManagedMsg.Cdef("GetContainersResponse",
+            "AppMsg",
+            516111433);
         }
         
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
@@ -134,11 +134,11 @@ namespace AppMsg {
             switch ((fieldId % 10)){
                 case 4:
                 if ((fieldId == 11027474L)) {
-                    return new XmlManagedMsg.Fdef(nativeName: "containers",
-                    fieldType: XmlManagedMsg.PrimitiveType.PrimMessage,
-                    fieldId: 11027474u,
-                    isList: true,
-                    isMap: false);
+                    return new XmlManagedMsg.Fdef("containers",
+                    XmlManagedMsg.PrimitiveType.PrimMessage,
+                    11027474u,
+                    true,
+                    false);
                 }
                 break;
             }
@@ -148,11 +148,11 @@ namespace AppMsg {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             // Base fields come first, and this field is appended after them.
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = base.getAllFields();
-            fields.Add(new XmlManagedMsg.Fdef(nativeName: "containers",
-            fieldType: XmlManagedMsg.PrimitiveType.PrimMessage,
-            fieldId: 11027474u,
-            isList: true,
-            isMap: false));
+            fields.Add(new XmlManagedMsg.Fdef("containers",
+            XmlManagedMsg.PrimitiveType.PrimMessage,
+            11027474u,
+            true,
+            false));
             return fields;
         }
         

@@ -376,7 +376,7 @@ namespace AppMsg
 				case AttributeEnum.XmlElement:
 					return new System.Xml.Serialization.XmlElementAttribute("userOrGroup") {Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
 				case AttributeEnum.List:
-					return new List("CvEntitiesMsg.GenericEntity");
+					return new ListAttribute("CvEntitiesMsg.GenericEntity");
 				case AttributeEnum.LocaleMsg:
 					return new LocaleMsgAttribute() {messageId=36313190};
 				case AttributeEnum.ProtoMember:

@@ -379,32 +379,32 @@ namespace AppMsg
             switch ((fieldId % 10)) {
             case 0:
                 if ((fieldId == 1704570)) {
-                    return new Fdef("webServerEntity", PrimitiveType.Object, 1704570, keycoll: false, sens: false);
+                    return new Fdef("webServerEntity", PrimitiveType.Object, 1704570, false, false);
                 }
                 break;
             case 1:
                 if ((fieldId == 6677241)) {
-                    return new Fdef("csGUID", PrimitiveType.String, 6677241, keycoll: false, sens: false);
+                    return new Fdef("csGUID", PrimitiveType.String, 6677241, false, false);
                 }
                 break;
             case 4:
                 if ((fieldId == 98774)) {
-                    return new Fdef("cre", PrimitiveType.Object, 98774, keycoll: false, sens: false);
+                    return new Fdef("cre", PrimitiveType.Object, 98774, false, false);
                 }
                 break;
             case 6:
                 if ((fieldId == 9346286)) {
-                    return new Fdef("webServiceUrl", PrimitiveType.String, 9346286, keycoll: false, sens: false);
+                    return new Fdef("webServiceUrl", PrimitiveType.String, 9346286, false, false);
                 }
                 break;
             case 8:
                 if ((fieldId == 9698488)) {
-                    return new Fdef("webServerport", PrimitiveType.Int, 9698488, keycoll: false, sens: false);
+                    return new Fdef("webServerport", PrimitiveType.Int, 9698488, false, false);
                 }
                 break;
             case 9:
                 if ((fieldId == 7287739)) {
-                    return new Fdef("spVersion", PrimitiveType.Object, 7287739, keycoll: false, sens: false);
+                    return new Fdef("spVersion", PrimitiveType.Object, 7287739, false, false);
                 }
                 break;
             }

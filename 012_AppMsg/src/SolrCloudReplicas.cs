@@ -67,7 +67,7 @@ namespace AppMsg
 
         public override bool getFieldValue(int fieldId, ref Object fieldValue)
         {
-            switch (fieldId % ProcessingInfoBase.idMod)
+            switch (fieldId % XmlManagedMsg.DefaultProperties.CLASS_COUNTER_DIGIT)
             {
              // Check fields at mod idMod value 2
              case 2 : 
@@ -99,7 +99,7 @@ namespace AppMsg
 
         public override void setFieldValue(int fieldId, Object fieldValue)
         {
-            switch (fieldId % ProcessingInfoBase.idMod)
+            switch (fieldId % XmlManagedMsg.DefaultProperties.CLASS_COUNTER_DIGIT)
             {
              // Check fields at mod idMod value 2
              case 2 : 
@@ -121,7 +121,7 @@ namespace AppMsg
         
         public override void addMapEntryInField (int fieldId, Object fieldKeyContent, Object fieldValueContent)
         {
-            switch (fieldId % ProcessingInfoBase.idMod)
+            switch (fieldId % XmlManagedMsg.DefaultProperties.CLASS_COUNTER_DIGIT)
             {
             }
             base.addMapEntryInField (fieldId, fieldKeyContent, fieldValueContent);
@@ -129,7 +129,7 @@ namespace AppMsg
 
         public override Object getElementInstance (int fieldId)
         {
-            switch (fieldId % ProcessingInfoBase.idMod)
+            switch (fieldId % XmlManagedMsg.DefaultProperties.CLASS_COUNTER_DIGIT)
             {
              // Check fields at mod idMod value 2
              case 2 : 
@@ -143,7 +143,7 @@ namespace AppMsg
 
         public override Object getMapKeyInstance (int fieldId)
         {
-            switch (fieldId % ProcessingInfoBase.idMod)
+            switch (fieldId % XmlManagedMsg.DefaultProperties.CLASS_COUNTER_DIGIT)
             {
             }
             return null;
@@ -151,7 +151,7 @@ namespace AppMsg
 
         public override Object getMapValueInstance (int fieldId)
         {
-            switch (fieldId % ProcessingInfoBase.idMod)
+            switch (fieldId % XmlManagedMsg.DefaultProperties.CLASS_COUNTER_DIGIT)
             {
             }
             return null;
@@ -169,7 +169,7 @@ namespace AppMsg
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch (fieldId % ProcessingInfoBase.idMod)
+            switch (fieldId % XmlManagedMsg.DefaultProperties.CLASS_COUNTER_DIGIT)
             {
              // Check fields at mod idMod value 2
              case 2 : 
@@ -199,7 +199,7 @@ namespace AppMsg
 #else
         public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch (fieldId % ProcessingInfoBase.idMod)
+            switch (fieldId % XmlManagedMsg.DefaultProperties.CLASS_COUNTER_DIGIT)
             {
              // Check fields at mod idMod value 2
              case 2 : 

@@ -264,7 +264,7 @@ namespace AppMsg
 
         public override bool getFieldValue(int fieldId, ref Object fieldValue)
         {
-            switch (fieldId % DefaultProperties.CLASS_COUNTER_DIGIT)
+            switch (fieldId % XmlManagedMsg.DefaultProperties.CLASS_COUNTER_DIGIT)
             {
              // Check fields at mod idMod value 0
              case 0 : 
@@ -355,7 +355,7 @@ namespace AppMsg
 
         public override void setFieldValue(int fieldId, Object fieldValue)
         {
-            switch (fieldId % DefaultProperties.CLASS_COUNTER_DIGIT)
+            switch (fieldId % XmlManagedMsg.DefaultProperties.CLASS_COUNTER_DIGIT)
             {
              // Check fields at mod idMod value 0
              case 0 : 
@@ -421,7 +421,7 @@ namespace AppMsg
         
         public override void addMapEntryInField (int fieldId, Object fieldKeyContent, Object fieldValueContent)
         {
-            switch (fieldId % DefaultProperties.CLASS_COUNTER_DIGIT)
+            switch (fieldId % XmlManagedMsg.DefaultProperties.CLASS_COUNTER_DIGIT)
             {
             }
             base.addMapEntryInField (fieldId, fieldKeyContent, fieldValueContent);
@@ -429,7 +429,7 @@ namespace AppMsg
 
         public override Object getElementInstance (int fieldId)
         {
-            switch (fieldId % DefaultProperties.CLASS_COUNTER_DIGIT)
+            switch (fieldId % XmlManagedMsg.DefaultProperties.CLASS_COUNTER_DIGIT)
             {
             }
             return null;
@@ -437,7 +437,7 @@ namespace AppMsg
 
         public override Object getMapKeyInstance (int fieldId)
         {
-            switch (fieldId % DefaultProperties.CLASS_COUNTER_DIGIT)
+            switch (fieldId % XmlManagedMsg.DefaultProperties.CLASS_COUNTER_DIGIT)
             {
             }
             return null;
@@ -445,7 +445,7 @@ namespace AppMsg
 
         public override Object getMapValueInstance (int fieldId)
         {
-            switch (fieldId % DefaultProperties.CLASS_COUNTER_DIGIT)
+            switch (fieldId % XmlManagedMsg.DefaultProperties.CLASS_COUNTER_DIGIT)
             {
             }
             return null;
@@ -471,7 +471,7 @@ namespace AppMsg
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch (fieldId % DefaultProperties.CLASS_COUNTER_DIGIT)
+            switch (fieldId % XmlManagedMsg.DefaultProperties.CLASS_COUNTER_DIGIT)
             {
              // Check fields at mod idMod value 0
              case 0 : 
@@ -545,7 +545,7 @@ namespace AppMsg
 #else
         public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch (fieldId % DefaultProperties.CLASS_COUNTER_DIGIT)
+            switch (fieldId % XmlManagedMsg.DefaultProperties.CLASS_COUNTER_DIGIT)
             {
              // Check fields at mod idMod value 0
              case 0 : 

@@ -27,7 +27,7 @@ namespace AppMsg
 
         [System.Xml.Serialization.XmlElementAttribute("userCredentialsList", Form = XmlSchemaForm.Unqualified)]
         [ListAttribute("AppMsg.UserCredentials")]
-        [LocaleMsgAttribute(messageId = 36316146ul)]
+        [LocaleMsgAttribute(messageId = 36316146L)]
         [XmlManagedMsg.ProtoMember(13551215ul)]
         public List<UserCredentials> userCredentialsList
         {
@@ -42,7 +42,7 @@ namespace AppMsg
         }
 
         [System.Xml.Serialization.XmlElementAttribute(Form = XmlSchemaForm.Unqualified)]
-        [LocaleMsgAttribute(messageId = 36316147ul)]
+        [LocaleMsgAttribute(messageId = 36316147L)]
         [XmlManagedMsg.ProtoMember(12898824ul)]
         public GenericResp error
         {
@@ -260,7 +260,7 @@ namespace AppMsg
                             case XmlManagedMsg.AttributeEnum.ATTRIBUTE_XMLELEMENT:
                                 return new XmlElementAttribute { Form = XmlSchemaForm.Unqualified };
                             case XmlManagedMsg.AttributeEnum.ATTRIBUTE_LOCALEMSG:
-                                return new LocaleMsgAttribute { messageId = 36316147ul };
+                                return new LocaleMsgAttribute { messageId = 36316147L };
                             case XmlManagedMsg.AttributeEnum.ATTRIBUTE_PROTOBUF:
                                 return new XmlManagedMsg.ProtoMember(12898824ul);
                             default:
@@ -279,7 +279,7 @@ namespace AppMsg
                             case XmlManagedMsg.AttributeEnum.ATTRIBUTE_LIST:
                                 return new ListAttribute("AppMsg.UserCredentials");
                             case XmlManagedMsg.AttributeEnum.ATTRIBUTE_LOCALEMSG:
-                                return new LocaleMsgAttribute { messageId = 36316146ul };
+                                return new LocaleMsgAttribute { messageId = 36316146L };
                             case XmlManagedMsg.AttributeEnum.ATTRIBUTE_PROTOBUF:
                                 return new XmlManagedMsg.ProtoMember(13551215ul);
                             default:

@@ -367,33 +367,33 @@ namespace AppMsg
                 case(0):
                     if (fieldId == 10353520)
                     {
-                        return new Fdef("filterClients", PrimitiveType.MESSAGE, 10353520, isRepeated: true, isEnum: false);
+                        return new Fdef("filterClients", PrimitiveType.MESSAGE, 10353520, true, false);
                     }
                 break;
                 case(4):
                     if (fieldId == 8746524)
                     {
-                        return new Fdef("excludeVendorType", PrimitiveType.ENUM, 8746524, isRepeated: false, isEnum: true);
+                        return new Fdef("excludeVendorType", PrimitiveType.ENUM, 8746524, false, true);
                     }
                 break;
                 case(7):
                     if (fieldId == 2360817)
                     {
-                        return new Fdef("provider", PrimitiveType.MESSAGE, 2360817, isRepeated: false, isEnum: false);
+                        return new Fdef("provider", PrimitiveType.MESSAGE, 2360817, false, false);
                     }
                     if (fieldId == 2944567)
                     {
-                        return new Fdef("vOrgGuid", PrimitiveType.STRING, 2944567, isRepeated: false, isEnum: false);
+                        return new Fdef("vOrgGuid", PrimitiveType.STRING, 2944567, false, false);
                     }
                     if (fieldId == 3599307)
                     {
-                        return new Fdef("user", PrimitiveType.MESSAGE, 3599307, isRepeated: false, isEnum: false);
+                        return new Fdef("user", PrimitiveType.MESSAGE, 3599307, false, false);
                     }
                 break;
                 case(8):
                     if (fieldId == 3110458)
                     {
-                        return new Fdef("filterVendorType", PrimitiveType.ENUM, 3110458, isRepeated: false, isEnum: true);
+                        return new Fdef("filterVendorType", PrimitiveType.ENUM, 3110458, false, true);
                     }
                 break;
             }
@@ -406,12 +406,12 @@ namespace AppMsg
         public override List<Fdef> getAllFields()
         {
             List<Fdef> res = base.getAllFields();
-            res.Add(new Fdef("filterVendorType", PrimitiveType.ENUM, 3110458, isRepeated: false, isEnum: true));
-            res.Add(new Fdef("excludeVendorType", PrimitiveType.ENUM, 8746524, isRepeated: false, isEnum: true));
-            res.Add(new Fdef("vOrgGuid", PrimitiveType.STRING, 2944567, isRepeated: false, isEnum: false));
-            res.Add(new Fdef("provider", PrimitiveType.MESSAGE, 2360817, isRepeated: false, isEnum: false));
-            res.Add(new Fdef("user", PrimitiveType.MESSAGE, 3599307, isRepeated: false, isEnum: false));
-            res.Add(new Fdef("filterClients", PrimitiveType.MESSAGE, 10353520, isRepeated: true, isEnum: false));
+            res.Add(new Fdef("filterVendorType", PrimitiveType.ENUM, 3110458, false, true));
+            res.Add(new Fdef("excludeVendorType", PrimitiveType.ENUM, 8746524, false, true));
+            res.Add(new Fdef("vOrgGuid", PrimitiveType.STRING, 2944567, false, false));
+            res.Add(new Fdef("provider", PrimitiveType.MESSAGE, 2360817, false, false));
+            res.Add(new Fdef("user", PrimitiveType.MESSAGE, 3599307, false, false));
+            res.Add(new Fdef("filterClients", PrimitiveType.MESSAGE, 10353520, true, false));
             return res;
         }
 

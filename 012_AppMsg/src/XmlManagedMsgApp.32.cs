@@ -849,7 +849,7 @@ namespace AppMsg
 							// property.
 							return new XmlManagedMsg.LocaleMsgAttribute()
 							{
-								messageId = (ulong)36309120L
+								messageId = 36309120L
 							};
 						}
 						case XmlManagedMsg.AttributeEnum.protoMemberAttrib:
@@ -876,7 +876,7 @@ namespace AppMsg
 							{
 								return new XmlManagedMsg.LocaleMsgAttribute()
 								{
-									messageId = (ulong)36309122L
+									messageId = 36309122L
 								};
 							}
 							case XmlManagedMsg.AttributeEnum.protoMemberAttrib:
@@ -903,7 +903,7 @@ namespace AppMsg
 						{
 							return new XmlManagedMsg.LocaleMsgAttribute()
 							{
-								messageId = (ulong)36309126L
+								messageId = 36309126L
 							};
 						}
 						case XmlManagedMsg.AttributeEnum.protoMemberAttrib:
@@ -932,7 +932,7 @@ namespace AppMsg
 						{
 							return new XmlManagedMsg.LocaleMsgAttribute()
 							{
-								messageId = (ulong)36309129L
+								messageId = 36309129L
 							};
 						}
 						case XmlManagedMsg.AttributeEnum.protoMemberAttrib:
@@ -959,7 +959,7 @@ namespace AppMsg
 							{
 								return new XmlManagedMsg.LocaleMsgAttribute()
 								{
-									messageId = (ulong)36309121L
+									messageId = 36309121L
 								};
 							}
 							case XmlManagedMsg.AttributeEnum.protoMemberAttrib:
@@ -986,7 +986,7 @@ namespace AppMsg
 						{
 							return new XmlManagedMsg.LocaleMsgAttribute()
 							{
-								messageId = (ulong)36309119L
+								messageId = 36309119L
 							};
 						}
 						case XmlManagedMsg.AttributeEnum.protoMemberAttrib:
@@ -1015,7 +1015,7 @@ namespace AppMsg
 						{
 							return new XmlManagedMsg.LocaleMsgAttribute()
 							{
-								messageId = (ulong)36309123L
+								messageId = 36309123L
 							};
 						}
 						case XmlManagedMsg.AttributeEnum.protoMemberAttrib:
@@ -1042,7 +1042,7 @@ namespace AppMsg
 							{
 								return new XmlManagedMsg.LocaleMsgAttribute()
 								{
-									messageId = (ulong)36309130L
+									messageId = 36309130L
 								};
 							}
 							case XmlManagedMsg.AttributeEnum.protoMemberAttrib:
@@ -1069,7 +1069,7 @@ namespace AppMsg
 						{
 							return new XmlManagedMsg.LocaleMsgAttribute()
 							{
-								messageId = (ulong)36309128L
+								messageId = 36309128L
 							};
 						}
 						case XmlManagedMsg.AttributeEnum.protoMemberAttrib:
@@ -1096,7 +1096,7 @@ namespace AppMsg
 							{
 								return new XmlManagedMsg.LocaleMsgAttribute()
 								{
-									messageId = (ulong)36309124L
+									messageId = 36309124L
 								};
 							}
 							case XmlManagedMsg.AttributeEnum.protoMemberAttrib:
@@ -1121,7 +1121,7 @@ namespace AppMsg
 							{
 								return new XmlManagedMsg.LocaleMsgAttribute()
 								{
-									messageId = (ulong)36309127L
+									messageId = 36309127L
 								};
 							}
 							case XmlManagedMsg.AttributeEnum.protoMemberAttrib:
@@ -1148,7 +1148,7 @@ namespace AppMsg
 						{
 							return new XmlManagedMsg.LocaleMsgAttribute()
 							{
-								messageId = (ulong)36309125L
+								messageId = 36309125L
 							};
 						}
 						case XmlManagedMsg.AttributeEnum.protoMemberAttrib:
@@ -1464,7 +1464,7 @@ namespace AppMsg
 						{
 							return new XmlManagedMsg.LocaleMsgAttribute()
 							{
-								messageId = (ulong)36309132L
+								messageId = 36309132L
 							};
 						}
 						case XmlManagedMsg.AttributeEnum.protoMemberAttrib:
@@ -1493,7 +1493,7 @@ namespace AppMsg
 						{
 							return new XmlManagedMsg.LocaleMsgAttribute()
 							{
-								messageId = (ulong)36309131L
+								messageId = 36309131L
 							};
 						}
 						case XmlManagedMsg.AttributeEnum.protoMemberAttrib:

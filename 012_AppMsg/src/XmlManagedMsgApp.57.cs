@@ -176,12 +176,12 @@ namespace AppMsg {
             switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 2730361)) {
-                        return new XmlManagedMsg.Fdef("isUserValidated", XmlManagedMsg.PrimitiveType.BOOLEAN, 2730361UL, false, false);
+                        return new XmlManagedMsg.Fdef("isUserValidated", XmlManagedMsg.PrimitiveType.BOOLEAN, 2730361u, false, false);
                     }
                     break;
                 case 4:
                     if ((fieldId == 12898824)) {
-                        return new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.COMPOSITE, 12898824UL, false, false);
+                        return new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.COMPOSITE, 12898824u, false, false);
                     }
                     break;
             }
@@ -194,8 +194,8 @@ namespace AppMsg {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = base.getAllFields();
-            allFields.Add(new XmlManagedMsg.Fdef("isUserValidated", XmlManagedMsg.PrimitiveType.BOOLEAN, 2730361UL, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.COMPOSITE, 12898824UL, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("isUserValidated", XmlManagedMsg.PrimitiveType.BOOLEAN, 2730361u, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.COMPOSITE, 12898824u, false, false));
             return allFields;
         }
 
@@ -421,12 +421,12 @@ namespace AppMsg {
             switch (fieldId % 10) {
                 case 4:
                     if ((fieldId == 7176824)) {
-                        return new XmlManagedMsg.Fdef("userMinFreeSpaceThreshold", XmlManagedMsg.PrimitiveType.BOOLEAN, 7176824UL, false, false);
+                        return new XmlManagedMsg.Fdef("userMinFreeSpaceThreshold", XmlManagedMsg.PrimitiveType.BOOLEAN, 7176824u, false, false);
                     }
                     break;
                 case 8:
                     if ((fieldId == 1756578)) {
-                        return new XmlManagedMsg.Fdef("clientDisplayName", XmlManagedMsg.PrimitiveType.STRING, 1756578UL, false, false);
+                        return new XmlManagedMsg.Fdef("clientDisplayName", XmlManagedMsg.PrimitiveType.STRING, 1756578u, false, false);
                     }
                     break;
             }
@@ -435,8 +435,8 @@ namespace AppMsg {
 
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = base.getAllFields();
-            allFields.Add(new XmlManagedMsg.Fdef("userMinFreeSpaceThreshold", XmlManagedMsg.PrimitiveType.BOOLEAN, 7176824UL, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("clientDisplayName", XmlManagedMsg.PrimitiveType.STRING, 1756578UL, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("userMinFreeSpaceThreshold", XmlManagedMsg.PrimitiveType.BOOLEAN, 7176824u, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("clientDisplayName", XmlManagedMsg.PrimitiveType.STRING, 1756578u, false, false));
             return allFields;
         }
 
@@ -867,35 +867,35 @@ namespace AppMsg {
             switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 12427860)) {
-                        return new XmlManagedMsg.Fdef("privacyCredentials", XmlManagedMsg.PrimitiveType.BOOLEAN, 12427860UL, false, false);
+                        return new XmlManagedMsg.Fdef("privacyCredentials", XmlManagedMsg.PrimitiveType.BOOLEAN, 12427860u, false, false);
                     }
                     break;
                 case 1:
                     if ((fieldId == 4008391)) {
-                        return new XmlManagedMsg.Fdef("privacyAlgorithm", XmlManagedMsg.PrimitiveType.ENUM, 4008391UL, false, true);
+                        return new XmlManagedMsg.Fdef("privacyAlgorithm", XmlManagedMsg.PrimitiveType.ENUM, 4008391u, false, true);
                     }
                     break;
                 case 2:
                     if ((fieldId == 2196362)) {
-                        return new XmlManagedMsg.Fdef("encryptAlgorithm", XmlManagedMsg.PrimitiveType.ENUM, 2196362UL, false, true);
+                        return new XmlManagedMsg.Fdef("encryptAlgorithm", XmlManagedMsg.PrimitiveType.ENUM, 2196362u, false, true);
                     }
                     break;
                 case 5:
                     if ((fieldId == 3355)) {
-                        return new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.UINT64, 3355UL, false, false);
+                        return new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.UINT64, 3355u, false, false);
                     }
                     if ((fieldId == 2964035)) {
-                        return new XmlManagedMsg.Fdef("privacyPassword", XmlManagedMsg.PrimitiveType.BYTE_ARRAY, 2964035UL, false, false);
+                        return new XmlManagedMsg.Fdef("privacyPassword", XmlManagedMsg.PrimitiveType.BYTE_ARRAY, 2964035u, false, false);
                     }
                     break;
                 case 6:
                     if ((fieldId == 13986786)) {
-                        return new XmlManagedMsg.Fdef("userAccount", XmlManagedMsg.PrimitiveType.COMPOSITE, 13986786UL, false, false);
+                        return new XmlManagedMsg.Fdef("userAccount", XmlManagedMsg.PrimitiveType.COMPOSITE, 13986786u, false, false);
                     }
                     break;
                 case 9:
                     if ((fieldId == 1232979)) {
-                        return new XmlManagedMsg.Fdef("hostName", XmlManagedMsg.PrimitiveType.WSTRING, 1232979UL, false, false);
+                        return new XmlManagedMsg.Fdef("hostName", XmlManagedMsg.PrimitiveType.WSTRING, 1232979u, false, false);
                     }
                     break;
             }
@@ -908,13 +908,13 @@ namespace AppMsg {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = base.getAllFields();
-            allFields.Add(new XmlManagedMsg.Fdef("hostName", XmlManagedMsg.PrimitiveType.WSTRING, 1232979UL, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("privacyCredentials", XmlManagedMsg.PrimitiveType.BOOLEAN, 12427860UL, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("privacyAlgorithm", XmlManagedMsg.PrimitiveType.ENUM, 4008391UL, false, true));
-            allFields.Add(new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.UINT64, 3355UL, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("encryptAlgorithm", XmlManagedMsg.PrimitiveType.ENUM, 2196362UL, false, true));
-            allFields.Add(new XmlManagedMsg.Fdef("privacyPassword", XmlManagedMsg.PrimitiveType.BYTE_ARRAY, 2964035UL, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("userAccount", XmlManagedMsg.PrimitiveType.COMPOSITE, 13986786UL, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("hostName", XmlManagedMsg.PrimitiveType.WSTRING, 1232979u, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("privacyCredentials", XmlManagedMsg.PrimitiveType.BOOLEAN, 12427860u, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("privacyAlgorithm", XmlManagedMsg.PrimitiveType.ENUM, 4008391u, false, true));
+            allFields.Add(new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.UINT64, 3355u, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("encryptAlgorithm", XmlManagedMsg.PrimitiveType.ENUM, 2196362u, false, true));
+            allFields.Add(new XmlManagedMsg.Fdef("privacyPassword", XmlManagedMsg.PrimitiveType.BYTE_ARRAY, 2964035u, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("userAccount", XmlManagedMsg.PrimitiveType.COMPOSITE, 13986786u, false, false));
             return allFields;
         }
 

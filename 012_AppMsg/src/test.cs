@@ -12,7 +12,7 @@ namespace AppMsg {
     /// </summary>
     [System.Serializable()]
     [XmlManagedMsg.ProtoContract()]
-    [XmlManagedMsg.ProtoClass(currentClassId : 508221107L)]
+    [XmlManagedMsg.ProtoClass(508221107L)]
     [System.Xml.Serialization.XmlRootAttribute("App_GetFeaturesListforClientResp", Namespace="", IsNullable=false)]
     public class GetFeaturesListforClientResp : ProcessingInfoBase {
         
@@ -199,7 +199,7 @@ namespace AppMsg {
         /// and with getClassAttribute.
         /// </summary>
         public override XmlManagedMsg.Cdef getClassDef() {
-            return new XmlManagedMsg.Cdef(name : "GetFeaturesListforClientResp" , nameSpace : "AppMsg", id : 508221107);
+            return new XmlManagedMsg.Cdef("GetFeaturesListforClientResp" , "AppMsg", 508221107);
         }
         
         /// <summary>
@@ -397,33 +397,33 @@ namespace AppMsg {
             switch(fieldId % 10) {
                 case 0 : 
                     if((fieldId == 14252450)) {
-                        return new XmlManagedMsg.Fdef(name: "activationFlag", type: XmlManagedMsg.PrimitiveType.U32, id: 14252450L);
+                        return new XmlManagedMsg.Fdef("activationFlag", XmlManagedMsg.PrimitiveType.U32, 14252450L);
                     }
                     break;
                 case 1 : 
                     if((fieldId == 4362021)) {
-                        return new XmlManagedMsg.Fdef(name: "userCentricFlag", type: XmlManagedMsg.PrimitiveType.U32, id: 4362021L);
+                        return new XmlManagedMsg.Fdef("userCentricFlag", XmlManagedMsg.PrimitiveType.U32, 4362021L);
                     }
                     break;
                 case 7 : 
                     if((fieldId == 3599307)) {
-                        return new XmlManagedMsg.Fdef(name: "user", type: XmlManagedMsg.PrimitiveType.Message, id: 3599307L);
+                        return new XmlManagedMsg.Fdef("user", XmlManagedMsg.PrimitiveType.Message, 3599307L);
                     }
                     break;
                 case 8 : 
                     if((fieldId == 15920748)) {
-                        return new XmlManagedMsg.Fdef(name: "featureDetails", type: XmlManagedMsg.PrimitiveType.Message, id: 15920748L);
+                        return new XmlManagedMsg.Fdef("featureDetails", XmlManagedMsg.PrimitiveType.Message, 15920748L);
                     }
                     break;
                 case 9 : 
                     if((fieldId == 1242059)) {
-                        return new XmlManagedMsg.Fdef(name: "client", type: XmlManagedMsg.PrimitiveType.Message, id: 1242059L);
+                        return new XmlManagedMsg.Fdef("client", XmlManagedMsg.PrimitiveType.Message, 1242059L);
                     }
                     if((fieldId == 8897129)) {
-                        return new XmlManagedMsg.Fdef(name: "errorResponse", type: XmlManagedMsg.PrimitiveType.Message, id: 8897129L);
+                        return new XmlManagedMsg.Fdef("errorResponse", XmlManagedMsg.PrimitiveType.Message, 8897129L);
                     }
                     if((fieldId == 9878009)) {
-                        return new XmlManagedMsg.Fdef(name: "token", type: XmlManagedMsg.PrimitiveType.String, id: 9878009L);
+                        return new XmlManagedMsg.Fdef("token", XmlManagedMsg.PrimitiveType.String, 9878009L);
                     }
                     break;
             }
@@ -436,13 +436,13 @@ namespace AppMsg {
         /// </summary>
         public override List<XmlManagedMsg.Fdef> getAllFields() {
             List<XmlManagedMsg.Fdef> res = base.getAllFields();
-            res.Add(new XmlManagedMsg.Fdef(name: "userCentricFlag", type: XmlManagedMsg.PrimitiveType.U32, id: 4362021L));
-            res.Add(new XmlManagedMsg.Fdef(name: "activationFlag", type: XmlManagedMsg.PrimitiveType.U32, id: 14252450L));
-            res.Add(new XmlManagedMsg.Fdef(name: "token", type: XmlManagedMsg.PrimitiveType.String, id: 9878009L));
-            res.Add(new XmlManagedMsg.Fdef(name: "client", type: XmlManagedMsg.PrimitiveType.Message, id: 1242059L));
-            res.Add(new XmlManagedMsg.Fdef(name: "user", type: XmlManagedMsg.PrimitiveType.Message, id: 3599307L));
-            res.Add(new XmlManagedMsg.Fdef(name: "featureDetails", type: XmlManagedMsg.PrimitiveType.Message, id: 15920748L));
-            res.Add(new XmlManagedMsg.Fdef(name: "errorResponse", type: XmlManagedMsg.PrimitiveType.Message, id: 8897129L));
+            res.Add(new XmlManagedMsg.Fdef("userCentricFlag", XmlManagedMsg.PrimitiveType.U32, 4362021L));
+            res.Add(new XmlManagedMsg.Fdef("activationFlag", XmlManagedMsg.PrimitiveType.U32, 14252450L));
+            res.Add(new XmlManagedMsg.Fdef("token", XmlManagedMsg.PrimitiveType.String, 9878009L));
+            res.Add(new XmlManagedMsg.Fdef("client", XmlManagedMsg.PrimitiveType.Message, 1242059L));
+            res.Add(new XmlManagedMsg.Fdef("user", XmlManagedMsg.PrimitiveType.Message, 3599307L));
+            res.Add(new XmlManagedMsg.Fdef("featureDetails", XmlManagedMsg.PrimitiveType.Message, 15920748L));
+            res.Add(new XmlManagedMsg.Fdef("errorResponse", XmlManagedMsg.PrimitiveType.Message, 8897129L));
             return res;
         }
         
@@ -461,7 +461,7 @@ namespace AppMsg {
                             case XmlManagedMsg.AttributeEnum.LocaleMsg : 
                                 return new XmlManagedMsg.LocaleMsgAttribute(messageId : 36316142);
                             case XmlManagedMsg.AttributeEnum.ProtoMember : 
-                                return new XmlManagedMsg.ProtoMember(id : 14252450);
+                                return new XmlManagedMsg.ProtoMember(14252450);
                         }
                         return null;
                     }
@@ -474,7 +474,7 @@ namespace AppMsg {
                             case XmlManagedMsg.AttributeEnum.LocaleMsg : 
                                 return new XmlManagedMsg.LocaleMsgAttribute(messageId : 36316141);
                             case XmlManagedMsg.AttributeEnum.ProtoMember : 
-                                return new XmlManagedMsg.ProtoMember(id : 4362021);
+                                return new XmlManagedMsg.ProtoMember(4362021);
                         }
                         return null;
                     }
@@ -487,7 +487,7 @@ namespace AppMsg {
                             case XmlManagedMsg.AttributeEnum.LocaleMsg : 
                                 return new XmlManagedMsg.LocaleMsgAttribute(messageId : 36316143);
                             case XmlManagedMsg.AttributeEnum.ProtoMember : 
-                                return new XmlManagedMsg.ProtoMember(id : 3599307);
+                                return new XmlManagedMsg.ProtoMember(3599307);
                         }
                         return null;
                     }
@@ -500,7 +500,7 @@ namespace AppMsg {
                             case XmlManagedMsg.AttributeEnum.LocaleMsg : 
                                 return new XmlManagedMsg.LocaleMsgAttribute(messageId : 36316138);
                             case XmlManagedMsg.AttributeEnum.ProtoMember : 
-                                return new XmlManagedMsg.ProtoMember(id : 15920748);
+                                return new XmlManagedMsg.ProtoMember(15920748);
                         }
                         return null;
                     }
@@ -513,7 +513,7 @@ namespace AppMsg {
                             case XmlManagedMsg.AttributeEnum.LocaleMsg : 
                                 return new XmlManagedMsg.LocaleMsgAttribute(messageId : 36316144);
                             case XmlManagedMsg.AttributeEnum.ProtoMember : 
-                                return new XmlManagedMsg.ProtoMember(id : 1242059);
+                                return new XmlManagedMsg.ProtoMember(1242059);
                         }
                         return null;
                     }
@@ -524,7 +524,7 @@ namespace AppMsg {
                             case XmlManagedMsg.AttributeEnum.LocaleMsg : 
                                 return new XmlManagedMsg.LocaleMsgAttribute(messageId : 36316140);
                             case XmlManagedMsg.AttributeEnum.ProtoMember : 
-                                return new XmlManagedMsg.ProtoMember(id : 8897129);
+                                return new XmlManagedMsg.ProtoMember(8897129);
                         }
                         return null;
                     }
@@ -537,7 +537,7 @@ namespace AppMsg {
                             case XmlManagedMsg.AttributeEnum.LocaleMsg : 
                                 return new XmlManagedMsg.LocaleMsgAttribute(messageId : 36316139);
                             case XmlManagedMsg.AttributeEnum.ProtoMember : 
-                                return new XmlManagedMsg.ProtoMember(id : 9878009);
+                                return new XmlManagedMsg.ProtoMember(9878009);
                         }
                         return null;
                     }
@@ -555,7 +555,7 @@ namespace AppMsg {
                 case XmlManagedMsg.AttributeEnum.ProtoContract : 
                     return new XmlManagedMsg.ProtoContract();
                 case XmlManagedMsg.AttributeEnum.ProtoClass : 
-                    return new XmlManagedMsg.ProtoClass(currentClassId : 508221107);
+                    return new XmlManagedMsg.ProtoClass(508221107);
                 case XmlManagedMsg.AttributeEnum.Serializable : 
                     return new System.SerializableAttribute();
                 case XmlManagedMsg.AttributeEnum.XmlRoot : 
@@ -571,7 +571,7 @@ namespace AppMsg {
     /// </summary>
     [System.Serializable()]
     [XmlManagedMsg.ProtoContract()]
-    [XmlManagedMsg.ProtoClass(currentClassId : 513488201L)]
+    [XmlManagedMsg.ProtoClass(513488201L)]
     [System.Xml.Serialization.XmlRootAttribute("App_CreateFolderByPathRequest", Namespace="", IsNullable=false)]
     public class CreateFolderByPathRequest : ProcessingInfoBase {
         
@@ -628,7 +628,7 @@ namespace AppMsg {
         /// Must agree with the ProtoClass id on the class (513488201) and with getClassAttribute.
         /// </summary>
         public override XmlManagedMsg.Cdef getClassDef() {
-            return new XmlManagedMsg.Cdef(name : "CreateFolderByPathRequest" , nameSpace : "AppMsg", id : 513488201);
+            return new XmlManagedMsg.Cdef("CreateFolderByPathRequest" , "AppMsg", 513488201);
         }
         
         /// <summary>
@@ -715,12 +715,12 @@ namespace AppMsg {
             switch(fieldId % 10) {
                 case 3 : 
                     if((fieldId == 10626073)) {
-                        return new XmlManagedMsg.Fdef(name: "folderName", type: XmlManagedMsg.PrimitiveType.String, id: 10626073L);
+                        return new XmlManagedMsg.Fdef("folderName", XmlManagedMsg.PrimitiveType.String, 10626073L);
                     }
                     break;
                 case 5 : 
                     if((fieldId == 13936125)) {
-                        return new XmlManagedMsg.Fdef(name: "parentFolderPath", type: XmlManagedMsg.PrimitiveType.String, id: 13936125L);
+                        return new XmlManagedMsg.Fdef("parentFolderPath", XmlManagedMsg.PrimitiveType.String, 13936125L);
                     }
                     break;
             }
@@ -732,8 +732,8 @@ namespace AppMsg {
         /// </summary>
         public override List<XmlManagedMsg.Fdef> getAllFields() {
             List<XmlManagedMsg.Fdef> res = base.getAllFields();
-            res.Add(new XmlManagedMsg.Fdef(name: "parentFolderPath", type: XmlManagedMsg.PrimitiveType.String, id: 13936125L));
-            res.Add(new XmlManagedMsg.Fdef(name: "folderName", type: XmlManagedMsg.PrimitiveType.String, id: 10626073L));
+            res.Add(new XmlManagedMsg.Fdef("parentFolderPath", XmlManagedMsg.PrimitiveType.String, 13936125L));
+            res.Add(new XmlManagedMsg.Fdef("folderName", XmlManagedMsg.PrimitiveType.String, 10626073L));
             return res;
         }
         
@@ -751,7 +751,7 @@ namespace AppMsg {
                             case XmlManagedMsg.AttributeEnum.LocaleMsg : 
                                 return new XmlManagedMsg.LocaleMsgAttribute(messageId : 36313158);
                             case XmlManagedMsg.AttributeEnum.ProtoMember : 
-                                return new XmlManagedMsg.ProtoMember(id : 10626073);
+                                return new XmlManagedMsg.ProtoMember(10626073);
                         }
                         return null;
                     }
@@ -764,7 +764,7 @@ namespace AppMsg {
                             case XmlManagedMsg.AttributeEnum.LocaleMsg : 
                                 return new XmlManagedMsg.LocaleMsgAttribute(messageId : 36313157);
                             case XmlManagedMsg.AttributeEnum.ProtoMember : 
-                                return new XmlManagedMsg.ProtoMember(id : 13936125);
+                                return new XmlManagedMsg.ProtoMember(13936125);
                         }
                         return null;
                     }
@@ -782,7 +782,7 @@ namespace AppMsg {
                 case XmlManagedMsg.AttributeEnum.ProtoContract : 
                     return new XmlManagedMsg.ProtoContract();
                 case XmlManagedMsg.AttributeEnum.ProtoClass : 
-                    return new XmlManagedMsg.ProtoClass(currentClassId : 513488201);
+                    return new XmlManagedMsg.ProtoClass(513488201);
                 case XmlManagedMsg.AttributeEnum.Serializable : 
                     return new System.SerializableAttribute();
                 case XmlManagedMsg.AttributeEnum.XmlRoot : 
@@ -799,7 +799,7 @@ namespace AppMsg {
     /// </summary>
     [System.Serializable()]
     [XmlManagedMsg.ProtoContract()]
-    [XmlManagedMsg.ProtoClass(currentClassId : 512786187L)]
+    [XmlManagedMsg.ProtoClass(512786187L)]
     [System.Xml.Serialization.XmlRootAttribute("App_CreateFolderResponse", Namespace="", IsNullable=false)]
     public class CreateFolderResponse : ProcessingInfoBase {
         
@@ -854,7 +854,7 @@ namespace AppMsg {
         /// Must agree with the ProtoClass id on the class (512786187) and with getClassAttribute.
         /// </summary>
         public override XmlManagedMsg.Cdef getClassDef() {
-            return new XmlManagedMsg.Cdef(name : "CreateFolderResponse" , nameSpace : "AppMsg", id : 512786187);
+            return new XmlManagedMsg.Cdef("CreateFolderResponse" , "AppMsg", 512786187);
         }
         
         /// <summary>
@@ -948,12 +948,12 @@ namespace AppMsg {
             switch(fieldId % 10) {
                 case 4 : 
                     if((fieldId == 12898824)) {
-                        return new XmlManagedMsg.Fdef(name: "error", type: XmlManagedMsg.PrimitiveType.Message, id: 12898824L);
+                        return new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.Message, 12898824L);
                     }
                     break;
                 case 5 : 
                     if((fieldId == 10404855)) {
-                        return new XmlManagedMsg.Fdef(name: "folderGUID", type: XmlManagedMsg.PrimitiveType.String, id: 10404855L);
+                        return new XmlManagedMsg.Fdef("folderGUID", XmlManagedMsg.PrimitiveType.String, 10404855L);
                     }
                     break;
             }
@@ -965,8 +965,8 @@ namespace AppMsg {
         /// </summary>
         public override List<XmlManagedMsg.Fdef> getAllFields() {
             List<XmlManagedMsg.Fdef> res = base.getAllFields();
-            res.Add(new XmlManagedMsg.Fdef(name: "folderGUID", type: XmlManagedMsg.PrimitiveType.String, id: 10404855L));
-            res.Add(new XmlManagedMsg.Fdef(name: "error", type: XmlManagedMsg.PrimitiveType.Message, id: 12898824L));
+            res.Add(new XmlManagedMsg.Fdef("folderGUID", XmlManagedMsg.PrimitiveType.String, 10404855L));
+            res.Add(new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.Message, 12898824L));
             return res;
         }
         
@@ -984,7 +984,7 @@ namespace AppMsg {
                             case XmlManagedMsg.AttributeEnum.LocaleMsg : 
                                 return new XmlManagedMsg.LocaleMsgAttribute(messageId : 36313159);
                             case XmlManagedMsg.AttributeEnum.ProtoMember : 
-                                return new XmlManagedMsg.ProtoMember(id : 12898824);
+                                return new XmlManagedMsg.ProtoMember(12898824);
                         }
                         return null;
                     }
@@ -997,7 +997,7 @@ namespace AppMsg {
                             case XmlManagedMsg.AttributeEnum.LocaleMsg : 
                                 return new XmlManagedMsg.LocaleMsgAttribute(messageId : 36313160);
                             case XmlManagedMsg.AttributeEnum.ProtoMember : 
-                                return new XmlManagedMsg.ProtoMember(id : 10404855);
+                                return new XmlManagedMsg.ProtoMember(10404855);
                         }
                         return null;
                     }
@@ -1011,7 +1011,7 @@ namespace AppMsg {
                 case XmlManagedMsg.AttributeEnum.ProtoContract : 
                     return new XmlManagedMsg.ProtoContract();
                 case XmlManagedMsg.AttributeEnum.ProtoClass : 
-                    return new XmlManagedMsg.ProtoClass(currentClassId : 512786187);
+                    return new XmlManagedMsg.ProtoClass(512786187);
                 case XmlManagedMsg.AttributeEnum.Serializable : 
                     return new System.SerializableAttribute();
                 case XmlManagedMsg.AttributeEnum.XmlRoot : 

@@ -340,23 +340,23 @@ namespace BlockReplicationMsg
             {
                 case 3:
                     if (fieldId == 3530753)
-                        return new Fdef("size", PrimitiveType.INT64, 3530753, fieldIsArray: false, fieldIsMap: false);
+                        return new Fdef("size", PrimitiveType.INT64, 3530753, false, false);
                     break;
                 case 4:
                     if (fieldId == 12025664)
-                        return new Fdef("dstUuId", PrimitiveType.STRING, 12025664, fieldIsArray: false, fieldIsMap: false);
+                        return new Fdef("dstUuId", PrimitiveType.STRING, 12025664, false, false);
                     break;
                 case 5:
                     if (fieldId == 9474015)
-                        return new Fdef("srcUuId", PrimitiveType.STRING, 9474015, fieldIsArray: false, fieldIsMap: false);
+                        return new Fdef("srcUuId", PrimitiveType.STRING, 9474015, false, false);
                     break;
                 case 6:
                     if (fieldId == 11858826)
-                        return new Fdef("dstPath", PrimitiveType.STRING, 11858826, fieldIsArray: false, fieldIsMap: false);
+                        return new Fdef("dstPath", PrimitiveType.STRING, 11858826, false, false);
                     break;
                 case 7:
                     if (fieldId == 9307177)
-                        return new Fdef("srcPath", PrimitiveType.STRING, 9307177, fieldIsArray: false, fieldIsMap: false);
+                        return new Fdef("srcPath", PrimitiveType.STRING, 9307177, false, false);
                     break;
             }
             return base.getFieldDef(fieldId);
@@ -366,11 +366,11 @@ namespace BlockReplicationMsg
             // Base fields come first and this class's five fields follow in declaration order; the
             // list from the base is extended, and new Fdef objects are built on every call.
             List<Fdef> lstFdef = base.getAllFields();
-            lstFdef.Add(new Fdef("size", PrimitiveType.INT64, 3530753, fieldIsArray: false, fieldIsMap: false));
-            lstFdef.Add(new Fdef("srcPath", PrimitiveType.STRING, 9307177, fieldIsArray: false, fieldIsMap: false));
-            lstFdef.Add(new Fdef("dstUuId", PrimitiveType.STRING, 12025664, fieldIsArray: false, fieldIsMap: false));
-            lstFdef.Add(new Fdef("dstPath", PrimitiveType.STRING, 11858826, fieldIsArray: false, fieldIsMap: false));
-            lstFdef.Add(new Fdef("srcUuId", PrimitiveType.STRING, 9474015, fieldIsArray: false, fieldIsMap: false));
+            lstFdef.Add(new Fdef("size", PrimitiveType.INT64, 3530753, false, false));
+            lstFdef.Add(new Fdef("srcPath", PrimitiveType.STRING, 9307177, false, false));
+            lstFdef.Add(new Fdef("dstUuId", PrimitiveType.STRING, 12025664, false, false));
+            lstFdef.Add(new Fdef("dstPath", PrimitiveType.STRING, 11858826, false, false));
+            lstFdef.Add(new Fdef("srcUuId", PrimitiveType.STRING, 9474015, false, false));
             return lstFdef;
         }
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)

@@ -197,28 +197,28 @@ public override XmlManagedMsg.Cdef getClassDef() { return new XmlManagedMsg.Cdef
      /// <summary>Get the field corresponding to the fieldId</summary>
      public override XmlManagedMsg.Fdef getFieldDef(int fieldId) { switch( fieldId % 10) {
      case 0:
-          if (fieldId == 8440290 /* vmName */) return new XmlManagedMsg.Fdef("vmName", PrimitiveType.STRING, 8440290, field: false, repeated: false);
-          if (fieldId == 9669910 /* backupJobId */) return new XmlManagedMsg.Fdef("backupJobId", PrimitiveType.LONG, 9669910, field: false, repeated: false);
+          if (fieldId == 8440290 /* vmName */) return new XmlManagedMsg.Fdef("vmName", PrimitiveType.STRING, 8440290, false, false);
+          if (fieldId == 9669910 /* backupJobId */) return new XmlManagedMsg.Fdef("backupJobId", PrimitiveType.LONG, 9669910, false, false);
          break;
      case 1:
-          if (fieldId == 9445731 /* securityScanRefTime */) return new XmlManagedMsg.Fdef("securityScanRefTime", PrimitiveType.LONG, 9445731, field: false, repeated: false);
+          if (fieldId == 9445731 /* securityScanRefTime */) return new XmlManagedMsg.Fdef("securityScanRefTime", PrimitiveType.LONG, 9445731, false, false);
          break;
      case 6:
-          if (fieldId == 2438726 /* clientId */) return new XmlManagedMsg.Fdef("clientId", PrimitiveType.INT, 2438726, field: false, repeated: false);
+          if (fieldId == 2438726 /* clientId */) return new XmlManagedMsg.Fdef("clientId", PrimitiveType.INT, 2438726, false, false);
          break;
      case 7:
-          if (fieldId == 2199177 /* GUID */) return new XmlManagedMsg.Fdef("GUID", PrimitiveType.STRING, 2199177, field: false, repeated: false);
+          if (fieldId == 2199177 /* GUID */) return new XmlManagedMsg.Fdef("GUID", PrimitiveType.STRING, 2199177, false, false);
          break;
      }
      return base.getFieldDef(fieldId); }
 
      /// <summary>Get all fields</summary>
      public override List<XmlManagedMsg.Fdef> getAllFields() { var ret = base.getAllFields();
-          ret.Add(new XmlManagedMsg.Fdef("vmName", PrimitiveType.STRING, 8440290, field: false, repeated: false));
-          ret.Add(new XmlManagedMsg.Fdef("clientId", PrimitiveType.INT, 2438726, field: false, repeated: false));
-          ret.Add(new XmlManagedMsg.Fdef("securityScanRefTime", PrimitiveType.LONG, 9445731, field: false, repeated: false));
-          ret.Add(new XmlManagedMsg.Fdef("backupJobId", PrimitiveType.LONG, 9669910, field: false, repeated: false));
-          ret.Add(new XmlManagedMsg.Fdef("GUID", PrimitiveType.STRING, 2199177, field: false, repeated: false));
+          ret.Add(new XmlManagedMsg.Fdef("vmName", PrimitiveType.STRING, 8440290, false, false));
+          ret.Add(new XmlManagedMsg.Fdef("clientId", PrimitiveType.INT, 2438726, false, false));
+          ret.Add(new XmlManagedMsg.Fdef("securityScanRefTime", PrimitiveType.LONG, 9445731, false, false));
+          ret.Add(new XmlManagedMsg.Fdef("backupJobId", PrimitiveType.LONG, 9669910, false, false));
+          ret.Add(new XmlManagedMsg.Fdef("GUID", PrimitiveType.STRING, 2199177, false, false));
           return ret; }
 
      /// <summary>Get attribute for the field with the given fieldId</summary>
