@@ -261,6 +261,10 @@ namespace CommonMsg {
         /// attribute.
         /// </summary>
         UNKNOWN,
+
+        eSALESFORCE_RESTORE_TOPLEVEL_PARENT,
+
+        Standard,
     }
     
     /// <summary>

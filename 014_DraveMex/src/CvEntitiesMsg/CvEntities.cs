@@ -22,6 +22,7 @@ namespace CvEntitiesMsg
         // THE NEXT VALUE IN SEQUENCE, AUTOMATICALLY CALCULATED BY
         // THE COMPILER. IF THE SEQUENCE CHANGES, USE NEW NUMBERS (PLEASE)!.
         ROOT_ENTITY = 0,
+        None = ROOT_ENTITY,
         /// <summary>
         /// StringValue supplies the display text used in place of the member name. Members without
         /// it fall back to whatever the serializer does by default.
@@ -264,6 +265,8 @@ namespace CvEntitiesMsg
 
         //Credentials Enhancement
         CREDENTIAL_ENTITY = 174,
+        eat_AssociatedCredential = CREDENTIAL_ENTITY,
+        JIRA_ASSOCIATED_CREDENTIAL_ENTITY = CREDENTIAL_ENTITY,
 
         STORAGE_POOLS_ENTITY = 175,     //for Dedupe Storage Pools
 
@@ -5470,6 +5473,9 @@ namespace XmlManagedMsg
         xsdString = string_,
         xulong = ulong_,
         zigzag_ = int_,
+        eCompositeSegment = class_,
+        eUint = uint_,
+        STR_BYTES = string_,
     };
 
     /// <summary>
