@@ -66,7 +66,10 @@ namespace InstallCommon
         SUCCESS = 0,
         FAILED = 1,
         CONFIG_FILE_MISSING = 2,
-        SKIP = 3
+        SKIP = 3,
+        // Spellings callers use for the members above, then the kinds callers name that the list lacked.
+        Success = SUCCESS,
+        CPackInfoEmptyError = 4
     }
 
     /// <summary>
@@ -169,7 +172,10 @@ namespace InstallCommon
     {
         None,
         FULL,
-        DIFF
+        DIFF,
+        // Spellings callers use for the members above, then the kinds callers name that the list lacked.
+        DifferentialDatabase = DIFF,
+        PRE_UPDATE = 3
     }
 
 }

@@ -17,8 +17,6 @@ using Microsoft.Win32;
 using InstallCommon.Features;
 using Microsoft.Web.Administration;
 using InstallCommon.Resources;
-using XmlManagedMsgBase;
-using XmlManagedMsgApp;
 using System.Runtime.InteropServices;
 using System.ServiceProcess;
 using System.Data;

@@ -4,8 +4,6 @@ using System.Reflection;
 using System.IO;
 using CVManaged;
 using System.Linq;
-using Microsoft.Practices.Prism.Logging;
-using InstallInterfaces;
 
 namespace InstallCommon
 {

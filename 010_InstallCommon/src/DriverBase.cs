@@ -11,8 +11,6 @@ using System.Security.Permissions;
 using Microsoft.Win32;
 using System.Runtime.InteropServices;
 
-using CommonEncryption;
-using CVlibs;
 using InstallCommon.Resources;
 using InstallCommon.Features;
 using RegHive = System.UInt32;

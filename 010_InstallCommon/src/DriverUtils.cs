@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using System.Text;
 using Microsoft.Win32;
-using InstallCommon.Properties;
 using System.Runtime.InteropServices;
 using System.Threading;
 using System.Configuration;

@@ -17,6 +17,18 @@ namespace InstallCommon
         LocalConfig,
         Register,
         StartupServices,
-        Completion
+        Completion,
+        // Spellings callers use for the members above, then the kinds callers name that the list lacked.
+        SPShutdown = Shutdown,
+        CheckingForInstallRequirement = CheckInstallRequirements,
+        ClientRegistration = Register,
+        DOING_LOCAL_CONFIGURATION = LocalConfig,
+        SIMOperation = GetInfoFromCommserve,
+        Packages = FileCopy,
+        CSUpgradeCleanup = 12,
+        ConfigureSQL = 13,
+        ManageLicenses = 14,
+        PatchingCVUnixDB_PerformingMainUpgrade = 15,
+        Latest = Completion
     }
 }

@@ -12,6 +12,12 @@ namespace InstallCommon
         StartupViewModel,
         FeatureSelection,
         UpgradeConfirmViewModel,
-        CleanupAdditionalPackages
+        CleanupAdditionalPackages,
+        // Spellings callers use for the members above, then the kinds callers name that the list lacked.
+        Startup = StartupViewModel,
+        ConfigureInstall = 7,
+        InstanceSelection = 8,
+        SIMRegistration_B2C = 9,
+        Singleupdateinstall = 10
     }
 }

@@ -43,7 +43,20 @@ namespace InstallCommon
         /// SelectedUnix (0x010000) is above the 0xffff mask in All, so All does not include it.
         /// </summary>
         SelectedUnix = 0x010000,
-        All = 0xffff         //all installation type
+        All = 0xffff, //all installation type
+        // Spellings callers use for the members above, then the kinds callers name that the list lacked.
+        CustomPackage = CreateCustomPackage,
+        Unknown = 0,
+        AgentInteractive = 131072,
+        AgentUsingClientRemote = 196608,
+        CSInstallation = 262144,
+        ClientOnlyInteractive = 327680,
+        ClientUsingClientRemote = 393216,
+        ClientUsingClientRemoteOnly = 458752,
+        NonAdminClientUsingClientRemote = 524288,
+        SearchLiveSyncInstallation = 589824,
+        ServiceProviderInteractive = 655360,
+        SilentSetup = 720896
     }
 
 

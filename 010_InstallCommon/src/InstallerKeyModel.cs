@@ -18,6 +18,28 @@ namespace InstallCommon
         /// <summary>
         /// Configure Client launch key
         /// </summary>
-        ConfigureClient
+        ConfigureClient,
+        // Spellings callers use for the members above, then the kinds callers name that the list lacked.
+        ClientInstaller = Installer,
+        Install = Installer,
+        Galaxy = Installer,
+        Uninstall = UnInstaller,
+        Uninstaller = UnInstaller,
+        ConfigureInstaller = ConfigureClient,
+        RolesManger = RolesManager,
+        RolesManager = 3,
+        None = 4,
+        ADD_SOFTWARE = 5,
+        AUTO_DETECT = 6,
+        FRESH = 7,
+        GalaxyOEM = 8,
+        InstallSuccess = 9,
+        InstallerKeyRebootAndResume = 10,
+        Legacy = 11,
+        Official = 12,
+        OfflineUpgrader = 13,
+        PrivateInstallSuccess = 14,
+        REBOOT_POST_LOCAL_CONFIG = 15,
+        Reboot = 16
     }
 }

@@ -39,6 +39,12 @@ namespace InstallCommon
         RebootRequiredJPR = 1140851186,
         SelectedPackagesAreNotSupportedOnDesktopEdition = 1140851188,
         Drivers_Updated_Reboot_Recommended = 1140851189,
-        MultipleInstancesOfPackageNotAllowed = 1140851192
+        MultipleInstancesOfPackageNotAllowed = 1140851192,
+        // Push job outcomes that callers report.
+        PushJobCode_CS_UpgradeFailed = 1140851200,
+        PushJobCode_CS_UpgradeSuccess = 1140851201,
+        PushJobCode_WindowsSQLPatches_Fail = 1140851202,
+        PushJobCode_WindowsSQLPatches_PartialPass = 1140851203,
+        PushJobCode_WindowsSQLPatches_Unsupported = 1140851204
     }
 }

@@ -10,7 +10,20 @@ namespace InstallCommon
         Yes = 0x00000004,
         No = 0x00000008,
         Skip = 0x00000010,
-        TryAgain = 0x00000020
+        TryAgain = 0x00000020,
+        // Spellings callers use for the buttons above, and the button sets they pass.
+        OK = Ok,
+        MSGWINBTN_OK = Ok,
+        OkOnly = Ok,
+        Accept = Ok,
+        Button1 = Ok,
+        CANCEL = Cancel,
+        Button2 = Cancel,
+        YES = Yes,
+        NO = No,
+        Button3 = Skip,
+        OkCancel = Ok | Cancel,
+        YES_NO = Yes | No
     }
 
 }

@@ -1,4 +1,3 @@
-using InstallCommon.Properties;
 using System.Timers;
 
 namespace InstallCommon

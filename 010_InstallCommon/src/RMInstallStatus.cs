@@ -27,7 +27,12 @@ namespace InstallCommon
         TransferPackageNetworkFailure = 1140850828,    
         LowDiskSpace = 1140850874,
         FailedToLaunchInstaller = 1140850842,
-
-
+        // Spellings callers use for the members above, then the kinds callers name that the list lacked.
+        RM_DOING_LOCALCONF = ConfigureRoles,
+        STARTING_SERVICES = StartServices,
+        SubmittedPushInstall = SubmittedInstallRequest,
+        SP_INSTALLATION_COMPLETED_SUCCESSFULLY = InstallCompleted,
+        InstallingRegistration = RegisterClient,
+        FilesTransferred = 2010
     }
 }

@@ -12,5 +12,11 @@ namespace InstallCommon
         /// 6 marks a skip rather than a failure.
         /// </summary>
         SKIPPED_INSTALLONCS = 6, //exit code when installonCS is ON
+        // Spellings callers use for the members above, then the kinds callers name that the list lacked.
+        INPUT_ERR = INVALID_INPUT,
+        CLIENTID_OPERATION_FAIL = 7,
+        JOBID_SUBMITTED = 8,
+        LICENSE_FAILURE = 9,
+        QSDK_INIT_FAILURE = 10
     }
 }

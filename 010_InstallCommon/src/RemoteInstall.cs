@@ -4,7 +4,6 @@ using System.Windows;
 using System.Runtime.InteropServices;
 using Microsoft.Win32;
 using TaskScheduler;
-using CVBasic;
 
 namespace InstallCommon
 {

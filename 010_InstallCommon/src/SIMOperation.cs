@@ -13,7 +13,13 @@ namespace InstallCommon
             GetInfoFromCommserve = 0x00000004,
             CheckUninstallRequirements = 0x00000008,
             PreUpgradeRequirementCheck = 0x00000010,
-            GenerateInstallAnserMessage = 0x00000020
+            GenerateInstallAnserMessage = 0x00000020,
+            // Spellings callers use for the members above, then the ones callers name that the list lacked.
+            CLIENT_UNINSTALL = CheckUninstallRequirements,
+            Check_Install_Requirement = CheckInstallRequirements,
+            PreUpgradeCheck = PreUpgradeRequirementCheck,
+            Register = Registration,
+            SIMOperation_DoComplete = 0x00000040
         }
 
         public enum Flags
@@ -21,14 +27,27 @@ namespace InstallCommon
            None = 0x00000000,
            IgnoreClientNameConflict = 0x00000001,
            OldAuthenticationEnabledState = 0x00000002,
-		   ShowErrorMessage = 0x00000004
+		   ShowErrorMessage = 0x00000004,
+            // Spellings callers use for the members above, then the ones callers name that the list lacked.
+            NONE = None,
+            AUTHEN_ERROR_MSG_DISPLAY = ShowErrorMessage,
+            ClientAuthenticationInfoSpecified = 0x00000008,
+            EnableAuthentication = 0x00000010,
+            OverrideClientInfo = 0x00000020,
+            Silent = 0x00000040
         }
 
         public enum InstallMode {
 			Interactive=0,
 			Custom,
-			Silent
-		}
+			Silent,
+            // Spellings callers use for the modes above.
+            None = Interactive,
+            Setup = Interactive,
+            MODE_INSTALL = Interactive,
+            Playback = Silent,
+            MODE_SILENT_INSTALL = Silent
+        }
 
         public enum SimCallStep
         {
@@ -37,7 +56,10 @@ namespace InstallCommon
             CheckInstallRequirement = 0x00000002,
             Registration = 0x00000004,
             SendPatchInfo = 0x00000008,
-            PreUpgradeRequirementCheck = 0x00000010
+            PreUpgradeRequirementCheck = 0x00000010,
+            // Spellings callers use for the steps above.
+            GetClientConfigOperation = GetClientConfig,
+            STEP1 = GetClientConfig
         }
 
         public Type operationType;

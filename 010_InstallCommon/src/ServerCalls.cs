@@ -7,7 +7,6 @@ using System.Threading;
 using XmlManagedMsg;
 using CVInstallManagerMsg;
 using CvEntitiesMsg;
-using FirewallProxy.Firewall;
 using InstallCommon.Features;
 
 namespace InstallCommon

@@ -1,4 +1,3 @@
-using InstallCommon.Properties;
 using System;
 using System.Data.Common;
 using System.Data.SqlClient;

@@ -16,6 +16,13 @@ namespace InstallCommon
         /// <summary>
         /// Not started
         /// </summary>
-        Notstart
+        Notstart,
+        // Spellings callers use for the states above.
+        COMPLETE = Complete,
+        Completed = Complete,
+        Done = Complete,
+        Finished = Complete,
+        complete = Complete,
+        NotStarted = Notstart
     }
 }

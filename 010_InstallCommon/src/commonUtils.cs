@@ -21,14 +21,8 @@ using IWshRuntimeLibrary;
 
 using Microsoft.SqlServer.Management.Common;
 using Microsoft.SqlServer.Management.Smo;
-using XmlManagedMsgXapi;
 using Microsoft.Web.Administration;
-using ICSharpCode.SharpZipLib.Zip;
 
-using XmlManagedMsgBase.Msg;
-using XmlManagedMsgBase.Requests;
-using XmlManagedMsgBase.Responses;
-using XmlManagedMsgBase.Common;
 using System.Xml.Serialization;
 using Microsoft.SqlServer.Management.Sdk.Sfc;
 

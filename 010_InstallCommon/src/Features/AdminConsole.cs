@@ -3,7 +3,6 @@ using System.IO;
 
 
 using InstallCommon.Resources;
-using InstallCommon.Controls;
 
 using CVInstallManagerMsg;
 

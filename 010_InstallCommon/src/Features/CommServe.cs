@@ -2,16 +2,12 @@ using System;
 using System.Text;
 using System.Data;
 using System.Data.SqlClient;
-using CVlibs;
 using System.Windows;
 using System.ServiceProcess;
 using System.IO;
 using CommonMsg;
 using InstallCommon.Resources;
-using XmlManagedMsgInstall.CVInstallManagerMsg;
 
-using GalaxyCommonUtils;
-using InstallCommon.Install;
 
 namespace InstallCommon.Features
 {
@@ -71,12 +67,12 @@ namespace InstallCommon.Features
             return Convert.ToString(value).Replace("'", "''");
         }
 
-        public override bool DoLocalDeConfig(InstallCommon.Resources.ITaskUI taskUI)
+        public override bool DoLocalDeConfig(ITaskUI taskUI)
         {
             String folderName = GalaxyKeyValue.softwareCache.Value;
 
             CommonUtils.Log("Cleaning up Software cache folder [{0}] ...", folderName);
-            if (!InstallCommon.Install.FolderUtil.DeleteFolder(folderName, true))
+            if (!FolderUtil.DeleteFolder(folderName, true))
             {
                 CommonUtils.LogWarning("Could not remove Software cache folder.");
             }
@@ -93,7 +89,7 @@ namespace InstallCommon.Features
             return true;
         }
 
-        public XmlManagedMsgInstall.CVInstallManagerMsg.CSDBInfo GetXmlCSDbInfo()
+        public CVInstallManagerMsg.CSDBInfo GetXmlCSDbInfo()
         {
             CVInstallManagerMsg.CSDBInfo masterInfo = new CVInstallManagerMsg.CSDBInfo();
             masterInfo.CommcellPasswordExists = InstallKey.IsCommcellPasswordExists;
@@ -182,7 +178,7 @@ namespace InstallCommon.Features
             }
         }
 
-        public override void SetRegistryFromXMLInfo(XmlManagedMsgInstall.CVInstallManagerMsg.ClientsComposition clientsComposition)
+        public override void SetRegistryFromXMLInfo(CVInstallManagerMsg.ClientsComposition clientsComposition)
         {
             if (clientsComposition.components == null || clientsComposition.components.commserve == null)
             {

@@ -3,7 +3,6 @@ using PackageToInstall = InstallCommon.ToInstallerToGalaxyPackage.PackageToInsta
 using System.Windows;
 using Microsoft.Win32;
 using System.ServiceProcess;
-using Microsoft.Win32.TaskScheduler;
 using CVInstallManagerMsg;
 
 namespace InstallCommon.Features

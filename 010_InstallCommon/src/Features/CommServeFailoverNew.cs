@@ -1,5 +1,4 @@
 using System.Xml.Linq;
-using CVBasicLibManaged;
 using InstallCommon;
 
 namespace InstallCommon.Features

@@ -1,4 +1,3 @@
-using CVBasicLibManaged;
 using InstallCommon.Resources;
 using InstallCommon;
 using System.Security.AccessControl;

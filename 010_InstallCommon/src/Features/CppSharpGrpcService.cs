@@ -1,6 +1,5 @@
 using System.Xml.Linq;
 using PackageToInstall = InstallCommon.ToInstallerToGalaxyPackage.PackageToInstall;
-using XmlManagedMsgInstall;
 
 namespace InstallCommon.Features
 {

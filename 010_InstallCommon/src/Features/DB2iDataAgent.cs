@@ -1,4 +1,3 @@
-using CVRegistryMgmt;
 using InstallCommon.Resources;
 using System;
 using System.IO;

@@ -1,4 +1,3 @@
-using InstallCommon.Packages;
 using InstallCommon.Resources;
 
 namespace InstallCommon.Features

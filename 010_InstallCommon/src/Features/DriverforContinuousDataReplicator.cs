@@ -1,4 +1,3 @@
-using CVRegistryMgmt;
 using System.Xml.Linq;
 
 namespace InstallCommon.Features

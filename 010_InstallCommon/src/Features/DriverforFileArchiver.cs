@@ -1,5 +1,3 @@
-using CVRegistryMgmt.Kernel;
-using CVRegistryMgmt.SystemConfig;
 using System;
 using System.Xml.Linq;
 

@@ -1,8 +1,6 @@
-using XmlManagedMsgInstall;
 using PackageToInstall = InstallCommon.ToInstallerToGalaxyPackage.PackageToInstall;
 using System.Management;
 using System.ServiceProcess;
-using Microsoft.Win32.TaskScheduler;
 using Microsoft.Win32;
 using System.Net.Mail;
 using System.Runtime.Serialization.Json;

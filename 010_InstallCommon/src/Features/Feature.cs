@@ -9,7 +9,6 @@ using System.Xml.XPath;
 using InstallCommon.Resources;
 using CVInstallManagerMsg;
 using System.Text;
-using InstallTypesLib;
 #endregion
 
 namespace InstallCommon.Features

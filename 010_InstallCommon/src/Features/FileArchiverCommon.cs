@@ -1,4 +1,3 @@
-using CVRegistryMgmt;
 
 namespace InstallCommon.Features
 {

@@ -1,4 +1,3 @@
-using CVRegistryMgmt.Kernel;
 using System;
 using System.Xml.Linq;
 

@@ -48,7 +48,7 @@ namespace InstallCommon.Features
 
 		}
 
-		public override bool DoSPLocalConfig(Resources.ITaskUI taskUI)
+		public override bool DoSPLocalConfig(ITaskUI taskUI)
 		{
 			if (!checkPoint["AddNetworkServiceAccount"])
 			{
@@ -62,7 +62,7 @@ namespace InstallCommon.Features
 			return true;
 		}
 
-		public override bool DoLocalConfig(Resources.ITaskUI taskUI)
+		public override bool DoLocalConfig(ITaskUI taskUI)
 		{
 			if (!checkPoint["InstallTomcat"])
 			{
@@ -94,7 +94,7 @@ namespace InstallCommon.Features
 			return true;
 		}
 
-		public override bool DoPostInstallConfig(Resources.ITaskUI taskUI)
+		public override bool DoPostInstallConfig(ITaskUI taskUI)
 		{
 			if (!checkPoint["CreatePostgreSQLDatabase"])
 			{
@@ -114,13 +114,13 @@ namespace InstallCommon.Features
 			clientsComposition.components.clinicalImageArchiving = clinicalImageArchiving;
 		}
 		
-		public override bool DoLocalDeConfig(Resources.ITaskUI taskUI)
+		public override bool DoLocalDeConfig(ITaskUI taskUI)
 		{
 			ApacheWrapper.RemoveTomcatService(PackageId.HealthcareVNA);
 			return true;
 		}
 		
-		public override bool DoCleanup(Resources.ITaskUI taskUI)
+		public override bool DoCleanup(ITaskUI taskUI)
 		{
 			// On a release or build upgrade the Tomcat service is removed here, so the install
 			// that follows can register it again.

@@ -1,8 +1,6 @@
 using System;
 using System.Xml.Linq;
 using Microsoft.Win32;
-using Microsoft.Win32.TaskScheduler;
-using XmlManagedMsgInstall;
 using PackageToInstall = InstallCommon.ToInstallerToGalaxyPackage.PackageToInstall;
 using Microsoft.Web.Administration;
 

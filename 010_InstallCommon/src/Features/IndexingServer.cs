@@ -1,12 +1,9 @@
-using XmlManagedMsgInstall;
 using PackageToInstall = InstallCommon.ToInstallerToGalaxyPackage.PackageToInstall;
 using Microsoft.Web.Administration;
 using Microsoft.Win32;
 using System;
-using ConsolidatedTypesAndConstantsManaged;
 using System.DirectoryServices.AccountManagement;
 using System.Security.Principal;
-using ConsolidatedCrypto;
 using System.Security.AccessControl;
 using System.Security.Authentication;
 

@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using CVBasicLibManaged;
 
 namespace InstallCommon.Features
 {

@@ -4,9 +4,7 @@ using System.Xml.Linq;
 using Microsoft.Win32;
 using System.IO;
 
-using CVlibs;
 using InstallCommon.Resources;
-using CommonEncryption;
 using CVInstallManagerMsg;
 using RegHive = System.UInt32;
 using Microsoft.SqlServer.Management.Smo;

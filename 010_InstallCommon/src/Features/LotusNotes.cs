@@ -8,8 +8,6 @@ using System.IO;
 using Microsoft.Win32;
 
 using InstallCommon;
-using InstallCommon.phu;
-using InstallCommon.msg;
 using System.Xml.Linq;
 using CVInstallManagerMsg;
 

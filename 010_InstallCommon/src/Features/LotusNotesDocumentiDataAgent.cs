@@ -3,10 +3,8 @@ using System;
 using Microsoft.Win32;
 
 using CVInstallManagerMsg;
-using CVlibs;
 using RegHive = System.UInt32;
 using InstallCommon.Resources;
-using CommonEncryption;
 
 
 namespace InstallCommon.Features

@@ -3,12 +3,9 @@ using System.Collections.Generic;
 using System.Xml.Linq;
 using System.Security.AccessControl;
 using CVInstallManagerMsg;
-using XmlManagedMsgInstall;
 using PackageToInstall = InstallCommon.ToInstallerToGalaxyPackage.PackageToInstall;
 using System.Security.Cryptography;   //For X509 Certificates
 using Microsoft.Win32;
-using ConsolidatedCrypto;
-using ConsolidatedTypesAndConstantsManaged;
 
 namespace InstallCommon.Features
 {

@@ -3,10 +3,7 @@ using System.IO;
 using System.Linq;
 using System.Xml.Linq;
 
-using CVUtilLibs;
 using CVInstallManagerMsg;
-using CVWpfLibs;
-using RegLibs;
 
 namespace InstallCommon.Features
 {

@@ -1,6 +1,5 @@
 using System;
 using System.Xml.Linq;
-using CVBasicLibManaged;
 using InstallCommon.Resources;
 using System.Security.AccessControl;
 

@@ -1,5 +1,3 @@
-using CVRegistryMgmt;
-using CVSystemConfigMgmt;
 using System;
 using System.IO;
 using System.Xml.Linq;

@@ -2,9 +2,7 @@ using System;
 using System.Xml.Linq;
 using Microsoft.Win32;
 
-using CVlibs;
 using CVInstallManagerMsg;
-using CommonEncryption;
 using RegHive = System.UInt32;
 using InstallCommon.Resources;
 

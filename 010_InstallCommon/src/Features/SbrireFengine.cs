@@ -10,10 +10,7 @@ using System.ServiceProcess;
 using Microsoft.Win32;
 
 using CVInstallManagerMsg;
-using CVXmlMsg;
 using CvEntitiesMsg;
-using CVUtilLibs;
-using RegLibs;
 
 
 namespace InstallCommon.Features

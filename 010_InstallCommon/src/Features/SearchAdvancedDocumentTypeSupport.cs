@@ -20,7 +20,7 @@ namespace InstallCommon.Features
 			return base.Init(name, displayName, x);
 		}
 
-		public override bool DoSPLocalConfig(Resources.ITaskUI taskUI)
+		public override bool DoSPLocalConfig(ITaskUI taskUI)
 		{
 			if (!checkPoint["CleanLibraries"])
 			{
@@ -35,7 +35,7 @@ namespace InstallCommon.Features
 			return base.DoSPLocalConfig(taskUI);
 		}
 
-		public override bool DoLocalConfig(Resources.ITaskUI taskUI)
+		public override bool DoLocalConfig(ITaskUI taskUI)
 		{
 			if (!checkPoint["CleanLibraries"])
 			{
@@ -48,7 +48,7 @@ namespace InstallCommon.Features
 			return base.DoLocalConfig(taskUI);
 		}
 
-		public override bool DoPostInstallConfig(Resources.ITaskUI taskUI)
+		public override bool DoPostInstallConfig(ITaskUI taskUI)
 		{
 			if (!checkPoint["AddNetworkServiceAccount"])
 			{
@@ -76,7 +76,7 @@ namespace InstallCommon.Features
 			return true;
 		}
 
-		public override bool DoLocalDeConfig(Resources.ITaskUI taskUI)
+		public override bool DoLocalDeConfig(ITaskUI taskUI)
 		{
             // Removal steps ignore return values, so deconfiguration continues even if one of them
             // fails. It finishes by calling base.DoLocalConfig rather than a deconfig method.

@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using CVBasicLibManaged;
 using InstallCommon;
 using InstallCommon.Resources;
 using System.Security.AccessControl;

@@ -1,6 +1,4 @@
 using System;
-using XmlManagedMsgInstall;
-using InstallCommon.Component;
 using InstallCommon.Resources;
 
 namespace InstallCommon.Features {

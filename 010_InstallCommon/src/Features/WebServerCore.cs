@@ -3,11 +3,9 @@ using Microsoft.Win32;
 using System.ServiceProcess;
 using System.Security.AccessControl;
 using Microsoft.Web.Administration;
-using XmlManagedMsgInstall;
 using PackageToInstall = InstallCommon.ToInstallerToGalaxyPackage.PackageToInstall;
 using CVInstallManagerMsg;
 using System.Security.Cryptography;
-using Microsoft.Win32.TaskScheduler;
 
 namespace InstallCommon.Features
 {

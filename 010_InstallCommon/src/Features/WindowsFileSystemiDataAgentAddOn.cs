@@ -18,7 +18,7 @@ namespace InstallCommon.Features
 			return base.Init(name, displayName, x);
 		}
 
-		public override bool DoSPLocalConfig(Resources.ITaskUI taskUI)
+		public override bool DoSPLocalConfig(ITaskUI taskUI)
 		{
 			if (!checkPoint["InstallHSMMiniFilterDriver"])
 			{
@@ -31,7 +31,7 @@ namespace InstallCommon.Features
 			return true;
 		}
 
-		public override bool DoCleanup(Resources.ITaskUI taskUI)
+		public override bool DoCleanup(ITaskUI taskUI)
 		{
 			// The driver is kept during updates and upgrades so the new install can update it in
 			// place.

@@ -1,10 +1,7 @@
 using System.Linq;
 using System.Xml.Linq;
 using System.IO;
-using CVdatabaselib;
-using CVcfglib;
 using InstallCommon.Resources;
-using InstallCommon.Controls;
 
 namespace InstallCommon.Features
 {

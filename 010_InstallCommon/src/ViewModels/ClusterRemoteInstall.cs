@@ -1,6 +1,4 @@
 using InstallCommon.Resources;
-using InstallCommon.Semantics.Plans;
-using InstallCommon.Services;
 using Microsoft.Practices.Prism.Commands;
 using System;
 using System.Management;
