@@ -267,6 +267,7 @@ namespace CvEntitiesMsg
         CREDENTIAL_ENTITY = 174,
         eat_AssociatedCredential = CREDENTIAL_ENTITY,
         JIRA_ASSOCIATED_CREDENTIAL_ENTITY = CREDENTIAL_ENTITY,
+        InstallObject = PACKAGE_ENTITY,
 
         STORAGE_POOLS_ENTITY = 175,     //for Dedupe Storage Pools
 
