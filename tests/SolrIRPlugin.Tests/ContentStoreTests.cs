@@ -1,11 +1,16 @@
 using System.Collections.Generic;
 using System.Linq;
 using DM2ContentIndexingMsg;
+using org.apache.solr.SolrSharp.Query;
 using Pelvevel.InfoRetrieval;
 using Xunit;
 
 namespace SolrIRPlugin.Tests
 {
+    /// <summary>
+    /// The content-store layer as the data provider uses it, against the Solr stand-in: each test
+    /// indexes three mails in its own core.
+    /// </summary>
     public class ContentStoreTests : IClassFixture<SolrStandInFixture>
     {
         private const string Docs =
@@ -14,6 +19,8 @@ namespace SolrIRPlugin.Tests
             "<doc><field name=\"contentid\">m2</field><field name=\"conv\">Team lunch on Friday</field><field name=\"folder\">Inbox</field><field name=\"cistate\">1</field><field name=\"szkb\">3</field><field name=\"mtm\">2024-03-02T10:00:00Z</field></doc>" +
             "<doc><field name=\"contentid\">m3</field><field name=\"conv\">Budget approved</field><field name=\"folder\">Archive</field><field name=\"cistate\">1</field><field name=\"szkb\">40</field><field name=\"mtm\">2024-03-03T10:00:00Z</field></doc>" +
             "</add>";
+
+        private static readonly List<KeyValuePair<string, string>> NoParams = new List<KeyValuePair<string, string>>();
 
         private readonly SolrStandInFixture _solr;
 
@@ -24,7 +31,7 @@ namespace SolrIRPlugin.Tests
 
         /// <summary>
         /// What the data provider's GetQueryLayer does: a content-store layer with its settings,
-        /// initialised on the host list.
+        /// initialised on the host list; then the three mails are inserted.
         /// </summary>
         private SolrQueryLayer GetQueryLayer(string core)
         {
@@ -35,14 +42,19 @@ namespace SolrIRPlugin.Tests
             query.ExtendedSearchParameters.Add("LookupMailId", new List<string> { "user@example.com" });
             query.LocalizedFields = new HashSet<string> { "EMAIL_SUBJECT", "FOLDER" };
             Assert.True(query.Initialize(_solr.Hosts(core)));
+            query.InsertDocuments(Docs, NoParams);
             return query;
         }
 
+        private static List<string> Ids(CVSearchResp resp)
+        {
+            return resp.searchResult.resultItem.Select(i => i.documentId).ToList();
+        }
+
         [Fact]
-        public void FolderSearchReturnsTheIndexedMailsOfThatFolder()
+        public void FolderSearchReturnsTheMailsOfThatFolder()
         {
             SolrQueryLayer layer = GetQueryLayer("cs_search");
-            layer.InsertDocuments(Docs, new List<KeyValuePair<string, string>>());
 
             // The folder query of the data provider's search.
             List<string> queryList = new List<string>
@@ -50,12 +62,83 @@ namespace SolrIRPlugin.Tests
                 layer.BuildQuery("CISTATE", "*", QueryOperator.OR),
                 string.Format("folder:{0}", layer.EscapeLuceneSpecialCharacters("Inbox"))
             };
-            string query = layer.BuildQuery(queryList, QueryOperator.AND);
-            CVSearchResp resp = layer.Execute(query, 10, 0);
+            CVSearchResp resp = layer.Execute(layer.BuildQuery(queryList, QueryOperator.AND), 10, 0);
 
             Assert.Equal(2, resp.proccessingInfo.totalHits);
-            List<string> ids = resp.searchResult.resultItem.Select(i => i.documentId).OrderBy(i => i).ToList();
-            Assert.Equal(new[] { "m1", "m2" }, ids);
+            Assert.Equal(new[] { "m1", "m2" }, Ids(resp).OrderBy(i => i));
+            Assert.Equal("Quarterly budget review", resp.searchResult.resultItem.Single(i => i.documentId == "m1").appSpecific.eMail.subject);
+        }
+
+        [Fact]
+        public void ExecuteSortsAndPagesAsAsked()
+        {
+            SolrQueryLayer layer = GetQueryLayer("cs_page");
+            layer.SortFields = new Dictionary<string, int> { { "MODIFIEDTIME", (int)SortOrder.Descending } };
+
+            CVSearchResp resp = layer.Execute(layer.BuildQuery("CISTATE", "*", QueryOperator.OR), 2, 1);
+
+            Assert.Equal(3, resp.proccessingInfo.totalHits);
+            Assert.Equal(new[] { "m2", "m1" }, Ids(resp));
+        }
+
+        [Fact]
+        public void FacetCountsTheValuesOfTheMatchingMails()
+        {
+            SolrQueryLayer layer = GetQueryLayer("cs_facet");
+            layer.AddFacet("FOLDER", null);
+
+            var counts = (Dictionary<string, int>)layer.Execute(SearchType.FACET, layer.BuildQuery("CISTATE", "*", QueryOperator.OR), 0, 0);
+
+            Assert.Equal(2, counts["Inbox"]);
+            Assert.Equal(1, counts["Archive"]);
+        }
+
+        [Fact]
+        public void CountGivesTheNumberOfMatches()
+        {
+            SolrQueryLayer layer = GetQueryLayer("cs_count");
+
+            object count = layer.Execute(SearchType.COUNT, layer.BuildQuery("EMAIL_SUBJECT", "budget"), 10, 0);
+
+            Assert.Equal("2", count);
+        }
+
+        [Fact]
+        public void PostFilterKeepsOnlyTheFilteredFolders()
+        {
+            SolrQueryLayer layer = GetQueryLayer("cs_postfilter");
+            layer.BuildPostQueryFilter("FOLDER", new List<string> { "Archive" }, QueryOperator.OR);
+
+            CVSearchResp resp = layer.Execute(layer.BuildQuery("EMAIL_SUBJECT", "budget"), 10, 0);
+
+            Assert.Equal(new[] { "m3" }, Ids(resp));
+        }
+
+        [Fact]
+        public void UpdateDocumentsSetsTheNewValue()
+        {
+            SolrQueryLayer layer = GetQueryLayer("cs_update");
+            string update = "<add><doc><field name=\"contentid\">m2</field>" +
+                            layer.BuildAtomicUpdateQuery("FOLDER", "Archive", null, OperationType.SET) +
+                            "</doc></add>";
+
+            layer.UpdateDocuments(update, NoParams);
+            CVSearchResp resp = layer.Execute("folder:Archive", 10, 0);
+
+            Assert.Equal(new[] { "m2", "m3" }, Ids(resp).OrderBy(i => i));
+            Assert.Equal("Team lunch on Friday", resp.searchResult.resultItem.Single(i => i.documentId == "m2").appSpecific.eMail.subject);
+        }
+
+        [Fact]
+        public void DeleteDocumentsRemovesTheMatches()
+        {
+            SolrQueryLayer layer = GetQueryLayer("cs_delete");
+
+            layer.DeleteDocuments("folder:Inbox", NoParams);
+            CVSearchResp commit = layer.Commit();
+
+            Assert.Null(commit.errList);
+            Assert.Equal(new[] { "m3" }, Ids(layer.Execute("*:*", 10, 0)));
         }
     }
 }
