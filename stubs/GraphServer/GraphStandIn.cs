@@ -438,7 +438,15 @@ namespace GraphServer
             {
                 string parentId = byPath.Groups[2].Success ? byPath.Groups[2].Value : user.RootId;
                 if (!user.Items.ContainsKey(parentId)) return Error(404, "itemNotFound", "Parent not found");
-                string name = Uri.UnescapeDataString(byPath.Groups[3].Value);
+                // A relative path: the folders before the last segment must exist.
+                string[] names = byPath.Groups[3].Value.Split('/').Select(Uri.UnescapeDataString).ToArray();
+                foreach (string folderName in names.Take(names.Length - 1))
+                {
+                    var folder = Child(user, parentId, folderName);
+                    if (folder == null || !folder.IsFolder) return Error(404, "itemNotFound", "Folder " + folderName + " not found");
+                    parentId = folder.Id;
+                }
+                string name = names.Last();
                 string action = byPath.Groups[5].Value;
                 if (action == "content" && m == "PUT")
                 {

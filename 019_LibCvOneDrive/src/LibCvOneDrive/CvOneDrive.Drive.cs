@@ -136,13 +136,24 @@ namespace LibCvOneDrive
             return written;
         }
 
+        /// <summary>Size of a local file, 0 when there is none. (Read through a stream: under Mono's MONO_IOMAP only streams map Windows paths.)</summary>
+        private static long LengthOnDisk(string path)
+        {
+            try
+            {
+                using (var stream = new FileStream(path, FileMode.Open, FileAccess.Read)) return stream.Length;
+            }
+            catch (FileNotFoundException) { return 0; }
+            catch (DirectoryNotFoundException) { return 0; }
+        }
+
         /// <summary>
         /// Resumes the download of a file into stagingFile from the bytes already there; returns the size on disk
         /// afterwards (the file's size once complete).
         /// </summary>
         public long PartialDownloadForFileId(string fileId, string stagingFile, ulong fileSize)
         {
-            long have = File.Exists(stagingFile) ? new System.IO.FileInfo(stagingFile).Length : 0;
+            long have = LengthOnDisk(stagingFile);
             if (have > (long)fileSize) have = 0;
             long written = DownloadChunks(ContentUrl(CurrentEnterpriseUserId, fileId), true, stagingFile, have, (long)fileSize,
                 m_nDownloadChunkSize, m_nFileDownloadResumeTestChunkCount);
@@ -157,7 +168,7 @@ namespace LibCvOneDrive
         {
             long have;
             lock (m_partialDownloads)
-                if (!m_partialDownloads.TryGetValue(fileId, out have) || !File.Exists(localPath)) have = 0;
+                if (!m_partialDownloads.TryGetValue(fileId, out have) || LengthOnDisk(localPath) < have) have = 0;
             long written = 0;
             try
             {
@@ -167,7 +178,7 @@ namespace LibCvOneDrive
             catch (Exception e)
             {
                 Logger.logMsg("PartialDownloadForFileId", 2, "User: {0}: file [{1}] stopped at {2}: {3}", CurrentEnterpriseUserId, fileName, have, e.GetBaseException().Message);
-                written = File.Exists(localPath) ? new System.IO.FileInfo(localPath).Length - have : 0;
+                written = Math.Max(0, LengthOnDisk(localPath) - have);
             }
             lock (m_partialDownloads)
             {
