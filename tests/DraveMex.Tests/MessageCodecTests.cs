@@ -145,15 +145,18 @@ namespace DraveMex.Tests
         }
 
         [Fact]
-        public void XMLToJson_Convert_writes_elements_attributes_and_repeats()
+        public void XMLToJson_Convert_typed_message_and_plain_xml()
         {
+            // A registered message root goes through the message: typed values, list as array.
             string json = XMLToJson.Convert(XMLEncoder.encode(NewFolder()));
+            Assert.Contains("\"syncWebFolderName\":\"docs\"", json);
+            Assert.Contains("\"syncWebFolderId\":42", json);
+            AssertFolder((SyncWebFolderEntity)CVJsonDecoder.ReadJson(json, new SyncWebFolderEntity()));
 
-            Assert.StartsWith("{", json);
-            Assert.Contains("\"@syncWebFolderName\":\"docs\"", json);
-            Assert.Contains("\"@syncWebFolderId\":42", json);
-            Assert.Contains("\"tags\":[{", json);
-            Assert.Contains("\"@value\":\"gold\"", json);
+            // Any other XML is mapped as written: @attributes, repeated elements as an array,
+            // val-only elements as bare values.
+            string plain = XMLToJson.Convert("<root a=\"x\"><item val=\"2\"/><item val=\"3\"/><name>n</name></root>");
+            Assert.Equal("{\"@a\":\"x\",\"item\":[2,3],\"name\":\"n\"}", plain);
         }
 
         private class Recorder : XMLTraverseHandler
@@ -181,13 +184,17 @@ namespace DraveMex.Tests
         }
 
         [Fact]
-        public void hashClass_finds_a_message_class_by_its_id()
+        public void hashClass_registry_finds_a_message_class_by_its_id()
         {
             Dictionary<int, Cdef> registry = new DraveMex.hashClass().getHashClass();
             Cdef cdef = registry[new AmazonCredentialContentWithRoleArn().getClassDef().ClassId];
-
             Assert.Equal("AmazonCredentialContentWithRoleArn", cdef.ClassName);
-            Assert.NotNull(typeof(AmazonCredentialContentWithRoleArn).Assembly.GetType("DraveMex." + cdef.ClassName));
+
+            // The runtime's registry holds the DraveMex tables; with no target the binary decoder
+            // builds the message the id names.
+            Assert.Equal("Script", Initializer.classHash[340442347].ClassName);
+            byte[] bytes = new CVBinaryEncoder().SerializeObject(NewScript());
+            AssertScript((Script)new CVBinaryDecoder().UnserializeObject(bytes));
         }
     }
 }

@@ -28,6 +28,7 @@ namespace XmlManagedMsg
             
             assemblyNames.Add("XmlManagedMsgWebReport");
             assemblyNames.Add("XmlManagedMsgWorkflow");
+            assemblyNames.Add("DraveMex");
 
             foreach (string assemblyName in assemblyNames)
             {
