@@ -88,6 +88,11 @@ namespace DraveMex.Tests
             Assert.Contains("s3cret", full);
             Assert.DoesNotContain("s3cret", logged);
             Assert.Contains("admin", logged);
+
+            // The XML text form: the message type comes from the root element.
+            string loggedFromXml = XMLEncoder.encodeForLogging(full);
+            Assert.DoesNotContain("s3cret", loggedFromXml);
+            Assert.Contains("admin", loggedFromXml);
         }
 
         [Fact]
