@@ -310,7 +310,8 @@ namespace GraphServer
             }
             if (seg[0] == "shares" && seg.Length == 3 && seg[2] == "driveItem" && m == "GET")
             {
-                string encoded = seg[1].StartsWith("u!") ? seg[1].Substring(2).Replace('-', '+').Replace('_', '/') : "";
+                string token = Uri.UnescapeDataString(seg[1]);
+                string encoded = token.StartsWith("u!") ? token.Substring(2).Replace('-', '+').Replace('_', '/') : "";
                 string link = encoded.Length == 0 ? "" : Encoding.UTF8.GetString(Convert.FromBase64String(encoded.PadRight((encoded.Length + 3) / 4 * 4, '=')));
                 foreach (var user in m_users)
                     foreach (var item in user.Items.Values.Where(i => !i.Deleted))
