@@ -73,8 +73,17 @@ namespace XmlManagedMsg
         {
             if (Util.IsBasicDataTypeList(className))
                 return Util.CreateBasicType(className);
-            object instance = classAssembly.CreateInstance(className);
-            return instance == null ? null : instance.GetType();
+            Type type = classAssembly.GetType(className);
+            if (type != null)
+                return type;
+            // An element class from another message assembly: look in the loaded ones.
+            foreach (Assembly loaded in AppDomain.CurrentDomain.GetAssemblies())
+            {
+                type = loaded.GetType(className);
+                if (type != null)
+                    return type;
+            }
+            return null;
         }
     }
 }
