@@ -33,7 +33,20 @@ namespace SolrStandIn
         public CoreSchema(string schemaJson)
         {
             Json = JObject.Parse(schemaJson);
-            JObject s = (Json["schema"] as JObject) ?? Json;
+            Load();
+        }
+
+        private JObject Body
+        {
+            get { return (Json["schema"] as JObject) ?? Json; }
+        }
+
+        private void Load()
+        {
+            _fields.Clear();
+            _dynamicFields.Clear();
+            CopyFields.Clear();
+            JObject s = Body;
             Dictionary<string, string> classes = new Dictionary<string, string>();
             foreach (JObject t in (s["fieldTypes"] as JArray) ?? new JArray())
                 classes[(string)t["name"]] = (string)t["class"];
@@ -51,6 +64,63 @@ namespace SolrStandIn
         }
 
         public JObject Json { get; private set; }
+
+        /// <summary>
+        /// Applies schema API commands (add-field, replace-field, delete-field, the dynamic-field
+        /// and copy-field forms); returns the error messages, and changes nothing when there are
+        /// any.
+        /// </summary>
+        public List<string> Apply(JObject commands)
+        {
+            JObject copy = (JObject)Body.DeepClone();
+            List<string> errors = new List<string>();
+            foreach (JProperty command in commands.Properties())
+            {
+                foreach (JToken arg in command.Value is JArray ? (JArray)command.Value : new JArray(command.Value))
+                {
+                    string kind = command.Name.EndsWith("copy-field") ? "copyFields"
+                        : command.Name.EndsWith("dynamic-field") ? "dynamicFields"
+                        : command.Name.EndsWith("field-type") ? "fieldTypes" : "fields";
+                    JArray list = (JArray)(copy[kind] ?? (copy[kind] = new JArray()));
+                    string name = arg.Type == JTokenType.Object ? (string)arg["name"] : (string)arg;
+                    JToken existing = kind == "copyFields"
+                        ? list.FirstOrDefault(t => (string)t["source"] == (string)arg["source"] && (string)t["dest"] == (string)arg["dest"])
+                        : list.FirstOrDefault(t => (string)t["name"] == name);
+                    if (command.Name.StartsWith("add-"))
+                    {
+                        if (existing != null)
+                            errors.Add(string.Format("{0} '{1}' already exists.", kind, name ?? (string)arg["source"]));
+                        else
+                            list.Add(arg.DeepClone());
+                    }
+                    else if (existing == null)
+                    {
+                        errors.Add(string.Format("The {0} '{1}' is not present in this schema.", kind, name ?? (string)arg["source"]));
+                    }
+                    else if (command.Name.StartsWith("replace-"))
+                    {
+                        existing.Replace(arg.DeepClone());
+                    }
+                    else if (command.Name.StartsWith("delete-"))
+                    {
+                        existing.Remove();
+                    }
+                    else
+                    {
+                        errors.Add("Unknown command " + command.Name);
+                    }
+                }
+            }
+            if (errors.Count == 0)
+            {
+                if (Json["schema"] is JObject)
+                    Json["schema"] = copy;
+                else
+                    Json = copy;
+                Load();
+            }
+            return errors;
+        }
 
         public string UniqueKey { get; private set; }
 

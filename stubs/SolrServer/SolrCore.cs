@@ -56,6 +56,23 @@ namespace SolrStandIn
             return answer.ToString();
         }
 
+        /// <summary>
+        /// POST to the schema API: the commands are applied to the core's schema.
+        /// </summary>
+        public string EditSchema(string body, out bool ok)
+        {
+            List<string> errors;
+            lock (_lock)
+            {
+                errors = Schema.Apply(JObject.Parse(body));
+            }
+            ok = errors.Count == 0;
+            JObject answer = new JObject(new JProperty("responseHeader", new JObject(new JProperty("status", errors.Count == 0 ? 0 : 400), new JProperty("QTime", 0))));
+            if (errors.Count > 0)
+                answer["errors"] = new JArray(new JObject(new JProperty("errorMessages", new JArray(errors))));
+            return answer.ToString();
+        }
+
         #region update
 
         public string Update(SolrParams p, string body, string contentType)
@@ -325,6 +342,94 @@ namespace SolrStandIn
                     answer.SetQTime((int)sw.ElapsedMilliseconds);
                     return answer.Close();
                 }
+            }
+        }
+
+        /// <summary>
+        /// The matching documents as tuples of their fl fields (numbers as numbers, multi-valued
+        /// fields as arrays), sorted and limited to rows.
+        /// </summary>
+        public List<JObject> SearchTuples(string q, List<string> fqs, string fl, string sortText, int rows)
+        {
+            lock (_lock)
+            {
+                using (DirectoryReader reader = DirectoryReader.Open(_writer, true))
+                {
+                    IndexSearcher searcher = new IndexSearcher(reader);
+                    Query query = Filtered(q, fqs);
+                    Sort sort = ParseSort(sortText);
+                    int n = rows > 0 ? rows : Math.Max(1, reader.MaxDoc);
+                    TopDocs top = sort == null ? searcher.Search(query, n) : searcher.Search(query, null, n, sort, true, false);
+                    HashSet<string> fields = ParseFieldList(fl);
+                    List<JObject> tuples = new List<JObject>();
+                    foreach (ScoreDoc hit in top.ScoreDocs)
+                    {
+                        JObject tuple = new JObject();
+                        foreach (var pair in StoredValues(searcher.Doc(hit.Doc)))
+                        {
+                            if (fields != null && !fields.Contains(pair.Key))
+                                continue;
+                            FieldDef def = Schema.Find(pair.Key);
+                            List<JToken> values = pair.Value.Select(v => JsonValue(def.Kind, v)).ToList();
+                            tuple[pair.Key] = def.MultiValued ? new JArray(values) : values[0];
+                        }
+                        tuples.Add(tuple);
+                    }
+                    return tuples;
+                }
+            }
+        }
+
+        /// <summary>
+        /// count(*), sum, min, max and avg of the matching documents, as one tuple.
+        /// </summary>
+        public JObject StatsTuple(string q, List<string> fqs, IEnumerable<KeyValuePair<string, string>> metrics)
+        {
+            List<JObject> docs = SearchTuples(q, fqs, null, null, 0);
+            JObject tuple = new JObject();
+            foreach (var m in metrics)
+            {
+                string name = m.Key + "(" + m.Value + ")";
+                if (m.Key == "count")
+                {
+                    tuple[name] = m.Value == "*" ? docs.Count : docs.Count(d => d[m.Value] != null);
+                    continue;
+                }
+                List<double> values = docs.Where(d => d[m.Value] != null).Select(d => (double)d[m.Value]).ToList();
+                switch (m.Key)
+                {
+                    case "sum": tuple[name] = values.Sum(); break;
+                    case "min": tuple[name] = values.Count > 0 ? values.Min() : double.NaN; break;
+                    case "max": tuple[name] = values.Count > 0 ? values.Max() : double.NaN; break;
+                    case "avg": tuple[name] = values.Count > 0 ? values.Average() : double.NaN; break;
+                    default: throw new SolrException(400, "Unknown metric " + m.Key);
+                }
+            }
+            return tuple;
+        }
+
+        private Query Filtered(string q, List<string> fqs)
+        {
+            string df = Schema.DefaultSearchField;
+            BooleanQuery query = new BooleanQuery();
+            query.Add(Parse(q ?? "*:*", df), Occur.MUST);
+            foreach (string fq in fqs ?? new List<string>())
+                query.Add(Parse(fq, df), Occur.MUST);
+            return query;
+        }
+
+        private static JToken JsonValue(FieldKind kind, string value)
+        {
+            switch (kind)
+            {
+                case FieldKind.Long:
+                    return long.Parse(value, CultureInfo.InvariantCulture);
+                case FieldKind.Double:
+                    return double.Parse(value, CultureInfo.InvariantCulture);
+                case FieldKind.Bool:
+                    return bool.Parse(value);
+                default:
+                    return value;
             }
         }
 

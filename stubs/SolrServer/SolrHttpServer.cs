@@ -35,6 +35,7 @@ namespace SolrStandIn
             Port = port;
             _schemaJson = schemaJson;
             _listener.Prefixes.Add(BaseUrl);
+            _listener.Prefixes.Add("http://127.0.0.1:" + port + "/api/");
         }
 
         public int Port { get; private set; }
@@ -83,9 +84,19 @@ namespace SolrStandIn
             string contentType = "application/xml; charset=UTF-8";
             try
             {
-                // /solr/<core>/<handler...>
+                // /solr/<core>/<handler...>, or the v2 core admin /api/admin/cores/unload/<core>
                 string path = context.Request.Url.AbsolutePath;
                 string[] parts = path.Trim('/').Split(new[] { '/' }, 3);
+                if (path.StartsWith("/api/admin/cores/unload/", StringComparison.Ordinal))
+                {
+                    string name = path.Substring("/api/admin/cores/unload/".Length).Trim('/');
+                    SolrCore removed;
+                    if (!_cores.TryRemove(name, out removed))
+                        throw new SolrException(400, "Cannot unload non-existent core [" + name + "]");
+                    removed.Dispose();
+                    Reply(context, 200, "{\"responseHeader\":{\"status\":0,\"QTime\":0}}", "application/json; charset=UTF-8");
+                    return;
+                }
                 if (parts.Length < 3 || parts[0] != "solr")
                     throw new SolrException(404, "No handler for " + path);
                 SolrCore core = GetCore(parts[1]);
@@ -112,8 +123,21 @@ namespace SolrStandIn
                     case "update":
                         body = core.Update(p, requestBody, requestType);
                         break;
+                    case "stream":
+                        body = new StreamHandler(GetCore).Handle(p.Get("expr"));
+                        contentType = "application/json; charset=UTF-8";
+                        break;
                     case "schema":
-                        body = core.SchemaJson();
+                        if (string.IsNullOrWhiteSpace(requestBody))
+                        {
+                            body = core.SchemaJson();
+                        }
+                        else
+                        {
+                            bool ok;
+                            body = core.EditSchema(requestBody, out ok);
+                            status = ok ? 200 : 400;
+                        }
                         contentType = "application/json; charset=UTF-8";
                         break;
                     case "config":
@@ -134,6 +158,11 @@ namespace SolrStandIn
                 status = 500;
                 body = XmlAnswer.Error(500, e.Message);
             }
+            Reply(context, status, body, contentType);
+        }
+
+        private static void Reply(HttpListenerContext context, int status, string body, string contentType)
+        {
             try
             {
                 byte[] bytes = Encoding.UTF8.GetBytes(body);

@@ -129,6 +129,10 @@ namespace org.apache.solr.SolrSharp.Results
         /// </summary>
         public string ExecuteHandler(QueryBuilder queryBuilder, string url)
         {
+            // A relative URL (such as an api/... admin path) is taken from the server's root.
+            Uri absolute;
+            if (!Uri.TryCreate(url, UriKind.Absolute, out absolute))
+                url = new Uri(new Uri(queryBuilder.SolrSearcher.SOLR), "/" + url.TrimStart('/')).ToString();
             int status;
             string text = Send(queryBuilder, url, out status);
             _status = status;

@@ -120,6 +120,12 @@ namespace org.apache.solr.SolrSharp.Configuration.Schema
                     dest.IsCopied = true;
                 schema._copyFields.Add(new SolrCopyField { SourceField = source, DestinationField = dest });
             }
+            schema.CustomSchemaInfo = new SchemaInfo
+            {
+                name = (string)s["name"],
+                uniqueKey = schema.UniqueKey,
+                fields = schema._fields.Keys.ToList()
+            };
             return schema;
         }
 
@@ -221,7 +227,7 @@ namespace org.apache.solr.SolrSharp.Configuration.Schema
             if (request.stored.HasValue) field.Add("stored", request.stored.Value);
             if (request.multiValued.HasValue) field.Add("multiValued", request.multiValued.Value);
             if (request.docValues.HasValue) field.Add("docValues", request.docValues.Value);
-            string verb = (operation == "replace" || (!isDynamic && GetSolrField(request.fieldName) != null)) ? "replace-" : "add-";
+            string verb = operation == "replace" ? "replace-" : "add-";
             return new List<JProperty> { new JProperty(verb + kind, field) };
         }
 

@@ -3,6 +3,7 @@ using System.Linq;
 using DM2ContentIndexingMsg;
 using org.apache.solr.SolrSharp.Query;
 using Pelvevel.InfoRetrieval;
+using SolrIRPlugin.Streaming.StreamResults;
 using Xunit;
 
 namespace SolrIRPlugin.Tests
@@ -127,6 +128,24 @@ namespace SolrIRPlugin.Tests
 
             Assert.Equal(new[] { "m2", "m3" }, Ids(resp).OrderBy(i => i));
             Assert.Equal("Team lunch on Friday", resp.searchResult.resultItem.Single(i => i.documentId == "m2").appSpecific.eMail.subject);
+        }
+
+        [Fact]
+        public void StreamSearchHandsBackTheMatchesUnderClientFieldNames()
+        {
+            SolrQueryLayer layer = GetQueryLayer("cs_stream");
+            layer.Fields = new List<string> { "EMAIL_SUBJECT", "SIZEINKB" };
+
+            var reader = (SolrSearchResponseStreamReader)layer.Execute(SearchType.STREAM, "conv:budget", 10, 0);
+            reader.SetSize(10, 10);
+            reader.BeginRead();
+            CVSearchResp resp = reader.ReadNext();
+
+            Assert.Equal(2, resp.proccessingInfo.totalHits);
+            var subjects = resp.searchResult.resultItem
+                .Select(i => i.customProperties.nameValues.Single(nv => nv.name == "EMAIL_SUBJECT").value)
+                .OrderBy(v => v);
+            Assert.Equal(new[] { "Budget approved", "Quarterly budget review" }, subjects);
         }
 
         [Fact]
