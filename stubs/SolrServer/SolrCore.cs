@@ -338,6 +338,8 @@ namespace SolrStandIn
 
                     if (string.Equals(p.Get("facet"), "true", StringComparison.OrdinalIgnoreCase))
                         WriteFacets(answer, p, searcher, query, df);
+                    if (string.Equals(p.Get("stats"), "true", StringComparison.OrdinalIgnoreCase))
+                        WriteStats(answer, p, searcher, query);
 
                     answer.SetQTime((int)sw.ElapsedMilliseconds);
                     return answer.Close();
@@ -493,6 +495,51 @@ namespace SolrStandIn
                         answer.Int(kv.Key, kv.Value);
                     answer.End();
                 }
+            }
+            answer.End();
+            answer.End();
+        }
+
+        /// <summary>
+        /// The stats component: min, max, count, missing, sum, sumOfSquares, mean and stddev of
+        /// each numeric stats.field over the matching documents.
+        /// </summary>
+        private void WriteStats(XmlAnswer answer, SolrParams p, IndexSearcher searcher, Query query)
+        {
+            TopDocs all = searcher.Search(query, Math.Max(1, searcher.IndexReader.MaxDoc));
+            List<Dictionary<string, List<string>>> docs = all.ScoreDocs.Select(sd => StoredValues(searcher.Doc(sd.Doc))).ToList();
+            answer.Begin("lst", "stats");
+            answer.Begin("lst", "stats_fields");
+            foreach (string statsField in p.GetAll("stats.field"))
+            {
+                string field = LocalParams.Replace(statsField, string.Empty);
+                FieldDef def = Schema.Require(field);
+                if (def.Kind != FieldKind.Long && def.Kind != FieldKind.Double)
+                    throw new SolrException(400, "Field type " + def.Kind + " is not currently supported by stats: " + field);
+                List<double> values = new List<double>();
+                long missing = 0;
+                foreach (var d in docs)
+                {
+                    List<string> vs;
+                    if (d.TryGetValue(field, out vs))
+                        values.AddRange(vs.Select(v => double.Parse(v, CultureInfo.InvariantCulture)));
+                    else
+                        missing++;
+                }
+                double sum = values.Sum();
+                double squares = values.Sum(v => v * v);
+                double mean = values.Count > 0 ? sum / values.Count : double.NaN;
+                double stddev = values.Count > 1 ? Math.Sqrt((squares - sum * sum / values.Count) / (values.Count - 1)) : 0;
+                answer.Begin("lst", field);
+                answer.Value("double", "min", values.Count > 0 ? values.Min().ToString("R", CultureInfo.InvariantCulture) : "NaN");
+                answer.Value("double", "max", values.Count > 0 ? values.Max().ToString("R", CultureInfo.InvariantCulture) : "NaN");
+                answer.Value("long", "count", values.Count.ToString(CultureInfo.InvariantCulture));
+                answer.Value("long", "missing", missing.ToString(CultureInfo.InvariantCulture));
+                answer.Value("double", "sum", sum.ToString("R", CultureInfo.InvariantCulture));
+                answer.Value("double", "sumOfSquares", squares.ToString("R", CultureInfo.InvariantCulture));
+                answer.Value("double", "mean", mean.ToString("R", CultureInfo.InvariantCulture));
+                answer.Value("double", "stddev", stddev.ToString("R", CultureInfo.InvariantCulture));
+                answer.End();
             }
             answer.End();
             answer.End();

@@ -1,6 +1,7 @@
 // Stand-in for a Solr server: writes answers in Solr's XML response format.
 using System.Collections.Generic;
 using System.Globalization;
+using System.Linq;
 using System.IO;
 using System.Text;
 using System.Xml;
@@ -30,9 +31,20 @@ namespace SolrStandIn
             a.Int("QTime", qtime);
             if (p != null)
             {
+                // A repeated parameter is echoed as an arr of its values.
                 a.Begin("lst", "params");
-                foreach (KeyValuePair<string, string> kv in p.All)
-                    a.Value("str", kv.Key, kv.Value);
+                foreach (var group in p.All.GroupBy(kv => kv.Key))
+                {
+                    if (group.Count() == 1)
+                    {
+                        a.Value("str", group.Key, group.First().Value);
+                        continue;
+                    }
+                    a.Begin("arr", group.Key);
+                    foreach (var kv in group)
+                        a.Value("str", null, kv.Value);
+                    a.End();
+                }
                 a.End();
             }
             a.End();

@@ -105,6 +105,21 @@ namespace SolrIRPlugin.Tests
         }
 
         [Fact]
+        public void StatsSumUpTheMatchingMails()
+        {
+            SolrQueryLayer layer = GetQueryLayer("cs_stats");
+            layer.AddStats(new databrowseMsg.StatsInfo { statsField = "SIZEINKB" });
+
+            CVSearchResp resp = layer.Execute(layer.BuildQuery("EMAIL_SUBJECT", "budget"), 10, 0);
+
+            var stats = resp.facetResults.statsResult.Single();
+            Assert.Equal("SIZEINKB", stats.statsField);
+            Assert.Equal(52, stats.statistics.sum);
+            Assert.Equal(2, stats.statistics.count);
+            Assert.Equal(40, stats.statistics.max);
+        }
+
+        [Fact]
         public void PostFilterKeepsOnlyTheFilteredFolders()
         {
             SolrQueryLayer layer = GetQueryLayer("cs_postfilter");
