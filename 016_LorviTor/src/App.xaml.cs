@@ -4,8 +4,6 @@ using System.Windows;
 
 
 using LorviTor.Classes;
-using LorviTor.Resources;
-using LorviTor.Util;
 using System.IO;
 using InstallCommon;
 

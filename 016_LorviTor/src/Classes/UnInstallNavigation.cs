@@ -33,6 +33,7 @@ namespace LorviTor.Classes
                 new InstallStep(typeof(UninstallFeatureSelectionViewModel).FullName, "", new int[]{0},InstallationType.Unknown),
                 new InstallStep(typeof(UnInstallSummaryViewModel).FullName, "", new int[]{0},InstallationType.Unknown),
                 new InstallStep(typeof(ClientAuthenticationInfoViewModel).FullName, "", new int[]{0},InstallationType.Unknown),
+                new InstallStep(typeof(UninstallCheckRequirementViewModel).FullName, "", new int[]{0},InstallationType.Unknown),
                 new InstallStep(typeof(UninstallClearnUpViewModel).FullName, "", new int[]{0},InstallationType.Unknown),
                 new InstallStep(typeof(UninstallCompletionViewModel).FullName, "", new int[]{0},InstallationType.Unknown)
                 };

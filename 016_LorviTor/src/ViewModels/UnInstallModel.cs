@@ -4,7 +4,6 @@ using System.Windows;
 using System.Windows.Controls;
 
 using InstallCommon.Resources;
-using InstallCommon.CustomControls;
 
 using InstallCommon;
 

@@ -9,6 +9,7 @@ using InstallCommon.Resources;
 using Microsoft.Practices.Prism.Commands;
 using Microsoft.Practices.Prism.ViewModel;
 using InstallCommon.Features;
+using DisplayGroup = InstallCommon.Features.DisplayGroup;
 
 namespace LorviTor.ViewModels
 {

@@ -7,7 +7,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.IO;
 using System.Linq;
-using InstallCommon.Utils;
 
 namespace LorviTor.ViewModels
 {

@@ -7,7 +7,6 @@ using System.Windows.Input;
 
 using InstallCommon;
 using InstallCommon.Resources;
-using InstallCommon.CustomControls;
 
 
 namespace LorviTor.Views

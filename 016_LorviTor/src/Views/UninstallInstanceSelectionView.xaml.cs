@@ -4,7 +4,6 @@ using System.Windows.Controls.Primitives;
 
 using InstallCommon;
 using InstallCommon.Resources;
-using InstallCommon.CustomControls;
 
 
 namespace LorviTor.Views
