@@ -1,0 +1,130 @@
+using System.Collections.Generic;
+using AppMsg;
+using CvEntitiesMsg;
+using VirtualServerMsg;
+using XmlManagedMsg;
+using Xunit;
+
+namespace AppMsg.Tests
+{
+    /// <summary>
+    /// AppMsg and VirtualServerMsg messages through the XmlManagedMsg encoders and decoders of
+    /// DraveMex, as the parts that use them send and read them.
+    /// </summary>
+    public class MessageRoundTripTests
+    {
+        private static RegistryKeyInfo Key(string path, string name, int id)
+        {
+            return new RegistryKeyInfo { relativepath = path, keyName = name, keyId = id, type = "REG_SZ" };
+        }
+
+        [Fact]
+        public void Request_and_response_go_to_xml_and_back()
+        {
+            var request = new RegisterClientRequest
+            {
+                client = new ClientEntity { clientName = "fs01", hostName = "fs01.corp", clientId = 12 },
+                cvdPort = 8600,
+                connectToClient = false,
+                configFileName = "fs01.xml"
+            };
+            var requestBack = (RegisterClientRequest)XMLDecoder.ReadXml(XMLEncoder.encode(request), new RegisterClientRequest());
+            Assert.Equal("fs01", requestBack.client.clientName);
+            Assert.Equal("fs01.corp", requestBack.client.hostName);
+            Assert.Equal(12, requestBack.client.clientId);
+            Assert.Equal(8600, requestBack.cvdPort);
+            Assert.False(requestBack.connectToClient);
+            Assert.Equal("fs01.xml", requestBack.configFileName);
+
+            var response = new FetchClientRegistry
+            {
+                RegList = new KeyInfoList
+                {
+                    keyList = new List<RegistryKeyInfo>
+                    {
+                        Key("EventManager", "nLOGLEVEL", 1),
+                        Key("Session", "nCVDPORT", 2),
+                        Key("Machine", "sHOSTNAME", 3)
+                    }
+                }
+            };
+            string xml = XMLEncoder.encode(response);
+            Assert.Contains("App_FetchClientRegistry", xml);
+            var responseBack = (FetchClientRegistry)XMLDecoder.ReadXml(xml, new FetchClientRegistry());
+            Assert.Equal(3, responseBack.RegList.keyList.Count);
+            Assert.Equal("EventManager", responseBack.RegList.keyList[0].relativepath);
+            Assert.Equal("nCVDPORT", responseBack.RegList.keyList[1].keyName);
+            Assert.Equal(3, responseBack.RegList.keyList[2].keyId);
+            Assert.Equal("REG_SZ", responseBack.RegList.keyList[2].type);
+        }
+
+        [Fact]
+        public void Xml_decoder_fills_a_list_of_entities_that_live_in_the_runtime_assembly()
+        {
+            var request = new ConfigureServiceCommcell
+            {
+                serviceCommcellClientList = new List<ClientEntity> { new ClientEntity { clientName = "cs-east", clientId = 4 }, new ClientEntity { clientName = "cs-west", clientId = 5 } }
+            };
+
+            var back = (ConfigureServiceCommcell)XMLDecoder.ReadXml(XMLEncoder.encode(request), new ConfigureServiceCommcell());
+
+            Assert.Equal(2, back.serviceCommcellClientList.Count);
+            Assert.Equal("cs-west", back.serviceCommcellClientList[1].clientName);
+            Assert.Equal(4, back.serviceCommcellClientList[0].clientId);
+        }
+
+        [Fact]
+        public void Message_with_enum_list_and_nested_fields_goes_through_the_binary_encoder_and_back()
+        {
+            var usages = new MailboxUsages
+            {
+                appId = 77,
+                type = MailboxUsageUpdateType.Fresh_Global,
+                quotaLimit = 5368709120L,
+                usageData = new List<MailboxUsageEntity>
+                {
+                    new MailboxUsageEntity { userGuid = "A1", spaceConsumed = 1048576L, globalQuotaLimitMB = 2048 },
+                    new MailboxUsageEntity { userGuid = "B2", spaceConsumed = 0L, globalQuotaLimitMB = 0 }
+                }
+            };
+
+            byte[] bytes = new CVBinaryEncoder().SerializeObject(usages);
+            var back = (MailboxUsages)new CVBinaryDecoder().UnserializeObject(bytes, new MailboxUsages());
+
+            Assert.Equal(77, back.appId);
+            Assert.Equal(MailboxUsageUpdateType.Fresh_Global, back.type);
+            Assert.Equal(5368709120L, back.quotaLimit);
+            Assert.Equal(2, back.usageData.Count);
+            Assert.Equal("A1", back.usageData[0].userGuid);
+            Assert.Equal(1048576L, back.usageData[0].spaceConsumed);
+            Assert.Equal(2048, back.usageData[0].globalQuotaLimitMB);
+            Assert.Equal("B2", back.usageData[1].userGuid);
+        }
+
+        [Fact]
+        public void VirtualServerMsg_message_goes_to_xml_and_binary_and_back()
+        {
+            var list = new VMCBTList
+            {
+                vmCBTList = new List<VMCBTInfo>
+                {
+                    new VMCBTInfo { vmName = "vm-a", vmGuid = "g-1", diskList = new List<vmDisk> { new vmDisk { strDiskChangeId = "52 1", nUnitNumber = 2, isOSDisk = true } } },
+                    new VMCBTInfo { vmName = "vm-b", vmGuid = "g-2" }
+                }
+            };
+
+            var fromXml = (VMCBTList)XMLDecoder.ReadXml(XMLEncoder.encode(list), new VMCBTList());
+            var fromBinary = (VMCBTList)new CVBinaryDecoder().UnserializeObject(new CVBinaryEncoder().SerializeObject(list), new VMCBTList());
+
+            foreach (VMCBTList back in new[] { fromXml, fromBinary })
+            {
+                Assert.Equal(2, back.vmCBTList.Count);
+                Assert.Equal("vm-a", back.vmCBTList[0].vmName);
+                Assert.Equal("g-2", back.vmCBTList[1].vmGuid);
+                Assert.Equal("52 1", back.vmCBTList[0].diskList[0].strDiskChangeId);
+                Assert.Equal(2, back.vmCBTList[0].diskList[0].nUnitNumber);
+                Assert.True(back.vmCBTList[0].diskList[0].isOSDisk);
+            }
+        }
+    }
+}
