@@ -231,6 +231,12 @@ namespace XmlManagedMsg
 				temporary = classAssembly.CreateInstance(className);
 			else
 				return Util.CreateBasicType(className);
+			// An element type from another message assembly (AppMsg lists of CvEntitiesMsg
+			// entities) is not in the declaring class's assembly: look in the loaded ones.
+			if (temporary == null)
+				foreach (Assembly loaded in AppDomain.CurrentDomain.GetAssemblies())
+					if (loaded.GetType(className) != null)
+						return loaded.GetType(className);
 			return temporary.GetType();
 		}
 
