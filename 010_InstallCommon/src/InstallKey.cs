@@ -288,7 +288,7 @@ namespace InstallCommon
         public static InstallKeyValue<string> DummyPhyNodeNameOnCluster { get { return Data<string>("szDummyPhyNodeNameOnCluster"); } set { DummyPhyNodeNameOnCluster.Assign(value); } }
         public static InstallKeyValue<string> dWEBSERVERCACHEPATH { get { return Data<string>("dWEBSERVERCACHEPATH"); } set { dWEBSERVERCACHEPATH.Assign(value); } }
         public static InstallKeyValue<string> ERPath { get { return Data<string>("szERPath"); } set { ERPath.Assign(value); } }
-        public static InstallKeyValue<string> ErrorCode { get { return Data<string>("szErrorCode"); } set { ErrorCode.Assign(value); } }
+        public static InstallKeyValue<long> ErrorCode { get { return Data<long>("nErrorCode"); } set { ErrorCode.Assign(value); } }
         public static InstallKeyValue<string> ErrorStatusMessage { get { return Data<string>("szErrorStatusMessage"); } set { ErrorStatusMessage.Assign(value); } }
         public static InstallKeyValue<string> ErrorString { get { return Data<string>("szErrorString"); } set { ErrorString.Assign(value); } }
         public static InstallKeyValue<string> ERUserName { get { return Data<string>("szERUserName"); } set { ERUserName.Assign(value); } }
@@ -490,7 +490,7 @@ namespace InstallCommon
         public static InstallKeyValue<string> sHOSTNAME { get { return Data<string>("sHOSTNAME"); } set { sHOSTNAME.Assign(value); } }
         public static InstallKeyValue<bool> ShowCopyFileProgress { get { return Data<bool>("bShowCopyFileProgress"); } set { ShowCopyFileProgress.Assign(value); } }
         public static InstallKeyValue<long> ShowDebugMessage { get { return Flag<long>("bShowDebugMessage"); } set { ShowDebugMessage.Assign(value); } }
-        public static InstallKeyValue<string> SIMErrorCode { get { return Data<string>("szSIMErrorCode"); } set { SIMErrorCode.Assign(value); } }
+        public static InstallKeyValue<long> SIMErrorCode { get { return Data<long>("nSIMErrorCode"); } set { SIMErrorCode.Assign(value); } }
         public static InstallKeyValue<long> SimErrorForWindowsSQLPatches { get { return Data<long>("nSimErrorForWindowsSQLPatches"); } set { SimErrorForWindowsSQLPatches.Assign(value); } }
         public static InstallKeyValue<bool> SkipCustomPackageCreation { get { return Data<bool>("bSkipCustomPackageCreation"); } set { SkipCustomPackageCreation.Assign(value); } }
         public static InstallKeyValue<bool> skipDBpatchinstall { get { return Data<bool>("skipDBpatchinstall"); } set { skipDBpatchinstall.Assign(value); } }

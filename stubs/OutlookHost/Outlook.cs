@@ -55,13 +55,13 @@ namespace OutlookHost
         public void add_Quit(Delegate d) { QuitEvent.Add(d); }
         public void remove_Quit(Delegate d) { QuitEvent.Remove(d); }
 
-        /// <summary>Outlook with one explorer on the content store's inbox, and the mailbox folder's mails.</summary>
+        /// <summary>Outlook with one explorer on the content store's folder, and the mailbox folder's mails.</summary>
         public static OutlookApplication Create(string mailboxFolder, string contentStoreName)
         {
             OutlookApplication app = ComStandIn.New<OutlookApplication>(new[] { "Microsoft.Office.Interop.Outlook.Application" });
             OutlookStore store = ComStandIn.New<OutlookStore>(new[] { "Microsoft.Office.Interop.Outlook.Store" }, contentStoreName);
             app.Session = ComStandIn.New<NameSpace>(new[] { "Microsoft.Office.Interop.Outlook._NameSpace" }, app, mailboxFolder, store);
-            app.Explorer = ComStandIn.New<OutlookExplorer>(new[] { "Microsoft.Office.Interop.Outlook.Explorer" }, app.Session.Inbox);
+            app.Explorer = ComStandIn.New<OutlookExplorer>(new[] { "Microsoft.Office.Interop.Outlook.Explorer" }, app.Session.ContentStoreFolder);
             app.Explorers = ComStandIn.New<OutlookExplorers>(new[] { "Microsoft.Office.Interop.Outlook.Explorers" });
             app.Inspectors = ComStandIn.New<OutlookInspectors>(new[] { "Microsoft.Office.Interop.Outlook.Inspectors" });
             return app;
@@ -76,15 +76,19 @@ namespace OutlookHost
         {
             Application = application;
             this.mailboxFolder = mailboxFolder;
-            Stores = ComStandIn.New<OutlookStores>(new[] { "Microsoft.Office.Interop.Outlook.Stores" }, contentStore);
-            Inbox = ComStandIn.New<OutlookFolder>(new[] { "Microsoft.Office.Interop.Outlook.Folder" }, "inbox", contentStore);
-            Outbox = ComStandIn.New<OutlookFolder>(new[] { "Microsoft.Office.Interop.Outlook.Folder" }, "outbox", contentStore);
+            OutlookStore mailbox = ComStandIn.New<OutlookStore>(new[] { "Microsoft.Office.Interop.Outlook.Store" }, "Mailbox");
+            Stores = ComStandIn.New<OutlookStores>(new[] { "Microsoft.Office.Interop.Outlook.Stores" }, new object[] { new[] { mailbox, contentStore } });
+            Inbox = ComStandIn.New<OutlookFolder>(new[] { "Microsoft.Office.Interop.Outlook.Folder" }, "inbox", mailbox);
+            Outbox = ComStandIn.New<OutlookFolder>(new[] { "Microsoft.Office.Interop.Outlook.Folder" }, "outbox", mailbox);
+            ContentStoreFolder = ComStandIn.New<OutlookFolder>(new[] { "Microsoft.Office.Interop.Outlook.Folder" }, "content-store", contentStore);
         }
 
         public OutlookApplication Application { get; private set; }
         public OutlookStores Stores { get; private set; }
         public OutlookFolder Inbox { get; private set; }
         public OutlookFolder Outbox { get; private set; }
+        /// <summary>The archived mails' folder in the content store.</summary>
+        public OutlookFolder ContentStoreFolder { get; private set; }
         public string CurrentProfileName => OutlookApplication.ProfileName;
         public int ExchangeConnectionMode => 700; // olCachedConnectedFull
 
@@ -190,7 +194,7 @@ namespace OutlookHost
         public readonly EventSink BeforeStoreRemoveEvent = new EventSink();
         private readonly List<object> stores = new List<object>();
 
-        public OutlookStores(OutlookStore contentStore) { stores.Add(contentStore); }
+        public OutlookStores(params OutlookStore[] stores) { this.stores.AddRange(stores); }
         public void add_BeforeStoreRemove(Delegate d) { BeforeStoreRemoveEvent.Add(d); }
         public void remove_BeforeStoreRemove(Delegate d) { BeforeStoreRemoveEvent.Remove(d); }
         public IEnumerator GetEnumerator() { return stores.GetEnumerator(); }

@@ -17,7 +17,7 @@ namespace OutlookHost
         public const string ContentStoreName = "Content Store";
         public const string NamedProperty = "http://schemas.microsoft.com/mapi/string/{00020329-0000-0000-C000-000000000046}/";
         private readonly RecallServer.RecallServer server;
-        private readonly bool profileKeyMade;
+        private readonly bool profileKeyMade; // Software\CVProfile was made here
 
         public Scenario(string work, string serverPrefix)
         {
@@ -37,7 +37,7 @@ namespace OutlookHost
                 new XElement("CVMetaData", new XAttribute("WebConsoleUrl", serverPrefix + "webconsole")));
 
             // The content store's name, as the profile tool leaves it in the profile's registry entry.
-            using (RegistryKey key = Registry.CurrentUser.OpenSubKey(@"Software\CVProfile\" + OutlookApplication.ProfileName))
+            using (RegistryKey key = Registry.CurrentUser.OpenSubKey(@"Software\CVProfile"))
             {
                 profileKeyMade = key == null;
             }
@@ -102,7 +102,8 @@ namespace OutlookHost
             server.Dispose();
             if (profileKeyMade)
             {
-                Registry.CurrentUser.DeleteSubKeyTree(@"Software\CVProfile\" + OutlookApplication.ProfileName, false);
+                // Also takes the LCID value the add-in writes there.
+                Registry.CurrentUser.DeleteSubKeyTree(@"Software\CVProfile", false);
             }
         }
 

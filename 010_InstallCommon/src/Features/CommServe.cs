@@ -6,6 +6,7 @@ using System.Windows;
 using System.ServiceProcess;
 using System.IO;
 using CommonMsg;
+using CVInstallManagerMsg;
 using InstallCommon.Resources;
 
 

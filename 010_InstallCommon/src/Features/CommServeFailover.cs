@@ -1,5 +1,4 @@
 using System.Xml.Linq;
-using PackageToInstall = InstallCommon.ToInstallerToGalaxyPackage.PackageToInstall;
 using System.Windows;
 using Microsoft.Win32;
 using System.ServiceProcess;

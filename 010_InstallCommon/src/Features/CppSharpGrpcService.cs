@@ -1,5 +1,4 @@
 using System.Xml.Linq;
-using PackageToInstall = InstallCommon.ToInstallerToGalaxyPackage.PackageToInstall;
 
 namespace InstallCommon.Features
 {

@@ -1,6 +1,5 @@
 using System;
 using System.Xml.Linq;
-using PackageToInstall = InstallCommon.ToInstallerToGalaxyPackage.PackageToInstall;
 using Microsoft.Web.Administration;
 using System.Security.Authentication;
 

@@ -1,4 +1,3 @@
-using PackageToInstall = InstallCommon.ToInstallerToGalaxyPackage.PackageToInstall;
 using System.Management;
 using System.ServiceProcess;
 using Microsoft.Win32;

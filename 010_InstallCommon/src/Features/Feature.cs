@@ -1853,6 +1853,12 @@ namespace InstallCommon.Features
         public virtual bool DoLocalConfig(ITaskUI taskUI) {
             return true;
         }
+        /// <summary>
+        /// Steps that run once the local configuration of every package is done.
+        /// </summary>
+        public virtual bool DoLocalConfigFinalSteps(ITaskUI taskUI) {
+            return true;
+        }
         public virtual bool DoSPLocalConfig(ITaskUI taskUI) {
             return true;
         }

@@ -1,7 +1,6 @@
 using System;
 using System.Xml.Linq;
 using Microsoft.Win32;
-using PackageToInstall = InstallCommon.ToInstallerToGalaxyPackage.PackageToInstall;
 using Microsoft.Web.Administration;
 
 namespace InstallCommon.Features

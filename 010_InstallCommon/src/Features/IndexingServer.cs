@@ -1,4 +1,3 @@
-using PackageToInstall = InstallCommon.ToInstallerToGalaxyPackage.PackageToInstall;
 using Microsoft.Web.Administration;
 using Microsoft.Win32;
 using System;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Xml.Linq;
 using System.Security.AccessControl;
 using CVInstallManagerMsg;
-using PackageToInstall = InstallCommon.ToInstallerToGalaxyPackage.PackageToInstall;
 using System.Security.Cryptography;   //For X509 Certificates
 using Microsoft.Win32;
 

@@ -3,7 +3,6 @@ using Microsoft.Win32;
 using System.ServiceProcess;
 using System.Security.AccessControl;
 using Microsoft.Web.Administration;
-using PackageToInstall = InstallCommon.ToInstallerToGalaxyPackage.PackageToInstall;
 using CVInstallManagerMsg;
 using System.Security.Cryptography;
 

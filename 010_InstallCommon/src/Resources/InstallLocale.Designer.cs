@@ -6873,6 +6873,1278 @@ namespace InstallCommon.Resources {
                 return ResourceManager.GetString("WrongNetworkName", resourceCulture);
             }
         }
+        public static string AGGroupSelect_DialogTitle {
+            get {
+                return ResourceManager.GetString("AGGroupSelect_DialogTitle", resourceCulture);
+            }
+        }
+
+        public static string AGPreparePrerequisites_DialogTitle {
+            get {
+                return ResourceManager.GetString("AGPreparePrerequisites_DialogTitle", resourceCulture);
+            }
+        }
+
+        public static string AGPreparedPrerequisites {
+            get {
+                return ResourceManager.GetString("AGPreparedPrerequisites", resourceCulture);
+            }
+        }
+
+        public static string AGWrongGroup {
+            get {
+                return ResourceManager.GetString("AGWrongGroup", resourceCulture);
+            }
+        }
+
+        public static string ActiveCSFailoverInstall_StatusMessage {
+            get {
+                return ResourceManager.GetString("ActiveCSFailoverInstall_StatusMessage", resourceCulture);
+            }
+        }
+
+        public static string ActiveCommServeFailoverInstanceInstallation {
+            get {
+                return ResourceManager.GetString("ActiveCommServeFailoverInstanceInstallation", resourceCulture);
+            }
+        }
+
+        public static string AddDatabaseToAG {
+            get {
+                return ResourceManager.GetString("AddDatabaseToAG", resourceCulture);
+            }
+        }
+
+        public static string AddNetworkApplicationsToFirewallExclusion {
+            get {
+                return ResourceManager.GetString("AddNetworkApplicationsToFirewallExclusion", resourceCulture);
+            }
+        }
+
+        public static string AddReplica {
+            get {
+                return ResourceManager.GetString("AddReplica", resourceCulture);
+            }
+        }
+
+        public static string AddStrageToRole {
+            get {
+                return ResourceManager.GetString("AddStrageToRole", resourceCulture);
+            }
+        }
+
+        public static string AnotherEvroVelInstanceRunning {
+            get {
+                return ResourceManager.GetString("AnotherEvroVelInstanceRunning", resourceCulture);
+            }
+        }
+
+        public static string AttemptingSSO {
+            get {
+                return ResourceManager.GetString("AttemptingSSO", resourceCulture);
+            }
+        }
+
+        public static string AuthCode_Empty {
+            get {
+                return ResourceManager.GetString("AuthCode_Empty", resourceCulture);
+            }
+        }
+
+        public static string AuthCode_Invalid {
+            get {
+                return ResourceManager.GetString("AuthCode_Invalid", resourceCulture);
+            }
+        }
+
+        public static string AuthorizationCode_DialogTitle {
+            get {
+                return ResourceManager.GetString("AuthorizationCode_DialogTitle", resourceCulture);
+            }
+        }
+
+        public static string AvailabilityGroup_DialogTitle {
+            get {
+                return ResourceManager.GetString("AvailabilityGroup_DialogTitle", resourceCulture);
+            }
+        }
+
+        public static string CSRecoveryAssitant_Failed {
+            get {
+                return ResourceManager.GetString("CSRecoveryAssitant_Failed", resourceCulture);
+            }
+        }
+
+        public static string CUName_DialogTitle {
+            get {
+                return ResourceManager.GetString("CUName_DialogTitle", resourceCulture);
+            }
+        }
+
+        public static string CheckLaunchRequirement_FailedPreInstallOSCheck {
+            get {
+                return ResourceManager.GetString("CheckLaunchRequirement_FailedPreInstallOSCheck", resourceCulture);
+            }
+        }
+
+        public static string CheckLaunchRequirements_DialogTilte {
+            get {
+                return ResourceManager.GetString("CheckLaunchRequirements_DialogTilte", resourceCulture);
+            }
+        }
+
+        public static string CheckRemoteRegistryFailed {
+            get {
+                return ResourceManager.GetString("CheckRemoteRegistryFailed", resourceCulture);
+            }
+        }
+
+        public static string ClientName_InUseBy_OtherInstance {
+            get {
+                return ResourceManager.GetString("ClientName_InUseBy_OtherInstance", resourceCulture);
+            }
+        }
+
+        public static string ClientTakeover_DialogTitle {
+            get {
+                return ResourceManager.GetString("ClientTakeover_DialogTitle", resourceCulture);
+            }
+        }
+
+        public static string CloudRegistration_Authenticating {
+            get {
+                return ResourceManager.GetString("CloudRegistration_Authenticating", resourceCulture);
+            }
+        }
+
+        public static string CloudRegistration_AuthenticationFailure {
+            get {
+                return ResourceManager.GetString("CloudRegistration_AuthenticationFailure", resourceCulture);
+            }
+        }
+
+        public static string CloudRegistration_CheckInternet {
+            get {
+                return ResourceManager.GetString("CloudRegistration_CheckInternet", resourceCulture);
+            }
+        }
+
+        public static string CloudRegistration_DialogTitle {
+            get {
+                return ResourceManager.GetString("CloudRegistration_DialogTitle", resourceCulture);
+            }
+        }
+
+        public static string CloudRegistration_FailedToCreateNewUser {
+            get {
+                return ResourceManager.GetString("CloudRegistration_FailedToCreateNewUser", resourceCulture);
+            }
+        }
+
+        public static string CloudRegistration_FailedToValidateUser {
+            get {
+                return ResourceManager.GetString("CloudRegistration_FailedToValidateUser", resourceCulture);
+            }
+        }
+
+        public static string CloudRegistration_Registering {
+            get {
+                return ResourceManager.GetString("CloudRegistration_Registering", resourceCulture);
+            }
+        }
+
+        public static string CompletionNote_FailedRegistration {
+            get {
+                return ResourceManager.GetString("CompletionNote_FailedRegistration", resourceCulture);
+            }
+        }
+
+        public static string ConfigurationResume_DialogTitle {
+            get {
+                return ResourceManager.GetString("ConfigurationResume_DialogTitle", resourceCulture);
+            }
+        }
+
+        public static string ConfigureDBSteps_CopyDatabaseFiles {
+            get {
+                return ResourceManager.GetString("ConfigureDBSteps_CopyDatabaseFiles", resourceCulture);
+            }
+        }
+
+        public static string ConfigureDBSteps_CreateDatabase {
+            get {
+                return ResourceManager.GetString("ConfigureDBSteps_CreateDatabase", resourceCulture);
+            }
+        }
+
+        public static string ConfigureDBSteps_DroppingDatabase {
+            get {
+                return ResourceManager.GetString("ConfigureDBSteps_DroppingDatabase", resourceCulture);
+            }
+        }
+
+        public static string ConfigureDBSteps_FailedCopyDatabaseFiles {
+            get {
+                return ResourceManager.GetString("ConfigureDBSteps_FailedCopyDatabaseFiles", resourceCulture);
+            }
+        }
+
+        public static string ConfigureDBSteps_FailedCreateDatabase {
+            get {
+                return ResourceManager.GetString("ConfigureDBSteps_FailedCreateDatabase", resourceCulture);
+            }
+        }
+
+        public static string ConfigureDBSteps_FailedDropDatabase {
+            get {
+                return ResourceManager.GetString("ConfigureDBSteps_FailedDropDatabase", resourceCulture);
+            }
+        }
+
+        public static string ConfigureDBSteps_FailedRestoreDatabase {
+            get {
+                return ResourceManager.GetString("ConfigureDBSteps_FailedRestoreDatabase", resourceCulture);
+            }
+        }
+
+        public static string ConfigureRoles {
+            get {
+                return ResourceManager.GetString("ConfigureRoles", resourceCulture);
+            }
+        }
+
+        public static string ConfiguringDBPostInstallForAll {
+            get {
+                return ResourceManager.GetString("ConfiguringDBPostInstallForAll", resourceCulture);
+            }
+        }
+
+        public static string ContactAddress_DialogTitle {
+            get {
+                return ResourceManager.GetString("ContactAddress_DialogTitle", resourceCulture);
+            }
+        }
+
+        public static string ContactDetails_DialogTitle {
+            get {
+                return ResourceManager.GetString("ContactDetails_DialogTitle", resourceCulture);
+            }
+        }
+
+        public static string ContactDetails_EmptyInput {
+            get {
+                return ResourceManager.GetString("ContactDetails_EmptyInput", resourceCulture);
+            }
+        }
+
+        public static string ContactDetails_IncorrectPhoneNo {
+            get {
+                return ResourceManager.GetString("ContactDetails_IncorrectPhoneNo", resourceCulture);
+            }
+        }
+
+        public static string CreateAG {
+            get {
+                return ResourceManager.GetString("CreateAG", resourceCulture);
+            }
+        }
+
+        public static string CreateAGListener {
+            get {
+                return ResourceManager.GetString("CreateAGListener", resourceCulture);
+            }
+        }
+
+        public static string CreateAG_DialogTitle {
+            get {
+                return ResourceManager.GetString("CreateAG_DialogTitle", resourceCulture);
+            }
+        }
+
+        public static string CreateEndpoint {
+            get {
+                return ResourceManager.GetString("CreateEndpoint", resourceCulture);
+            }
+        }
+
+        public static string CreateNewAG {
+            get {
+                return ResourceManager.GetString("CreateNewAG", resourceCulture);
+            }
+        }
+
+        public static string CreatingAnswerFileFailedOn_ActiveNode {
+            get {
+                return ResourceManager.GetString("CreatingAnswerFileFailedOn_ActiveNode", resourceCulture);
+            }
+        }
+
+        public static string CustomPackageCreationCSNotReachable_Message {
+            get {
+                return ResourceManager.GetString("CustomPackageCreationCSNotReachable_Message", resourceCulture);
+            }
+        }
+
+        public static string DBBackupFailure {
+            get {
+                return ResourceManager.GetString("DBBackupFailure", resourceCulture);
+            }
+        }
+
+        public static string DBMaintenanceForAll_FailureMessage {
+            get {
+                return ResourceManager.GetString("DBMaintenanceForAll_FailureMessage", resourceCulture);
+            }
+        }
+
+        public static string DRPathForExpressOEM {
+            get {
+                return ResourceManager.GetString("DRPathForExpressOEM", resourceCulture);
+            }
+        }
+
+        public static string DisplayMessage_Generic_Error {
+            get {
+                return ResourceManager.GetString("DisplayMessage_Generic_Error", resourceCulture);
+            }
+        }
+
+        public static string DisplayMessage_Hostname_NotResolvable_Error {
+            get {
+                return ResourceManager.GetString("DisplayMessage_Hostname_NotResolvable_Error", resourceCulture);
+            }
+        }
+
+        public static string DisplayMessage_Remote_ConnectionRefused_Error {
+            get {
+                return ResourceManager.GetString("DisplayMessage_Remote_ConnectionRefused_Error", resourceCulture);
+            }
+        }
+
+        public static string DontSupportCSFailoverPackage_AdditionTo_CommserveInstance {
+            get {
+                return ResourceManager.GetString("DontSupportCSFailoverPackage_AdditionTo_CommserveInstance", resourceCulture);
+            }
+        }
+
+        public static string Downloading_SQL_PrerequisiteUpdates {
+            get {
+                return ResourceManager.GetString("Downloading_SQL_PrerequisiteUpdates", resourceCulture);
+            }
+        }
+
+        public static string EmptyAvailabilityGroupName {
+            get {
+                return ResourceManager.GetString("EmptyAvailabilityGroupName", resourceCulture);
+            }
+        }
+
+        public static string EmptyDNSName {
+            get {
+                return ResourceManager.GetString("EmptyDNSName", resourceCulture);
+            }
+        }
+
+        public static string EnableAlwaysOn {
+            get {
+                return ResourceManager.GetString("EnableAlwaysOn", resourceCulture);
+            }
+        }
+
+        public static string EnableRegistrationPage {
+            get {
+                return ResourceManager.GetString("EnableRegistrationPage", resourceCulture);
+            }
+        }
+
+        public static string ExtractUpdates_DialogTitle {
+            get {
+                return ResourceManager.GetString("ExtractUpdates_DialogTitle", resourceCulture);
+            }
+        }
+
+        public static string ExtractUpdates_Summary {
+            get {
+                return ResourceManager.GetString("ExtractUpdates_Summary", resourceCulture);
+            }
+        }
+
+        public static string FailGetInfoFromActivenode {
+            get {
+                return ResourceManager.GetString("FailGetInfoFromActivenode", resourceCulture);
+            }
+        }
+
+        public static string FailSetAlwaysonHealth {
+            get {
+                return ResourceManager.GetString("FailSetAlwaysonHealth", resourceCulture);
+            }
+        }
+
+        public static string FailSetSQLServiceAccount {
+            get {
+                return ResourceManager.GetString("FailSetSQLServiceAccount", resourceCulture);
+            }
+        }
+
+        public static string FaileInitGroupClusters {
+            get {
+                return ResourceManager.GetString("FaileInitGroupClusters", resourceCulture);
+            }
+        }
+
+        public static string FailedAddDatabaseToAG {
+            get {
+                return ResourceManager.GetString("FailedAddDatabaseToAG", resourceCulture);
+            }
+        }
+
+        public static string FailedAddReplica {
+            get {
+                return ResourceManager.GetString("FailedAddReplica", resourceCulture);
+            }
+        }
+
+        public static string FailedAddStrageToRole {
+            get {
+                return ResourceManager.GetString("FailedAddStrageToRole", resourceCulture);
+            }
+        }
+
+        public static string FailedConfiguringDBPostInstallForAll {
+            get {
+                return ResourceManager.GetString("FailedConfiguringDBPostInstallForAll", resourceCulture);
+            }
+        }
+
+        public static string FailedCreateAG {
+            get {
+                return ResourceManager.GetString("FailedCreateAG", resourceCulture);
+            }
+        }
+
+        public static string FailedCreateAGListener {
+            get {
+                return ResourceManager.GetString("FailedCreateAGListener", resourceCulture);
+            }
+        }
+
+        public static string FailedCreateEndpoint {
+            get {
+                return ResourceManager.GetString("FailedCreateEndpoint", resourceCulture);
+            }
+        }
+
+        public static string FailedEnableAlwaysOn {
+            get {
+                return ResourceManager.GetString("FailedEnableAlwaysOn", resourceCulture);
+            }
+        }
+
+        public static string FailedEnableRegistrationPage {
+            get {
+                return ResourceManager.GetString("FailedEnableRegistrationPage", resourceCulture);
+            }
+        }
+
+        public static string FailedFixTLS {
+            get {
+                return ResourceManager.GetString("FailedFixTLS", resourceCulture);
+            }
+        }
+
+        public static string FailedImportJRECert {
+            get {
+                return ResourceManager.GetString("FailedImportJRECert", resourceCulture);
+            }
+        }
+
+        public static string FailedInitializeCUList {
+            get {
+                return ResourceManager.GetString("FailedInitializeCUList", resourceCulture);
+            }
+        }
+
+        public static string FailedJoinGroup {
+            get {
+                return ResourceManager.GetString("FailedJoinGroup", resourceCulture);
+            }
+        }
+
+        public static string FailedLaunchInstallerOnRemoteNode {
+            get {
+                return ResourceManager.GetString("FailedLaunchInstallerOnRemoteNode", resourceCulture);
+            }
+        }
+
+        public static string FailedLaunching_OtherInstallerProcess {
+            get {
+                return ResourceManager.GetString("FailedLaunching_OtherInstallerProcess", resourceCulture);
+            }
+        }
+
+        public static string FailedLocating_ExtractedUpdates {
+            get {
+                return ResourceManager.GetString("FailedLocating_ExtractedUpdates", resourceCulture);
+            }
+        }
+
+        public static string FailedLongClientName {
+            get {
+                return ResourceManager.GetString("FailedLongClientName", resourceCulture);
+            }
+        }
+
+        public static string FailedMainUpgradeForAll {
+            get {
+                return ResourceManager.GetString("FailedMainUpgradeForAll", resourceCulture);
+            }
+        }
+
+        public static string FailedMerging_PreImageModeFiles {
+            get {
+                return ResourceManager.GetString("FailedMerging_PreImageModeFiles", resourceCulture);
+            }
+        }
+
+        public static string FailedRemoteInstall {
+            get {
+                return ResourceManager.GetString("FailedRemoteInstall", resourceCulture);
+            }
+        }
+
+        public static string FailedTomcatServiceConfiguration {
+            get {
+                return ResourceManager.GetString("FailedTomcatServiceConfiguration", resourceCulture);
+            }
+        }
+
+        public static string FailedUpdateCommcellAdminCredsInDB {
+            get {
+                return ResourceManager.GetString("FailedUpdateCommcellAdminCredsInDB", resourceCulture);
+            }
+        }
+
+        public static string Failed_Configure_ODBC_Connections {
+            get {
+                return ResourceManager.GetString("Failed_Configure_ODBC_Connections", resourceCulture);
+            }
+        }
+
+        public static string Failed_Download_SQL_PrerequisiteUpdates {
+            get {
+                return ResourceManager.GetString("Failed_Download_SQL_PrerequisiteUpdates", resourceCulture);
+            }
+        }
+
+        public static string Failed_Install_SQL_PrerequisiteUpdates {
+            get {
+                return ResourceManager.GetString("Failed_Install_SQL_PrerequisiteUpdates", resourceCulture);
+            }
+        }
+
+        public static string Failed_Install_SQL_Updates {
+            get {
+                return ResourceManager.GetString("Failed_Install_SQL_Updates", resourceCulture);
+            }
+        }
+
+        public static string Failed_Install_Windows_Updates {
+            get {
+                return ResourceManager.GetString("Failed_Install_Windows_Updates", resourceCulture);
+            }
+        }
+
+        public static string Failed_Populate_Cumulative_Update {
+            get {
+                return ResourceManager.GetString("Failed_Populate_Cumulative_Update", resourceCulture);
+            }
+        }
+
+        public static string FailoverInstallOption_DialogTitle {
+            get {
+                return ResourceManager.GetString("FailoverInstallOption_DialogTitle", resourceCulture);
+            }
+        }
+
+        public static string FirewallTunnelPort_CSToClientPortDesc {
+            get {
+                return ResourceManager.GetString("FirewallTunnelPort_CSToClientPortDesc", resourceCulture);
+            }
+        }
+
+        public static string FirewallTunnelPort_DescServerFormat {
+            get {
+                return ResourceManager.GetString("FirewallTunnelPort_DescServerFormat", resourceCulture);
+            }
+        }
+
+        public static string GetInfoFromActivenode {
+            get {
+                return ResourceManager.GetString("GetInfoFromActivenode", resourceCulture);
+            }
+        }
+
+        public static string InitGroupClusters {
+            get {
+                return ResourceManager.GetString("InitGroupClusters", resourceCulture);
+            }
+        }
+
+        public static string InitializeAG {
+            get {
+                return ResourceManager.GetString("InitializeAG", resourceCulture);
+            }
+        }
+
+        public static string InitializeCUList_DialogTitle {
+            get {
+                return ResourceManager.GetString("InitializeCUList_DialogTitle", resourceCulture);
+            }
+        }
+
+        public static string InstallCSFailoverInstanceFailed_Error {
+            get {
+                return ResourceManager.GetString("InstallCSFailoverInstanceFailed_Error", resourceCulture);
+            }
+        }
+
+        public static string InstallCSInstanceFailed_Error {
+            get {
+                return ResourceManager.GetString("InstallCSInstanceFailed_Error", resourceCulture);
+            }
+        }
+
+        public static string InstallExitMessage_RMDecoupledInstance {
+            get {
+                return ResourceManager.GetString("InstallExitMessage_RMDecoupledInstance", resourceCulture);
+            }
+        }
+
+        public static string InstallExitMessage_RMFailedToRegisterClientMessage {
+            get {
+                return ResourceManager.GetString("InstallExitMessage_RMFailedToRegisterClientMessage", resourceCulture);
+            }
+        }
+
+        public static string InstallFailedOn_OtherInstance {
+            get {
+                return ResourceManager.GetString("InstallFailedOn_OtherInstance", resourceCulture);
+            }
+        }
+
+        public static string InstallHACOnCSInstance {
+            get {
+                return ResourceManager.GetString("InstallHACOnCSInstance", resourceCulture);
+            }
+        }
+
+        public static string InstallSQLUpdates_DialogTitle {
+            get {
+                return ResourceManager.GetString("InstallSQLUpdates_DialogTitle", resourceCulture);
+            }
+        }
+
+        public static string InstallSoftwareInProgress {
+            get {
+                return ResourceManager.GetString("InstallSoftwareInProgress", resourceCulture);
+            }
+        }
+
+        public static string InstallSuccessOn_OtherInstance {
+            get {
+                return ResourceManager.GetString("InstallSuccessOn_OtherInstance", resourceCulture);
+            }
+        }
+
+        public static string InstallThirdPartyUpdates_DialogTitle {
+            get {
+                return ResourceManager.GetString("InstallThirdPartyUpdates_DialogTitle", resourceCulture);
+            }
+        }
+
+        public static string InstallUpdatesOnStandbyCSFailed_Error {
+            get {
+                return ResourceManager.GetString("InstallUpdatesOnStandbyCSFailed_Error", resourceCulture);
+            }
+        }
+
+        public static string InstallerExitMessage_RMMissingConfigFile {
+            get {
+                return ResourceManager.GetString("InstallerExitMessage_RMMissingConfigFile", resourceCulture);
+            }
+        }
+
+        public static string Installing_SQL_PrerequisiteUpdates {
+            get {
+                return ResourceManager.GetString("Installing_SQL_PrerequisiteUpdates", resourceCulture);
+            }
+        }
+
+        public static string Installing_SQL_Updates {
+            get {
+                return ResourceManager.GetString("Installing_SQL_Updates", resourceCulture);
+            }
+        }
+
+        public static string Installing_WINDOWS_Updates {
+            get {
+                return ResourceManager.GetString("Installing_WINDOWS_Updates", resourceCulture);
+            }
+        }
+
+        public static string InstanceNotInstalled {
+            get {
+                return ResourceManager.GetString("InstanceNotInstalled", resourceCulture);
+            }
+        }
+
+        public static string InterfaceName_CheckConnectivity {
+            get {
+                return ResourceManager.GetString("InterfaceName_CheckConnectivity", resourceCulture);
+            }
+        }
+
+        public static string InternetNotAvailableForDownload {
+            get {
+                return ResourceManager.GetString("InternetNotAvailableForDownload", resourceCulture);
+            }
+        }
+
+        public static string InvalidCredAuth {
+            get {
+                return ResourceManager.GetString("InvalidCredAuth", resourceCulture);
+            }
+        }
+
+        public static string InvalidURL {
+            get {
+                return ResourceManager.GetString("InvalidURL", resourceCulture);
+            }
+        }
+
+        public static string InvalidURLCredAuth {
+            get {
+                return ResourceManager.GetString("InvalidURLCredAuth", resourceCulture);
+            }
+        }
+
+        public static string JoinGroup {
+            get {
+                return ResourceManager.GetString("JoinGroup", resourceCulture);
+            }
+        }
+
+        public static string LoosePatchesPath_DialogTitle {
+            get {
+                return ResourceManager.GetString("LoosePatchesPath_DialogTitle", resourceCulture);
+            }
+        }
+
+        public static string LoosePatchesPath_SelectBoxDescription {
+            get {
+                return ResourceManager.GetString("LoosePatchesPath_SelectBoxDescription", resourceCulture);
+            }
+        }
+
+        public static string LoosePatchesPath_UserHelpDescription {
+            get {
+                return ResourceManager.GetString("LoosePatchesPath_UserHelpDescription", resourceCulture);
+            }
+        }
+
+        public static string LowDiskSpace {
+            get {
+                return ResourceManager.GetString("LowDiskSpace", resourceCulture);
+            }
+        }
+
+        public static string MongoDBPath_DialogTitle {
+            get {
+                return ResourceManager.GetString("MongoDBPath_DialogTitle", resourceCulture);
+            }
+        }
+
+        public static string MongoDBPath_SelectFolder {
+            get {
+                return ResourceManager.GetString("MongoDBPath_SelectFolder", resourceCulture);
+            }
+        }
+
+        public static string NetworkProxyAuthentication {
+            get {
+                return ResourceManager.GetString("NetworkProxyAuthentication", resourceCulture);
+            }
+        }
+
+        public static string NoConfigurationNeeded {
+            get {
+                return ResourceManager.GetString("NoConfigurationNeeded", resourceCulture);
+            }
+        }
+
+        public static string NoUpdatesFound_ToExtract {
+            get {
+                return ResourceManager.GetString("NoUpdatesFound_ToExtract", resourceCulture);
+            }
+        }
+
+        public static string NotAllowedReason_CSInstalledOnOtherInstance {
+            get {
+                return ResourceManager.GetString("NotAllowedReason_CSInstalledOnOtherInstance", resourceCulture);
+            }
+        }
+
+        public static string NotAllowedReason_CannotBeAddedOnLowerServicePackInstance {
+            get {
+                return ResourceManager.GetString("NotAllowedReason_CannotBeAddedOnLowerServicePackInstance", resourceCulture);
+            }
+        }
+
+        public static string PackageTransferNetworkFailure {
+            get {
+                return ResourceManager.GetString("PackageTransferNetworkFailure", resourceCulture);
+            }
+        }
+
+        public static string PassiveNodeOptionTitle {
+            get {
+                return ResourceManager.GetString("PassiveNodeOptionTitle", resourceCulture);
+            }
+        }
+
+        public static string PatchStandbyCS_StatusMessage {
+            get {
+                return ResourceManager.GetString("PatchStandbyCS_StatusMessage", resourceCulture);
+            }
+        }
+
+        public static string Patch_Standby_CommServer {
+            get {
+                return ResourceManager.GetString("Patch_Standby_CommServer", resourceCulture);
+            }
+        }
+
+        public static string PerformAdditionalConfiguration {
+            get {
+                return ResourceManager.GetString("PerformAdditionalConfiguration", resourceCulture);
+            }
+        }
+
+        public static string PerformMainUpgradeForAll {
+            get {
+                return ResourceManager.GetString("PerformMainUpgradeForAll", resourceCulture);
+            }
+        }
+
+        public static string PlanConfiguration_DialogTitle {
+            get {
+                return ResourceManager.GetString("PlanConfiguration_DialogTitle", resourceCulture);
+            }
+        }
+
+        public static string Populate_Cumulative_Update {
+            get {
+                return ResourceManager.GetString("Populate_Cumulative_Update", resourceCulture);
+            }
+        }
+
+        public static string PostUpgradeForAll_FailureMessage {
+            get {
+                return ResourceManager.GetString("PostUpgradeForAll_FailureMessage", resourceCulture);
+            }
+        }
+
+        public static string PreparePrerequisites_DialogTitle {
+            get {
+                return ResourceManager.GetString("PreparePrerequisites_DialogTitle", resourceCulture);
+            }
+        }
+
+        public static string PreparedPrerequisites {
+            get {
+                return ResourceManager.GetString("PreparedPrerequisites", resourceCulture);
+            }
+        }
+
+        public static string RMInstallLogFileMessage {
+            get {
+                return ResourceManager.GetString("RMInstallLogFileMessage", resourceCulture);
+            }
+        }
+
+        public static string RMSubmitPushInstallRequest {
+            get {
+                return ResourceManager.GetString("RMSubmitPushInstallRequest", resourceCulture);
+            }
+        }
+
+        public static string RMWaitForPushJobID {
+            get {
+                return ResourceManager.GetString("RMWaitForPushJobID", resourceCulture);
+            }
+        }
+
+        public static string RPMConfigPath_DialogTitle {
+            get {
+                return ResourceManager.GetString("RPMConfigPath_DialogTitle", resourceCulture);
+            }
+        }
+
+        public static string RPMConfig_FilePath {
+            get {
+                return ResourceManager.GetString("RPMConfig_FilePath", resourceCulture);
+            }
+        }
+
+        public static string ReadReplicaConfig_SoftFailure {
+            get {
+                return ResourceManager.GetString("ReadReplicaConfig_SoftFailure", resourceCulture);
+            }
+        }
+
+        public static string Receiving_Files {
+            get {
+                return ResourceManager.GetString("Receiving_Files", resourceCulture);
+            }
+        }
+
+        public static string RegisterRolesToCS {
+            get {
+                return ResourceManager.GetString("RegisterRolesToCS", resourceCulture);
+            }
+        }
+
+        public static string RegistrationReminderAlternative {
+            get {
+                return ResourceManager.GetString("RegistrationReminderAlternative", resourceCulture);
+            }
+        }
+
+        public static string RemoteClusterNodeCheckInstalledInstance {
+            get {
+                return ResourceManager.GetString("RemoteClusterNodeCheckInstalledInstance", resourceCulture);
+            }
+        }
+
+        public static string RemoteClusterNodeCheckRegistryService {
+            get {
+                return ResourceManager.GetString("RemoteClusterNodeCheckRegistryService", resourceCulture);
+            }
+        }
+
+        public static string RemoteClusterNodeFailedDeleteAutotask {
+            get {
+                return ResourceManager.GetString("RemoteClusterNodeFailedDeleteAutotask", resourceCulture);
+            }
+        }
+
+        public static string RemoteClusterNodeFailedReboot {
+            get {
+                return ResourceManager.GetString("RemoteClusterNodeFailedReboot", resourceCulture);
+            }
+        }
+
+        public static string RemoteClusterNodeInvalidDirectory {
+            get {
+                return ResourceManager.GetString("RemoteClusterNodeInvalidDirectory", resourceCulture);
+            }
+        }
+
+        public static string RemoteClusterNodeLaunchInstallation {
+            get {
+                return ResourceManager.GetString("RemoteClusterNodeLaunchInstallation", resourceCulture);
+            }
+        }
+
+        public static string RemoteClusterNodeRebooting {
+            get {
+                return ResourceManager.GetString("RemoteClusterNodeRebooting", resourceCulture);
+            }
+        }
+
+        public static string RequireFileSystemSelectedOrInstalled {
+            get {
+                return ResourceManager.GetString("RequireFileSystemSelectedOrInstalled", resourceCulture);
+            }
+        }
+
+        public static string RequiredGroup {
+            get {
+                return ResourceManager.GetString("RequiredGroup", resourceCulture);
+            }
+        }
+
+        public static string ResetDBSteps {
+            get {
+                return ResourceManager.GetString("ResetDBSteps", resourceCulture);
+            }
+        }
+
+        public static string Resume_UnfinishedConfigInstallationdetected {
+            get {
+                return ResourceManager.GetString("Resume_UnfinishedConfigInstallationdetected", resourceCulture);
+            }
+        }
+
+        public static string RetrievingInfoFromCommandCenter {
+            get {
+                return ResourceManager.GetString("RetrievingInfoFromCommandCenter", resourceCulture);
+            }
+        }
+
+        public static string RolesGroup_AllInOne_Description {
+            get {
+                return ResourceManager.GetString("RolesGroup_AllInOne_Description", resourceCulture);
+            }
+        }
+
+        public static string RolesGroup_BackupNode_Description {
+            get {
+                return ResourceManager.GetString("RolesGroup_BackupNode_Description", resourceCulture);
+            }
+        }
+
+        public static string RolesGroup_ServerComponents_Description {
+            get {
+                return ResourceManager.GetString("RolesGroup_ServerComponents_Description", resourceCulture);
+            }
+        }
+
+        public static string RolesInstallationInProgress {
+            get {
+                return ResourceManager.GetString("RolesInstallationInProgress", resourceCulture);
+            }
+        }
+
+        public static string RolesManagerComplete_DialogTitle {
+            get {
+                return ResourceManager.GetString("RolesManagerComplete_DialogTitle", resourceCulture);
+            }
+        }
+
+        public static string RolesManagerInstallProgress_DialogTitle {
+            get {
+                return ResourceManager.GetString("RolesManagerInstallProgress_DialogTitle", resourceCulture);
+            }
+        }
+
+        public static string RolesMgr_Previous_Registration_Pending {
+            get {
+                return ResourceManager.GetString("RolesMgr_Previous_Registration_Pending", resourceCulture);
+            }
+        }
+
+        public static string RolesSelectionCustomPackage_DialogTitle {
+            get {
+                return ResourceManager.GetString("RolesSelectionCustomPackage_DialogTitle", resourceCulture);
+            }
+        }
+
+        public static string RolesSelection_DialogTitle {
+            get {
+                return ResourceManager.GetString("RolesSelection_DialogTitle", resourceCulture);
+            }
+        }
+
+        public static string RunFirewall_WaitConnection_PlayMode {
+            get {
+                return ResourceManager.GetString("RunFirewall_WaitConnection_PlayMode", resourceCulture);
+            }
+        }
+
+        public static string SIMGetInfoFromCommandCenterViewModel_DialogTitle {
+            get {
+                return ResourceManager.GetString("SIMGetInfoFromCommandCenterViewModel_DialogTitle", resourceCulture);
+            }
+        }
+
+        public static string SIMGetInfoFromCommandCenterViewModel_NotSupported {
+            get {
+                return ResourceManager.GetString("SIMGetInfoFromCommandCenterViewModel_NotSupported", resourceCulture);
+            }
+        }
+
+        public static string SIMUpdateThirdPartyStatusViewModel_DialogTitle {
+            get {
+                return ResourceManager.GetString("SIMUpdateThirdPartyStatusViewModel_DialogTitle", resourceCulture);
+            }
+        }
+
+        public static string SIM_ConnectingCSToUpdateThirdPartyPatchInfo {
+            get {
+                return ResourceManager.GetString("SIM_ConnectingCSToUpdateThirdPartyPatchInfo", resourceCulture);
+            }
+        }
+
+        public static string SQLPreparePrerequisites_DialogTitle {
+            get {
+                return ResourceManager.GetString("SQLPreparePrerequisites_DialogTitle", resourceCulture);
+            }
+        }
+
+        public static string SSOAuthenticationFailure {
+            get {
+                return ResourceManager.GetString("SSOAuthenticationFailure", resourceCulture);
+            }
+        }
+
+        public static string SSONotConfigured {
+            get {
+                return ResourceManager.GetString("SSONotConfigured", resourceCulture);
+            }
+        }
+
+        public static string SetAlwaysonHealth {
+            get {
+                return ResourceManager.GetString("SetAlwaysonHealth", resourceCulture);
+            }
+        }
+
+        public static string SetFolderPermissions {
+            get {
+                return ResourceManager.GetString("SetFolderPermissions", resourceCulture);
+            }
+        }
+
+        public static string SetRegistryPermissions {
+            get {
+                return ResourceManager.GetString("SetRegistryPermissions", resourceCulture);
+            }
+        }
+
+        public static string SetSQLServiceAccount {
+            get {
+                return ResourceManager.GetString("SetSQLServiceAccount", resourceCulture);
+            }
+        }
+
+        public static string StandbyCSInstall_StatusMessage {
+            get {
+                return ResourceManager.GetString("StandbyCSInstall_StatusMessage", resourceCulture);
+            }
+        }
+
+        public static string StandbyCommServeInstanceInstallation {
+            get {
+                return ResourceManager.GetString("StandbyCommServeInstanceInstallation", resourceCulture);
+            }
+        }
+
+        public static string StartServices {
+            get {
+                return ResourceManager.GetString("StartServices", resourceCulture);
+            }
+        }
+
+        public static string Startup_WaitMessageForRegistrationToComplete {
+            get {
+                return ResourceManager.GetString("Startup_WaitMessageForRegistrationToComplete", resourceCulture);
+            }
+        }
+
+        public static string StatusMessage_CreateReadExecAccount {
+            get {
+                return ResourceManager.GetString("StatusMessage_CreateReadExecAccount", resourceCulture);
+            }
+        }
+
+        public static string StatusMessage_CreateReadExecAccountFailed {
+            get {
+                return ResourceManager.GetString("StatusMessage_CreateReadExecAccountFailed", resourceCulture);
+            }
+        }
+
+        public static string StatusMessage_CreatingEmptyCSDB {
+            get {
+                return ResourceManager.GetString("StatusMessage_CreatingEmptyCSDB", resourceCulture);
+            }
+        }
+
+        public static string StatusMessage_FailedEmptyCSDBCreation {
+            get {
+                return ResourceManager.GetString("StatusMessage_FailedEmptyCSDBCreation", resourceCulture);
+            }
+        }
+
+        public static string StopServices {
+            get {
+                return ResourceManager.GetString("StopServices", resourceCulture);
+            }
+        }
+
+        public static string TFAEnabledOnCommserve {
+            get {
+                return ResourceManager.GetString("TFAEnabledOnCommserve", resourceCulture);
+            }
+        }
+
+        public static string TooLongDNSName {
+            get {
+                return ResourceManager.GetString("TooLongDNSName", resourceCulture);
+            }
+        }
+
+        public static string UpdateCommcellAdminCredsInDB {
+            get {
+                return ResourceManager.GetString("UpdateCommcellAdminCredsInDB", resourceCulture);
+            }
+        }
+
+        public static string UpdatesExtract_Failed {
+            get {
+                return ResourceManager.GetString("UpdatesExtract_Failed", resourceCulture);
+            }
+        }
+
+        public static string UseSP2SQL_CheckBoxText {
+            get {
+                return ResourceManager.GetString("UseSP2SQL_CheckBoxText", resourceCulture);
+            }
+        }
+
+        public static string UseSP2SQL_Description {
+            get {
+                return ResourceManager.GetString("UseSP2SQL_Description", resourceCulture);
+            }
+        }
+
+        public static string UseSP2SQL_DialogTitle {
+            get {
+                return ResourceManager.GetString("UseSP2SQL_DialogTitle", resourceCulture);
+            }
+        }
+
+        public static string UseSP2SQL_GroupBoxHead {
+            get {
+                return ResourceManager.GetString("UseSP2SQL_GroupBoxHead", resourceCulture);
+            }
+        }
+
+        public static string UsedAvailabilityGroupName {
+            get {
+                return ResourceManager.GetString("UsedAvailabilityGroupName", resourceCulture);
+            }
+        }
+
+        public static string UsedDNSName {
+            get {
+                return ResourceManager.GetString("UsedDNSName", resourceCulture);
+            }
+        }
+
+        public static string WaitRegistrationStatus {
+            get {
+                return ResourceManager.GetString("WaitRegistrationStatus", resourceCulture);
+            }
+        }
+
+        public static string WrongDNSName {
+            get {
+                return ResourceManager.GetString("WrongDNSName", resourceCulture);
+            }
+        }
+
         #endregion
     }
 }
