@@ -2,7 +2,6 @@ using System;
 using InstallCommon;
 using EvroVel.Classes;
 using InstallCommon.Resources;
-using InstallCommon.Views.Interfaces;
 using InstallCommon.Views;
 using InstallCommon.ViewModels;
 using System.Windows;

@@ -5,7 +5,6 @@ using InstallCommon;
 using System.Diagnostics;
 using System.ComponentModel;
 using InstallCommon.Resources;
-using InstallCommon.Views.Interfaces;
 using InstallCommon.Views;
 using System.Windows;
 using System.Threading;

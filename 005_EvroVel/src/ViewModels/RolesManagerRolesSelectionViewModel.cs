@@ -10,6 +10,8 @@ using System.ComponentModel;
 using System.Collections.Specialized;
 using InstallCommon.Resources;
 using System.Windows;
+// InstallCommon also holds a DisplayGroup of the Unix packages; the roles are Windows packages.
+using DisplayGroup = InstallCommon.Features.DisplayGroup;
 
 namespace EvroVel.ViewModels
 {
