@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.Serialization;
 using Pelvevel.InfoRetrieval.Search.Utils;
+using DM2ContentIndexingMsg;
 
 namespace Pelvevel.InfoRetrieval
 {
