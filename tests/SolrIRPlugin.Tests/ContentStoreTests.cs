@@ -95,6 +95,18 @@ namespace SolrIRPlugin.Tests
         }
 
         [Fact]
+        public void SuggestionsAreTheFieldValuesWithTheTypedPrefix()
+        {
+            SolrQueryLayer layer = GetQueryLayer("cs_suggest");
+            layer.AddFacet("FOLDER", "Arc");
+
+            var suggestions = (List<string>)layer.Execute(SearchType.USER_SUGGEST, "*:*", 0, 0);
+
+            Assert.Contains("Archive", suggestions);
+            Assert.DoesNotContain("Inbox", suggestions);
+        }
+
+        [Fact]
         public void CountGivesTheNumberOfMatches()
         {
             SolrQueryLayer layer = GetQueryLayer("cs_count");
