@@ -89,6 +89,63 @@ namespace InstallCommon
         public bool InstallThirdPartiesOnly { get; set; }
         public bool SetProgressReg { get; set; }
 
+        // Options that CommandLineSwitches records from their switches.
+        public string AnswerFileToBurn { get; set; }
+        public string AuthCode { get; set; }
+        public string CSClientName { get; set; }
+        public bool ConfigureNetworkProxy { get; set; }
+        public bool ConfigureRemoteCache { get; set; }
+        public bool CreateSelfExtractExe { get; set; }
+        public bool CreateTarFile { get; set; }
+        public bool InstallMSSQLPatches { get; set; }
+        public bool InstallWindowsPatches { get; set; }
+        public bool IsDownloadMSSQLPatches { get; set; }
+        public bool IsDownloadUnixOSPatches { get; set; }
+        public bool IsDownloadWindowsOSPatches { get; set; }
+        public bool IsDownloadWindowsPackages { get; set; }
+        public bool IsPatchingPassiveNode { get; set; }
+        public bool IsosReboot { get; set; }
+        public long PlanId { get; set; }
+        public string PlanName { get; set; }
+        public string ProxyClientName { get; set; }
+        public string ProxyHostName { get; set; }
+        public bool ResumeConfigTool { get; set; }
+        public string RpmConfigFilePath { get; set; }
+        public string SQLPath { get; set; }
+        public ulong SimErrorCodeForWindowsSQLPatches { get; set; }
+        public bool StandbyFailoverInstanceInstall { get; set; }
+        public long TunnelPort { get; set; }
+        public string UnixPackageList { get; set; }
+        public string activeCSHostName { get; set; }
+        public bool cleanupExistingInstance { get; set; }
+        public string clientcertificatepath { get; set; }
+        public string customRolesProp { get; set; }
+        public string displayName { get; set; }
+        public string endpointURL { get; set; }
+        public string failoverInstanceAuthcode { get; set; }
+        public string failoverInstanceCertificatePath { get; set; }
+        public string failoverInstanceClientName { get; set; }
+        public bool failoverInstanceDecoupledInstall { get; set; }
+        public string failoverInstanceHostName { get; set; }
+        public string failoverInstancePassword { get; set; }
+        public string failoverInstanceUsername { get; set; }
+        public long fwType { get; set; }
+        public bool hideApps { get; set; }
+        public string httpProxy { get; set; }
+        public string httpProxyHostName { get; set; }
+        public long httpProxyPortNumber { get; set; }
+        public long httpProxyType { get; set; }
+        public bool isoimage { get; set; }
+        public bool launchRolesManager { get; set; }
+        public bool localUninstall { get; set; }
+        public long nDownloadInstallType { get; set; }
+        public int nmaintenancerelease { get; set; }
+        public bool nothirdparty { get; set; }
+        public int preferredIPFamily { get; set; }
+        public string rolesList { get; set; }
+        public bool showRolesProgressMode { get; set; }
+        public bool standbyNode { get; set; }
+
         /// <summary>
         /// Writes the parsed options into InstallKey. Some values are written only when set, so
         /// earlier stored values survive a run that omits them.
