@@ -340,6 +340,8 @@ namespace SolrStandIn
                         WriteFacets(answer, p, searcher, query, df);
                     if (string.Equals(p.Get("stats"), "true", StringComparison.OrdinalIgnoreCase))
                         WriteStats(answer, p, searcher, query);
+                    if (!string.IsNullOrEmpty(p.Get("json.facet")))
+                        WriteJsonFacets(answer, JObject.Parse(p.Get("json.facet")), searcher, query, df);
 
                     answer.SetQTime((int)sw.ElapsedMilliseconds);
                     return answer.Close();
@@ -543,6 +545,84 @@ namespace SolrStandIn
             }
             answer.End();
             answer.End();
+        }
+
+        /// <summary>
+        /// The JSON facet API: terms facets (buckets of val and count, numBuckets) and query
+        /// facets (count and the sum, avg, min and max functions), each under its request name.
+        /// </summary>
+        private void WriteJsonFacets(XmlAnswer answer, JObject request, IndexSearcher searcher, Query query, string df)
+        {
+            List<Dictionary<string, List<string>>> docs = Matching(searcher, query);
+            answer.Begin("lst", "facets");
+            answer.Value("long", "count", docs.Count.ToString(CultureInfo.InvariantCulture));
+            foreach (JProperty facet in request.Properties())
+                WriteJsonFacet(answer, facet.Name, (JObject)facet.Value, searcher, query, df);
+            answer.End();
+        }
+
+        private void WriteJsonFacet(XmlAnswer answer, string name, JObject facet, IndexSearcher searcher, Query query, string df)
+        {
+            answer.Begin("lst", name);
+            switch ((string)facet["type"])
+            {
+                case "terms":
+                    {
+                        string field = (string)facet["field"];
+                        Schema.Require(field);
+                        Dictionary<string, int> counts = new Dictionary<string, int>();
+                        foreach (var d in Matching(searcher, query))
+                        {
+                            List<string> vs;
+                            if (d.TryGetValue(field, out vs))
+                                foreach (string v in vs.Distinct())
+                                    counts[v] = counts.TryGetValue(v, out int c) ? c + 1 : 1;
+                        }
+                        int mincount = (int?)facet["mincount"] ?? 1;
+                        var buckets = counts.Where(kv => kv.Value >= mincount).OrderByDescending(kv => kv.Value).ThenBy(kv => kv.Key, StringComparer.Ordinal).ToList();
+                        if ((bool?)facet["numBuckets"] == true)
+                            answer.Value("long", "numBuckets", buckets.Count.ToString(CultureInfo.InvariantCulture));
+                        answer.Begin("arr", "buckets");
+                        foreach (var kv in buckets.Skip((int?)facet["offset"] ?? 0).Take((int?)facet["limit"] ?? 10))
+                        {
+                            answer.Begin("lst", null);
+                            answer.Value("str", "val", kv.Key);
+                            answer.Value("long", "count", kv.Value.ToString(CultureInfo.InvariantCulture));
+                            answer.End();
+                        }
+                        answer.End();
+                        break;
+                    }
+                case "query":
+                    {
+                        BooleanQuery both = new BooleanQuery();
+                        both.Add(query, Occur.MUST);
+                        both.Add(Parse((string)facet["q"], df), Occur.MUST);
+                        List<Dictionary<string, List<string>>> docs = Matching(searcher, both);
+                        answer.Value("long", "count", docs.Count.ToString(CultureInfo.InvariantCulture));
+                        foreach (JProperty function in ((JObject)facet["facet"] ?? new JObject()).Properties())
+                        {
+                            Match m = Regex.Match((string)function.Value, @"^(sum|avg|min|max)\((\w+)\)$");
+                            if (!m.Success)
+                                throw new SolrException(400, "Unsupported facet function " + function.Value);
+                            List<double> values = docs.Where(d => d.ContainsKey(m.Groups[2].Value))
+                                .SelectMany(d => d[m.Groups[2].Value]).Select(v => double.Parse(v, CultureInfo.InvariantCulture)).ToList();
+                            double result = values.Count == 0 ? 0 : m.Groups[1].Value == "sum" ? values.Sum()
+                                : m.Groups[1].Value == "avg" ? values.Average() : m.Groups[1].Value == "min" ? values.Min() : values.Max();
+                            answer.Value("double", function.Name, result.ToString("R", CultureInfo.InvariantCulture));
+                        }
+                        break;
+                    }
+                default:
+                    throw new SolrException(400, "Unsupported facet type " + facet["type"]);
+            }
+            answer.End();
+        }
+
+        private List<Dictionary<string, List<string>>> Matching(IndexSearcher searcher, Query query)
+        {
+            TopDocs all = searcher.Search(query, Math.Max(1, searcher.IndexReader.MaxDoc));
+            return all.ScoreDocs.Select(sd => StoredValues(searcher.Doc(sd.Doc))).ToList();
         }
 
         private HashSet<string> ParseFieldList(string fl)

@@ -132,6 +132,25 @@ namespace SolrIRPlugin.Tests
         }
 
         [Fact]
+        public void JsonFacetsAndStatsComeBackWithTheSearch()
+        {
+            SolrQueryLayer layer = GetQueryLayer("cs_jsonfacet");
+            layer.EnableFacetQuery = true;
+            layer.EnableJSONFacets = true;
+            layer.AddFacet(new databrowseMsg.FacetInfo { name = "FOLDER" });
+            layer.AddStats(new databrowseMsg.StatsInfo { statsField = "SIZEINKB" });
+
+            CVSearchResp resp = layer.Execute(layer.BuildQuery("CISTATE", "*", QueryOperator.OR), 10, 0);
+
+            var folders = resp.facetResults.facetResult.Single(f => f.name == "FOLDER").stringParameter;
+            Assert.Equal(2, folders.Single(v => v.name == "Inbox").count);
+            Assert.Equal(1, folders.Single(v => v.name == "Archive").count);
+            var size = resp.facetResults.statsResult.Single(st => st.statsField == "SIZEINKB").statistics;
+            Assert.Equal(55, size.sum);
+            Assert.Equal(40, size.max);
+        }
+
+        [Fact]
         public void PostFilterKeepsOnlyTheFilteredFolders()
         {
             SolrQueryLayer layer = GetQueryLayer("cs_postfilter");

@@ -787,32 +787,121 @@ namespace SolrIRPlugin
 
         #region JSONFacetStatsMethods
 
+        /// <summary>
+        /// Facets and statistics asked for through the JSON facet API, in request order. Facet i
+        /// is sent as "Facet{i}", and the statistics follow under the next numbers.
+        /// </summary>
+        protected List<FacetInfo> jsonFacets;
+        protected List<StatsInfo> jsonStats;
+
         public void AddJSONFacet(FacetInfo facetInfo)
         {
+            jsonFacets.Add(facetInfo);
         }
 
         public void AddJSONStats(StatsInfo statInfo)
         {
+            jsonStats.Add(statInfo);
         }
 
+        /// <summary>
+        /// Each terms facet comes back as the buckets of its "Facet{i}" entry: one string
+        /// parameter per value with its count.
+        /// </summary>
         protected void PopulateJSONFacetResults(CVSearchResp response, DM2SolrSearchResults solrResults)
         {
+            List<JSONFacetResponseField> buckets;
+            for (int i = 0; i < jsonFacets.Count; i++)
+            {
+                if (solrResults.JSONFacetResult?.Facets == null ||
+                    !solrResults.JSONFacetResult.Facets.TryGetValue(SOLRJSONFacetConstants.FACET_TITLE_PREFIX + i, out buckets))
+                    continue;
+                response.facetResults = response.facetResults ?? new FacetResults();
+                response.facetResults.facetResult = response.facetResults.facetResult ?? new List<FacetInfo>();
+                response.facetResults.facetResult.Add(new FacetInfo
+                {
+                    name = jsonFacets[i].name,
+                    offset = jsonFacets[i].offset,
+                    count = buckets.Count,
+                    stringParameter = buckets.Select(b => new StringParameter { name = b.Name, displayName = b.Name, count = b.Count }).ToList()
+                });
+            }
         }
 
+        /// <summary>
+        /// Each statistics request comes back as the count, sum, average and maximum of its
+        /// "Facet{n}" entry.
+        /// </summary>
         protected void PopulateJSONStatsResults(CVSearchResp response, DM2SolrSearchResults solrResults)
         {
+            List<JSONFacetResponseField> fields;
+            for (int i = 0; i < jsonStats.Count; i++)
+            {
+                if (solrResults.JSONFacetResult?.Facets == null ||
+                    !solrResults.JSONFacetResult.Facets.TryGetValue(SOLRJSONFacetConstants.FACET_TITLE_PREFIX + (jsonFacets.Count + i), out fields) ||
+                    fields.Count == 0)
+                    continue;
+                JSONFacetResponseField field = fields[0];
+                response.facetResults = response.facetResults ?? new FacetResults();
+                response.facetResults.statsResult = response.facetResults.statsResult ?? new List<StatsInfo>();
+                response.facetResults.statsResult.Add(new StatsInfo
+                {
+                    statsField = jsonStats[i].statsField,
+                    statistics = new CvEntitiesMsg.Stats { count = field.Count, sum = field.Sum, mean = field.Average, max = field.Max }
+                });
+            }
         }
 
         protected void SetJSONFacetQuery(DM2SolrQueryBuilder queryBuilder)
         {
+            SetJSONFacetParameter(queryBuilder);
         }
 
         protected void SetJSONStatsQuery(DM2SolrQueryBuilder queryBuilder)
         {
+            SetJSONFacetParameter(queryBuilder);
+        }
+
+        /// <summary>
+        /// One json.facet parameter carries every facet and statistics request, so the facet and
+        /// the stats setters write the same value. A facet is a terms facet on its field; a
+        /// statistics request is a query facet with the sum, average and maximum of its field.
+        /// </summary>
+        private void SetJSONFacetParameter(DM2SolrQueryBuilder queryBuilder)
+        {
+            JObject request = new JObject();
+            for (int i = 0; i < jsonFacets.Count; i++)
+            {
+                FacetInfo facet = jsonFacets[i];
+                request[SOLRJSONFacetConstants.FACET_TITLE_PREFIX + i] = new JObject(
+                    new JProperty(SOLRJSONFacetConstants.FACET_TYPE, SOLRJSONFacetConstants.TERM_FACET),
+                    new JProperty(SOLRJSONFacetConstants.FIELD_PARAMETER, GetFacetQueryFieldName(GetDefaultSolrFieldName(facet.name, false))),
+                    new JProperty(SOLRJSONFacetConstants.FACET_START, facet.offset),
+                    new JProperty(SOLRJSONFacetConstants.FACET_LIMIT, facet.count > 0 ? facet.count : defaultFacetCount),
+                    new JProperty(SOLRJSONFacetConstants.FACET_MIN_COUNT, 1),
+                    new JProperty(SOLRJSONFacetConstants.FACET_NUM_BUCKETS, true));
+            }
+            for (int i = 0; i < jsonStats.Count; i++)
+            {
+                string field = GetDefaultSolrFieldName(jsonStats[i].statsField, false);
+                request[SOLRJSONFacetConstants.FACET_TITLE_PREFIX + (jsonFacets.Count + i)] = new JObject(
+                    new JProperty(SOLRJSONFacetConstants.FACET_TYPE, SOLRJSONFacetConstants.QUERY_FACET),
+                    new JProperty(SOLRJSONFacetConstants.QUERY_PARAMETER, "*:*"),
+                    new JProperty(SOLRJSONFacetConstants.FACET_PARAMETER, new JObject(
+                        new JProperty(SOLRJSONFacetConstants.STATS_SUM, string.Format("sum({0})", field)),
+                        new JProperty(SOLRJSONFacetConstants.STATS_AVERAGE, string.Format("avg({0})", field)),
+                        new JProperty(SOLRJSONFacetConstants.STATS_MAX, string.Format("max({0})", field)))));
+            }
+            if (request.Count > 0)
+            {
+                queryBuilder.AddSearchParameter("json.facet", request.ToString(Newtonsoft.Json.Formatting.None));
+            }
         }
 
         protected void InitializeJSONFacetDataStrctures()
         {
+            jsonFacets = new List<FacetInfo>();
+            jsonStats = new List<StatsInfo>();
         }
 
         protected class FacetAdditionalInfo
