@@ -69,6 +69,14 @@ namespace SolrIRPlugin.Tests
         }
 
         [Fact]
+        public void GraphQueryTraversesMappedFieldsFromTheMatchQuery()
+        {
+            string graph = Layer().BuildGraphQueryParameter("PARENT_GUID", "CONTENTID", "folder:Inbox", true, "cistate:1");
+
+            Assert.Equal("{!graph from=parentguid to=contentid returnRoot=true traversalFilter=\"cistate:1\"}(folder:Inbox)", graph);
+        }
+
+        [Fact]
         public void StreamExpressionsUseIndexFieldsAndAliasThemBack()
         {
             SolrQueryLayer layer = Layer();
