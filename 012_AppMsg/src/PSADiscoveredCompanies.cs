@@ -31,7 +31,7 @@ namespace AppMsg
         
         [System.Xml.Serialization.XmlElementAttribute("companies", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [ProtoMember(13230555)]
-        [XmlManagedMsg.ListAttribute("AppMsg.PSADiscoveredCompany")]
+        [XmlManagedMsg.ListAttribute("DraveMex.PSADiscoveredCompany")]
         public System.Collections.Generic.List<DraveMex.PSADiscoveredCompany> companies {
             get {
                 return this.companiesField;
@@ -306,7 +306,7 @@ namespace AppMsg
                             case AttributeEnum.XmlElementAttribute:
                                 return new System.Xml.Serialization.XmlElementAttribute("companies") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             case AttributeEnum.ListAttribute:
-                                return new ListAttribute("AppMsg.PSADiscoveredCompany");
+                                return new ListAttribute("DraveMex.PSADiscoveredCompany");
                             case AttributeEnum.ProtoMember:
                                 return new ProtoMember(13230555);
                             default:

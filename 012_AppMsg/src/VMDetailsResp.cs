@@ -21,7 +21,7 @@ namespace AppMsg {
 		/// with no wrapping element around them.
 		/// </summary>
 		[System.Xml.Serialization.XmlElement("vmdetails", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-		[XmlManagedMsg.ListAttribute("AppMsg.VMDetails")]
+		[XmlManagedMsg.ListAttribute("DraveMex.VMDetails")]
 		[XmlManagedMsg.ProtoMember(4470699)]
 		public List<DraveMex.VMDetails>	vmdetails 	{
 			get {return vmdetailsField;}
@@ -98,7 +98,7 @@ namespace AppMsg {
 					if( fieldId==4470699) {
 						switch (attributeName) {
 							case AttributeEnum.XmlElement: return new System.Xml.Serialization.XmlElementAttribute("vmdetails"){Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
-							case AttributeEnum.List: return new ListAttribute("AppMsg.VMDetails");
+							case AttributeEnum.List: return new ListAttribute("DraveMex.VMDetails");
 							case AttributeEnum.ProtoMemberAttribute: return new ProtoMember(4470699);
 							}
 						return null; }
