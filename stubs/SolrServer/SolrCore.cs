@@ -56,6 +56,78 @@ namespace SolrStandIn
             return answer.ToString();
         }
 
+        private readonly JObject _config = new JObject();
+
+        /// <summary>
+        /// GET on the config API: the components and properties set through it.
+        /// </summary>
+        public string ConfigJson()
+        {
+            lock (_lock)
+            {
+                return new JObject(
+                    new JProperty("responseHeader", new JObject(new JProperty("status", 0), new JProperty("QTime", 0))),
+                    new JProperty("config", _config.DeepClone())).ToString();
+            }
+        }
+
+        /// <summary>
+        /// POST to the config API: add-/update-/delete-&lt;component&gt; (searchcomponent,
+        /// requesthandler, queryparser...) and set-/unset-property. A change that names a
+        /// missing component, or adds an existing one, is refused and nothing is changed.
+        /// </summary>
+        public string EditConfig(string body, out bool ok)
+        {
+            List<string> errors = new List<string>();
+            lock (_lock)
+            {
+                JObject copy = (JObject)_config.DeepClone();
+                foreach (JProperty command in JObject.Parse(body).Properties())
+                {
+                    Match m = Regex.Match(command.Name, "^(add|update|delete|set|unset)-(.+)$", RegexOptions.IgnoreCase);
+                    string verb = m.Success ? m.Groups[1].Value.ToLowerInvariant() : string.Empty;
+                    string kind = m.Success ? m.Groups[2].Value.ToLowerInvariant() : string.Empty;
+                    if (kind == "property")
+                    {
+                        JObject props = (JObject)(copy["overlay-props"] ?? (copy["overlay-props"] = new JObject()));
+                        if (verb == "set")
+                            foreach (JProperty prop in ((JObject)command.Value).Properties())
+                                props[prop.Name] = prop.Value.DeepClone();
+                        else if (verb == "unset")
+                            props.Remove((string)command.Value);
+                        else
+                            errors.Add("Unknown command " + command.Name);
+                        continue;
+                    }
+                    // Component sections are named as Solr names them, e.g. queryParser.
+                    string section = kind == "queryparser" ? "queryParser" : kind == "searchcomponent" ? "searchComponent"
+                        : kind == "requesthandler" ? "requestHandler" : kind;
+                    JObject components = (JObject)(copy[section] ?? (copy[section] = new JObject()));
+                    string name = command.Value.Type == JTokenType.Object ? (string)command.Value["name"] : (string)command.Value;
+                    bool exists = name != null && components[name] != null;
+                    if (verb == "add" && !exists)
+                        components[name] = command.Value.DeepClone();
+                    else if (verb == "update" && exists)
+                        components[name] = command.Value.DeepClone();
+                    else if (verb == "delete" && exists)
+                        components.Remove(name);
+                    else
+                        errors.Add(string.Format("{0}: component '{1}' {2}", command.Name, name, exists ? "exists already" : "does not exist"));
+                }
+                if (errors.Count == 0)
+                {
+                    _config.RemoveAll();
+                    foreach (JProperty p in copy.Properties())
+                        _config.Add(p.Name, p.Value);
+                }
+            }
+            ok = errors.Count == 0;
+            JObject answer = new JObject(new JProperty("responseHeader", new JObject(new JProperty("status", ok ? 0 : 400), new JProperty("QTime", 0))));
+            if (!ok)
+                answer["errorMessages"] = new JArray(new JObject(new JProperty("errorMessages", new JArray(errors))));
+            return answer.ToString();
+        }
+
         /// <summary>
         /// POST to the schema API: the commands are applied to the core's schema.
         /// </summary>

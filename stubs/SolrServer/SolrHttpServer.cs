@@ -141,7 +141,16 @@ namespace SolrStandIn
                         contentType = "application/json; charset=UTF-8";
                         break;
                     case "config":
-                        body = "{\"responseHeader\":{\"status\":0,\"QTime\":0},\"config\":{}}";
+                        if (string.IsNullOrWhiteSpace(requestBody))
+                        {
+                            body = core.ConfigJson();
+                        }
+                        else
+                        {
+                            bool ok;
+                            body = core.EditConfig(requestBody, out ok);
+                            status = ok ? 200 : 400;
+                        }
                         contentType = "application/json; charset=UTF-8";
                         break;
                     default:

@@ -57,6 +57,24 @@ namespace SolrIRPlugin.Tests
         }
 
         [Fact]
+        public void EditConfigAddsAQueryParserThatGetSolrConfigThenLists()
+        {
+            SolrQueryLayer layer = CloudLayer("admin_config");
+            var request = new ConfigRequestWrapper
+            {
+                componentRequest = new List<ComponentRequestWrapper>
+                {
+                    new ComponentRequestWrapper { componentType = "queryparser", name = "numdocvaluein", className = "solr.NumDocValueInParser", operation = "add" }
+                }
+            };
+
+            SchemaOperationResponse resp = layer.EditConfig(request);
+
+            Assert.Null(resp.error);
+            Assert.Equal("solr.NumDocValueInParser", CloudLayer("admin_config").GetSolrConfig().queryParser["numdocvaluein"]);
+        }
+
+        [Fact]
         public void SchemaEditsAreRefusedOutsideCloudMode()
         {
             SolrQueryLayer layer = new SolrQueryLayerContentStore();
