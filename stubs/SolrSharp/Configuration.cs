@@ -34,6 +34,29 @@ namespace org.apache.solr.SolrSharp.Configuration
             SearcherMode = searcherMode;
             IsCloudMode = isCloudMode;
             IsV2Schema = isV2Schema;
+            // The schema is read at once, so a server that cannot be reached fails here, with the
+            // search-server exception the query layers catch.
+            try
+            {
+                _schema = SolrSchema.Load(GetString(CombineUrl(_solrUrl, "schema?wt=json")));
+            }
+            catch (WebException e)
+            {
+                throw ServerUnreachable(e);
+            }
+        }
+
+        /// <summary>
+        /// The query layers' SearchServerException for this host, found by name because this
+        /// library cannot reference the layers' assembly; the WebException itself without it.
+        /// </summary>
+        private Exception ServerUnreachable(WebException e)
+        {
+            Type type = Type.GetType("Pelvevel.InfoRetrieval.SearchServerException, SolrIRPlugin");
+            if (type == null)
+                return e;
+            string message = "Unable to reach the Solr server " + _solrUrl + ": " + e.Message;
+            return (Exception)Activator.CreateInstance(type, message, (Exception)e, new Uri(_solrUrl).Host);
         }
 
         /// <summary>
@@ -106,7 +129,8 @@ namespace org.apache.solr.SolrSharp.Configuration
         }
 
         /// <summary>
-        /// GETs a URL and returns the body; null when the server answers with an error.
+        /// GETs a URL and returns the body; null when the server answers with an error status.
+        /// A server that does not answer throws.
         /// </summary>
         internal static string GetString(string url)
         {
@@ -121,8 +145,9 @@ namespace org.apache.solr.SolrSharp.Configuration
                     return reader.ReadToEnd();
                 }
             }
-            catch (WebException)
+            catch (WebException e) when (e.Response != null)
             {
+                e.Response.Close();
                 return null;
             }
         }

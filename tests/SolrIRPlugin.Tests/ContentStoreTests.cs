@@ -71,6 +71,16 @@ namespace SolrIRPlugin.Tests
         }
 
         [Fact]
+        public void InitializeFailsWithTheHostWhenTheServerCannotBeReached()
+        {
+            SolrQueryLayer layer = new SolrQueryLayerContentStore();
+            var hosts = new List<HostInfo> { new HostInfo { URL = "http://127.0.0.1:1/solr/collection1", Host = "127.0.0.1" } };
+
+            var e = Assert.Throws<SearchServerException>(() => layer.Initialize(hosts));
+            Assert.Contains("127.0.0.1", e.GetFailedSolrHostnames());
+        }
+
+        [Fact]
         public void ExecuteSortsAndPagesAsAsked()
         {
             SolrQueryLayer layer = GetQueryLayer("cs_page");
