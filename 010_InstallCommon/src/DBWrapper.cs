@@ -1027,7 +1027,7 @@ namespace InstallCommon
 
             CommonUtils.Log("Create DSN:[{0}]", sSQLDSNParms);
 
-            bool fSuccess = WinAPI.SQLConfigDataSource((IntPtr)0, ODBC_REQUEST_API.ODBC_ADD_SYS_DSN, "SQL Server", sSQLDSNParms);
+            bool fSuccess = WinAPI.SQLConfigDataSource((IntPtr)0, ODBC_Request_Modes.ODBC_ADD_SYS_DSN, "SQL Server", sSQLDSNParms);
 
             if (!fSuccess)
             {

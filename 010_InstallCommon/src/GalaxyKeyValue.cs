@@ -253,6 +253,45 @@ namespace InstallCommon
 
         public static InstanceStringRegValue sRebootMessage = new InstanceStringRegValue("sRebootMessage", "Session");
 
-        
+        // Values the features and programs read and write under these subkeys.
+        public static InstanceStringRegValue EnableRemoteDM2 = new InstanceStringRegValue("EnableRemoteDM2", "DM2WebSearchServer");
+
+        public static InstanceStringRegValue sZDM2WEBCACHEDIR = new InstanceStringRegValue("sZDM2WEBCACHEDIR", "DM2WebSearchServer");
+
+        public static InstanceLongRegValue messagequeueAMQPPort = new InstanceLongRegValue("messagequeueAMQPPort", "MessageQueue");
+
+        public static InstanceStringRegValue messagequeueDataDir = new InstanceStringRegValue("messagequeueDataDir", "MessageQueue");
+
+        public static InstanceLongRegValue messagequeueMQTTPort = new InstanceLongRegValue("messagequeueMQTTPort", "MessageQueue");
+
+        public static InstanceLongRegValue messagequeueMaxJvm = new InstanceLongRegValue("messagequeueMaxJvm", "MessageQueue");
+
+        public static InstanceLongRegValue messagequeueMinJvm = new InstanceLongRegValue("messagequeueMinJvm", "MessageQueue");
+
+        public static InstanceLongRegValue messagequeueStompPort = new InstanceLongRegValue("messagequeueStompPort", "MessageQueue");
+
+        public static InstanceLongRegValue messagequeueTCPPort = new InstanceLongRegValue("messagequeueTCPPort", "MessageQueue");
+
+        public static InstanceLongRegValue messagequeueWSPort = new InstanceLongRegValue("messagequeueWSPort", "MessageQueue");
+
+        public static InstanceLongRegValue messagequeueWebconsolePort = new InstanceLongRegValue("messagequeueWebconsolePort", "MessageQueue");
+
+        public static InstanceLongRegValue nPostgreSQLPort = new InstanceLongRegValue("nPostgreSQLPort", "Database");
+
+        public static InstanceStringRegValue pPostgreSQLAccess = new InstanceStringRegValue("pPostgreSQLAccess", "Database");
+
+        public static InstanceStringRegValue pREADREPLICAACCESS = new InstanceStringRegValue("pREADREPLICAACCESS", "Database");
+
+        public static InstanceStringRegValue sREADREPLICAINSTANCE = new InstanceStringRegValue("sREADREPLICAINSTANCE", "Database");
+
+        public static InstanceStringRegValue sTASKMANAGERINSTANCE = new InstanceStringRegValue("sTASKMANAGERINSTANCE", "Database");
+
+        public static InstanceLongRegValue nRolesExitCode = new InstanceLongRegValue("nRolesExitCode", "Installer");
+
+        public static InstanceLongRegValue nRolesInstallJobID = new InstanceLongRegValue("nRolesInstallJobID", "Installer");
+
+        public static InstanceLongRegValue nRolesInstallProgress = new InstanceLongRegValue("nRolesInstallProgress", "Installer");
+
+        public static InstanceStringRegValue sCUName = new InstanceStringRegValue("sCUName", "UpdateFlags");
     }
 }

@@ -147,7 +147,7 @@ namespace InstallCommon
         public static string ApacheCertFiles { get { return Data<string>("szApacheCertFiles").Value; } set { Data<string>("szApacheCertFiles").Value = value; } }
         public static InstallKeyValue<string> AssemblyDirectory { get { return Data<string>("szAssemblyDirectory"); } set { AssemblyDirectory.Assign(value); } }
         public static InstallKeyValue<bool> AutoDiscoverMSSqlInstance { get { return Data<bool>("bAutoDiscoverMSSqlInstance"); } set { AutoDiscoverMSSqlInstance.Assign(value); } }
-        public static InstallKeyValue<string[]> AvailableClusterGroupDisks { get { return Data<string[]>("szAvailableClusterGroupDisks"); } set { AvailableClusterGroupDisks.Assign(value); } }
+        public static string[] AvailableClusterGroupDisks { get { return Data<string[]>("szAvailableClusterGroupDisks").Value; } set { Data<string[]>("szAvailableClusterGroupDisks").Value = value; } }
         public static InstallKeyValue<bool> bActivateAllUserProfiles { get { return Data<bool>("bActivateAllUserProfiles"); } set { bActivateAllUserProfiles.Assign(value); } }
         public static InstallKeyValue<bool> bAddIPv4 { get { return Data<bool>("bAddIPv4"); } set { bAddIPv4.Assign(value); } }
         public static InstallKeyValue<bool> bAddWorkFlowForCSUpgrade { get { return Data<bool>("bAddWorkFlowForCSUpgrade"); } set { bAddWorkFlowForCSUpgrade.Assign(value); } }
@@ -204,7 +204,7 @@ namespace InstallCommon
         public static InstallKeyValue<bool> bStopDB2Services { get { return Data<bool>("bStopDB2Services"); } set { bStopDB2Services.Assign(value); } }
         public static InstallKeyValue<bool> bStopOracleServices { get { return Data<bool>("bStopOracleServices"); } set { bStopOracleServices.Assign(value); } }
         public static InstallKeyValue<bool> bUninstallInvalidInstance { get { return Data<bool>("bUninstallInvalidInstance"); } set { bUninstallInvalidInstance.Assign(value); } }
-        public static InstallKeyValue<string> bvLaunchedMonitoringTool { get { return Data<string>("bvLaunchedMonitoringTool"); } set { bvLaunchedMonitoringTool.Assign(value); } }
+        public static InstallKeyValue<bool> bvLaunchedMonitoringTool { get { return Data<bool>("bvLaunchedMonitoringTool"); } set { bvLaunchedMonitoringTool.Assign(value); } }
         public static InstallKeyValue<bool> bWindowsUpdatesDialogShown { get { return Data<bool>("bWindowsUpdatesDialogShown"); } set { bWindowsUpdatesDialogShown.Assign(value); } }
         public static InstallKeyValue<bool> bWindowsUpdatesInstalled { get { return Data<bool>("bWindowsUpdatesInstalled"); } set { bWindowsUpdatesInstalled.Assign(value); } }
         public static InstallKeyValue<bool> bWrongClientAuthenInfo { get { return Data<bool>("bWrongClientAuthenInfo"); } set { bWrongClientAuthenInfo.Assign(value); } }
@@ -212,27 +212,27 @@ namespace InstallCommon
         public static InstallKeyValue<string> ChooseDefaultInstallFolder { get { return Data<string>("szChooseDefaultInstallFolder"); } set { ChooseDefaultInstallFolder.Assign(value); } }
         public static InstallKeyValue<bool> cleanUpAndStartOverMode { get { return Data<bool>("cleanUpAndStartOverMode"); } set { cleanUpAndStartOverMode.Assign(value); } }
         public static string[] ClientGroups { get { return Data<string[]>("szClientGroups").Value; } set { Data<string[]>("szClientGroups").Value = value; } }
-        public static bool ClientName { get { return Data<bool>("bClientName").Value; } set { Data<bool>("bClientName").Value = value; } }
+        public static InstallKeyValue<string> ClientName { get { return Data<string>("szClientName"); } set { ClientName.Assign(value); } }
         public static InstallKeyValue<string> clientNameFromActiveNode { get { return Data<string>("clientNameFromActiveNode"); } set { clientNameFromActiveNode.Assign(value); } }
         public static InstallKeyValue<bool> ClientReInstall { get { return Data<bool>("bClientReInstall"); } set { ClientReInstall.Assign(value); } }
         public static InstallKeyValue<string> cloudDumpFilePath { get { return Data<string>("cloudDumpFilePath"); } set { cloudDumpFilePath.Assign(value); } }
         public static InstallKeyValue<bool> cloudDumpSelected { get { return Data<bool>("cloudDumpSelected"); } set { cloudDumpSelected.Assign(value); } }
         public static InstallKeyValue<string> ClusterGroup { get { return Data<string>("szClusterGroup"); } set { ClusterGroup.Assign(value); } }
-        public static InstallKeyValue<string[]> ClusterGroupDisks { get { return Data<string[]>("szClusterGroupDisks"); } set { ClusterGroupDisks.Assign(value); } }
-        public static InstallKeyValue<string[]> ClusterGroupDisksAndDiskResource { get { return Data<string[]>("szClusterGroupDisksAndDiskResource"); } set { ClusterGroupDisksAndDiskResource.Assign(value); } }
+        public static string[] ClusterGroupDisks { get { return Data<string[]>("szClusterGroupDisks").Value; } set { Data<string[]>("szClusterGroupDisks").Value = value; } }
+        public static string[] ClusterGroupDisksAndDiskResource { get { return Data<string[]>("szClusterGroupDisksAndDiskResource").Value; } set { Data<string[]>("szClusterGroupDisksAndDiskResource").Value = value; } }
         public static InstallKeyValue<string> ClusterHostName { get { return Data<string>("szClusterHostName"); } set { ClusterHostName.Assign(value); } }
-        public static InstallKeyValue<string> ClusterHostNames { get { return Data<string>("szClusterHostNames"); } set { ClusterHostNames.Assign(value); } }
+        public static string[] ClusterHostNames { get { return Data<string[]>("szClusterHostNames").Value; } set { Data<string[]>("szClusterHostNames").Value = value; } }
         public static InstallKeyValue<bool> ClusterInstall { get { return Data<bool>("bClusterInstall"); } set { ClusterInstall.Assign(value); } }
-        public static InstallKeyValue<string> ClusterIPAddresses { get { return Data<string>("szClusterIPAddresses"); } set { ClusterIPAddresses.Assign(value); } }
+        public static string[] ClusterIPAddresses { get { return Data<string[]>("szClusterIPAddresses").Value; } set { Data<string[]>("szClusterIPAddresses").Value = value; } }
         public static InstallKeyValue<string> ClusterNetworkName { get { return Data<string>("szClusterNetworkName"); } set { ClusterNetworkName.Assign(value); } }
         public static InstallKeyValue<string[]> ClusterNetworks { get { return Data<string[]>("szClusterNetworks"); } set { ClusterNetworks.Assign(value); } }
         public static InstallKeyValue<string> Commcellp { get { return Data<string>("szCommcellp"); } set { Commcellp.Assign(value); } }
         public static InstallKeyValue<string> CommcellUser { get { return Data<string>("szCommcellUser"); } set { CommcellUser.Assign(value); } }
         public static InstallKeyValue<string> CommServeIPHostName { get { return Data<string>("szCommServeIPHostName"); } set { CommServeIPHostName.Assign(value); } }
         public static InstallKeyValue<bool> ConfigureLaptopBackup { get { return Data<bool>("bConfigureLaptopBackup"); } set { ConfigureLaptopBackup.Assign(value); } }
-        public static InstallKeyValue<string> ConfigureNetworkProxyRole { get { return Data<string>("szConfigureNetworkProxyRole"); } set { ConfigureNetworkProxyRole.Assign(value); } }
+        public static InstallKeyValue<bool> ConfigureNetworkProxyRole { get { return Data<bool>("bConfigureNetworkProxyRole"); } set { ConfigureNetworkProxyRole.Assign(value); } }
         public static InstallKeyValue<bool> ConfigureProxyService { get { return Data<bool>("bConfigureProxyService"); } set { ConfigureProxyService.Assign(value); } }
-        public static InstallKeyValue<string> ConfigureRemoteCache { get { return Data<string>("szConfigureRemoteCache"); } set { ConfigureRemoteCache.Assign(value); } }
+        public static InstallKeyValue<bool> ConfigureRemoteCache { get { return Data<bool>("bConfigureRemoteCache"); } set { ConfigureRemoteCache.Assign(value); } }
         public static InstallKeyValue<bool> ConfigWebAlias { get { return Data<bool>("bConfigWebAlias"); } set { ConfigWebAlias.Assign(value); } }
         public static InstallKeyValue<long> CopyFileProgress { get { return Data<long>("nCopyFileProgress"); } set { CopyFileProgress.Assign(value); } }
         public static InstallKeyValue<bool> CreateCustomDVD { get { return Data<bool>("bCreateCustomDVD"); } set { CreateCustomDVD.Assign(value); } }
@@ -306,7 +306,7 @@ namespace InstallCommon
         public static InstallKeyValue<string> failoverInstanceAuthcodeFromCommandLine { get { return Data<string>("failoverInstanceAuthcodeFromCommandLine"); } set { failoverInstanceAuthcodeFromCommandLine.Assign(value); } }
         public static InstallKeyValue<string> failoverInstanceCertificatePathFromCommandLine { get { return Data<string>("failoverInstanceCertificatePathFromCommandLine"); } set { failoverInstanceCertificatePathFromCommandLine.Assign(value); } }
         public static InstallKeyValue<string> failoverInstanceClientNameFromCommandLine { get { return Data<string>("failoverInstanceClientNameFromCommandLine"); } set { failoverInstanceClientNameFromCommandLine.Assign(value); } }
-        public static InstallKeyValue<string> failoverInstanceDecoupledInstall { get { return Data<string>("failoverInstanceDecoupledInstall"); } set { failoverInstanceDecoupledInstall.Assign(value); } }
+        public static InstallKeyValue<bool> failoverInstanceDecoupledInstall { get { return Data<bool>("failoverInstanceDecoupledInstall"); } set { failoverInstanceDecoupledInstall.Assign(value); } }
         public static InstallKeyValue<string> failoverInstanceHostNameFromCommandLine { get { return Data<string>("failoverInstanceHostNameFromCommandLine"); } set { failoverInstanceHostNameFromCommandLine.Assign(value); } }
         public static InstallKeyValue<string> failoverInstancePasswordFromCommandLine { get { return Data<string>("failoverInstancePasswordFromCommandLine"); } set { failoverInstancePasswordFromCommandLine.Assign(value); } }
         public static InstallKeyValue<string> failoverInstanceUsernameFromCommandLine { get { return Data<string>("failoverInstanceUsernameFromCommandLine"); } set { failoverInstanceUsernameFromCommandLine.Assign(value); } }
@@ -474,7 +474,32 @@ namespace InstallCommon
         public static InstallKeyValue<string> ReportsAlias { get { return Data<string>("szReportsAlias"); } set { ReportsAlias.Assign(value); } }
         public static InstallKeyValue<bool> ResumeConfigTool { get { return Data<bool>("bResumeConfigTool"); } set { ResumeConfigTool.Assign(value); } }
         public static InstallKeyValue<string> RPMConfigFilePath { get { return Data<string>("szRPMConfigFilePath"); } set { RPMConfigFilePath.Assign(value); } }
-        public static InstallKeyValue<bool> RunADLDAPToolForAD { get { return Data<bool>("bRunADLDAPToolForAD"); } set { RunADLDAPToolForAD.Assign(value); } }
+        /// <summary>
+        /// Whether the AD LDAP tool runs for a package, by package name.
+        /// </summary>
+        public static NamedFlags RunADLDAPToolForAD
+        {
+            get { return new NamedFlags(Regkey.InstallData.GetSubReg("RunADLDAPToolForAD")); }
+        }
+
+        /// <summary>
+        /// Flags kept as values of one key, one per name.
+        /// </summary>
+        public class NamedFlags
+        {
+            private readonly Regkey m_key;
+
+            public NamedFlags(Regkey key)
+            {
+                m_key = key;
+            }
+
+            public bool this[string name]
+            {
+                get { return m_key.GetBoolData(name, "", false); }
+                set { m_key.SetValue(name, value); }
+            }
+        }
         public static InstallKeyValue<string> SAPMAXDBConfigPath { get { return Data<string>("szSAPMAXDBConfigPath"); } set { SAPMAXDBConfigPath.Assign(value); } }
         public static InstallKeyValue<bool> SelectedAtleastOneUnixFlavor { get { return Data<bool>("bSelectedAtleastOneUnixFlavor"); } set { SelectedAtleastOneUnixFlavor.Assign(value); } }
         public static InstallKeyValue<string> SelectedExistingClient { get { return Data<string>("szSelectedExistingClient"); } set { SelectedExistingClient.Assign(value); } }

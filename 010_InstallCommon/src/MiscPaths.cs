@@ -305,5 +305,10 @@ namespace InstallCommon
                 folder = folder + @"\";
             return folder;
         }
+
+        public static string fWUSA
+        {
+            get { return Path.Combine(Environment.SystemDirectory, "wusa.exe"); }
+        }
     }
 }

@@ -17,7 +17,7 @@ namespace InstallCommon
     {
         public enum OEMIDS
         {
-            PELVEVEL = 1,
+            PELVEVEL = OEM.Pelvevel,
             EXPRESS = 16,
             EDGE = 119
         }
@@ -32,8 +32,8 @@ namespace InstallCommon
             SwitchOEMProperties(oemId);
         }
 
-        public long OEMId { get; private set; }
-        public long ParentOEMId { get; private set; }
+        public string OEMId { get; private set; }
+        public string ParentOEMId { get; private set; }
         public string OEMProductName { get; private set; }
         public string OEMSoftwareName { get; private set; }
         public string OEMEditionName { get; private set; }
@@ -65,12 +65,12 @@ namespace InstallCommon
         /// </summary>
         public void SwitchOEMProperties(long oemId)
         {
-            OEMId = oemId <= 0 ? (long)OEMIDS.PELVEVEL : oemId;
+            OEMId = (oemId <= 0 ? (long)OEMIDS.PELVEVEL : oemId).ToString();
             XElement oem = null;
             try
             {
                 if (File.Exists(OEMInfoFile))
-                    oem = XElement.Load(OEMInfoFile).Elements("OEM").FirstOrDefault(e => (string)e.Attribute("id") == OEMId.ToString());
+                    oem = XElement.Load(OEMInfoFile).Elements("OEM").FirstOrDefault(e => (string)e.Attribute("id") == OEMId);
             }
             catch (Exception ex)
             {
@@ -78,14 +78,13 @@ namespace InstallCommon
             }
 
             Func<string, string, string> get = (name, def) => oem != null && oem.Attribute(name) != null ? oem.Attribute(name).Value : def;
-            long parent;
-            ParentOEMId = long.TryParse(get("ParentOEMId", "0"), out parent) ? parent : 0;
+            ParentOEMId = get("ParentOEMId", "0");
             OEMProductName = get("ProductName", "Pelvevel");
             OEMSoftwareName = get("SoftwareName", OEMProductName);
             OEMEditionName = get("EditionName", "");
             OEMDestinationCompanyFolder = get("CompanyFolder", "Pelvevel");
             OEMDestinationSoftwareFolder = get("SoftwareFolder", "ContentStore");
-            string folder = Path.Combine(Source.dOEM, OEMId.ToString());
+            string folder = Path.Combine(Source.dOEM, OEMId);
             OEMLogoFilePath = Path.Combine(folder, get("LogoFile", "logo.png"));
             OEMGraphicsFilePath = Path.Combine(folder, get("GraphicsFile", "banner.png"));
             OEMSQLType = get("SQLType", "1");

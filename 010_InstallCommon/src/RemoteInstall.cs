@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Linq;
 using System.Windows;
 using System.Runtime.InteropServices;
@@ -519,7 +520,7 @@ namespace InstallCommon
                 
                 // Passing false means an existing local copy is not overwritten, so the copy fails
                 // if that file is already there.
-                CVFile.Copy(dir, InstallLogPath, false);
+                File.Copy(dir, InstallLogPath, false);
                 return true;
             }
             catch (System.Exception e)

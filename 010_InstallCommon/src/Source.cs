@@ -314,5 +314,21 @@ namespace InstallCommon
          {
              return string.Format("{0}/{1}.0.0/BUILD{2}/SP{3}{4}/", "CVUpdates", ProdVersion.ReleaseMajorVersion, ProdVersion.ReleaseMinorVersion, ProdVersion.ServicePackMajorVersion, ProdVersion.GetMinorSP());
          }
+
+        // The media's appliance files and its cumulative update configuration.
+        public static string dCVAppliance
+        {
+            get { return Path.Combine(InstallKey.SourceDir, "CVAppliance"); }
+        }
+
+        public static string fCVApplianceConfigWindows
+        {
+            get { return Path.Combine(dCVAppliance, "ApplianceConfigWindows.xml"); }
+        }
+
+        public static string fCUConfig
+        {
+            get { return Path.Combine(InstallKey.SourceDir, "CUConfig.xml"); }
+        }
     }
 }

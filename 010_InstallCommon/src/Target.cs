@@ -1862,5 +1862,94 @@ namespace InstallCommon
                 return Path.Combine(dLogFiles, "SIMResponse.xml");
             }
         }
+
+        // Folders and files of the features that install web applications, services and tools.
+        public static string dCVIndexingService
+        {
+            get { return Path.Combine(InstallKey.InstallDirectory, "CVIndexingService"); }
+        }
+
+        public static string dLDAPGateway
+        {
+            get { return Path.Combine(InstallKey.InstallDirectory, "LDAPGateway"); }
+        }
+
+        public static string dMessageQueue
+        {
+            get { return Path.Combine(InstallKey.InstallDirectory, "MessageQueue"); }
+        }
+
+        public static string dMessageQueueData
+        {
+            get { return Path.Combine(dMessageQueue, "data"); }
+        }
+
+        public static string dWebServerLite
+        {
+            get { return Path.Combine(InstallKey.InstallDirectory, "WebServerLite"); }
+        }
+
+        public static string dWebInf
+        {
+            get { return Path.Combine(dApache, "webapps", "ROOT", "WEB-INF"); }
+        }
+
+        public static string fCRECleanupCMD
+        {
+            get { return Path.Combine(dBase, "CRECleanup.cmd"); }
+        }
+
+        public static string fDeveloperSDKInstallBat
+        {
+            get { return Path.Combine(dBase, "DeveloperSDK", "InstallPythonSDK.bat"); }
+        }
+
+        public static string fInstallADLDAPTOOL
+        {
+            get { return Path.Combine(dLogFiles, "InstallADLDAPTool.log"); }
+        }
+
+        public static string fInstallPythonLog
+        {
+            get { return Path.Combine(dLogFiles, "InstallPython.log"); }
+        }
+
+        public static string fPostgreSQLInstaller
+        {
+            get { return Path.Combine(dBase, "PostgreSQL", "postgresql-installer.exe"); }
+        }
+
+        public static string fPostgreSQLLog
+        {
+            get { return Path.Combine(dLogFiles, "InstallPostgreSQL.log"); }
+        }
+
+        public static string fPublicScriptsTimestamp
+        {
+            get { return Path.Combine(dBase, "PublicScripts", "timestamp.txt"); }
+        }
+
+        public static string fWinServiceCreateCVGrpcCppSharpService
+        {
+            get { return Path.Combine(dBase, "CreateCVGrpcCppSharpService.exe"); }
+        }
+
+        public static string fWinServiceCreateCVHubServiceService
+        {
+            get { return Path.Combine(dBase, "CreateCVHubService.exe"); }
+        }
+
+        public static string fWinServiceCreateCVPlatformService
+        {
+            get { return Path.Combine(dBase, "CreateCVPlatformService.exe"); }
+        }
+
+        /// <summary>
+        /// The log of a remote install on the given machine.
+        /// </summary>
+        public static string fRemoteMachineLog(string machineName)
+        {
+            return Path.Combine(dLogFiles, String.Format("RemoteInstall_{0}.log", machineName));
+        }
     }
 }

@@ -174,5 +174,10 @@ namespace InstallCommon
         {
             get { return Path.Combine(InstallKey.TempFolder, "option.ini"); }
         }
+
+        public static string fpkgXML
+        {
+            get { return Path.Combine(dTemp, "pkg.xml"); }
+        }
     }
 }

@@ -22,7 +22,8 @@ namespace InstallCommon
         public static extern int GetPrivateProfileString(string section, string key, string defaultValue, StringBuilder retVal, int size, string filePath);
 
         [DllImport("kernel32.dll", CharSet = CharSet.Unicode)]
-        public static extern long WritePrivateProfileString(string section, string key, string value, string filePath);
+        [return: MarshalAs(UnmanagedType.Bool)]
+        public static extern bool WritePrivateProfileString(string section, string key, string value, string filePath);
 
         [DllImport("kernel32.dll", CharSet = CharSet.Unicode, SetLastError = true)]
         [return: MarshalAs(UnmanagedType.Bool)]

@@ -647,7 +647,7 @@ namespace InstallCommon
         /// <summary>
         /// Gives NETWORK SERVICE modify rights on a folder (default: the install folder).
         /// </summary>
-        public static bool AddNetworkServiceAccountToGalaxyDir(string folder, PropagationFlags propagation)
+        public static bool AddNetworkServiceAccountToGalaxyDir(string folder = "", PropagationFlags propagation = PropagationFlags.None)
         {
             if (String.IsNullOrEmpty(folder))
                 folder = InstallKey.InstallDirectory;
@@ -919,13 +919,13 @@ namespace InstallCommon
         /// </summary>
         public static string GetClientName(string instanceName = "")
         {
-            string name = new InstanceStringRegValue("sPhysicalNodeName", "").WithInstance(instanceName ?? "").Value;
+            string name = GalaxyKeyValue.sPhysicalNodeName.WithInstance(instanceName ?? "").Value;
             return String.IsNullOrEmpty(name) ? Environment.MachineName : name;
         }
 
         public static string GetHostName(string instanceName = "")
         {
-            string host = new InstanceStringRegValue("sHOSTNAME", "").WithInstance(instanceName ?? "").Value;
+            string host = GalaxyKeyValue.sHOSTNAME.WithInstance(instanceName ?? "").Value;
             return String.IsNullOrEmpty(host) ? GetPhysicalHostName() : host;
         }
 
@@ -949,13 +949,13 @@ namespace InstallCommon
 
         public static Version GetInstalledVersion(string instanceName = "")
         {
-            string version = new InstanceStringRegValue("sProductVersion", "").WithInstance(instanceName ?? "").Value;
+            string version = GalaxyKeyValue.ProductVersion.WithInstance(instanceName ?? "").Value;
             return ParseGalaxyGalaxyVersion(version);
         }
 
         public static string GetInstalledBundleProviderKey(string instanceName)
         {
-            return new InstanceStringRegValue("sBundleProviderKey", "Installer").WithInstance(instanceName ?? "").Value;
+            return GalaxyKeyValue.BundleProviderKey.WithInstance(instanceName ?? "").Value;
         }
 
         public static string GetSPTransactionIdFromRegistry()

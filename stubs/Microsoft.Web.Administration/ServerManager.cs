@@ -108,9 +108,20 @@ namespace Microsoft.Web.Administration
             set { SetAttributeValue("managedPipelineMode", value.ToString()); }
         }
 
+        public long QueueLength
+        {
+            get { return long.Parse(GetString("queueLength", "1000")); }
+            set { SetAttributeValue("queueLength", value); }
+        }
+
         public ApplicationPoolProcessModel ProcessModel
         {
             get { return new ApplicationPoolProcessModel(Child(Element, "processModel")); }
+        }
+
+        public ApplicationPoolRecycling Recycling
+        {
+            get { return new ApplicationPoolRecycling(Child(Element, "recycling")); }
         }
 
         public ObjectState State
@@ -159,6 +170,51 @@ namespace Microsoft.Web.Administration
         {
             get { return long.Parse(GetString("maxProcesses", "1")); }
             set { SetAttributeValue("maxProcesses", value); }
+        }
+    }
+
+    public class ApplicationPoolRecycling : ConfigurationElement
+    {
+        internal ApplicationPoolRecycling(XElement element)
+            : base(element)
+        {
+        }
+
+        public ApplicationPoolPeriodicRestart PeriodicRestart
+        {
+            get { return new ApplicationPoolPeriodicRestart(Child(Element, "periodicRestart")); }
+        }
+    }
+
+    public class ApplicationPoolPeriodicRestart : ConfigurationElement
+    {
+        internal ApplicationPoolPeriodicRestart(XElement element)
+            : base(element)
+        {
+        }
+
+        public TimeSpan Time
+        {
+            get { return TimeSpan.Parse(GetString("time", "1.05:00:00")); }
+            set { SetAttributeValue("time", value.ToString()); }
+        }
+
+        public long Requests
+        {
+            get { return long.Parse(GetString("requests", "0")); }
+            set { SetAttributeValue("requests", value); }
+        }
+
+        public long PrivateMemory
+        {
+            get { return long.Parse(GetString("privateMemory", "0")); }
+            set { SetAttributeValue("privateMemory", value); }
+        }
+
+        public long Memory
+        {
+            get { return long.Parse(GetString("memory", "0")); }
+            set { SetAttributeValue("memory", value); }
         }
     }
 

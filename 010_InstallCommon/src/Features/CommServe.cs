@@ -101,7 +101,7 @@ namespace InstallCommon.Features
             string strCommcellp;
             // A non-empty value is passed on as it is. Only an empty value goes through Encrypt,
             // so the XML always carries the encrypted form, even for an empty password.
-            if (InstallKey.Commcellp.Length > 0)
+            if (((string)InstallKey.Commcellp).Length > 0)
                 strCommcellp = InstallKey.Commcellp;
             else
                 CommonUtils.Encrypt(InstallKey.Commcellp, out strCommcellp);

@@ -641,7 +641,7 @@ namespace InstallCommon.Features
 
                 if (PackageID == 204)
                 {
-                    string lotusNotesServerName = (StringRegValue)InstallKey.LotusNotesServerName;
+                    string lotusNotesServerName = (string)InstallKey.LotusNotesServerName;
                     // The server name is also stored in the hostname registry value, in addition
                     // to notes.ini.
                     GalaxyKeyValue.sIDAHOSTNAME.Value = lotusNotesServerName;
@@ -716,7 +716,7 @@ namespace InstallCommon.Features
 
                 if (PackageID == 204)
                 {
-                    string lotusNotesServerName = (StringRegValue)InstallKey.LotusNotesServerName;
+                    string lotusNotesServerName = (string)InstallKey.LotusNotesServerName;
                     GalaxyKeyValue.sIDAHOSTNAME.Value = lotusNotesServerName;
 
                     string value = string.Empty;
@@ -883,7 +883,7 @@ namespace InstallCommon.Features
                 clientsComposition.components.lotusNotesDMClient = new CVInstallManagerMsg.LotusNotesDMClient();
             }
 
-            clientsComposition.components.lotusNotesDMClient.lotusNotesServerName = (StringRegValue)InstallKey.LotusNotesServerName;
+            clientsComposition.components.lotusNotesDMClient.lotusNotesServerName = (string)InstallKey.LotusNotesServerName;
         }
 
         public override void SetRegistryFromXMLInfo(ClientsComposition clientsComposition)
@@ -899,7 +899,7 @@ namespace InstallCommon.Features
 
             if (!String.IsNullOrWhiteSpace(lotusnotesDMClient.lotusNotesServerName))
             {
-                this.InstallKey.LotusNotesServerName.Value = lotusnotesDMClient.lotusNotesServerName;
+                InstallKey.LotusNotesServerName.Value = lotusnotesDMClient.lotusNotesServerName;
             }
         }
 

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Xml;
 using System.Windows;
 using System.Xml.Linq;
@@ -34,7 +35,7 @@ namespace InstallCommon.Features
             {
                    if (GalaxyKeyValue.sCIDataLocation.IsValueExist())
                    {
-                        InstallKey.FastDataLocation = GalaxyKeyValue.sCIDataLocation;
+                        InstallKey.FastDataLocation = GalaxyKeyValue.sCIDataLocation.Value;
                         // The stored base port is numeric and is kept as a string here; for
                         // example, 27000 becomes "27000".
                         InstallKey.FASTBasePort.Value = Convert.ToString(GalaxyKeyValue.nBASEPORT);
@@ -158,7 +159,7 @@ namespace InstallCommon.Features
                 return false;
             }
 
-            string[] availableInstances = GalaxyInstanceList.GetAvailableInstancesList();
+            string[] availableInstances = GalaxyInstanceList.GetAvailableInstancesList().ToArray();
             foreach (string instance in availableInstances)
             {
                 if (instance.Equals(InstallKey.InstallInstance, StringComparison.OrdinalIgnoreCase))
@@ -197,7 +198,7 @@ namespace InstallCommon.Features
         /// </summary>
         private bool IsDriverOwnedByOtherInstance()
         {
-            string[] availableInstances = GalaxyInstanceList.GetAvailableInstancesList();
+            string[] availableInstances = GalaxyInstanceList.GetAvailableInstancesList().ToArray();
             foreach (string instance in availableInstances)
             {
                 if (instance.Equals(InstallKey.InstallInstance, StringComparison.OrdinalIgnoreCase))
@@ -221,7 +222,7 @@ namespace InstallCommon.Features
         /// </summary>
         private void ResetDriverOwnerOnOtherInstance()
         {
-            string[] availableInstances = GalaxyInstanceList.GetAvailableInstancesList();
+            string[] availableInstances = GalaxyInstanceList.GetAvailableInstancesList().ToArray();
             foreach (string instance in availableInstances)
             {
                 if (instance.Equals(InstallKey.InstallInstance, StringComparison.OrdinalIgnoreCase))

@@ -2,6 +2,7 @@ using CVInstallManagerMsg;
 using CvEntitiesMsg;
 using Microsoft.Web.Administration;
 using System;
+using FenraRix;
 using System.Diagnostics;
 using System.Security.AccessControl;
 using System.Threading;
