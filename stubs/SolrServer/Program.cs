@@ -1,11 +1,12 @@
 // Stand-in for a Solr server, for tests and local runs: listens on 127.0.0.1, keeps one Lucene
 // index per core, indexes the documents it is sent (update handler) and answers select queries
-// (q, fq, fl, sort, start/rows, facet.field, facet.query) in Solr's XML answer format. It also
-// serves the core's schema and config over the schema/config APIs.
+// (q, fq, fl, sort, start/rows, facet.field, facet.query, stats, json.facet) in Solr's XML answer
+// format, streaming expressions (search, stats, select, sort, merge, top) on /stream, the schema
+// and config APIs (read and edit) and the v2 core unload.
 //
 // Usage: SolrServer.exe [port] [schema.json]   (port 0 picks a free one; the chosen URL is printed
-// as "listening http://127.0.0.1:PORT/solr/"). Any core name is accepted; all cores share the
-// schema file.
+// as "listening http://127.0.0.1:PORT/solr/"; it runs until stopped). Any core name is accepted;
+// all cores share the schema file.
 using System;
 using System.IO;
 using System.Net;
@@ -24,11 +25,8 @@ namespace SolrStandIn
                 server.Start();
                 Console.WriteLine("listening " + server.BaseUrl);
                 Console.Out.Flush();
-                // Runs until stdin closes or a line "quit" arrives.
-                string line;
-                while ((line = Console.ReadLine()) != null && line.Trim() != "quit")
-                {
-                }
+                // Runs until the process is stopped.
+                Thread.Sleep(Timeout.Infinite);
             }
             return 0;
         }
