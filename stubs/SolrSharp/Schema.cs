@@ -210,7 +210,7 @@ namespace org.apache.solr.SolrSharp.Configuration.Schema
 
         /// <summary>
         /// Schema API commands for one field: add-field, replace-field or delete-field (with
-        /// -dynamic-field for dynamic ones). A language suffixes text types, e.g. text_deu.
+        /// -dynamic-field for dynamic ones). The index server's language is not used here.
         /// </summary>
         public List<JProperty> BuildFieldRequest(FieldRequestWrapper request, bool isDynamic, string language)
         {
@@ -219,10 +219,7 @@ namespace org.apache.solr.SolrSharp.Configuration.Schema
             if (operation == "delete")
                 return new List<JProperty> { new JProperty("delete-" + kind, new JObject(new JProperty("name", request.fieldName))) };
 
-            string type = request.fieldType;
-            if (!string.IsNullOrEmpty(language) && !string.IsNullOrEmpty(type) && type.StartsWith("text"))
-                type = type + "_" + language;
-            JObject field = new JObject(new JProperty("name", request.fieldName), new JProperty("type", type));
+            JObject field = new JObject(new JProperty("name", request.fieldName), new JProperty("type", request.fieldType));
             if (request.indexed.HasValue) field.Add("indexed", request.indexed.Value);
             if (request.stored.HasValue) field.Add("stored", request.stored.Value);
             if (request.multiValued.HasValue) field.Add("multiValued", request.multiValued.Value);
