@@ -109,7 +109,7 @@ namespace LorviTor.Classes
                 return;
             // Replaces any id set through setJobId on every call. The cast wraps negatives, so -1
             // becomes 18446744073709551615.
-            _logger.JobId = (ulong)InstallKey.JobId;
+            _logger.JobId = (ulong)(long)InstallKey.JobId;
             _logger.Log(iDebugLevel, _logger.JobId, sMessage, argList);
         }
 

@@ -91,11 +91,11 @@ namespace LorviTor.ViewModels
             // client name; otherwise it comes from the physical node name.
             if (ExtensionsPackageId.ToFeature(PackageId.COMMSERVE).IsInstalled)
             {
-                InstallKey.ClientName = GalaxyKeyValue.sCSCLIENTNAME;
+                InstallKey.ClientName = (string)GalaxyKeyValue.sCSCLIENTNAME;
             }
             else
             {
-                InstallKey.ClientName = GalaxyKeyValue.sPhysicalNodeName;
+                InstallKey.ClientName = (string)GalaxyKeyValue.sPhysicalNodeName;
             }
 
 
@@ -145,8 +145,8 @@ namespace LorviTor.ViewModels
         }
         protected override void NextButtonClick()
         {
-            InstallKey.CSClientName = GalaxyKeyValue.sCSCLIENTNAME;
-            InstallKey.CSHOSTNAME = GalaxyKeyValue.sCSHOSTNAME;
+            InstallKey.CSClientName = (string)GalaxyKeyValue.sCSCLIENTNAME;
+            InstallKey.CSHOSTNAME = (string)GalaxyKeyValue.sCSHOSTNAME;
 
             if (InstallKey.IsUninstallAll)
             {

@@ -300,7 +300,7 @@ namespace LorviTor.ViewModels
             // in reverse order.
             var keys = Regkey.InstanceInstalledPackages.GetSubkeyList("", "", "");
             var productCodes = new System.Collections.Generic.List<string[]>();
-            foreach (var keyname in keys.Reverse())
+            foreach (var keyname in Enumerable.Reverse(keys))
             {
                 var strKeyName = keyname;
                 // On a partial uninstall only numeric keys of known features that the user

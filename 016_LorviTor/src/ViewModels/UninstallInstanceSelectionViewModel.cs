@@ -147,7 +147,7 @@ namespace LorviTor.ViewModels
             string tmpOEMFile = "";
             CopyOEMFiles(ref tmpOEMFile);
 
-            InstallKey.OEMId = GalaxyKeyValue.nCurrentOEMId;
+            InstallKey.OEMId = (long)GalaxyKeyValue.nCurrentOEMId;
             OEM.SwitchOEMProperties(InstallKey.OEMId);
         }
         /// <summary>
