@@ -19,7 +19,7 @@ namespace DM2ContentIndexingMsg
         [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public GDownloadCenterResultItems searchResult { get; set; }
 
-        [System.Xml.Serialization.XmlAttributeAttribute()]
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public databrowseMsg.FacetResults facetResults { get; set; }
     }
 }
