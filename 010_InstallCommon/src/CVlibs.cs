@@ -1633,6 +1633,22 @@ namespace InstallCommon
         /// </summary>
         /// <param name="portStartIndex"></param>
         /// <returns></returns>
+        /// <summary>
+        /// The next available port from portStartIndex that is not one of portsToExclude (ports
+        /// already handed out in this run).
+        /// </summary>
+        public static int GetNextAvailablePort(int portStartIndex, List<int> portsToExclude)
+        {
+            int port = portStartIndex;
+            while (true)
+            {
+                port = GetNextAvailablePort(port);
+                if (port == 0 || portsToExclude == null || !portsToExclude.Contains(port))
+                    return port;
+                port++;
+            }
+        }
+
         public static int GetNextAvailablePort(int portStartIndex)
         {
             const int MAX_PORT = 64000;
@@ -3689,6 +3705,17 @@ namespace InstallCommon
         /// <param name="installType"></param>
         /// <param name="iniFile"></param>
         /// <returns></returns>
+        /// <summary>
+        /// Runs CVJettyInstall for one Jetty-hosted service with the given option.
+        /// </summary>
+        public static bool LaunchJettyInstall(JettyInstallType installType, JettyInstallOption option)
+        {
+            string args = string.Format("-I {0} -T {1} -option {2}", InstallKey.InstallInstance, installType, option);
+            CommonUtils.Log("Executing {0} with option [{1}] for [{2}]...", "CVJettyInstall.exe", option, installType);
+            int iExitCode = 0;
+            return CommonUtils.LaunchAppWait(Target.fCVJettyInstall, args, out iExitCode) && iExitCode == 0;
+        }
+
         public static bool LaunchJettyInstall(JettyInstallInputType installType, string iniFile)
         {
             //Launch CVJettyInstall exe

@@ -342,8 +342,8 @@ namespace InstallCommon
                 System.Data.SqlClient.SqlConnection conn = new System.Data.SqlClient.SqlConnection(strConnection);
                 conn.InfoMessage += new System.Data.SqlClient.SqlInfoMessageEventHandler(conn_InfoMessage);
                 // Reference the SMOServer to get to the databases
-                Microsoft.SqlServer.Management.Smo.Server smoServer = new Microsoft.SqlServer.Management.Smo.Server(new Microsoft.SqlServer.Management.Common.ServerConnection(conn));
-                smoServer.ConnectionContext.InfoMessage += new System.Data.SqlClient.SqlInfoMessageEventHandler(conn_InfoMessage);
+                Microsoft.SqlServer.Management.Smo.Server smoServer = new Microsoft.SqlServer.Management.Smo.Server(new Microsoft.SqlServer.Management.Common.ServerConnection(new Microsoft.Data.SqlClient.SqlConnection(strConnection)));
+                smoServer.ConnectionContext.InfoMessage += new Microsoft.Data.SqlClient.SqlInfoMessageEventHandler(conn_InfoMessage);
                 // Disable the query time out
                 smoServer.ConnectionContext.StatementTimeout = 0;
 
@@ -401,8 +401,8 @@ namespace InstallCommon
                 System.Data.SqlClient.SqlConnection conn = new System.Data.SqlClient.SqlConnection(strConnection);
                 conn.InfoMessage += new System.Data.SqlClient.SqlInfoMessageEventHandler(conn_InfoMessage);
                 // Reference the SMOServer to get to the databases
-                Microsoft.SqlServer.Management.Smo.Server smoServer = new Microsoft.SqlServer.Management.Smo.Server(new Microsoft.SqlServer.Management.Common.ServerConnection(conn));
-                smoServer.ConnectionContext.InfoMessage += new System.Data.SqlClient.SqlInfoMessageEventHandler(conn_InfoMessage);
+                Microsoft.SqlServer.Management.Smo.Server smoServer = new Microsoft.SqlServer.Management.Smo.Server(new Microsoft.SqlServer.Management.Common.ServerConnection(new Microsoft.Data.SqlClient.SqlConnection(strConnection)));
+                smoServer.ConnectionContext.InfoMessage += new Microsoft.Data.SqlClient.SqlInfoMessageEventHandler(conn_InfoMessage);
 
 
 
@@ -533,6 +533,12 @@ namespace InstallCommon
 
         //for debug purpose only
         private void conn_InfoMessage(object sender, System.Data.SqlClient.SqlInfoMessageEventArgs e)
+        {
+            CommonUtils.debug("SQL info: {0}", e.Message);
+        }
+
+        // SMO talks to the server through Microsoft.Data.SqlClient.
+        private void conn_InfoMessage(object sender, Microsoft.Data.SqlClient.SqlInfoMessageEventArgs e)
         {
             CommonUtils.debug("SQL info: {0}", e.Message);
         }

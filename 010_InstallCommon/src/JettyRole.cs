@@ -8,7 +8,9 @@ namespace InstallCommon
         UNINSTALL,
         INSTALLONLY,
         START,
-        STOP
+        STOP,
+        FULL_INSTALL,
+        MINIMAL_INSTALL
     }
     /// <summary>
     /// Explicit values are used as identifiers; do not renumber existing entries.

@@ -75,6 +75,11 @@ namespace InstallCommon
         private string m_user;
         private string m_password;    
         private TaskScheduler.IRunningTask m_runningtask = null;       
+        private TaskScheduler.ITaskFolder m_root = null;
+        private TaskScheduler.ITaskDefinition m_taskDef = null;
+        private TaskScheduler.IExecAction m_taskAction = null;
+        private TaskScheduler.IRegisteredTask m_task = null;
+        private int m_TaskErrorCode = 0;
         private NetworkShare networkshare = null;
         
         /// <summary>
@@ -162,6 +167,45 @@ namespace InstallCommon
             get
             {
                 return "remoteinstall";
+            }
+        }
+
+        /// <summary>
+        /// Registers the task that runs the program on the remote machine, under the given
+        /// account (the system account when no user is given); m_TaskErrorCode keeps the error
+        /// of a failed attempt so that Run can retry while RPC is not ready.
+        /// </summary>
+        private bool CreateScheduledTask(string taskName, string exePath, string arguments, string description,
+            string remoteMachine, string user, string domain, string password, bool bInteractive)
+        {
+            m_TaskErrorCode = 0;
+            try
+            {
+                TaskScheduler.ITaskService service = new TaskScheduler.TaskScheduler();
+                string account = String.IsNullOrEmpty(user) ? null : String.Format(@"{0}\{1}", domain, user);
+                service.Connect(remoteMachine, String.IsNullOrEmpty(user) ? null : user, String.IsNullOrEmpty(domain) ? null : domain, String.IsNullOrEmpty(user) ? null : password);
+                m_root = service.GetFolder("\\");
+                m_taskDef = service.NewTask(0);
+                m_taskDef.RegistrationInfo.Description = description ?? "";
+                m_taskDef.Settings.AllowDemandStart = true;
+                m_taskDef.Settings.DisallowStartIfOnBatteries = false;
+                m_taskDef.Settings.StopIfGoingOnBatteries = false;
+                m_taskDef.Settings.MultipleInstances = TaskScheduler._TASK_INSTANCES_POLICY.TASK_INSTANCES_IGNORE_NEW;
+                m_taskDef.Principal.UserId = account ?? "SYSTEM";
+                m_taskDef.Principal.LogonType = bInteractive ? TaskScheduler._TASK_LOGON_TYPE.TASK_LOGON_INTERACTIVE_TOKEN : TaskScheduler._TASK_LOGON_TYPE.TASK_LOGON_SERVICE_ACCOUNT;
+                m_taskAction = (TaskScheduler.IExecAction)m_taskDef.Actions.Create(TaskScheduler._TASK_ACTION_TYPE.TASK_ACTION_EXEC);
+                m_taskAction.Path = exePath;
+                m_taskAction.Arguments = arguments;
+                m_taskAction.WorkingDirectory = Path.GetDirectoryName(exePath);
+                m_task = m_root.RegisterTaskDefinition(taskName, m_taskDef, (int)TaskScheduler._TASK_CREATION.TASK_CREATE_OR_UPDATE,
+                    m_taskDef.Principal.UserId, account == null ? null : password, m_taskDef.Principal.LogonType, null);
+                return m_task != null;
+            }
+            catch (Exception e)
+            {
+                m_TaskErrorCode = e.HResult;
+                LogError("Could not create the task on the machine, error: {0}", e.Message);
+                return false;
             }
         }
 

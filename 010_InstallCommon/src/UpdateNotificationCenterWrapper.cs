@@ -244,6 +244,27 @@ namespace InstallCommon
             return Regkey.Root.GetStringData(UPDATE_MONITORING_INSTALL_ERROR, UpdateKey);
         }
 
+        // The same values read from (or removed on) another machine, for remote installs.
+        public static Int64 GetPercentage(string machineName)
+        {
+            return Regkey.Root.WithRemoteMachine(machineName).GetLongData(UPDATE_MONITORING_COMPLETION_PERCENTAGE, UpdateKey, 0);
+        }
+
+        public static string GetPhaseText(string machineName)
+        {
+            return Regkey.Root.WithRemoteMachine(machineName).GetStringData(UPDATE_MONITORING_PHASE, UpdateKey);
+        }
+
+        public static string GetInstallError(string machineName)
+        {
+            return Regkey.Root.WithRemoteMachine(machineName).GetStringData(UPDATE_MONITORING_INSTALL_ERROR, UpdateKey);
+        }
+
+        public static bool DeleteMonitorKey(string machineName)
+        {
+            return Regkey.Root.WithRemoteMachine(machineName).DeleteKey(UpdateKey);
+        }
+
         private static void SetPecentArray()
         {
             if (StartPecentArray != null) return;

@@ -1603,6 +1603,19 @@ namespace InstallCommon
             return status;
         }//CreateInstallAutoResumeTask
 
+        /// <summary>
+        /// Deletes the auto-resume task by its name; other task names are refused.
+        /// </summary>
+        public bool DeleteAutoResumeInstallTask(string taskName)
+        {
+            if (String.Compare(taskName, m_strTaskTitle_AutoResume, true) != 0)
+            {
+                CommonUtils.LogWarning("[{0}] is not the auto-resume task.", taskName);
+                return false;
+            }
+            return DeleteAutoResumeInstallTask();
+        }
+
         public bool DeleteAutoResumeInstallTask()
         {
             if (m_TaskService == null)

@@ -71,7 +71,7 @@ namespace InstallCommon.Features
 
             // A standalone console updates its files here; otherwise DoLocalConfig does it. Both
             // share one checkpoint key, so each step runs only once.
-            if (InstalledFeatures.IsStandaloneCommCellConsoleSelected())
+            if (InstallCommon.InstalledFeatures.IsStandaloneCommCellConsoleSelected())
             {
                 if (!check["UpdateConsoleFiles"])
                 {

@@ -21,6 +21,7 @@ namespace InstallCommon.Features
         protected string m_AccessRegkey = "pAccess";
         protected string m_ConnectionRegkey = "sConnection";
         protected string m_InstanceRegkey = "sInstance";
+        protected string m_ExecAccessRegkey = "pEXECACCESS";
 
         public DatabaseConfiguration(int packageID, string databaseName, string AccessRegkey)
             : base(packageID)
@@ -31,6 +32,129 @@ namespace InstallCommon.Features
             // so admin credentials are read from and written to that key rather than the default
             // "pAccess".
             m_DBWrapper = new DBWrapper(InstallKey.SQLInstanceName, m_AccessRegkey);
+        }
+
+        /// <summary>
+        /// A database whose instance and exec account are kept under the given value names.
+        /// </summary>
+        public DatabaseConfiguration(int packageID, string databaseName, string AccessRegkey, string InstanceRegkey, string ExecAccessRegkey)
+            : this(packageID, databaseName, AccessRegkey)
+        {
+            m_InstanceRegkey = InstanceRegkey;
+            m_ExecAccessRegkey = ExecAccessRegkey;
+        }
+
+        /// <summary>
+        /// The given database name, or this feature's database when it is empty.
+        /// </summary>
+        private string DatabaseOrOwn(string databaseName)
+        {
+            return String.IsNullOrEmpty(databaseName) ? m_DatabaseName : databaseName;
+        }
+
+        /// <summary>
+        /// Drops the given database (this feature's when empty); its data folder is removed only
+        /// when asked.
+        /// </summary>
+        public Boolean DropDatabase(bool canskip, string databaseName, bool bDeleteFolder)
+        {
+            if (InstallKey.doNotPatchDB)
+            {
+                CommonUtils.Log("Skipping dropping of database for doNotPatchDB mode install.");
+                return true;
+            }
+            databaseName = DatabaseOrOwn(databaseName);
+            if (!m_DBWrapper.DropDatabase(databaseName, canskip))
+                return false;
+            string databaseDirectory = Path.Combine(InstallKey.DataFiles, "Data", databaseName);
+            if (bDeleteFolder && Directory.Exists(databaseDirectory))
+                Directory.Delete(databaseDirectory, true);
+            return true;
+        }
+
+        public Boolean CopyDatabaseFiles(string databaseName, string zipFile)
+        {
+            if (String.IsNullOrEmpty(databaseName) && String.IsNullOrEmpty(zipFile))
+                return CopyDatabaseFiles();
+            if (InstallKey.doNotPatchDB)
+                return true;
+            string sourceFile = Source.dDatabase + (String.IsNullOrEmpty(zipFile) ? DatabaseOrOwn(databaseName) + ".zip" : zipFile);
+            return CommonUtils.UnZip(sourceFile, Path.Combine(InstallKey.DataFiles, "Data", DatabaseOrOwn(databaseName)));
+        }
+
+        public Boolean CreateDatabase(string databaseName)
+        {
+            if (String.IsNullOrEmpty(databaseName))
+                return CreateDatabase();
+            if (InstallKey.doNotPatchDB)
+                return true;
+            return m_DBWrapper.CreateDatabase(databaseName, Path.Combine(InstallKey.DataFiles, "Data", databaseName));
+        }
+
+        /// <summary>
+        /// Creates the data source of the database; null names mean this feature's database and
+        /// its generated data source name, which is then kept under the connection value.
+        /// </summary>
+        public bool CreateDSN(string DSNName, string databaseName)
+        {
+            if (DSNName == null && databaseName == null)
+                return CreateDSN();
+            return m_DBWrapper.CreateSQLDataSource(DSNName ?? GenerateDSNName(DatabaseOrOwn(databaseName)), DatabaseOrOwn(databaseName));
+        }
+
+        /// <summary>
+        /// Removes the data source of this feature's database and its connection value.
+        /// </summary>
+        public bool DeleteDSN()
+        {
+            string dsnName = GalaxyKey.Database.GetStringData(m_ConnectionRegkey, "", "");
+            if (String.IsNullOrEmpty(dsnName))
+                return true;
+            bool ret = WinAPI.SQLConfigDataSource(IntPtr.Zero, ODBC_Request_Modes.ODBC_REMOVE_SYS_DSN, "SQL Server", "DSN=" + dsnName);
+            GalaxyKey.Database.DeleteValueName(m_ConnectionRegkey, "", "", "");
+            return ret;
+        }
+
+        /// <summary>
+        /// Keeps the SQL instance and the exec account of this database under its value names.
+        /// </summary>
+        public bool SetSQLExecRegKeys()
+        {
+            bool ret = GalaxyKey.Database.SetValue(m_InstanceRegkey, InstallKey.SQLInstanceName);
+            if (!String.IsNullOrEmpty(m_DBWrapper.ExecPassword))
+                ret &= GalaxyKey.Database.SetValue(m_ExecAccessRegkey, m_DBWrapper.EncryptedExecPassword);
+            return ret;
+        }
+
+        /// <summary>
+        /// Adds this database to the SQL Server availability group of the install, when there is one.
+        /// </summary>
+        public bool AddDatabaseToAG()
+        {
+            string[] groups = InstallKey.AGGroups.Value;
+            if (!(bool)InstallKey.IsClusterAG || groups == null || groups.Length == 0)
+                return true;
+            string sql = String.Format("ALTER AVAILABILITY GROUP [{0}] ADD DATABASE [{1}]", groups[0].Replace("]", "]]"), m_DatabaseName.Replace("]", "]]"));
+            return m_DBWrapper.ExecuteSQLScriptOnCSDB("master", sql, true, true);
+        }
+
+        /// <summary>
+        /// Creates (or updates) the read-only login sqlreadexec_cv on the database with the given
+        /// password; isExist tells that the login was there already.
+        /// </summary>
+        protected bool Create_sqlreadexec_cv(string password, string databaseName, out bool isExist)
+        {
+            isExist = false;
+            System.Data.DataTable result = new System.Data.DataTable();
+            if (m_DBWrapper.ExecuteSQLScriptOnCSDB("master", "SELECT name FROM sys.server_principals WHERE name = 'sqlreadexec_cv'", ref result, true, false)
+                && result.Rows.Count > 0)
+            {
+                isExist = true;
+                return true;
+            }
+            string sql = String.Format("CREATE LOGIN [sqlreadexec_cv] WITH PASSWORD = '{0}'; USE [{1}]; CREATE USER [sqlreadexec_cv] FOR LOGIN [sqlreadexec_cv]; EXEC sp_addrolemember 'db_datareader', 'sqlreadexec_cv';",
+                (password ?? "").Replace("'", "''"), databaseName.Replace("]", "]]"));
+            return m_DBWrapper.ExecuteSQLScriptOnCSDB("master", sql, true, false);
         }
 
         #region Create Database Steps
@@ -94,7 +218,7 @@ namespace InstallCommon.Features
             // download is expected to place it there.
             if (InstallKey.IsBootstrapMode || !File.Exists(sourceFile))
             {
-                dvdDownload = new DownloadInternetFile(useLocalSourceLocations: true, downType: DownloadType.DVD);
+                dvdDownload = new DownloadInternetFile(true, DownloadType.DVD);
                 bool commonFilesCopied = dvdDownload.DownloadMiscFiles(Path.Combine(@"Common", @"Database\") + DatabaseZipFile);
                 if (!commonFilesCopied)
                     return false;
@@ -176,7 +300,7 @@ namespace InstallCommon.Features
                 // the script. A null password becomes empty.
                 sqlScript = sqlScript.Replace("[password]", (m_DbPassword ?? string.Empty).Replace("'", "''"));
 
-                bool success = m_DBWrapper.ExecuteSQLScriptOnCSDB("Master", sqlScript, useSADBUser: true, isLogError: false);
+                bool success = m_DBWrapper.ExecuteSQLScriptOnCSDB("Master", sqlScript, true, false);
                 if (!success)
                 {
                     CommonUtils.LogError("Failed to create/update sql login account. ");
@@ -245,8 +369,8 @@ namespace InstallCommon.Features
 
         protected bool GetCommServeSQLInstanceInfo(ref string sCSSQLInstance, ref string sCSpAccess, ref string sCSpEXECAccess)
         {
-            bool isCSSelected = this.ExtensionsPackageId.ToFeature(PackageId.CommServe).IsSelected;
-            bool isCSInstalled = this.ExtensionsPackageId.ToFeature(PackageId.CommServe).IsInstalled;
+            bool isCSSelected = ExtensionsPackageId.ToFeature(PackageId.CommServe).IsSelected;
+            bool isCSInstalled = ExtensionsPackageId.ToFeature(PackageId.CommServe).IsInstalled;
 
             // On a passive node the values are still filled in under doNotPatchDB. Elsewhere the
             // ref arguments are left as the caller set them.
@@ -274,7 +398,7 @@ namespace InstallCommon.Features
             return true;
         }
 
-        protected bool SetCommonDBRegKeys()
+        public bool SetCommonDBRegKeys()
         {
             string sCSSQLInstance = "";
             string sCSpAccess = "";
@@ -282,8 +406,8 @@ namespace InstallCommon.Features
             string sCSHOSTNAME = "";
             string sDBNAMEAUTO = "";
 
-            bool isCSSelected = this.ExtensionsPackageId.ToFeature(PackageId.CommServe).IsSelected;
-            bool isCSInstalled = this.ExtensionsPackageId.ToFeature(PackageId.CommServe).IsInstalled;
+            bool isCSSelected = ExtensionsPackageId.ToFeature(PackageId.CommServe).IsSelected;
+            bool isCSInstalled = ExtensionsPackageId.ToFeature(PackageId.CommServe).IsInstalled;
 
             if (!InstallKey.PassiveNode && InstallKey.doNotPatchDB)
             {
@@ -363,7 +487,7 @@ namespace InstallCommon.Features
                 sqlScript = sqlScript.Replace("[dbname]", DabaseName);
 
                 // Run the script in the db
-                bool success = m_DBWrapper.ExecuteSQLScriptOnCSDB(DabaseName, sqlScript, useSADBUser: false, isLogError: false);
+                bool success = m_DBWrapper.ExecuteSQLScriptOnCSDB(DabaseName, sqlScript, false, false);
 
                 if (!success)
                 {
@@ -726,6 +850,30 @@ namespace InstallCommon.Features
             }
 
             return true;
+        }
+
+        protected bool RestoreDatabaseDump(string dumpFilePath, string databaseName)
+        {
+            if (String.IsNullOrEmpty(databaseName) || databaseName == m_DatabaseName)
+                return RestoreDatabaseDump(dumpFilePath);
+            if (InstallKey.doNotPatchDB)
+                return true;
+            DropDatabase(false, databaseName, false);
+            return m_DBWrapper.RestoreDatabase(databaseName, dumpFilePath, Path.Combine(InstallKey.DataFiles, "Data", databaseName), false, false);
+        }
+
+        protected bool IsUpgradeRestoredDatabase(ref bool upgradeNeeded, string databaseName)
+        {
+            string own = m_DatabaseName;
+            m_DatabaseName = DatabaseOrOwn(databaseName);
+            try
+            {
+                return IsUpgradeRestoredDatabase(ref upgradeNeeded);
+            }
+            finally
+            {
+                m_DatabaseName = own;
+            }
         }
 
         protected bool RestoreDatabaseDump(string dumpFilePath)

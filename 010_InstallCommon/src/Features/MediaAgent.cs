@@ -12,7 +12,7 @@ namespace InstallCommon.Features
         }
         public override bool Init(string name, string displayName, XElement x)
         {
-            return base.Init(name: name, displayName: "MediaAgent", x: x);
+            return base.Init(name: name, displayName: "MediaAgent", packageReference: x);
         }
 
         /// <summary>

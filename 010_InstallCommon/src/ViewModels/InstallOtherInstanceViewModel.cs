@@ -71,17 +71,17 @@ namespace InstallCommon.ViewModels
             // Quit path shows the raw exception message.
             if (null != e.Error)
             {
-                BackgroundWorkExitCode = TaskStatusViewModel.TaskExitCode.Quit;
+                BackgroundWorkExitCode = TaskExitCode.Quit;
                 StatusMessage = e.Error.Message;
             }
             else if (e.Cancelled != true)
             {
-                BackgroundWorkExitCode = TaskStatusViewModel.TaskExitCode.Succeed;
+                BackgroundWorkExitCode = TaskExitCode.Succeed;
                 StatusMessage = InstallLocale.InstallSuccessOn_OtherInstance;
             }
             else
             {
-                BackgroundWorkExitCode = TaskStatusViewModel.TaskExitCode.Failed;
+                BackgroundWorkExitCode = TaskExitCode.Failed;
                 StatusMessage =  InstallLocale.InstallFailedOn_OtherInstance;
             }
 
