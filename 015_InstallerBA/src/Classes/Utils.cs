@@ -9,6 +9,7 @@ using System.Text;
 using System.Xml;
 using System.Xml.Linq;
 using System.Linq;
+using Features = InstallCommon.Features;
 
 namespace InstallerBA.Classes
 {

@@ -7,7 +7,6 @@ using InstallCommon.Resources;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Text.RegularExpressions;
-using System.Management.Automation;
 using InstallerBA.Models;
 
 namespace InstallerBA.ViewModels
@@ -104,7 +103,7 @@ namespace InstallerBA.ViewModels
         public AGAvailabilityGroupViewModel(BaseModel model)
             : base(model, typeof(InstallerBA.Views.AGAvailabilityGroupView).FullName, false)
         {
-            DialogTitle = Resources.InstallLocale.AvailabilityGroup_DialogTitle;
+            DialogTitle = InstallCommon.Resources.InstallLocale.AvailabilityGroup_DialogTitle;
             // Network mode is seeded only when blank, so a value chosen earlier is kept.
             if (string.IsNullOrWhiteSpace(InstallKey.AGNetworkMode))
             {
@@ -139,14 +138,14 @@ namespace InstallerBA.ViewModels
         {
             if (string.IsNullOrWhiteSpace(ClusterGroupName))
             {
-                ValidationError = Resources.InstallLocale.EmptyAvailabilityGroupName;
+                ValidationError = InstallCommon.Resources.InstallLocale.EmptyAvailabilityGroupName;
                 return false;
             }
 
             // Comparison ignores case, so "AG1" clashes with an existing "ag1".
             if (ClusterUtilsWrapper.AllClusterGroups.Contains(ClusterGroupName, StringComparer.OrdinalIgnoreCase))
             {
-                ValidationError = Resources.InstallLocale.UsedAvailabilityGroupName;
+                ValidationError = InstallCommon.Resources.InstallLocale.UsedAvailabilityGroupName;
                 return false;
             }
 
@@ -162,14 +161,14 @@ namespace InstallerBA.ViewModels
         {
             if (string.IsNullOrWhiteSpace(NetworkName))
             {
-                ValidationError = Resources.InstallLocale.EmptyDNSName;
+                ValidationError = InstallCommon.Resources.InstallLocale.EmptyDNSName;
                 return false;
             }
 
             string foundInvalidchar = "";
             if (CVlibs.IsInvalidCharsInName(NetworkName, ref foundInvalidchar))
             {
-                ValidationError = Resources.InstallLocale.WrongDNSName + " " + foundInvalidchar;
+                ValidationError = InstallCommon.Resources.InstallLocale.WrongDNSName + " " + foundInvalidchar;
                 return false;
             }
 
@@ -177,7 +176,7 @@ namespace InstallerBA.ViewModels
             // too long.
             if (ClusterUtilsWrapper.DnsNames.Contains(NetworkName, StringComparer.OrdinalIgnoreCase))
             {
-                ValidationError = Resources.InstallLocale.UsedDNSName;
+                ValidationError = InstallCommon.Resources.InstallLocale.UsedDNSName;
                 return false;
             }
 
@@ -185,7 +184,7 @@ namespace InstallerBA.ViewModels
             // more character fails.
             if (NetworkName.Length > 15)
             {
-                ValidationError = Resources.InstallLocale.TooLongDNSName;
+                ValidationError = InstallCommon.Resources.InstallLocale.TooLongDNSName;
                 return false;
             }
 
@@ -195,7 +194,7 @@ namespace InstallerBA.ViewModels
             string formatedClusterNetworkName = FormatClusterHostName(NetworkName);
             if (CommonUtils.IsValidHostName(formatedClusterNetworkName, ref foundInvalidchar))
             {
-                ValidationError = Resources.InstallLocale.UsedDNSName;
+                ValidationError = InstallCommon.Resources.InstallLocale.UsedDNSName;
                 return false;
             }
 
@@ -209,7 +208,7 @@ namespace InstallerBA.ViewModels
             }
             if (_SelectedClusterDisks.Count == 0)
             {
-                ValidationError = Resources.InstallLocale.SelectAtleastOneClusterDisk;
+                ValidationError = InstallCommon.Resources.InstallLocale.SelectAtleastOneClusterDisk;
                 return false;
             }
             else
@@ -225,7 +224,7 @@ namespace InstallerBA.ViewModels
                     // does not stops validation, leaving ClusterGroupDisks from the previous run.
                     if (!ClusterUtilsWrapper.SplitDiskResource(disk, out diskname, out diskresource))
                     {
-                        ValidationError = Resources.InstallLocale.WrongClusterDiskResouce;
+                        ValidationError = InstallCommon.Resources.InstallLocale.WrongClusterDiskResouce;
                         return false;
                     }
                     disks.Add(diskname);

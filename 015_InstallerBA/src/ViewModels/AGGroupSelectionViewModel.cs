@@ -9,7 +9,6 @@ using InstallCommon.Resources;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Media.Animation;
-using XmlManagedMsgInstall.InstallData;
 
 namespace InstallerBA.ViewModels
 {

@@ -11,8 +11,8 @@ namespace InstallerBA.ViewModels
     {
         public ActiveDirectoryCredentialsViewModel(BaseModel model)
         {
-            DialogTitle = Resources.InstallLocale.ActiveDirectoryCredentials_DialogTitle;
-            Description = Resources.InstallLocale.ADCredentDescription;
+            DialogTitle = InstallCommon.Resources.InstallLocale.ActiveDirectoryCredentials_DialogTitle;
+            Description = InstallCommon.Resources.InstallLocale.ADCredentDescription;
             ShowDomainName = false;
 
             if (!string.IsNullOrWhiteSpace(InstallKey.ADX400UserName))

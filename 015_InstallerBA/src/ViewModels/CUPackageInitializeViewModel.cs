@@ -38,7 +38,7 @@ namespace InstallerBA.ViewModels
                 // exact message text, ignoring case.
                 if (ex.Message.Equals("Cannot access payload from internet", StringComparison.OrdinalIgnoreCase))
                 {
-                    navigation.SetErrorInfo(String.Format(Resources.InstallLocale.InternetNotAvailableForDownload, "https://cloud.example/", "https://downloadcenter.example/"), null, isError: true);
+                    navigation.SetErrorInfo(String.Format(InstallCommon.Resources.InstallLocale.InternetNotAvailableForDownload, "https://cloud.example/", "https://downloadcenter.example/"), null, isError: true);
                     navigation.AppExitCode =  ExitCode.Failure;
                     // Setting Result marks the no-internet case; completion and silent install
                     // both read a non-null Result as a failure.

@@ -3,14 +3,11 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Linq;
-using System.Management.Automation;
 using InstallCommon;
 using InstallCommon.Resources;
 using InstallerBA.Classes;
 using InstallerBA.Models;
-using XmlManagedMsgInstall.InstallData;
 using System.Windows;
-using CvManagedLogger;
 
 namespace InstallerBA.ViewModels
 {

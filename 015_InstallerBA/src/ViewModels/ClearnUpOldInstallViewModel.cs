@@ -2,7 +2,6 @@ using InstallCommon;
 using InstallCommon.ViewModels;
 using InstallerBA.Classes;
 using InstallerBA.Models;
-using SS_Download.ImagingDefs;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -54,22 +53,22 @@ namespace InstallerBA.ViewModels
         {
             if (InstallKey.IsRepairMode)
             {
-                DialogTitle = Resources.InstallLocale.RepairFileProgress_DialogTitle;
+                DialogTitle = InstallCommon.Resources.InstallLocale.RepairFileProgress_DialogTitle;
             }
             else if (InstallKey.IsReinstallMode)
             {
-                DialogTitle = Resources.InstallLocale.ReinstallServicePackFileProgress_DialogTitle;
+                DialogTitle = InstallCommon.Resources.InstallLocale.ReinstallServicePackFileProgress_DialogTitle;
             }
             else if (InstallKey.IsReleaseUpgrade || InstallKey.IsBuildUpgrade)
             {
-                DialogTitle = Resources.InstallLocale.UpgradeFileProgress_DialogTitle;
+                DialogTitle = InstallCommon.Resources.InstallLocale.UpgradeFileProgress_DialogTitle;
             }
             else
             {
-                DialogTitle = Resources.InstallLocale.InstallFileProgress_DialogTitle;
+                DialogTitle = InstallCommon.Resources.InstallLocale.InstallFileProgress_DialogTitle;
             }
 
-            StatusMessage = Resources.InstallLocale.PreparingInstallation;
+            StatusMessage = InstallCommon.Resources.InstallLocale.PreparingInstallation;
         }
 
         /// <summary>
@@ -101,7 +100,7 @@ namespace InstallerBA.ViewModels
         /// </summary>
         public override void DoWork(object sender, DoWorkEventArgs e)
         {
-            StatusMessage = Resources.InstallLocale.Upgrading_Packages;
+            StatusMessage = InstallCommon.Resources.InstallLocale.Upgrading_Packages;
 
             try
             {
@@ -231,7 +230,7 @@ namespace InstallerBA.ViewModels
                             e.Cancel = true;
                             return;
                         }
-                        StatusMessage = Resources.InstallLocale.Upgrading_Packages;
+                        StatusMessage = InstallCommon.Resources.InstallLocale.Upgrading_Packages;
                         checkPoint[step_RemoveAllGalaxyService] = true;
                     }
                     else
@@ -409,7 +408,7 @@ namespace InstallerBA.ViewModels
             if (e.Error != null)
             {
                 BackgroundWorkExitCode = TaskExitCode.Error;
-                StatusMessage = Resources.InstallLocale.ConfigureCS_FatalErrorConfgiureCS + e.Error.Message;
+                StatusMessage = InstallCommon.Resources.InstallLocale.ConfigureCS_FatalErrorConfgiureCS + e.Error.Message;
             }
             else if (!e.Cancelled)
             {
@@ -422,12 +421,12 @@ namespace InstallerBA.ViewModels
                 if (m_rebootrequired)
                 {
                     BackgroundWorkExitCode = TaskExitCode.RebootNeeded;
-                    StatusMessage = Resources.InstallLocale.RebootRequired;
+                    StatusMessage = InstallCommon.Resources.InstallLocale.RebootRequired;
                 }
                 else
                 {
                     BackgroundWorkExitCode = TaskExitCode.Failure;
-                    StatusMessage = Resources.InstallLocale.ClearnUpOldInstall_Failure + "\r\n" + StatusMessage;
+                    StatusMessage = InstallCommon.Resources.InstallLocale.ClearnUpOldInstall_Failure + "\r\n" + StatusMessage;
                 }
             }
             base.Background_RunWorkerCompleted(sender, e);
@@ -585,7 +584,7 @@ namespace InstallerBA.ViewModels
                     continue;
                 }
 
-                CommonUtils.Log(Resources.InstallLocale.ClearnUpOldInstall_UninstallProduct, uninstallPackageName);
+                CommonUtils.Log(InstallCommon.Resources.InstallLocale.ClearnUpOldInstall_UninstallProduct, uninstallPackageName);
                 int exishCode = CommonUtils.UnInstallProduct(productCodeGUID);
                 // 3010 is the Windows Installer code for success with a reboot required. Other
                 // nonzero codes are logged, and the loop continues.

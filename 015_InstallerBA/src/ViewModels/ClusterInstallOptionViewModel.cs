@@ -6,6 +6,7 @@ using InstallCommon;
 
 using InstallerBA.Views;
 using InstallerBA.Classes;
+using Features = InstallCommon.Features;
 
 namespace InstallerBA.ViewModels
 {
@@ -24,7 +25,7 @@ namespace InstallerBA.ViewModels
             InstallKey.NewSQLServerCluster.Value = false;
             InstallKey.AddNodeToSQLServerCluster.Value = false;
             EnableUserInput = true;
-            DialogTitle = Resources.InstallLocale.ClusterInstallOption_DialogTitle;
+            DialogTitle = InstallCommon.Resources.InstallLocale.ClusterInstallOption_DialogTitle;
             ClusterGroup = InstallKey.ClusterGroup;
             if (ClusterUtilsWrapper.WrapIsMachineClusterConfigured())
             {
@@ -65,7 +66,7 @@ namespace InstallerBA.ViewModels
                 // to display the error.
                 if (false == ClusterUtilsWrapper.InitializeClusterClientInfoForUpgrade())
                 {
-                    ValidationError = Resources.InstallLocale.ClusterGroupWrongProperties;
+                    ValidationError = InstallCommon.Resources.InstallLocale.ClusterGroupWrongProperties;
 
                     if (InstallKey.IsSilentInstallMode)
                     {
@@ -151,7 +152,7 @@ namespace InstallerBA.ViewModels
             {
                 // The "create new" entry is compared with the localized text, because it sits in
                 // the same list as real group names.
-                if (ClusterGroup == Resources.InstallLocale.CreateNewSQLServerCluster)
+                if (ClusterGroup == InstallCommon.Resources.InstallLocale.CreateNewSQLServerCluster)
                 {
                     InstallKey.NewSQLServerCluster.Value = true;
                     InstallKey.ActiveNode.Value = true;
@@ -164,7 +165,7 @@ namespace InstallerBA.ViewModels
                 {
                     if (!goingBack)
                     {
-                        ValidationError = Resources.InstallLocale.ClusterGroupNotSelected;
+                        ValidationError = InstallCommon.Resources.InstallLocale.ClusterGroupNotSelected;
                     }
                     return false;
                 }
@@ -172,7 +173,7 @@ namespace InstallerBA.ViewModels
                 InstallKey.ClusterGroup.Value = ClusterGroup;
                 if (false == ClusterUtilsWrapper.SetClusterGroupProperties(ClusterGroup))
                 {
-                    ValidationError = Resources.InstallLocale.ClusterGroupWrongProperties;
+                    ValidationError = InstallCommon.Resources.InstallLocale.ClusterGroupWrongProperties;
                     return false;
                 }
                 // Runs only after SetClusterGroupProperties succeeds, and stores the node that
@@ -311,7 +312,7 @@ namespace InstallerBA.ViewModels
                         if (!SQLInstaller.IsSQLInstalled(newInstanceName))
                         {
                             InstallKey.NewSQLInstanceName.Value = newInstanceName;
-                            m_ClusterGroups.Add(Resources.InstallLocale.CreateNewSQLServerCluster);
+                            m_ClusterGroups.Add(InstallCommon.Resources.InstallLocale.CreateNewSQLServerCluster);
                         }
                         else
                         {

@@ -4,11 +4,9 @@ namespace InstallerBA.ViewModels
 	using System.Linq;
 	using InstallCommon;
 	using InstallCommon.ViewModels;
-	using InstallCommon.Utilities;
 	using InstallCommon.Resources;
 	using InstallCommon.Features;
 	using InstallerBA.Models;
-	using InstallCommon.ChangeEnum;
 	using System.Windows;
 	using System.Windows.Forms;
 	using Microsoft.Practices.Prism.Commands;

@@ -922,7 +922,7 @@ namespace InstallerBA.ViewModels
             // written into it.
             if (InstallCommon.BaseViewModel.navigation.AnserFile.installFlags.sqlInstall == null)
             {
-                InstallCommon.BaseViewModel.navigation.AnserFile.installFlags.sqlInstall = new CVInstallManagerMsg.MSSQLInstall();
+                InstallCommon.BaseViewModel.navigation.AnserFile.installFlags.sqlInstall = new FenraRix.MSSQLInstall();
             }
             InstallCommon.BaseViewModel.navigation.AnserFile.installFlags.sqlInstall.sqlDataFilePath = InstallCommon.InstallKey.DataFiles;
             return base.SaveXMLInfo();

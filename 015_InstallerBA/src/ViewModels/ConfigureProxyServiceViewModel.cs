@@ -32,7 +32,7 @@ namespace InstallerBA.ViewModels
 
         public bool m_ConfigureProxySvc = false;
         public ConfigureProxyServiceViewModel(BaseModel model)
-            : base(model, ConfigureProxyServiceView.ViewName)
+            : base(model, typeof(ConfigureProxyServiceView).FullName)
         {
             DialogTitle = InstallLocale.ConfigureProxyService_DialogTitle;
             Initialize();

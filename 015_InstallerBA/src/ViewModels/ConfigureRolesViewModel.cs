@@ -27,7 +27,7 @@ namespace InstallerBA.ViewModels
         public ConfigureRolesViewModel(Models.BaseModel model)
             : base(model, "InstallerBA.Views.ConfigureRolesView")
         {
-            DialogTitle = Resources.InstallLocale.ConfigureRoles_DialogTitle;
+            DialogTitle = InstallCommon.Resources.InstallLocale.ConfigureRoles_DialogTitle;
             Initialize();
         }
         #endregion
@@ -69,7 +69,7 @@ namespace InstallerBA.ViewModels
             else if (!ExtensionsPackageId.ToFeature(PackageId.FILE_SYSTEM_CORE).IsUserSelected ||
                 InstalledFeatures.IsThisPackageSelected((int)PackageId.CommServe))
             {
-                Classes.CommonUtils.debug("Skip configure laptop selection screen as either the file system core package is not selected by user or CommServe is selected.");
+                CommonUtils.debug("Skip configure laptop selection screen as either the file system core package is not selected by user or CommServe is selected.");
                 return false;
             }
 

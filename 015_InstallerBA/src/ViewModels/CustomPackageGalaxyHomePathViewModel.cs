@@ -49,7 +49,7 @@ namespace InstallerBA.ViewModels
             {
                 if (f.IsSelected)
                 {
-                    spaceRequired += f.RequiredSpace;
+                    spaceRequired += (ulong)f.RequiredSpace;
                 }
             }
             SpaceRequiredNumber = spaceRequired;

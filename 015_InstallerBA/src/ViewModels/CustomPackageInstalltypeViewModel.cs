@@ -64,7 +64,7 @@ namespace InstallerBA.ViewModels
         /// Initialize properties
         /// </summary>
         public CustomPackageInstalltypeViewModel(Models.BaseModel model)
-            : base(model, CustomPackageInstalltypeView.ViewName)
+            : base(model, typeof(CustomPackageInstalltypeView).FullName)
         {
             DialogTitle = InstallLocale.CustomPackageInstalltype_DialogTitle;
             ShowToUserVisibility = System.Windows.Visibility.Visible;            

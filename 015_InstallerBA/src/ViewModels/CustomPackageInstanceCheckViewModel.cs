@@ -28,7 +28,7 @@ namespace InstallerBA.ViewModels
         }
 
         public CustomPackageInstanceCheckViewModel(BaseModel model)
-            : base(model, CustomPackageInstanceCheckView.ViewName)
+            : base(model, typeof(CustomPackageInstanceCheckView).FullName)
         {
             // Outside upgrade or downgrade, the title and messages stay unset. ShowDialog hides
             // the page in that case.

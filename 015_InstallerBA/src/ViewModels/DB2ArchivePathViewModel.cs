@@ -13,8 +13,8 @@ namespace InstallerBA.ViewModels
             : base(model)
         {
             this.DestinationPath = InstallKey.DB2ArchivePath;
-            this.SelectBoxDescription = Resources.InstallLocale.DB2_SelectFolder;
-            this.DialogTitle = Resources.InstallLocale.DB2ArchivePath_DialogTitle;
+            this.SelectBoxDescription = InstallCommon.Resources.InstallLocale.DB2_SelectFolder;
+            this.DialogTitle = InstallCommon.Resources.InstallLocale.DB2ArchivePath_DialogTitle;
         }
 
         protected override void NextButtonClick()

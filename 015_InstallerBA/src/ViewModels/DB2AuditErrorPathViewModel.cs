@@ -13,8 +13,8 @@ namespace InstallerBA.ViewModels
             : base(model)
         {
             this.DestinationPath = InstallKey.DB2AuditErrorPath;
-            this.SelectBoxDescription = Resources.InstallLocale.DB2Audit_SelectFolder1;
-            this.DialogTitle = Resources.InstallLocale.DB2AuditErrorPath_DialogTitle;
+            this.SelectBoxDescription = InstallCommon.Resources.InstallLocale.DB2Audit_SelectFolder1;
+            this.DialogTitle = InstallCommon.Resources.InstallLocale.DB2AuditErrorPath_DialogTitle;
         }
 
         protected override void NextButtonClick()

@@ -17,8 +17,8 @@ namespace InstallerBA.ViewModels
             : base(model)
         {
             this.DestinationPath = InstallKey.DB2RetrievePath;
-            this.DialogTitle = Resources.InstallLocale.DB2RetrievePath_DialogTitle;
-            this.SelectBoxDescription = Resources.InstallLocale.DB2Retrieve_SelectFolder;
+            this.DialogTitle = InstallCommon.Resources.InstallLocale.DB2RetrievePath_DialogTitle;
+            this.SelectBoxDescription = InstallCommon.Resources.InstallLocale.DB2Retrieve_SelectFolder;
         }
 
         protected override void NextButtonClick()

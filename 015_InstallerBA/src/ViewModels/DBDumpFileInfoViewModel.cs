@@ -2,7 +2,7 @@ using InstallerBA.Models;
 using Microsoft.Practices.Prism.Commands;
 using InstallCommon;
 using InstallCommon.Resources;
-using InstallCommon.Regkey;
+using static InstallCommon.Regkey;
 using InstallCommon.Features;
 using Microsoft.Win32;
 using System.Windows.Input;

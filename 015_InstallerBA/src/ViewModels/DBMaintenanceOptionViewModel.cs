@@ -5,11 +5,8 @@ namespace InstallerBA.ViewModels
 	using InstallerBA.Models;
 	using InstallCommon;
 	using InstallCommon.ViewModels;
-	using InstallCommon.Utilities;
 	using InstallCommon.Features;
-	using InstallCommon.ChangeEnum;
 	using InstallCommon.Resources;
-	using InstallCommon.License;
 
 	/// <summary>
 	/// Wizard step asking whether to run database maintenance during a service-pack upgrade.

@@ -2,7 +2,6 @@ using InstallCommon;
 using InstallCommon.Resources;
 using InstallCommon.Views;
 using InstallerBA.Models;
-using InstallerBA.Resources;
 using InstallerBA.Views;
 using System;
 
@@ -27,7 +26,7 @@ namespace InstallerBA.ViewModels
             }
         }
         public DisablePSTViewModel(BaseModel model)
-            : base(model, DisablePSTView.Name, /*processExitingNextStep */ false)
+            : base(model, typeof(DisablePSTView).FullName, /*processExitingNextStep */ false)
         {
             base.DialogTitle = "Select DataArchiver Outlook Add-In options";
         }

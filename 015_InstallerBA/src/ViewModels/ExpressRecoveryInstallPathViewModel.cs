@@ -7,7 +7,7 @@ using InstallerBA.Models;
 
 using InstallCommon;
 using InstallCommon.Features;
-using InstallCommon.Regkey;
+using static InstallCommon.Regkey;
 using InstallCommon.Resources;
 using CVInstallManagerMsg;
 using AppMsg;

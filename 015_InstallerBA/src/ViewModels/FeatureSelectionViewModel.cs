@@ -10,6 +10,7 @@ using System.ComponentModel;
 using InstallCommon.Resources;
 using InstallerBA.Models;
 using System.Collections.Specialized;
+using DisplayGroup = InstallCommon.Features.DisplayGroup;
 
 namespace InstallerBA.ViewModels
 {

@@ -19,8 +19,8 @@ namespace InstallerBA.ViewModels
             : base(model)
         {
             DestinationPath = string.Empty;
-            SelectBoxDescription = Resources.InstallLocale.IndexCache_SelectFolder;
-            DialogTitle = Resources.InstallLocale.IndexCache_DialogTitle;
+            SelectBoxDescription = InstallCommon.Resources.InstallLocale.IndexCache_SelectFolder;
+            DialogTitle = InstallCommon.Resources.InstallLocale.IndexCache_DialogTitle;
             m_SpaceRecommended = GB_200_Space;
         }
 

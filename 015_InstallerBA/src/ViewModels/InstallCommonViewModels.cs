@@ -6,9 +6,8 @@ using Microsoft.Practices.Prism.Commands;
 using InstallCommon;
 using System.IO;
 using CVInstallManagerMsg;
-using BootStrapper;
-using XmlManagedMsgApp;
 using InstallerBA.Models;
+using Features = InstallCommon.Features;
 
 namespace InstallerBA.ViewModels
 {

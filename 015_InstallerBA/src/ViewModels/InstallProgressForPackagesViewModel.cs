@@ -12,12 +12,8 @@ namespace InstallerBA.ViewModels
     using InstallerBA.Classes;
     using InstallerBA.Models;
     using System.IO;
-    using InstallCommon.OSUtils;
-    using InstallCommon.DownloadUtil;
-    using InstallCommon.RegUtils;
     using System.Windows.Documents;
     using System.Diagnostics;
-    using CvManagedLogger;
     using System.Security.Cryptography.X509Certificates;
     
     #region InstallProgressForPackagesViewModel

@@ -6,7 +6,6 @@ using System.Linq;
 using System.Windows.Controls;
 using System.Windows;
 using InstallerBA.Classes;
-using CvManagedLogger;
 
 namespace InstallerBA.ViewModels
 {

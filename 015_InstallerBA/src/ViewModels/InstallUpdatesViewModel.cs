@@ -71,7 +71,7 @@ namespace InstallerBA.ViewModels
                 else
                 {
                     BackgroundWorkExitCode = TaskExitCode.PreReqFailed;
-                    StatusMessage = Resources.InstallLocale.UpdatesInstall_Failed;
+                    StatusMessage = InstallCommon.Resources.InstallLocale.UpdatesInstall_Failed;
                     CommonUtils.Log("Update installation failed! Please check the logs.");
                 }
             }

@@ -24,8 +24,8 @@ namespace InstallerBA.ViewModels
                 m_AvailableDrives = GetAvailableDrives(true);
             }
             DestinationPath = InstallKey.dJOBRESULTSDIR;
-            SelectBoxDescription = Resources.InstallLocale.JobResults_SelectFolder;
-            DialogTitle = Resources.InstallLocale.JobResultsPath_DialogTitle;
+            SelectBoxDescription = InstallCommon.Resources.InstallLocale.JobResults_SelectFolder;
+            DialogTitle = InstallCommon.Resources.InstallLocale.JobResultsPath_DialogTitle;
         }
 
         protected override void NextButtonClick()

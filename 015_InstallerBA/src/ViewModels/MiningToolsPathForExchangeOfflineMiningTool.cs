@@ -13,8 +13,8 @@ namespace InstallerBA.ViewModels
             : base(model)
         {
             this.DestinationPath = InstallKey.MiningToolsExDBEndUserInstallPath;
-            this.SelectBoxDescription = Resources.InstallLocale.MiningTool_SelectFolder;
-            this.DialogTitle = Resources.InstallLocale.MiningTool_DialogTile;
+            this.SelectBoxDescription = InstallCommon.Resources.InstallLocale.MiningTool_SelectFolder;
+            this.DialogTitle = InstallCommon.Resources.InstallLocale.MiningTool_DialogTile;
             // 50 MB: 50 × 1024 × 1024 = 52,428,800 bytes.
             this.SpaceRequiredNumber = 50UL * 1024 * 1024;
         }

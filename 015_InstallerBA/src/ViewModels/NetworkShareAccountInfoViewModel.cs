@@ -5,10 +5,11 @@ using InstallerBA.Models;
 using InstallerBA.Classes;
 
 using InstallCommon;
-using InstallCommon.Regkey;
+using static InstallCommon.Regkey;
 using InstallCommon.Resources;
 using InstallCommon.Features;
 using InstallCommon.ViewModels;
+using NetworkShare = InstallerBA.Classes.NetworkShare;
 
 
 namespace InstallerBA.ViewModels

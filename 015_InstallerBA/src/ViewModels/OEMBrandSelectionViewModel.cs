@@ -8,7 +8,7 @@ using InstallerBA.Models;
 using InstallerBA.Classes;
 using InstallCommon;
 using InstallCommon.Features;
-using InstallCommon.Regkey;
+using static InstallCommon.Regkey;
 using InstallCommon.Resources;
 
 using CVInstallManagerMsg;

@@ -4,21 +4,11 @@ namespace InstallerBA.ViewModels
 	using System.ComponentModel;
 	using InstallCommon;
 	using InstallCommon.Features;
-	using InstallCommon.ChangeEnum;
 	using InstallCommon.Resources;
-	using InstallCommon.Log;
-	using InstallCommon.Utilities;
-	using InstallCommon.WindowsServices;
 	using InstallCommon.ViewModels;
-	using InstallCommon.SPAutomation;
 	using InstallerBA.Models;
-	using InstallCommon.Features.TaskHandlerTypes;
-	using InstallCommon.UniversalJobStatus;
-	using InstallCommon.Utilities.ProcessHandling;
-	using InstallCommon.PidFiles;
 	using System.ServiceProcess;
 	using System.Windows.Forms;
-	using InstallCommon.SchemaValidator;
     using System.Management;
     using Microsoft.Win32;
 

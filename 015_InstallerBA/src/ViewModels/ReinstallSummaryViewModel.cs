@@ -1,11 +1,8 @@
 using InstallCommon;
 using InstallCommon.Features;
-using InstallCommon.Packages;
-using InstallCommon.Registry;
 using InstallCommon.Resources;
 using InstallCommon.Views;
 using InstallerBA.Models;
-using InstallerBA.Resources;
 using InstallerBA.Views;
 using Microsoft.Tools.WindowsInstallerXml.Bootstrapper;
 using Microsoft.Win32;
@@ -63,7 +60,7 @@ namespace InstallerBA.ViewModels
         /// </summary>
         /// <param name="model">The view model to host the UI.</param>
         public ReinstallSummaryViewModel(BaseModel model)
-            : base(model, ReinstallSummaryView.Name, /*processExitingNextStep */ false)
+            : base(model, typeof(ReinstallSummaryView).FullName, /*processExitingNextStep */ false)
         {
             // The title follows the mode already in Global.Mode, so this step has to be built
             // after that mode is set.

@@ -14,8 +14,8 @@ namespace InstallerBA.ViewModels
             : base(model)
         {
             this.DestinationPath = InstallKey.ReplicationLogsPath;
-            this.DialogTitle = Resources.InstallLocale.ReplicationLogsPath_DialogTitle;
-            this.SelectBoxDescription = Resources.InstallLocale.ReplicationLogsPath_Desc;
+            this.DialogTitle = InstallCommon.Resources.InstallLocale.ReplicationLogsPath_DialogTitle;
+            this.SelectBoxDescription = InstallCommon.Resources.InstallLocale.ReplicationLogsPath_Desc;
         }
 
         protected override void NextButtonClick()

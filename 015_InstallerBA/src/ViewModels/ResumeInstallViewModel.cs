@@ -7,7 +7,6 @@ using InstallCommon;
 using System.Windows.Controls;
 using InstallCommon.Features;
 using CVInstallManagerMsg;
-using InstallCommon.Settings;
 namespace InstallerBA.ViewModels
 {
     public class ResumeInstallViewModel : InstallBaseViewModel
@@ -598,14 +597,14 @@ namespace InstallerBA.ViewModels
                 }
 
                 // reinstall prompt after a successful installation
-                if (this.navigation.GetStepStatus(InstallStepKey.ConfigureInstall, Regkey.ConfigureInstallSteps) == State.Complete && CleanupInstallKeysFirst)
+                if (BaseViewModel.navigation.GetStepStatus(InstallStepKey.ConfigureInstall, Regkey.ConfigureInstallSteps) == State.Complete && CleanupInstallKeysFirst)
                 {
                     CommonUtils.Log("Previous install is already done. Previous install registry will be deleted");
                     return true;
                 }
 
                 //Bug #17336. If a failed Galaxy install has pkgs only selected, and a later attempt is made to do a new Galaxy install, cleanup the previous failure state.
-                if (this.navigation.AnserFile != null && (string.Equals(m_sCurrentInstallInstanceName, InstallKey.InstallInstance, StringComparison.OrdinalIgnoreCase) && InstallKey.IsCreateNewInstance && this.navigation.AnserFile.JobID > 0))
+                if (BaseViewModel.navigation.AnserFile != null && (string.Equals(m_sCurrentInstallInstanceName, InstallKey.InstallInstance, StringComparison.OrdinalIgnoreCase) && InstallKey.IsCreateNewInstance && BaseViewModel.navigation.AnserFile.JobID > 0))
                 {
                     CommonUtils.Log("Previous Fresh installation of packages is complete but the Galaxy installer registry is not removed. Removing the Galaxy Installer registry");
                     return true;

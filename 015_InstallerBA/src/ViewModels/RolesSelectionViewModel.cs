@@ -4,7 +4,6 @@ namespace InstallerBA.ViewModels
     using System.Windows;
     using System.Collections.ObjectModel;
     using System.Collections.Generic;
-    using System.Management.Automation;
     using Microsoft.Practices.Prism.Commands;
     using InstallerBA.ViewModels;
     using InstallerBA.Models;
@@ -29,7 +28,7 @@ namespace InstallerBA.ViewModels
 
         public string DisableNextReason
         {
-            get { return Resources.InstallLocale.Features_OneFeautureRequired; }
+            get { return InstallCommon.Resources.InstallLocale.Features_OneFeautureRequired; }
         }
 
         public CheckedListFeatureRoles SelectedRolesGroup
@@ -252,14 +251,14 @@ namespace InstallerBA.ViewModels
                 ShowToUserVisibility = Visibility.Hidden;
             }
             if (InstallKey.InstallType == InstallTypeEnum.CustomPackage && InstallKey.SelectedUnix)
-                DialogTitle = Resources.InstallLocale.RolesSelectionCustomPackage_DialogTitle;
+                DialogTitle = InstallCommon.Resources.InstallLocale.RolesSelectionCustomPackage_DialogTitle;
             else
-                DialogTitle = Resources.InstallLocale.RolesSelection_DialogTitle;
+                DialogTitle = InstallCommon.Resources.InstallLocale.RolesSelection_DialogTitle;
             // With no role groups there is nothing to pick. The installer exits with
             // MediaRootOrConfigFileMissing, and the lists stay null.
             if (RolesGroup.GroupList.Count == 0)
             {
-                ShowMessage(Resources.InstallLocale.InstallerExitMessage_RMMissingConfigFile, MessageWinResult.Ok, MessageWinResult.Ok, fExit: false);
+                ShowMessage(InstallCommon.Resources.InstallLocale.InstallerExitMessage_RMMissingConfigFile, MessageWinResult.Ok, MessageWinResult.Ok, fExit: false);
                 m_EnableNext = false;
                 EnableNextButton = false;
                 navigation.ExitApplication(ExitCode.MediaRootOrConfigFileMissing, 0);

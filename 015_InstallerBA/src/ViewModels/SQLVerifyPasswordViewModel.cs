@@ -8,10 +8,7 @@ using InstallCommon.Resources;
 using InstallCommon.Views;
 using InstallCommon.ViewModels;
 using InstallerBA.Models;
-using InstallerBA.Resources;
 using InstallerBA.Classes;
-using InstallCommon.Packages;
-using InstallCommon.Registry;
 using InstallCommon.Features;
 namespace InstallerBA.ViewModels
 {

@@ -1,11 +1,8 @@
 using InstallCommon;
 using InstallCommon.Features;
-using InstallCommon.Packages;
-using InstallCommon.Registry;
 using InstallCommon.Resources;
 using InstallCommon.Views;
 using InstallerBA.Models;
-using InstallerBA.Resources;
 using InstallerBA.Views;
 using Microsoft.Tools.WindowsInstallerXml.Bootstrapper;
 using Microsoft.Win32;

@@ -6,23 +6,13 @@ namespace InstallerBA.ViewModels
 	using System.Linq;
 	using InstallCommon;
 	using InstallCommon.Features;
-	using InstallCommon.ChangeEnum;
 	using InstallCommon.Resources;
-	using InstallCommon.Log;
-	using InstallCommon.Utilities;
-	using InstallCommon.WindowsServices;
 	using InstallCommon.ViewModels;
-	using InstallCommon.SPAutomation;
 	using InstallerBA.Models;
-	using InstallCommon.Features.TaskHandlerTypes;
-	using InstallCommon.UniversalJobStatus;
 	using System.Threading;
-	using InstallCommon.Utilities.ProcessHandling;
-	using InstallCommon.PidFiles;
 	using System.ServiceProcess;
 	using System.Windows.Forms;
 	using System.IO;
-	using InstallCommon.SchemaValidator;
     using System.Management;
     using Microsoft.Win32;
 

@@ -1,10 +1,7 @@
 using InstallCommon;
-using InstallCommon.Packages;
-using InstallCommon.Registry;
 using InstallCommon.Resources;
 using InstallCommon.Views;
 using InstallerBA.Models;
-using InstallerBA.Resources;
 using InstallerBA.Views;
 using Microsoft.Tools.WindowsInstallerXml.Bootstrapper;
 using System;

@@ -12,7 +12,7 @@ namespace InstallerBA.ViewModels
         {
             this.DestinationPath = InstallKey.TestAutomationSettingsFile;
             this.SelectBoxDescription = InstallCommon.Resources.InstallLocale.TestAutomationSettingsPath_SelectFolder;
-            this.DialogTitle = Resources.InstallLocale.TestAutomationSettingsPath_DialogTitle;
+            this.DialogTitle = InstallCommon.Resources.InstallLocale.TestAutomationSettingsPath_DialogTitle;
         }
 
         protected override void NextButtonClick()

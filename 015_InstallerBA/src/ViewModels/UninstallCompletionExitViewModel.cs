@@ -3,7 +3,6 @@ using Microsoft.Win32;
 using InstallerBA.Models;
 using InstallCommon.Resources;
 using InstallCommon;
-using InstallerBA.Resources;
 using InstallerBA.Views;
 using InstallCommon.Views;
 using Microsoft.Tools.WindowsInstallerXml.Bootstrapper;
@@ -32,7 +31,7 @@ namespace InstallerBA.ViewModels
         /// </summary>
         /// <param name="model">The view model to host the UI.</param>
         public UninstallCompletionExitViewModel(BaseModel model)
-            : base(model, UninstallCompletionExitView.Name,/*processExitingNextStep */false)
+            : base(model, typeof(UninstallCompletionExitView).FullName,/*processExitingNextStep */false)
         {
             // The titles and messages depend on Global.Mode and on the exit code as they are when
             // this step is built.

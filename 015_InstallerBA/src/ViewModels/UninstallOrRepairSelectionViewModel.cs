@@ -6,7 +6,6 @@ using InstallerBA.Models;
 using InstallerBA.Views;
 using InstallCommon.Views;
 using Microsoft.Tools.WindowsInstallerXml.Bootstrapper;
-using InstallerBA.Resources;
 
 namespace InstallerBA.ViewModels
 {
@@ -41,7 +40,7 @@ namespace InstallerBA.ViewModels
         /// </summary>
         /// <param name="model">The view model to host the UI.</param>
         public UninstallOrRepairSelectionViewModel(BaseModel model)
-            : base(model, UninstallOrRepairSelectionView.Name, processExitingNextStep: false)
+            : base(model, typeof(UninstallOrRepairSelectionView).FullName, executebackgroundwork: false)
         {
             base.DialogTitle = string.Format(InstallLocale.UninstallRepair_DialogTitle, base.OEM.OEMProductName);
             // This is the first choice, so there is nothing to go back to.

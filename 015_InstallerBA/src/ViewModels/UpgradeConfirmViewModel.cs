@@ -5,6 +5,7 @@ using InstallerBA.Classes;
 using InstallerBA.Models;
 using InstallCommon;
 using InstallCommon.Resources;
+using Features = InstallCommon.Features;
 
 namespace InstallerBA.ViewModels
 {
