@@ -884,12 +884,12 @@ namespace InstallCommon
         /// Creates Proxy virtual directory in the Consoles web site using the ConfigureProxyContentStore tool. Creates Consoles website if needed.
         /// </summary>
         /// <returns></returns>
-        public static bool CreateProxyWebSiteforContentStoreUsingTool(ref int exitcode)
+        public static bool CreateProxyWebSiteforContentStoreUsingTool(ref PackageInstallStatus exitcode)
         {
             string sCmd = "";
             string szArgument = "";
 
-            exitcode = 0;
+            exitcode = PackageInstallStatus.Success;
 
             Version osVersion = System.Environment.OSVersion.Version;
             if (!IsIISInstalled() && !InstallKey.ConfigureProxyService)
@@ -907,7 +907,12 @@ namespace InstallCommon
             sCmd = "\"" + Target.fConfigureProxyContentStore + "\"";
 
             CommonUtils.Log("Configuring the proxy for content store cmd {0}, args {1}", sCmd, szArgument);
-            if (!CommonUtils.LaunchAppWait(sCmd, szArgument, out exitcode) || exitcode != 0)
+            // The tool's exit code is the install status (RebootForIISRolesRequired when the IIS
+            // roles it added need a restart).
+            int toolExitCode = -1;
+            bool launched = CommonUtils.LaunchAppWait(sCmd, szArgument, out toolExitCode);
+            exitcode = (PackageInstallStatus)toolExitCode;
+            if (!launched || toolExitCode != 0)
             {
                 CommonUtils.Log("Failed to configure proxy for content store. Please check the ConfigureProxyContentStore.log under base folder.");
                 return false;
@@ -1194,7 +1199,7 @@ namespace InstallCommon
         /// <param name="app">SearchSvc , xmlview , Web</param>
         /// <param name="webSite"></param>
         /// <returns></returns>
-        public static bool AddPageTypeToDefaultDoc(string page, string app, string webSite)
+        public static bool AddPageTypeToDefaultDoc(string page, string app, string webSite = "")
         {
             if (string.IsNullOrEmpty(webSite))
                 webSite = "Consoles";
@@ -1633,6 +1638,207 @@ namespace InstallCommon
         /// </summary>
         /// <param name="portStartIndex"></param>
         /// <returns></returns>
+        #region Helpers the features call
+
+        /// <summary>
+        /// How a package install ended where it can end in more than success or failure.
+        /// </summary>
+        public enum PackageInstallStatus
+        {
+            Success = 0,
+            Failed = 1,
+            RebootForIISRolesRequired = 2
+        }
+
+        /// <summary>
+        /// Whether the package is installed in the instance (it has a subkey under the
+        /// instance's InstalledPackages key).
+        /// </summary>
+        public static bool IsPackageInstalled(PackageId packageId, string instanceName)
+        {
+            return Regkey.CurrentInstance.GetSubReg("InstalledPackages", instanceName).IsKeyExist(((int)packageId).ToString());
+        }
+
+        /// <summary>
+        /// Adds this machine's names to the system NO_PROXY variable, so that local services are
+        /// not reached through a proxy.
+        /// </summary>
+        public static bool AddNoProxySystemEnvVariable()
+        {
+            try
+            {
+                string current = Environment.GetEnvironmentVariable("NO_PROXY", EnvironmentVariableTarget.Machine) ?? "";
+                List<string> entries = current.Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries).Select(e => e.Trim()).ToList();
+                foreach (string name in new[] { "localhost", "127.0.0.1", Environment.MachineName, CommonUtils.GetPhysicalHostName() })
+                {
+                    if (!entries.Contains(name, StringComparer.OrdinalIgnoreCase))
+                        entries.Add(name);
+                }
+                Environment.SetEnvironmentVariable("NO_PROXY", String.Join(",", entries), EnvironmentVariableTarget.Machine);
+                return true;
+            }
+            catch (Exception ex)
+            {
+                CommonUtils.LogWarning("Failed to update NO_PROXY: {0}", ex.Message);
+                return false;
+            }
+        }
+
+        public static bool RestartIIS()
+        {
+            int exitCode;
+            return CommonUtils.LaunchAppWait("iisreset", "/restart", out exitCode) && exitCode == 0;
+        }
+
+        /// <summary>
+        /// Sets an application pool up for .NET Core applications (no managed runtime, integrated
+        /// pipeline) and starts it.
+        /// </summary>
+        public static bool UpdateApplicationPool(string appPoolName)
+        {
+            try
+            {
+                using (ServerManager serverManager = new ServerManager())
+                {
+                    ApplicationPool pool = serverManager.ApplicationPools[appPoolName] ?? serverManager.ApplicationPools.Add(appPoolName);
+                    pool.ManagedRuntimeVersion = "";
+                    pool.ManagedPipelineMode = ManagedPipelineMode.Integrated;
+                    pool.Start();
+                    serverManager.CommitChanges();
+                }
+                return true;
+            }
+            catch (Exception ex)
+            {
+                CommonUtils.LogError("Failed to update application pool [{0}]: {1}", appPoolName, ex.Message);
+                return false;
+            }
+        }
+
+        /// <summary>
+        /// Removes the libraries an earlier version left in the folder's lib folder.
+        /// </summary>
+        public static bool CleanLibraries(string folder)
+        {
+            return FolderUtil.Clean(Path.Combine(folder, "lib"));
+        }
+
+        /// <summary>
+        /// Runs the update handler of the search web service (before or after the update).
+        /// </summary>
+        public static bool CallDM2UpdateHandler(bool bPostUpdate)
+        {
+            int exitCode;
+            string app = Path.Combine(Target.dBase, "DM2UpdateHandler.exe");
+            string args = String.Format("-instance {0} -{1}", InstallKey.InstallInstance, bPostUpdate ? "postupdate" : "preupdate");
+            return CommonUtils.LaunchAppWait(app, args, out exitCode) && exitCode == 0;
+        }
+
+        /// <summary>
+        /// Runs the read replica utility for one operation.
+        /// </summary>
+        public static bool LaunchReadReplicaUtility(ReadReplicaUtilityOperation operation)
+        {
+            int exitCode;
+            string app = Path.Combine(Target.dBase, "ReadReplicaUtility.exe");
+            string args = String.Format("-instance {0} -operation {1}", InstallKey.InstallInstance, (int)operation);
+            return CommonUtils.LaunchAppWait(app, args, out exitCode) && exitCode == 0;
+        }
+
+        /// <summary>
+        /// An account in the form DBWrapper.ParseAccountInfo reads: the user name's length in two
+        /// digits, the name and the password, encrypted (or in clear text when bEncrypt is false).
+        /// </summary>
+        public static string EncryptAccount(string userName, string password, bool bEncrypt)
+        {
+            string account = String.Format("{0:D2}{1}{2}", userName.Length, userName, password);
+            if (!bEncrypt)
+                return account;
+            string encrypted;
+            return CommonUtils.Encrypt(account, out encrypted) ? encrypted : "";
+        }
+
+        /// <summary>
+        /// Writes the current time into the file, creating its folder.
+        /// </summary>
+        public static bool CreateTimeStampFile(string filePath)
+        {
+            try
+            {
+                Directory.CreateDirectory(Path.GetDirectoryName(filePath));
+                File.WriteAllText(filePath, DateTime.Now.ToString("o"));
+                return true;
+            }
+            catch (Exception ex)
+            {
+                CommonUtils.LogWarning("Failed to write [{0}]: {1}", filePath, ex.Message);
+                return false;
+            }
+        }
+
+        /// <summary>
+        /// A push install copies its sources into the install's folders; this removes one of
+        /// them (file or folder) once it has been used.
+        /// </summary>
+        public static bool DeleteSourceFileForPushJobs(string path)
+        {
+            if ((long)InstallKey.JobId <= 0)
+                return true;
+            try
+            {
+                if (File.Exists(path))
+                    File.Delete(path);
+                else if (Directory.Exists(path))
+                    return FolderUtil.DeleteFolder(path);
+                return true;
+            }
+            catch (Exception ex)
+            {
+                CommonUtils.LogWarning("Failed to delete [{0}]: {1}", path, ex.Message);
+                return false;
+            }
+        }
+
+        public static bool DeleteConfigFileForPushJobs(string path)
+        {
+            return DeleteSourceFileForPushJobs(path);
+        }
+
+        /// <summary>
+        /// The Windows updates installed on this machine, by their KB names.
+        /// </summary>
+        public static bool GetInstalledWindowsUpdates(out List<string> installedUpdates)
+        {
+            installedUpdates = new List<string>();
+            try
+            {
+                using (ManagementObjectSearcher searcher = new ManagementObjectSearcher("SELECT HotFixID FROM Win32_QuickFixEngineering"))
+                    foreach (ManagementObject item in searcher.Get())
+                        installedUpdates.Add(Convert.ToString(item["HotFixID"]));
+                return true;
+            }
+            catch (Exception ex)
+            {
+                CommonUtils.LogWarning("Cannot list the installed Windows updates: {0}", ex.Message);
+                return false;
+            }
+        }
+
+        /// <summary>
+        /// The updates listed under the element, in the order of their "order" attribute (the
+        /// document order where there is none).
+        /// </summary>
+        public static List<BinaryInfo> GetUpdatesInOrder(XElement updatesElement)
+        {
+            return updatesElement.Descendants().Where(e => e.Attribute("SourcePath") != null)
+                .Select((e, i) => new { Element = e, Order = e.Attribute("order") != null ? (int)e.Attribute("order") : i })
+                .OrderBy(x => x.Order)
+                .Select(x => new BinaryInfo(x.Element))
+                .ToList();
+        }
+
+        #endregion
+
         /// <summary>
         /// The next available port from portStartIndex that is not one of portsToExclude (ports
         /// already handed out in this run).

@@ -188,6 +188,14 @@ namespace InstallCommon
             return GetProperty("ProcessesNotToBeKilledDuringInstall");
         }
 
+        /// <summary>
+        /// The product code of the PostgreSQL that the install ships (PostgreSQL/@ProductCode).
+        /// </summary>
+        public string GetPostgreSQLProductCode()
+        {
+            return GetProperty("PostgreSQL", "ProductCode");
+        }
+
         public string[] GetDedupProcesses()
         {
             return GetProperty("DedupProcesses");

@@ -462,6 +462,7 @@ namespace InstallCommon
         public static InstallKeyValue<string> ProductVersion { get { return Data<string>("szProductVersion"); } set { ProductVersion.Assign(value); } }
         public static InstallKeyValue<bool> RebootAndResumeRequired { get { return Data<bool>("bRebootAndResumeRequired"); } set { RebootAndResumeRequired.Assign(value); } }
         public static InstallKeyValue<string> RebootRecommendedReason { get { return Data<string>("szRebootRecommendedReason"); } set { RebootRecommendedReason.Assign(value); } }
+        public static InstallKeyValue<string> RebootRequestedTime { get { return Data<string>("szRebootRequestedTime"); } set { RebootRequestedTime.Assign(value); } }
         public static InstallKeyValue<bool> RebootRequiredAtEnd { get { return Data<bool>("bRebootRequiredAtEnd"); } set { RebootRequiredAtEnd.Assign(value); } }
         public static InstallKeyValue<bool> RebootRequiredForWindowsUpdates { get { return Data<bool>("bRebootRequiredForWindowsUpdates"); } set { RebootRequiredForWindowsUpdates.Assign(value); } }
         public static InstallKeyValue<bool> RecordForReducedPackage { get { return Data<bool>("bRecordForReducedPackage"); } set { RecordForReducedPackage.Assign(value); } }

@@ -44,6 +44,7 @@ namespace InstallCommon
         private string linkSource;
         public string PreMessage { get; set; }
         public string PostMessage { get; set; }
+        public string WarningMessage { get; set; }
         public string LinkMessage { get; set; }
         /// <summary>
         /// A blank source falls back to the link text, so the marked text itself serves as the

@@ -807,6 +807,15 @@ namespace InstallCommon
         {
             m_ErrorInfo.SetErrorInfo(errorMessage, linkSource, bForceApply);
         }
+
+        /// <summary>
+        /// Records a warning that the end of the run reports; a later warning replaces it.
+        /// </summary>
+        public void SetWarningInfo(String warningMessage)
+        {
+            CommonUtils.LogWarning("{0}", warningMessage);
+            m_ErrorInfo.WarningMessage = warningMessage;
+        }
         #endregion
 
         /// <summary>

@@ -343,6 +343,14 @@ namespace InstallCommon
             }
         }
 
+        public static Regkey InstallRolesGroup // HKLM\SOFTWARE\PelveVel Systems\Galaxy\Installer\RolesGroup
+        {
+            get
+            {
+                return Install.GetSubReg("RolesGroup");
+            }
+        }
+
         public static Regkey InstallDataDialogs // HKLM\SOFTWARE\PelveVel Systems\Galaxy\Installer\Data\Dialogs
         {
             get

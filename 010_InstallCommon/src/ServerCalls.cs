@@ -1342,6 +1342,19 @@ namespace InstallCommon
         /// Reports an installer exit status for a server-started job. The status is written to the
         /// registry before any of the skip checks, so it is stored even when nothing is sent.
         /// </summary>
+        /// <summary>
+        /// Reports to the CommServe how the install of the third-party (Windows and SQL Server)
+        /// patches ended.
+        /// </summary>
+        public bool UpdateThirdPartyPatchStatus(ExitCode status)
+        {
+            CVInstallManagerMsg.ClientSetup req = m_ServerMsgsWrapper.GenerateJobStatusRequest(status, (long)InstallKey.JobId);
+            CVInstallManagerMsg.ClientSetup response = null;
+            req.Focus = ServerMessagesWrapper.FocusThirdPartyPatchStatus;
+            CommonUtils.Log("Sending third-party patch status [{0}] to CommServe...", status);
+            return CallServer(ref req, ref response);
+        }
+
         public bool SendJobStatustoServer(ExitCode status, Int64 jobId = 0)
         {
             if (jobId <= 0)

@@ -23,6 +23,7 @@ namespace InstallCommon
         public const string FocusJobStatus = "JobStatus";
         public const string FocusAnswerFile = "AnswerFile";
         public const string FocusPatchInformation = "PatchInformation";
+        public const string FocusThirdPartyPatchStatus = "ThirdPartyPatchStatus";
 
         /// <summary>
         /// The client that the request is about, by client name, with its host name.

@@ -683,7 +683,7 @@ namespace InstallCommon
 
         public static string AppendOEMNameToShorcutName(string shortcutName)
         {
-            string oemName = InstallKey.OEMProductName;
+            string oemName = new OEMWrapper().OEMProductName;
             if (String.IsNullOrEmpty(oemName))
                 return shortcutName;
             return String.Format("{0} {1}{2}", Path.GetFileNameWithoutExtension(shortcutName), oemName, Path.GetExtension(shortcutName));
@@ -1226,6 +1226,14 @@ namespace InstallCommon
         }
 
         private string m_strOSVersion;
+        /// <summary>
+        /// The Windows release id (for example "1809"); empty where the registry has none.
+        /// </summary>
+        public string OSReleaseId
+        {
+            get { return Regkey.Root.GetStringData("ReleaseId", "SOFTWARE\\Microsoft\\Windows NT\\CurrentVersion", ""); }
+        }
+
         public string OSVersion 
         { 
             get { return m_strOSVersion; }
@@ -1371,6 +1379,14 @@ namespace InstallCommon
         public static bool DeleteAll()
         {
             return m_rootkey.DeleteKey("");
+        }
+
+        /// <summary>
+        /// Forgets the completed actions of one phase.
+        /// </summary>
+        public static bool DeletePhase(string phase)
+        {
+            return m_rootkey.DeleteKey(phase);
         }
 
         public bool this[string actionname]

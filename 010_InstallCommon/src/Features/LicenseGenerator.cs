@@ -55,7 +55,7 @@ namespace InstallCommon.Features
             base.SetAllowedState();
             // Without IIS the feature is disabled; otherwise the web root is read from the
             // registry, with environment variables expanded, for later use.
-            if (!CVlibs.CVlibs.IsIISInstalled())
+            if (!CVlibs.IsIISInstalled())
             {
                 m_IsEnabled = false;
                 AddDisableReason(InstallLocale.NotAllowReason_IISNotIntalled);
@@ -75,9 +75,9 @@ namespace InstallCommon.Features
         public override bool DoLocalDeConfig(ITaskUI taskUI)
         {
             //Delete WebAliases
-            CVlibs.CVlibs.DeleteApplication("CVLicensing");
-            CVlibs.CVlibs.DeleteApplication("CVLicensingService");
-            CVlibs.CVlibs.DeleteApplication("CvLicLookUpDataAdmin");
+            CVlibs.DeleteApplication("CVLicensing");
+            CVlibs.DeleteApplication("CVLicensingService");
+            CVlibs.DeleteApplication("CvLicLookUpDataAdmin");
 
             string dataSource = (string)GalaxyKeyValue.sLGINSTANCE;
             DBWrapper wrapper = new DBWrapper(dataSource, m_AccessRegkey);
@@ -252,18 +252,18 @@ END";
         {
             // An existing application is removed first so the create step starts clean when run
             // again.
-            CVlibs.CVlibs.DeleteApplication("/" + webalias);
+            CVlibs.DeleteApplication("/" + webalias);
 
             string appPath = Path.Combine(InstallKey.InstallDirectory, webalias);
 
             // Every failure in this method is only logged; the method always returns true.
-            if (!CVlibs.CVlibs.CreateApplication("/" + webalias, appPath, "DefaultAppPool"))
+            if (!CVlibs.CreateApplication("/" + webalias, appPath, "DefaultAppPool"))
                 CommonUtils.Log("Could not create application: {0}", webalias);
 
-            if (!CVlibs.CVlibs.AddPageTypeToDefaultDoc("Default.aspx", webalias))
+            if (!CVlibs.AddPageTypeToDefaultDoc("Default.aspx", webalias))
                 CommonUtils.Log("Could not add Default.aspx for virtual dir: {0}", webalias);
 
-            if (!CVlibs.CVlibs.EnableAuthenticationModesForWebSite(false, false, true))
+            if (!CVlibs.EnableAuthenticationModesForWebSite(false, false, true))
                 CommonUtils.Log("Could not set windows authentication property");
 
             // -i registers the .NET 4.0 ASP.NET with IIS; -s then applies it to this application
@@ -538,7 +538,7 @@ END";
         public override bool DoShutdownSteps(ITaskUI taskUI)
         {
             // IIS is stopped so the web application files can be replaced.
-            return CVlibs.CVlibs.StopIIS();
+            return CVlibs.StopIIS();
         }
     }
 }

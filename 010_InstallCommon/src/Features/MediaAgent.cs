@@ -120,7 +120,7 @@ namespace InstallCommon.Features
         }
         public override bool Init(string name, string displayName, XElement x)
         {
-            return base.Init(name: name, displayName: "MediaAgent Core", x: x);
+            return base.Init(name: name, displayName: "MediaAgent Core", packageReference: x);
         }
 
         public override bool DoLocalConfig(ITaskUI taskUI)
