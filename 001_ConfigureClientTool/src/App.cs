@@ -10,11 +10,6 @@ using ConfigureClientTool.Classes;
 using InstallCommon;
 using InstallCommon.Features;
 using InstallCommon.Resources;
-using InstallCommon.Actions;
-using InstallCommon.Helpers;
-using InstallCommon.Config;
-using XmlManagedMsgApp;
-using InstallCommon.DBInstance;
 
 namespace ConfigureClientTool
 {

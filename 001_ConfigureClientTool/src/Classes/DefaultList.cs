@@ -15,7 +15,7 @@ namespace ConfigureClientTool.Classes
 
         CommunicationInterfaceNameViewModel._ViewModelName,
 
-        ConfigureCommserveViewModel._ViewModelName,
+        LocalConfigViewModel._ViewModelName,
 
         SIMRegistrationViewModel._ViewModelName,
 

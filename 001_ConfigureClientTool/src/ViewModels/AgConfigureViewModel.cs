@@ -9,6 +9,9 @@ namespace ConfigureClientTool.ViewModels
 {
     public class AgConfigureViewModel : TaskStatusViewModel
     {
+        /// <summary>Type name the step list hands to ConfigureClientNavigation.GetViewModel.</summary>
+        public static readonly string _ViewModelName = typeof(AgConfigureViewModel).FullName;
+
         const string step_CreateAG = "CreateAG";
         const string step_CreateListener = "CreateListener";
         const string step_AddStorageToRole = "AddStorageToRole";

@@ -17,6 +17,9 @@ namespace ConfigureClientTool.ViewModels
     /// </summary>
     public class ClientCertificateViewModel : ConfigClientBaseViewModel
     {
+        /// <summary>Type name the step list hands to ConfigureClientNavigation.GetViewModel.</summary>
+        public static readonly string _ViewModelName = typeof(ClientCertificateViewModel).FullName;
+
         #region members
 
         string m_CertificatePath;

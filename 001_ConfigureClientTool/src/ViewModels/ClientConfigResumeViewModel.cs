@@ -1,6 +1,5 @@
 using System.Windows;
 using InstallCommon;
-using ApplicationMessage;
 
 namespace ConfigureClientTool.ViewModels
 {
@@ -9,6 +8,9 @@ namespace ConfigureClientTool.ViewModels
     /// </summary>
     class ClientConfigResumeViewModel : ConfigClientBaseViewModel
     {
+        /// <summary>Type name the step list hands to ConfigureClientNavigation.GetViewModel.</summary>
+        public static readonly string _ViewModelName = typeof(ClientConfigResumeViewModel).FullName;
+
         public string ResumeConfigMessage
         {
             get { return this.m_ResumeConfigMessage; }

@@ -10,6 +10,9 @@ namespace ConfigureClientTool.ViewModels
     /// </summary>
     public class ClientTakeOverViewModel : ConfigClientBaseViewModel
     {
+        /// <summary>Type name the step list hands to ConfigureClientNavigation.GetViewModel.</summary>
+        public static readonly string _ViewModelName = typeof(ClientTakeOverViewModel).FullName;
+
         #region Private members
 
         private bool m_IsCreateNewClient = false;

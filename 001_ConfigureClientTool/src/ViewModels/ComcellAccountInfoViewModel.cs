@@ -15,6 +15,9 @@ namespace ConfigureClientTool.ViewModels
     /// </summary>
     class ComcellAccountInfoViewModel : UserPasswordViewModel
     {
+        /// <summary>Type name the step list hands to ConfigureClientNavigation.GetViewModel.</summary>
+        public static readonly string _ViewModelName = typeof(ComcellAccountInfoViewModel).FullName;
+
         public string EmailAddress
         {
             get

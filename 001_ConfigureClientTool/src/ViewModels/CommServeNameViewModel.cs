@@ -10,6 +10,9 @@ namespace ConfigureClientTool.ViewModels
 {
     public class CommServeNameViewModel : ConfigClientBaseViewModel
     {
+        /// <summary>Type name the step list hands to ConfigureClientNavigation.GetViewModel.</summary>
+        public static readonly string _ViewModelName = typeof(CommServeNameViewModel).FullName;
+
         public Visibility ShowClientName { get; set; }
 
         public Visibility ShowHostName { get; set; }

@@ -20,6 +20,9 @@ namespace ConfigureClientTool.ViewModels
     /// 
     public class CommunicationInterfaceNameViewModel:ConfigClientBaseViewModel
     {
+        /// <summary>Type name the step list hands to ConfigureClientNavigation.GetViewModel.</summary>
+        public static readonly string _ViewModelName = typeof(CommunicationInterfaceNameViewModel).FullName;
+
         private string m_sClientHostName;
         private string m_sClientName;
         private string m_ClientValidationError;
@@ -165,7 +168,7 @@ namespace ConfigureClientTool.ViewModels
                 ClientHostName = InstallKey.ClusterHostName;
                 ClientName = InstallKey.ClientName;
                 // is client already installed?
-                Features.Feature f = ExtensionsPackageId.CommServe.ToFeature();
+                InstallCommon.Features.Feature f = ExtensionsPackageId.CommServe.ToFeature();
                 if ((f.IsInstalled == false) && (f.IsSelected == false))
                 {
                     ClustClientInstall = true;

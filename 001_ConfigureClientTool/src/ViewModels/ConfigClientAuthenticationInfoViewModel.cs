@@ -20,6 +20,9 @@ namespace ConfigureClientTool.ViewModels
     /// </summary>
     public class ConfigClientAuthenticationInfoViewModel : ClientAuthenticationInfoViewModel
     {
+        /// <summary>Type name the step list hands to ConfigureClientNavigation.GetViewModel.</summary>
+        public static readonly string _ViewModelName = typeof(ConfigClientAuthenticationInfoViewModel).FullName;
+
         private bool bIsSAMLLoginCompleted = false;
         private Thread samlThread = null;
         /// <summary>

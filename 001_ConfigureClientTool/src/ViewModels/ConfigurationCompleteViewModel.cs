@@ -18,6 +18,9 @@ namespace ConfigureClientTool.ViewModels
     /// </summary>
     public class ConfigurationCompleteViewModel : ConfigClientBaseViewModel
     {
+        /// <summary>Type name the step list hands to ConfigureClientNavigation.GetViewModel.</summary>
+        public static readonly string _ViewModelName = typeof(ConfigurationCompleteViewModel).FullName;
+
         const string newline = "\r\n";
         const string doubleNewline = "\r\n\r\n";
 

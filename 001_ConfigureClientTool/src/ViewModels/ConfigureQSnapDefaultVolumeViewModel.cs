@@ -14,6 +14,9 @@ namespace ConfigureClientTool.ViewModels
     /// </summary>
     class ConfigureQSnapDefaultVolumeViewModel :ConfigClientBaseViewModel
     {
+        /// <summary>Type name the step list hands to ConfigureClientNavigation.GetViewModel.</summary>
+        public static readonly string _ViewModelName = typeof(ConfigureQSnapDefaultVolumeViewModel).FullName;
+
         #region members
 
         string m_SelectedDrive;

@@ -13,6 +13,9 @@ namespace ConfigureClientTool.ViewModels
     /// </summary>
     class ExchangeServerNameViewModel : ConfigClientBaseViewModel
     {
+        /// <summary>Type name the step list hands to ConfigureClientNavigation.GetViewModel.</summary>
+        public static readonly string _ViewModelName = typeof(ExchangeServerNameViewModel).FullName;
+
         public string ExchangeServerName
         {
             get

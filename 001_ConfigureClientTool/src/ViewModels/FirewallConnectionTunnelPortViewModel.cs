@@ -8,7 +8,6 @@ using System.Windows.Forms;
 using System.IO.Compression;
 using System.Threading;
 
-using CvManagedLogger;
 using InstallCommon;
 using InstallCommon.Resources;
 using System.Windows.Media;
@@ -22,6 +21,9 @@ namespace ConfigureClientTool.ViewModels
     /// </summary>
     public class FirewallConnectionTunnelPortViewModel : ConfigClientBaseViewModel
     {
+        /// <summary>Type name the step list hands to ConfigureClientNavigation.GetViewModel.</summary>
+        public static readonly string _ViewModelName = typeof(FirewallConnectionTunnelPortViewModel).FullName;
+
         #region Member Variables
         private string userAnswer = String.Empty;
         private string m_ServerHostName = System.String.Empty;

@@ -14,6 +14,9 @@ namespace ConfigureClientTool.ViewModels
     /// </summary>
     public class InstallActiveInstanceViewModel : InstallOtherInstanceViewModel
     {
+        /// <summary>Type name the step list hands to ConfigureClientNavigation.GetViewModel.</summary>
+        public static readonly string _ViewModelName = typeof(InstallActiveInstanceViewModel).FullName;
+
         const string step_createanswerfile = "CreateAnswerFile";
         const string step_launchOtherInstance = "LaunchCSFailoverInstanceInstall";
         const string step_setRegistryForActiveNode = "SetRegistryForActiveNode";

@@ -15,6 +15,9 @@ namespace ConfigureClientTool.ViewModels
     /// </summary>
     public class InstallStandbyInstanceViewModel : InstallOtherInstanceViewModel
     {
+        /// <summary>Type name the step list hands to ConfigureClientNavigation.GetViewModel.</summary>
+        public static readonly string _ViewModelName = typeof(InstallStandbyInstanceViewModel).FullName;
+
         const string step_launchOtherInstance = "LaunchCSInstanceInstall";
         const string step_MergePreImageModeFiles = "MergePreImageModeFile";
         const string step_setRegistryForStandbyNode = "SetRegistryForStandbyNode";

@@ -14,6 +14,9 @@ namespace ConfigureClientTool.ViewModels
 {
     public class LocalConfigViewModel : TaskStatusViewModel
     {
+        /// <summary>Type name the step list hands to ConfigureClientNavigation.GetViewModel.</summary>
+        public static readonly string _ViewModelName = typeof(LocalConfigViewModel).FullName;
+
         #region Public Methods
         public override void DoWork(object sender, DoWorkEventArgs e)
         {

@@ -12,6 +12,9 @@ namespace ConfigureClientTool.ViewModels
     /// </summary>
     class LotusNotesServerNameViewModel : ConfigClientBaseViewModel
     {
+        /// <summary>Type name the step list hands to ConfigureClientNavigation.GetViewModel.</summary>
+        public static readonly string _ViewModelName = typeof(LotusNotesServerNameViewModel).FullName;
+
         /// <summary>
         /// Set the next button state
         /// </summary>

@@ -11,6 +11,9 @@ namespace ConfigureClientTool.ViewModels
     /// </summary>
     class OrganizationPropertiesViewModel : ConfigClientBaseViewModel
     {
+        /// <summary>Type name the step list hands to ConfigureClientNavigation.GetViewModel.</summary>
+        public static readonly string _ViewModelName = typeof(OrganizationPropertiesViewModel).FullName;
+
         private string m_AuthCode;
         private string m_ValidationError;
 

@@ -4,7 +4,6 @@ using System.Linq;
 using System.IO;
 using InstallCommon;
 using InstallCommon.Resources;
-using CvManagedLogger;
 using System.Windows.Threading;
 using System.Windows;
 
@@ -16,6 +15,9 @@ namespace ConfigureClientTool.ViewModels
     /// </summary>
     class PlanConfigurationViewModel : ConfigClientBaseViewModel
     {
+        /// <summary>Type name the step list hands to ConfigureClientNavigation.GetViewModel.</summary>
+        public static readonly string _ViewModelName = typeof(PlanConfigurationViewModel).FullName;
+
         public string m_Plan;
         public List<string> Plans { get; set; }
 

@@ -18,6 +18,9 @@ namespace ConfigureClientTool.ViewModels
     /// </summary>
     class PolicyGroupConfigureLaptopViewModel : ConfigClientBaseViewModel
     {
+        /// <summary>Type name the step list hands to ConfigureClientNavigation.GetViewModel.</summary>
+        public static readonly string _ViewModelName = typeof(PolicyGroupConfigureLaptopViewModel).FullName;
+
         public List<string> ClientGroups { get; set; }
         public List<string> StoragePolicies { get; set; }
         public List<string> SubClientPolicies { get; set; }

@@ -21,6 +21,9 @@ namespace ConfigureClientTool.ViewModels
     /// </summary>
     public class RunFirewallDaemonViewModel : TaskStatusViewModel
     {
+        /// <summary>Type name the step list hands to ConfigureClientNavigation.GetViewModel.</summary>
+        public static readonly string _ViewModelName = typeof(RunFirewallDaemonViewModel).FullName;
+
 
         #region Members
         private const int BASE_PACKAGE_ID = 1;

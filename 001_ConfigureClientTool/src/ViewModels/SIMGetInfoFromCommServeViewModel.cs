@@ -9,13 +9,8 @@ using System.Windows.Forms;
 using ConfigureClientTool.Views;
 using InstallCommon.Resources;
 using InstallCommon.Features;
-using InstallPrerequisites;
 using CVInstallManagerMsg;
 using System.Xml.Serialization;
-using VSNetSetup;
-using InstallCommon.DialogManager;
-using PatchParser;
-using InstallCommon.EventManager;
 using ConfigureClientTool.ViewModels;
 namespace ConfigureClientTool.ViewModels
 {

@@ -12,6 +12,9 @@ namespace ConfigureClientTool.ViewModels
 {
     public class SIMGetInfoFromCommandCenterViewModel : TaskStatusViewModel
     {
+        /// <summary>Type name the step list hands to ConfigureClientNavigation.GetViewModel.</summary>
+        public static readonly string _ViewModelName = typeof(SIMGetInfoFromCommandCenterViewModel).FullName;
+
         #region Constructor
 
         public SIMGetInfoFromCommandCenterViewModel()

@@ -12,6 +12,9 @@ namespace ConfigureClientTool.ViewModels
 {
     public class SIMInstallRequirementCheckViewModel : TaskStatusViewModel
     {
+        /// <summary>Type name the step list hands to ConfigureClientNavigation.GetViewModel.</summary>
+        public static readonly string _ViewModelName = typeof(SIMInstallRequirementCheckViewModel).FullName;
+
         #region Constructor
         public SIMInstallRequirementCheckViewModel()
         {
@@ -116,7 +119,7 @@ namespace ConfigureClientTool.ViewModels
 
             if (InstallKey.InstallType == InstallTypeEnum.Upgrade)
             {
-                if (Features.Feature.AvailableFeatures.ContainsKey(PackageId.CommServe) && Features.Feature.AvailableFeatures[PackageId.CommServe].IsSelected)
+                if (InstallCommon.Features.Feature.AvailableFeatures.ContainsKey(PackageId.CommServe) && InstallCommon.Features.Feature.AvailableFeatures[PackageId.CommServe].IsSelected)
                 {
                     return false;
                 }

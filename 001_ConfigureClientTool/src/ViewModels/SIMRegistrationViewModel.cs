@@ -14,6 +14,9 @@ namespace ConfigureClientTool.ViewModels
     /// </summary>
     public class SIMRegistrationViewModel : TaskStatusViewModel
     {
+        /// <summary>Type name the step list hands to ConfigureClientNavigation.GetViewModel.</summary>
+        public static readonly string _ViewModelName = typeof(SIMRegistrationViewModel).FullName;
+
         /// <summary>
         /// SIM step where error occur
         /// </summary>

@@ -13,6 +13,9 @@ namespace ConfigureClientTool.ViewModels
 {
     public class SPLocalConfigViewModel : TaskStatusViewModel
     {
+        /// <summary>Type name the step list hands to ConfigureClientNavigation.GetViewModel.</summary>
+        public static readonly string _ViewModelName = typeof(SPLocalConfigViewModel).FullName;
+
         #region Public Methods
         /// <summary>
         /// Each step is guarded by a checkpoint, so a resumed run skips the steps already done.
@@ -53,13 +56,13 @@ namespace ConfigureClientTool.ViewModels
 
                 // Clamped to 1 to avoid dividing by zero. Progress runs from 10 to 80, for example
                 // 2 of 4 features gives 10 + 35 = 45.
-                int nTotalInstalledFeatures = Features.Feature.AvailableFeatures.Values.Where(f => f.IsInstalled).Count();
+                int nTotalInstalledFeatures = InstallCommon.Features.Feature.AvailableFeatures.Values.Where(f => f.IsInstalled).Count();
                 if (nTotalInstalledFeatures == 0)
                 {
                     nTotalInstalledFeatures = 1;
                 }
                 int nFinishedFeatures = 0;
-                foreach (var feature in Features.Feature.AvailableFeatures.Values)
+                foreach (var feature in InstallCommon.Features.Feature.AvailableFeatures.Values)
                 {
                     StatusMessage = string.Format(Resources.InstallLocale.ConfiguringPackage, feature.DisplayName);
                     if (feature.IsInstalled)

@@ -1,5 +1,4 @@
 using InstallCommon;
-using InstallCommon.Helpers;
 using InstallCommon.ViewModels;
 using System;
 using System.Data.SqlClient;
@@ -12,6 +11,9 @@ namespace ConfigureClientTool.ViewModels
 {
     class SQLVerifyPasswordViewModel : UserPasswordViewModel
     {
+        /// <summary>Type name the step list hands to ConfigureClientNavigation.GetViewModel.</summary>
+        public static readonly string _ViewModelName = typeof(SQLVerifyPasswordViewModel).FullName;
+
         public bool EnablePassword { get; set; }
 
         #region Constructor
@@ -74,7 +76,7 @@ namespace ConfigureClientTool.ViewModels
                 return false;
 
             // skip sql password page if any other database platform is selected.
-            if (Features.Feature.IsAnyOtherDatabasePlatformInstalled(PackageId.MSSQL) == true) // Microsoft Database is not selected.
+            if (InstallCommon.Features.Feature.IsAnyOtherDatabasePlatformInstalled(PackageId.MSSQL) == true) // Microsoft Database is not selected.
                 return false;
 
             // skip sql verify password if any of the sa password is retrieved from registry

@@ -17,6 +17,9 @@ namespace ConfigureClientTool.ViewModels
     /// </summary>
     class SbrireFengineBasePortViewModel : ConfigClientBaseViewModel
     {
+        /// <summary>Type name the step list hands to ConfigureClientNavigation.GetViewModel.</summary>
+        public static readonly string _ViewModelName = typeof(SbrireFengineBasePortViewModel).FullName;
+
         #region Properties
         string m_fastBasePort;
         string m_ValidationError;

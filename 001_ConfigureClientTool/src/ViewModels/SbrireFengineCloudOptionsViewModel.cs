@@ -20,6 +20,9 @@ namespace ConfigureClientTool.ViewModels
     /// </summary>
     class SbrireFengineCloudOptionsViewModel : ConfigClientBaseViewModel
     {
+        /// <summary>Type name the step list hands to ConfigureClientNavigation.GetViewModel.</summary>
+        public static readonly string _ViewModelName = typeof(SbrireFengineCloudOptionsViewModel).FullName;
+
         #region Properties
 
         /// <summary>

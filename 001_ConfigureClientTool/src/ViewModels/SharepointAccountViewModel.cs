@@ -9,19 +9,13 @@ using InstallCommon.ViewModels;
 using InstallCommon;
 using System.Windows.Controls;
 using System.ServiceProcess;
-using XmlManagedMsgApp;
 using InstallCommon.Features;
 using ConfigureClientTool.Classes;
-using CustomerConsole;
 using System.ComponentModel;
 using System.Windows;
-using InstallPrerequisites;
 using System.Windows.Threading;
-using InstallCommon.DialogManager;
-using VSNetSetup;
 using System.DirectoryServices.Protocols;
 using System.Net.NetworkInformation;
-using InstallCommon.Runtime;
 using Microsoft.Win32;
 
 namespace ConfigureClientTool.ViewModels

@@ -10,18 +10,12 @@ using InstallCommon.ViewModels;
 using InstallCommon;
 using System.Windows.Controls;
 using System.ServiceProcess;
-using XmlManagedMsgApp;
 using InstallCommon.Features;
 using ConfigureClientTool.Classes;
-using CustomerConsole;
 using System.Windows;
-using InstallPrerequisites;
 using System.Windows.Threading;
-using InstallCommon.DialogManager;
-using VSNetSetup;
 using System.DirectoryServices.Protocols;
 using System.Net.NetworkInformation;
-using InstallCommon.Runtime;
 using Microsoft.Win32;
 
 
@@ -29,6 +23,9 @@ namespace ConfigureClientTool.ViewModels
 {
     class SharepointServerNameViewModel: ConfigClientBaseViewModel
     {
+        /// <summary>Type name the step list hands to ConfigureClientNavigation.GetViewModel.</summary>
+        public static readonly string _ViewModelName = typeof(SharepointServerNameViewModel).FullName;
+
         /// <summary>
         /// V3, V4 and V5 act as a radio group over one stored value; setting a flag to false
         /// changes nothing, since selecting another option overwrites the value.

@@ -15,6 +15,9 @@ namespace ConfigureClientTool.ViewModels
 {
     class StartupViewModel : TaskStatusViewModel
     {
+        /// <summary>Type name the step list hands to ConfigureClientNavigation.GetViewModel.</summary>
+        public static readonly string _ViewModelName = typeof(StartupViewModel).FullName;
+
         RolesManagerUtils rmUtils;
         public StartupViewModel()
             : base()

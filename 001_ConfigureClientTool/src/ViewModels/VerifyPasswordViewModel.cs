@@ -33,7 +33,7 @@ namespace ConfigureClientTool.ViewModels
         }
         // Initialize the command and Dialog Properties
         public VerifyPasswordViewModel()
-            : base("InstallerBA.Views.VerifyPasswordView",false)
+            : base("ConfigureClientTool.Views.VerifyPasswordView",false)
         {
             this.Init();
         }

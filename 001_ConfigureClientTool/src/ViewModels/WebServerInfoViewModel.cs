@@ -17,6 +17,9 @@ namespace ConfigureClientTool.ViewModels
     /// </summary>
     internal class WebServerInfoViewModel : ConfigClientBaseViewModel
     {
+        /// <summary>Type name the step list hands to ConfigureClientNavigation.GetViewModel.</summary>
+        public static readonly string _ViewModelName = typeof(WebServerInfoViewModel).FullName;
+
         #region WebServer class members
         #region List properties
         public string SelectedWebServer

@@ -1,10 +1,7 @@
 using System.Windows;
 using System.Windows.Controls;
-using ReadWriteXMLFile;
 using InstallCommon;
-using XmlManagedInterface;
 using Microsoft.Win32;
-using ConfigureClientLogger;
 
 
 namespace ConfigureClientTool.Views

@@ -1,8 +1,6 @@
 using System.Windows;
 using System.Windows.Controls;
-using ReadWriteXMLFile;
 using InstallCommon;
-using XmlManagedInterface;
 
 namespace ConfigureClientTool.Views
 {

@@ -7,8 +7,6 @@ using System.Windows;
 using Microsoft.Win32;
 using System.Windows.Threading;
 using System.Windows.Controls.Primitives;
-using Pelvevel.ConfigureClient.Common;
-using Microsoft.Practices.Prism.Regions;
 
 namespace ConfigureClientTool.Views
 {

@@ -1,0 +1,39 @@
+using InstallCommon;
+using InstallCommon.Resources;
+
+namespace ConfigureClientTool.ViewModels
+{
+    /// <summary>
+    /// Lotus Notes database instances (package 201): the step picks the Domino partitions the database agent protects.
+    /// The partition check writes the available-instance file (lnDBAvailableInstance.txt) that the lists are read from.
+    /// </summary>
+    public class BrivaZo : LotusNotesInstanceViewModel
+    {
+        /// <summary>Type name the step list hands to ConfigureClientNavigation.GetViewModel.</summary>
+        public static readonly string _ViewModelName = typeof(BrivaZo).FullName;
+
+        public BrivaZo()
+        {
+            DialogTitle = InstallLocale.LotusNotesDB_DialogTitle;
+            m_PlatformId = PackageId.LotusNotesDatabaseiDataAgent;
+            m_AvailableInstanceFile = "lnDBAvailableInstance.txt";
+            m_ShortSelectedInstanceFile = "lnDBShortSelectedInstance.txt";
+            m_FullSelectedInstanceFile = "lnDBFullSelectedInstance.txt";
+        }
+
+        public override bool ShowDialog(ExecuteStepDirection direction)
+        {
+            if (!CheckLotusNotesPartition())
+            {
+                CommonUtils.LogWarning("Failed to get the Lotus Notes partitions for {0}.", m_PlatformId);
+            }
+            else
+            {
+                // The earlier choice goes first, so the available list leaves out what is already selected.
+                InitializeSelectedInstanceList();
+                InitializeAvailableInstanceList();
+            }
+            return base.ShowDialog(direction);
+        }
+    }
+}

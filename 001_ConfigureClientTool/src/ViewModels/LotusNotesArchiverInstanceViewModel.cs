@@ -1,0 +1,39 @@
+using InstallCommon;
+using InstallCommon.Resources;
+
+namespace ConfigureClientTool.ViewModels
+{
+    /// <summary>
+    /// Domino mailbox archiver instances (package 203): the step picks the Domino partitions the archiver protects.
+    /// The partition check writes the available-instance file (lnDMAvailableInstance.txt) that the lists are read from.
+    /// </summary>
+    public class LotusNotesArchiverInstanceViewModel : LotusNotesInstanceViewModel
+    {
+        /// <summary>Type name the step list hands to ConfigureClientNavigation.GetViewModel.</summary>
+        public static readonly string _ViewModelName = typeof(LotusNotesArchiverInstanceViewModel).FullName;
+
+        public LotusNotesArchiverInstanceViewModel()
+        {
+            DialogTitle = InstallLocale.LotusNotesArchiver_DialogTitle;
+            m_PlatformId = PackageId.DominoMailboxArchiverAgent;
+            m_AvailableInstanceFile = "lnDMAvailableInstance.txt";
+            m_ShortSelectedInstanceFile = "lnDMShortSelectedInstance.txt";
+            m_FullSelectedInstanceFile = "lnDMFullSelectedInstance.txt";
+        }
+
+        public override bool ShowDialog(ExecuteStepDirection direction)
+        {
+            if (!CheckLotusNotesPartition())
+            {
+                CommonUtils.LogWarning("Failed to get the Lotus Notes partitions for {0}.", m_PlatformId);
+            }
+            else
+            {
+                // The earlier choice goes first, so the available list leaves out what is already selected.
+                InitializeSelectedInstanceList();
+                InitializeAvailableInstanceList();
+            }
+            return base.ShowDialog(direction);
+        }
+    }
+}
