@@ -382,6 +382,12 @@ namespace InstallCommon {
 		public virtual void Background_ProgressChanged(object sender, ProgressChangedEventArgs e) {
 		}
 
+		/// <summary>
+		/// Called when an item of a screen's check list changes; screens that validate their lists override it.
+		/// </summary>
+		public virtual void ElementChangedEventHandler(object sender, PropertyChangedEventArgs e) {
+		}
+
 		protected void GotoLastView() {
 			if (m_IsExit) { } else {
 				m_IsExit = true;

@@ -16,7 +16,7 @@ namespace InstallerBA.ViewModels
     /// </summary>
     public class CheckedObject : NotificationObject
     {
-        NewClusterGroupViewModel m_NewClusterGroupViewModel;
+        BaseViewModel m_NewClusterGroupViewModel;
         public event PropertyChangedEventHandler PropertyChanged;
         bool m_IsChecked;
         public string Name { get; set; }
@@ -39,7 +39,7 @@ namespace InstallerBA.ViewModels
             }
         }
 
-        public CheckedObject(string clusterDisk, NewClusterGroupViewModel viewmode)
+        public CheckedObject(string clusterDisk, BaseViewModel viewmode)
         {
             Name = clusterDisk;
             m_NewClusterGroupViewModel = viewmode;
@@ -414,7 +414,7 @@ namespace InstallerBA.ViewModels
             return false;
         }
 
-        public void ElementChangedEventHandler(object sender, PropertyChangedEventArgs e)
+        public override void ElementChangedEventHandler(object sender, PropertyChangedEventArgs e)
         {
             ValidationError = "";
         }
