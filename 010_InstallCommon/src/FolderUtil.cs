@@ -12,6 +12,30 @@ namespace InstallCommon
     /// </summary>
     public class FolderUtil
     {
+        private string m_Path;
+        private string m_ProgressName;
+
+        /// <summary>
+        /// A folder to work on; progressName names the progress shown while it is worked on.
+        /// </summary>
+        public FolderUtil(string path, string progressName)
+        {
+            m_Path = path;
+            m_ProgressName = progressName;
+        }
+
+        /// <summary>
+        /// Removes what the folder holds and, with removeFolder, the folder itself. False when
+        /// something could not be deleted.
+        /// </summary>
+        public bool Clean(bool removeFolder)
+        {
+            bool ret = Clean(m_Path);
+            if (ret && removeFolder)
+                ret = DeleteFolder(m_Path);
+            return ret;
+        }
+
         public static bool Exists(string path)
         {
             return !String.IsNullOrEmpty(path) && Directory.Exists(path);

@@ -6,7 +6,7 @@ namespace InstallCommon.ViewModels
     /// Client login screen. The user name and password are kept in InstallKey values so later steps
     /// can read them.
     /// </summary>
-    class ClientAuthenticationInfoViewModel : UserPasswordViewModel
+    public class ClientAuthenticationInfoViewModel : UserPasswordViewModel
     {
         bool hv;
         public bool EnablePassword
