@@ -525,6 +525,20 @@ namespace InstallCommon {
 			}
 		}
 
+		/// <summary>
+		/// showInSilentMode false (what the callers pass) is the plain ShowMessage: silent mode answers
+		/// defaultAnswer. With true the window is shown in silent mode too.
+		/// </summary>
+		public MessageWinResult ShowMessage(string Message, MessageWinResult button, MessageWinResult defaultAnswer, bool showInSilentMode) {
+			if (!showInSilentMode || !navigation.SilentModel)
+				return ShowMessage(Message, button, defaultAnswer);
+			CommonUtils.Log("Message: {0}", Message);
+			MessageWinResult result = defaultAnswer;
+			navigation.MainDispatcher.Invoke(new Action(() => result = MessageWin.Show(navigation.MainWindow, Message, button)));
+			CommonUtils.Log("UserAnswer: {0}  ", result);
+			return result;
+		}
+
 		public MessageWinResult ShowMessage(string Message, string url, string urlTitle, MessageWinResult button = MessageWinResult.Ok,MessageWinResult defaultAnswer = MessageWinResult.Ok) {
 			CommonUtils.Log("Show Message \r\n {0}", Message);
 			if (navigation.SilentModel) {

@@ -211,7 +211,7 @@ namespace InstallCommon
 
         public static InstanceStringRegValue sCCSDbStatus = new InstanceStringRegValue("sCCSDbStatus", "iDataAgent");
 
-        public static InstanceBoolRegValue nAutoRegister = new InstanceBoolRegValue("nAutoRegister", "Session");
+        public static InstanceLongRegValue nAutoRegister = new InstanceLongRegValue("nAutoRegister", "Session");
 
         public static InstanceStringRegValue sTomcatHome = new InstanceStringRegValue("sZTOMCATHOME", "AdminConsole");
 
@@ -286,11 +286,11 @@ namespace InstallCommon
 
         public static InstanceStringRegValue sTASKMANAGERINSTANCE = new InstanceStringRegValue("sTASKMANAGERINSTANCE", "Database");
 
-        public static InstanceLongRegValue nRolesExitCode = new InstanceLongRegValue("nRolesExitCode", "Installer");
+        public static InstanceLongRegValue nRolesExitCode = new InstanceLongRegValue("nRolesExitCode", "RolesManager");
 
-        public static InstanceLongRegValue nRolesInstallJobID = new InstanceLongRegValue("nRolesInstallJobID", "Installer");
+        public static InstanceLongRegValue nRolesInstallJobID = new InstanceLongRegValue("nRolesInstallJobID", "RolesManager");
 
-        public static InstanceLongRegValue nRolesInstallProgress = new InstanceLongRegValue("nRolesInstallProgress", "Installer");
+        public static InstanceLongRegValue nRolesInstallProgress = new InstanceLongRegValue("nRolesInstallProgress", "RolesManager");
 
         public static InstanceStringRegValue sCUName = new InstanceStringRegValue("sCUName", "UpdateFlags");
     }

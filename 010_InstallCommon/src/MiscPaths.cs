@@ -203,6 +203,11 @@ namespace InstallCommon
              get { return Path.Combine("Global", @"LorviTor.exe_Mutex"); }
          }
 
+         public static string fEvroVelMutex
+         {
+             get { return Path.Combine("Global", @"EvroVel.exe_Mutex"); }
+         }
+
          public static string fConfigureClientMutex
          {
              get { return Path.Combine("Global", @"ConfigureClientTool.exe_Mutex"); }

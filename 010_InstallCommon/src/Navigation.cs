@@ -762,8 +762,8 @@ namespace InstallCommon
         
 		public abstract void ExitApplication(ExitCode exitCode, long jobId = 0);
 
-        public CommandLine CommandArgus { get { return m_CommandLine; } }
-        protected CommandLine m_CommandLine = new CommandLine();
+        public CommandLineSwitches CommandArgus { get { return m_CommandLine; } }
+        protected CommandLineSwitches m_CommandLine = new CommandLineSwitches(false);
 
         protected CVInstallManagerMsg.ClientSetup m_AnswerFile = null;
         public CVInstallManagerMsg.ClientSetup AnserFile { get { return m_AnswerFile; } }

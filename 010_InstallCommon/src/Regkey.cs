@@ -19,6 +19,18 @@ namespace InstallCommon
         {
             s_model = model;
         }
+        /// <summary>
+        /// Callers pass null: the instance keys then keep following InstallKey.InstallInstance. A
+        /// name given becomes the install instance.
+        /// </summary>
+        public static void SetInstallerModel(InstallerKeyModel model, string instancename)
+        {
+            if (!String.IsNullOrEmpty(instancename))
+            {
+                InstallKey.InstallInstance = instancename;
+            }
+            SetInstallerModel(model);
+        }
         public static bool IsConfigureClient()
         {
             return (String.Compare(CommonUtils.GetCurrentExeName(), "ConfigureClientTool.exe", true) == 0);
@@ -206,6 +218,7 @@ namespace InstallCommon
         private static Regkey m_Install = new Regkey(GetInstallSubkey, RegistryHive.LocalMachine);
 
         private static Regkey m_InstanceSession = new Regkey(GetInstanceSessionSubkey, RegistryHive.LocalMachine);
+        private static Regkey m_RolesManager = new Regkey(GetRolesManagerSubkey, RegistryHive.LocalMachine);
 
         private static Regkey m_InstanceBase = new Regkey(GetInstanceBaseSubkey, RegistryHive.LocalMachine);
         private static Regkey m_InstanceAdminConsole = new Regkey(GetInstanceAdminConsoleSubkey, RegistryHive.LocalMachine);
@@ -363,6 +376,14 @@ namespace InstallCommon
             get
             {
                 return m_InstanceSession;
+            }
+        }
+
+        public static Regkey RolesManager // HKLM\SOFTWARE\PelveVel Systems\Galaxy\Instance001\RolesManager
+        {
+            get
+            {
+                return m_RolesManager;
             }
         }
 
@@ -621,6 +642,15 @@ namespace InstallCommon
                 instancename = InstallKey.InstallInstance;
             }
             return String.Format(@"SOFTWARE\PelveVel Systems\Galaxy\{0}\Session", instancename);
+        }
+
+        private static string GetRolesManagerSubkey(string instancename, string machinename)
+        {
+            if (String.IsNullOrEmpty(instancename))
+            {
+                instancename = InstallKey.InstallInstance;
+            }
+            return String.Format(@"SOFTWARE\PelveVel Systems\Galaxy\{0}\RolesManager", instancename);
         }
 
         private static string GetInstanceBaseSubkey(string instancename, string machinename)

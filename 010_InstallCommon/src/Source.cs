@@ -76,6 +76,14 @@ namespace InstallCommon
             get { return Path.Combine(InstallKey.SourceDir, "WinPackages.xml"); }
         }
 
+        /// <summary>
+        /// The Roles Manager's push-install request, handed to SIMCallWrapper -configureRoles.
+        /// </summary>
+        public static string fSIMRolesManagerInput
+        {
+            get { return Path.Combine(InstallKey.SourceDir, "SIMRolesManagerInput.xml"); }
+        }
+
         #region ThirdParty
         public static string dThirdParty
         {

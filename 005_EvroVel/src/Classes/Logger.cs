@@ -198,7 +198,7 @@ namespace EvroVel.Classes
             // _logger.JobId sees the installer's current job id, not the one set earlier. A
             // negative InstallKey.JobId wraps to a large unsigned value, because the cast is
             // unchecked by default.
-            _logger.JobId = (ulong)InstallCommon.InstallKey.JobId;
+            _logger.JobId = (ulong)(long)InstallCommon.InstallKey.JobId;
 
             // Unlike debug and debugLow, the job id is passed explicitly with the message.
             _logger.Log(iDebugLevel, _logger.JobId, sMessage, argList);

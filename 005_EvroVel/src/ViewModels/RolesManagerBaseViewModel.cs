@@ -1,5 +1,4 @@
 using System;
-using System.ComponentModel;
 using System.Windows.Controls;
 using InstallCommon;
 
@@ -23,13 +22,6 @@ namespace EvroVel.ViewModels
             Type type = Type.GetType(m_ViewName);
             System.Reflection.ConstructorInfo ci = type.GetConstructor(new Type[] { typeof(BaseViewModel) });
             return (UserControl)ci.Invoke(new object[] { this });
-        }
-
-        /// <summary>
-        /// Called when an item of the page's list changes (a role checked or unchecked).
-        /// </summary>
-        public virtual void ElementChangedEventHandler(object sender, PropertyChangedEventArgs e)
-        {
         }
     }
 }

@@ -290,7 +290,7 @@ namespace EvroVel.ViewModels
                 return false;
             }
             
-            string installerExe = Target.fBaseSimCallWrapper;
+            string installerExe = Target.fSimCallWrapper;
             if (!File.Exists(installerExe))
             {
                 CommonUtils.LogWarning("{0} does not exists.", installerExe);

@@ -50,6 +50,7 @@ namespace InstallCommon.Features
         public bool IsPartiallyInstalled { get; set; }                  // true, if package is installed partially
         public bool IsInstalledOnAnyOtherInstance { get; set; }
         public bool IsShowToUser { get; set; }                          
+        public bool IsNeedsUserInput { get; set; }                      // needs input that a pushed install can't give
 
         /// <summary>
         /// If the packagea flag "SkipDownload" is set as true, user dont need to choose a media during installation.
@@ -1037,6 +1038,8 @@ namespace InstallCommon.Features
                 feature.IsShowToUser = Boolean.Parse(package.Attribute("ShowToUser").Value);
                 // SkipDownload is optional in the XML and defaults to false.
                 feature.SkipDownload = package.Attribute("SkipDownload") != null ? Boolean.Parse(package.Attribute("SkipDownload").Value) : false;
+                // NeedsUserInput is optional too; such packages are not offered by the Roles Manager.
+                feature.IsNeedsUserInput = package.Attribute("NeedsUserInput") != null ? Boolean.Parse(package.Attribute("NeedsUserInput").Value) : false;
                 feature.m_process = processid;
                 if (feature.PackageID == 554 && InstallKey.bAllowOneTouchServer)
                 {

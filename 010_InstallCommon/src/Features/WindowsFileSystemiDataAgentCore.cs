@@ -109,7 +109,7 @@ namespace InstallCommon.Features
             if (InstallKey.bAutoRegister && InstallKey.DecoupledInstall
                 && !string.IsNullOrWhiteSpace(GalaxyKeyValue.sCSHOSTNAME))
             {
-                GalaxyKeyValue.nAutoRegister.Value = true;
+                GalaxyKeyValue.nAutoRegister.Value = 1;
             }
 
             if (InstallKey.ConfigureLaptopBackup && !checkPoint["UpdateShortcuts"])
