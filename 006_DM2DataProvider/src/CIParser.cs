@@ -62,7 +62,7 @@ namespace DM2DataProvider
                                         string elementName = element.Name.ToString();
                                         if (elementName == XML_TAGS.RECIPIENTS)
                                         {
-                                            Utility.Logger.LogFunction(5, "CIParser:Parse", ThreadId: 0, "Found Recipients");
+                                            Utility.Logger.LogFunction(5, "CIParser:Parse", 0, "Found Recipients");
                                             int index = 0;
                                             foreach (XElement eachNode in element.Elements())
                                             {
@@ -78,14 +78,14 @@ namespace DM2DataProvider
                                         {
                                             foreach (XElement eachNode in element.Elements())
                                             {
-                                                Utility.Logger.LogFunction(5, "CIParser:Parse", ThreadId: 0, "Found attachment");
+                                                Utility.Logger.LogFunction(5, "CIParser:Parse", 0, "Found attachment");
                                                 XElement properties = eachNode.Element(XML_TAGS.PROPERTIES);
                                                 PropertyBag nodePropBag = new PropertyBag(this.propPaths);
                                                 // Every attachment node must carry a "num"
                                                 // attribute; a missing one throws and ends the whole
                                                 // parse with the bag read so far.
                                                 string attachmentNumber = eachNode.Attribute("num").Value;
-                                                nodePropBag.Add(((uint)PropertyTags.AttachmentNumber).ToString(), new Property() { Value = attachmentNumber });
+                                                nodePropBag.Add(((uint)PropertyTags.AttachmentNum).ToString(), new Property() { Value = attachmentNumber });
                                                 this.FetchProperties(properties, nodePropBag);
                                                 // A missing or non-numeric hidden flag parses as 0,
                                                 // so such attachments count as not inline.
@@ -94,7 +94,7 @@ namespace DM2DataProvider
                                                 if (isInline == 0)
                                                 {
                                                     // non inline attachments
-                                                    nodePropBag.Add(((uint)PropertyTags.AttachmentNumber).ToString(), new Property() { Value = attachmentNumber });
+                                                    nodePropBag.Add(((uint)PropertyTags.AttachmentNum).ToString(), new Property() { Value = attachmentNumber });
                                                 }
 
                                                 // Prefer the long name, then the display name, then the short name
@@ -110,12 +110,12 @@ namespace DM2DataProvider
 
                                                 // The chosen name is stored under the long file name
                                                 // tag so later readers find one name in one place.
-                                                nodePropBag.Add(((uint)PropertyTags.AttachLongFilename).ToString(), new Property() { Value = attachmentName });
+                                                nodePropBag.Add(((uint)PropertyTags.AttachmentLongName).ToString(), new Property() { Value = attachmentName });
 
                                                 XElement eventEmbeddedNode = eachNode.Element(XML_TAGS.EMBEDDED_MESSAGE);
                                                 if (eventEmbeddedNode != null)
                                                 {
-                                                    Utility.Logger.LogFunction(5, "CIParser:Parse", ThreadId: 0, "This is an embedded message");
+                                                    Utility.Logger.LogFunction(5, "CIParser:Parse", 0, "This is an embedded message");
                                                     // The child file name joins the parent id and the
                                                     // attachment id, so nested embedded messages get
                                                     // distinct names in the cache.
@@ -126,7 +126,7 @@ namespace DM2DataProvider
                                                     // checked before any file is written.
                                                     if (!CIParser.IsInsidePreviewStore(newpaths.TemporaryLocation))
                                                     {
-                                                        Utility.Logger.LogFunction(1, "CIParser:Parse", ThreadId: 0, $"Embedded message path is outside the preview cache: [{newpaths.TemporaryLocation}]");
+                                                        Utility.Logger.LogFunction(1, "CIParser:Parse", 0, $"Embedded message path is outside the preview cache: [{newpaths.TemporaryLocation}]");
                                                     }
                                                     else
                                                     {
@@ -153,7 +153,7 @@ namespace DM2DataProvider
                                                             // Embedded messages with no name get a fixed file
                                                             // name so they still show up as an attachment.
                                                             attachmentName = CIParser.MESSAGE_ATTACHMENT_NAME;
-                                                            nodePropBag.Add(((uint)PropertyTags.AttachLongFilename).ToString(), new Property() { Value = attachmentName });
+                                                            nodePropBag.Add(((uint)PropertyTags.AttachmentLongName).ToString(), new Property() { Value = attachmentName });
                                                         }
                                                     }
                                                 }
@@ -183,7 +183,7 @@ namespace DM2DataProvider
                         }
 
                         timer.Stop();
-                        Utility.Logger.LogFunction(2, "CIParser:Parse", ThreadId: 0, $"Time taken to parse {this.propPaths.TemporaryLocation}:{timer.Elapsed}");
+                        Utility.Logger.LogFunction(2, "CIParser:Parse", 0, $"Time taken to parse {this.propPaths.TemporaryLocation}:{timer.Elapsed}");
                     }
                 }
             }
@@ -191,7 +191,7 @@ namespace DM2DataProvider
             {
                 // A file still being written or held by another process lands here; the parse then
                 // returns null or a partly filled bag.
-                Utility.Logger.LogFunction(2, "CIParser:Parse", ThreadId: 0, $"File is being used: [{iex.Message}]");
+                Utility.Logger.LogFunction(2, "CIParser:Parse", 0, $"File is being used: [{iex.Message}]");
             }
             catch (Exception ex)
             {
@@ -233,7 +233,7 @@ namespace DM2DataProvider
             // ignored.
             if (eachNode.Name.ToString() == XML_TAGS.PROPERTIES)
             {
-                Utility.Logger.LogFunction(2, "CIParser:FetchProperties", ThreadId: 0, "Found property node");
+                Utility.Logger.LogFunction(2, "CIParser:FetchProperties", 0, "Found property node");
                 foreach (XElement eachPropertyNode in eachNode.Elements())
                 {
                     string property = eachPropertyNode.Name.ToString();

@@ -15,7 +15,7 @@ namespace DM2DataProvider
     using CVMapiProxy;
     using System.Globalization;
     using Microsoft.CSharp;
-    using static DM2DataProvider.Configuration;
+    using static global::DM2DataProvider.Configuration;
 
     /// <summary>
     /// This wraps a Configuration object. Getters parse its string fields and apply defaults and
@@ -975,7 +975,7 @@ namespace DM2DataProvider
         {
             get
             {
-                return DM2DataProvider.Utility.Logger;
+                return Utility.Logger;
             }
         }
 

@@ -6,6 +6,11 @@ namespace DM2DataProvider
     /// </summary>
     class Constants
     {
+        /// <summary>
+        /// Keys of the query layer's extended search parameters that the provider sets.
+        /// </summary>
+        internal enum ExtendedParams { LookupMailId }
+
         internal const int ONLINE_REPAIR_INTERVAL = 30000; //ms
         /// <summary>
         /// 1200000 ms is 20 minutes (20 * min_to_ms), while the online interval of 30000 ms is 30

@@ -337,7 +337,7 @@ using DM2WebLib; using System; using System.Collections.Generic; using System.Da
         /// </summary>
         private static void InsertIntoOneDB(SQLiteConnection conn, string encodedFolderName)
         {
-            string onDB = CacheController.GetCacheConnection<SQLiteConnection>(onlyOneDBConnection: true);
+            string onDB = CacheController.GetCacheConnection<SQLiteConnection>(true);
             const string sourveDBConstr = "main";
             const string destDBParam = "@_iFileName";
             const string destDB = "OneDB";

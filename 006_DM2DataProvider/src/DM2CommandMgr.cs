@@ -1,4 +1,5 @@
 using System;
+using DM2DataProviderUI;
 using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
@@ -91,7 +92,7 @@ namespace DM2DataProvider
 
         private bool initialCommandsProcessed = false;
 
-        internal static RequireRestartCommands PendingCommands { get; set; } = null;
+        internal static RequireRestartCommands PendingCommands { get; set; } = RequireRestartCommands.None;
 
         internal bool InitialCommandsProcessed
         {
@@ -472,7 +473,7 @@ namespace DM2DataProvider
         private void GetCommands(object o = null)
         {
             Utility.ActiveServer = Utility.ServerType.Proxy;
-            UrlObject proxyUrl = new UrlObject("GetCommands", null, isEssentialApi: true, serverType: Utility.ServerType.None, timeOut: 30 * 1000);
+            UrlObject proxyUrl = new UrlObject("GetCommands", null, true, Utility.ServerType.None, 30 * 1000);
             proxyUrl.AllowRepair = false;
             proxyUrl.AlwaysAllow = true;
 
@@ -965,7 +966,7 @@ namespace DM2DataProvider
             string json = null;
             try
             {
-                UrlObject url = new UrlObject("CmdReport", null, isEssentialApi: true, serverType: Utility.ServerType.None, timeOut: 30 * 1000);
+                UrlObject url = new UrlObject("CmdReport", null, true, Utility.ServerType.None, 30 * 1000);
                 url.AllowRepair = false;
                 url.AlwaysAllow = true;
                 string strCmdReport = XMLEncoder.encode(multiCmdReport);

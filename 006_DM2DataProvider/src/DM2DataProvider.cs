@@ -6,6 +6,7 @@ using System.Reflection;
 using System.Security.Cryptography.X509Certificates;
 using System.Threading;
 using System.Windows.Forms;
+using AppMsg;
 using DM2DataProviderUI;
 using ManagedLogging;
 using System.Net;

@@ -8,6 +8,7 @@ using databrowseMsg;
 using ManagedLogging;
 using FolderPath = System.String;
 using MessageId = System.String;
+using UserInfo = DM2ContentIndexingMsg.UserInfo;
 
 namespace DM2DataProvider
 {

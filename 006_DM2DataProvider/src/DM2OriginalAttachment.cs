@@ -2,7 +2,6 @@ using CVMsgReader.Outlook.Storage;
 using DM2WebLib;
 using System;
 using System.Collections.Generic;
-using static DM2DataProvider.ConfigParams;
 
 namespace DM2DataProvider
 {

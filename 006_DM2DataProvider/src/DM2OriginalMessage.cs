@@ -6,7 +6,6 @@ using System.Threading;
 using System.Threading.Tasks;
 using System.Net;
 using ManagedLogging;
-using static DM2DataProvider.ConfigParams;
 
 namespace DM2DataProvider
 {
@@ -74,7 +73,7 @@ namespace DM2DataProvider
                 // so a download that finishes later is picked up.
                 if (!_isPreviewAvailable)
                 {
-                    OfflinePreviewMode previewMode = ConfigParams.GetOfflinePreviewMode();
+                    OfflinePreviewMode previewMode = DM2DataProvider.ConfigParams.GetOfflinePreviewMode();
 
                     if(previewMode == OfflinePreviewMode.ORIGINAL_CACHED)
                     {
@@ -536,7 +535,7 @@ namespace DM2DataProvider
         {
             PropertyPaths propPaths = new PropertyPaths(uniqueId);
             // Do not need to dependent on attachment half
-            if (!((this is DM2OriginalAttachment) || ConfigParams.GetOfflinePreviewMode() == OfflinePreviewMode.ORIGINAL_CACHED) && !Utility.EnsureFreeSpaceForLitemodeOriginalPreview())
+            if (!((this is DM2OriginalAttachment) || DM2DataProvider.ConfigParams.GetOfflinePreviewMode() == OfflinePreviewMode.ORIGINAL_CACHED) && !Utility.EnsureFreeSpaceForLitemodeOriginalPreview())
             {
                 return new PropertyBag(propPaths);
             }

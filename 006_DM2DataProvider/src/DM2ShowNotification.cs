@@ -1,5 +1,6 @@
 using Microsoft.Win32;
 using System;
+using DM2DataProviderUI;
 using System.Drawing;
 using System.Threading;
 using System.Windows.Forms;

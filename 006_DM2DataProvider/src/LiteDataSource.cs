@@ -6,7 +6,6 @@ using System.Collections.Generic;
 using System.Data.SQLite;
 using System.Linq;
 
-using dm2WebMsg;
 using System.Xml.Serialization;
 using System.Xml;
 using System.Xml.Linq;
@@ -182,6 +181,16 @@ namespace DM2DataProvider
         {
             // For offline conversation view
             return CacheController.FindMessage(folder, sortField, sortOrder, docId, op, enableConversationView);
+        }
+
+        /// <summary>
+        /// A search the cache can't answer runs on the server; the row is the looked-up message's place in its results.
+        /// </summary>
+        public override int FindRow(ISearchCondition lookupCondition, int op, CVSearchReq searchReq, bool checkConnectivity)
+        {
+            string docId = ((SearchCondition)lookupCondition).GetDocumentId();
+            var items = DoWebSearch(searchReq, checkConnectivity)?.searchResult?.resultItem;
+            return items == null ? -1 : items.FindIndex(i => i.documentId == docId);
         }
 
         public override bool IsFirstSyncComplete()

@@ -6,7 +6,6 @@ using System.Linq;
 using System.Text.RegularExpressions;
 using System.Threading;
 using System.Timers;
-using static DM2DataProvider.ConfigParams;
 using static DM2DataProvider.CoreTypes;
 
 namespace DM2DataProvider
@@ -331,7 +330,7 @@ namespace DM2DataProvider
             {
                 // Local server status call with a 30 second timeout. Logging of the URL is turned
                 // off for this frequent poll.
-                var url = new UrlObject("solr/cvgetstatus", null, authenticate: false, type: Utility.ServerType.Local, timeoutInMsecs: 30000);
+                var url = new UrlObject("solr/cvgetstatus", null, false, Utility.ServerType.Local, 30000);
                 url.LoggingAllowed = false;
                 string temp = Utility.GetStringXmlDocumentFromPost(url, "GET", "", true, true);
                 if (!String.IsNullOrEmpty(temp))

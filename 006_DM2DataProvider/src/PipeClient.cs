@@ -1,4 +1,5 @@
 using System;
+using DM2DataProviderUI;
 using System.Diagnostics;
 using System.IO;
 using System.IO.Pipes;
@@ -229,7 +230,7 @@ namespace DM2DataProvider
             var resp = new SyncCmdResponse
             {
                 cmd = cmd,
-                status = success ? SyncCmdStatus.Success : SyncCmdStatus.Failure,
+                status = success ? SyncCmdStatus.Executed : SyncCmdStatus.Failed,
                 param = param
             };
 

@@ -1,4 +1,5 @@
 using System;
+using ManagedLogging;
 using System.IO;
 using System.IO.Pipes;
 using System.Runtime.Serialization.Formatters.Binary;
@@ -197,7 +198,7 @@ namespace DM2DataProvider
             }
 
             // A reply for a different command or a failure status counts as a failed send.
-            if ((resp == null) || (resp.cmd != cmd) || resp.status != SyncCmdStatus.Success)
+            if ((resp == null) || (resp.cmd != cmd) || resp.status != SyncCmdStatus.Executed)
             {
                 throw new Exception(string.Format("Sync command {0} failed to execute", cmd));
             }

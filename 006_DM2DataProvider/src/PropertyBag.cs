@@ -134,25 +134,25 @@ namespace DM2DataProvider
                         if (!string.IsNullOrEmpty(currentBodyCPID))
                         {
 
-                            Utility.Logger.LogFunction(10, "PropertyBag:Get", ThreadId: 0, $"Code page Id: [{currentBodyCPID}]");
+                            Utility.Logger.LogFunction(10, "PropertyBag:Get", 0, $"Code page Id: [{currentBodyCPID}]");
                             // Only code pages in the mapping are used; an unparsable or unmapped
                             // id leaves result null so the charset detector gets a try.
                             if (int.TryParse(currentBodyCPID, out int codePageId) 
                                 && CodePageName.CodePageNameMapping.ContainsKey(codePageId))
                             {
-                                Utility.Logger.LogFunction(10, "PropertyBag:Get", ThreadId: 0, $"Code page name: [{CodePageName.CodePageNameMapping[codePageId]}]");
+                                Utility.Logger.LogFunction(10, "PropertyBag:Get", 0, $"Code page name: [{CodePageName.CodePageNameMapping[codePageId]}]");
                                 result = Encoding.GetEncoding(CodePageName.CodePageNameMapping[codePageId]).GetString(value);
 
                             }
                             else
                             {
-                                Utility.Logger.LogFunction(1, "PropertyBag:Get", ThreadId: 0, $"Invalid code page: [{currentBodyCPID}] or current mapping does not support this code Id");
+                                Utility.Logger.LogFunction(1, "PropertyBag:Get", 0, $"Invalid code page: [{currentBodyCPID}] or current mapping does not support this code Id");
                             }
 
                         }
                         else
                         {
-                            Utility.Logger.LogFunction(10, "PropertyBag:Get", ThreadId: 0, $"Code page id info is not available. Fall back to prediction logic");
+                            Utility.Logger.LogFunction(10, "PropertyBag:Get", 0, $"Code page id info is not available. Fall back to prediction logic");
                         }
 
                     }
@@ -229,7 +229,7 @@ namespace DM2DataProvider
                 result = result.Replace("\0", String.Empty);
             }
 
-            Utility.Logger.LogFunction(10, "PropertyBag:Get", ThreadId: 0, $"ID:{id}, Value:{result}");
+            Utility.Logger.LogFunction(10, "PropertyBag:Get", 0, $"ID:{id}, Value:{result}");
             return result;
         }
 

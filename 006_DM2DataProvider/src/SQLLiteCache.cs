@@ -11,13 +11,24 @@ using System.Diagnostics;
 using ManagedLogging;
 using Newtonsoft.Json.Linq;
 using static DM2DataProvider.SQLiteUtils;
-using ConfigurationParams;
+using static DM2DataProvider.ConfigurationParams;
 
 namespace DM2DataProvider
 {
     public class SQLLiteCache : ICache
     {
         #region Fields
+
+        // The mails table and the columns that the conversation view and the upgrade name.
+        internal const string MailsTableName = "Mails";
+        internal const string EmailTypeName = "emailType";
+        internal const string ConversationIdName = "convId";
+        internal const string MailTimeName = "mtm";
+        internal const string ConversationIdTimeName = "convIdMtm";
+        internal const string ConversationIndexName = "convIndex";
+        internal const string OriginalFolderName = "folder";
+
+        internal enum PriorityOrImpotance { Low = 0, Normal = 1, High = 2 }
 
         private SQLiteConnection _metadataWriteDB;
 
@@ -116,7 +127,7 @@ namespace DM2DataProvider
 
         private Dictionary<int, SQLiteConnection> _readDB = new Dictionary<int, SQLiteConnection>();
 
-        private int logLevel = ConfigParams.GetLiteDBConfig().loglevel;
+        private int logLevel = DM2DataProvider.ConfigParams.GetLiteDBConfig().loglevel;
 
         #endregion
 
@@ -128,7 +139,7 @@ namespace DM2DataProvider
         {
             SQLiteConnection conn = null;
 
-            LiteConfiguration configParams = ConfigParams.GetLiteDBConfig();
+            LiteConfiguration configParams = DM2DataProvider.ConfigParams.GetLiteDBConfig();
 
             // 160048 - allow multiple read only connection : used for active multiple threads in case of parallel folder sync
             if (!writeMode && configParams.allowMutlipleConnections)
@@ -355,7 +366,7 @@ namespace DM2DataProvider
                                   List<JObject> items,
                                   bool commit = true)
         {
-            using (var log = new TimerLog(Utility.Logger, "LiteDBCache:Insert", logLevel, "Inserting to cache", logThread: true, logMemoryUsage: true))
+            using (var log = new TimerLog(Utility.Logger, "LiteDBCache:Insert", logLevel, "Inserting to cache"))
             {
                 lock (_writeLock)
                 {
@@ -417,7 +428,7 @@ namespace DM2DataProvider
             {
                 bool descending = IsDescending(sortOrder);
 
-                var showStubsWhereClause = ConfigParams.ShowStubsOnly() ? " cvstub = 1 " : string.Empty;
+                var showStubsWhereClause = DM2DataProvider.ConfigParams.ShowStubsOnly() ? " cvstub = 1 " : string.Empty;
 
                 //Command
                 string command = string.Empty;
@@ -483,7 +494,7 @@ namespace DM2DataProvider
         {
             int count = 0;
 
-            using (var log = new TimerLog(Utility.Logger, "LiteDBCache:Count", logLevel, "Getting folders count ", logThread: true, logMemoryUsage: true))
+            using (var log = new TimerLog(Utility.Logger, "LiteDBCache:Count", logLevel, "Getting folders count "))
             {
                 var db = CentralDB_merge();
 
@@ -522,7 +533,7 @@ namespace DM2DataProvider
                                 totalGrouop = Convert.ToInt32(count_rs);
                             }
 
-                            int maxConversationViewCount = ConfigParams.GetMaxConversationViewCount();
+                            int maxConversationViewCount = DM2DataProvider.ConfigParams.GetMaxConversationViewCount();
 
                             // if total group more than max conversation view count -> pagination is not supported in this case, only return totalgroup and let client display this message
                             if (totalGrouop > maxConversationViewCount)
@@ -582,7 +593,7 @@ namespace DM2DataProvider
         {
             Dictionary<string, int> dict = new Dictionary<string, int>();
 
-            using (var log = new TimerLog(Utility.Logger, "LiteDBCache:GetFoldersList", logLevel, "Getting folders list ", logThread: true, logMemoryUsage: true))
+            using (var log = new TimerLog(Utility.Logger, "LiteDBCache:GetFoldersList", logLevel, "Getting folders list "))
             {
                 string total = "TOTAL";
 
@@ -668,7 +679,7 @@ namespace DM2DataProvider
             string functionName = "LiteDBCache:GetDelegatesList";
             Dictionary<string, int> retList = new Dictionary<string, int>();
 
-            using (var log = new TimerLog(Utility.Logger, functionName, logLevel, "Command is available. Start firing DB to get data", logThread: true, logMemoryUsage: true))
+            using (var log = new TimerLog(Utility.Logger, functionName, logLevel, "Command is available. Start firing DB to get data"))
             {
                 SQLiteConnection db = null;
                 try
@@ -704,7 +715,7 @@ namespace DM2DataProvider
 
             try
             {
-                using (new TimerLog(Utility.Logger, "SQLiteCache:DeleteMessages", logLevel, $"Deleteing {contentIds.Count} messages from folder {cvowner}\\{folder}", logThread: true, logMemoryUsage: true))
+                using (new TimerLog(Utility.Logger, "SQLiteCache:DeleteMessages", logLevel, $"Deleteing {contentIds.Count} messages from folder {cvowner}\\{folder}"))
                 {
                     lock (_writeLock)
                     {
@@ -883,7 +894,7 @@ namespace DM2DataProvider
         {
             int retVal = -1;
 
-            using (var log = new TimerLog(Utility.Logger, "LiteDBCache:FindMessage", logLevel, "Finding message", logThread: true, logMemoryUsage: true))
+            using (var log = new TimerLog(Utility.Logger, "LiteDBCache:FindMessage", logLevel, "Finding message"))
             {
                 var db = CentralDB_merge();
 
@@ -1042,7 +1053,7 @@ namespace DM2DataProvider
         {
             long sinceLastVaccum = 0;
 
-            using (var log = new TimerLog(Utility.Logger, "SQLiteCache:Delete", logLevel, $"Deleteing {nToDelete} messages from folder {cvowner}\\{folder}", logThread: true, logMemoryUsage: true))
+            using (var log = new TimerLog(Utility.Logger, "SQLiteCache:Delete", logLevel, $"Deleteing {nToDelete} messages from folder {cvowner}\\{folder}"))
             {
                 var db = CentralDB_merge(true);
                 if (db != null)
@@ -1058,7 +1069,7 @@ namespace DM2DataProvider
         {
             long sinceLastVaccum = 0;
 
-            using (var log = new TimerLog(Utility.Logger, "SQLiteCache:Delete", logLevel, $"Deleteing {nToDelete} messages from db {dbFile}", logThread: true, logMemoryUsage: true))
+            using (var log = new TimerLog(Utility.Logger, "SQLiteCache:Delete", logLevel, $"Deleteing {nToDelete} messages from db {dbFile}"))
             {
                 var db = GetDB_merge(dbFile, true);
                 if (db != null)
@@ -1091,7 +1102,7 @@ namespace DM2DataProvider
         {
             List<GResultItem> retList = new List<GResultItem>();
 
-            using (var log = new TimerLog(Utility.Logger, "SQLiteCache:GetLatestMessages", logLevel, $"Getting latest message", logThread: true, logMemoryUsage: false))
+            using (var log = new TimerLog(Utility.Logger, "SQLiteCache:GetLatestMessages", logLevel, $"Getting latest message"))
             {
                 var db = CentralDB_merge();
                 if (db != null)
@@ -1158,7 +1169,7 @@ namespace DM2DataProvider
         public bool VerifyDataForOfflineConversationView()
         {
             int totalRecordHasNoGroup = 0;
-            using (var log = new TimerLog(Utility.Logger, "LiteDBCache:Count", logLevel, "Getting folders count ", logThread: true, logMemoryUsage: true))
+            using (var log = new TimerLog(Utility.Logger, "LiteDBCache:Count", logLevel, "Getting folders count "))
             {
                 var db = CentralDB_merge();
 
@@ -1214,7 +1225,7 @@ namespace DM2DataProvider
                                            $" UPDATE {MailsTableName}  SET {ConversationIdTimeName} = " +
                                                                         $" (SELECT t FROM MaxTime WHERE MaxTime.id = {ConversationIdName})";
 
-            using (var log = new TimerLog(Utility.Logger, functionName, logLevel, $"Updating table with conversation view time", logThread: true, logMemoryUsage: true))
+            using (var log = new TimerLog(Utility.Logger, functionName, logLevel, $"Updating table with conversation view time"))
             {
                 lock (_writeLock)
                 {
@@ -1266,7 +1277,7 @@ namespace DM2DataProvider
             ManagedLogger logger = Utility.Logger;
             if (encodedFolderNameList?.Count > 0)
             {
-                using (var log = new TimerLog(Utility.Logger, functionName, logLevel, "Updating table with conversation view time", logThread: true, logMemoryUsage: true))
+                using (var log = new TimerLog(Utility.Logger, functionName, logLevel, "Updating table with conversation view time"))
                 {
                     lock (_writeLock)
                     {
@@ -1375,7 +1386,7 @@ namespace DM2DataProvider
                                      $" WHERE type = 'table' AND name NOT LIKE 'sqlite_%' AND name LIKE 'S_%'";
 
 
-            using (var log = new TimerLog(Utility.Logger, functionName, logLevel, $"Command is available. Start firing DB to get table name list", logThread: true, logMemoryUsage: true))
+            using (var log = new TimerLog(Utility.Logger, functionName, logLevel, $"Command is available. Start firing DB to get table name list"))
             {
                 string commandText = string.Empty;
                 try
@@ -1434,7 +1445,7 @@ namespace DM2DataProvider
                 });
             }
 
-            using (var log = new TimerLog(Utility.Logger, functionName, logLevel, $"Command is available. Start firing DB to get data", logThread: true, logMemoryUsage: true))
+            using (var log = new TimerLog(Utility.Logger, functionName, logLevel, $"Command is available. Start firing DB to get data"))
             {
                 SQLiteConnection db = null;
 
@@ -1680,7 +1691,7 @@ namespace DM2DataProvider
         }
         private string GetConversationCommand(string convIdQuery, int start, int count, string rowIdFolderTableName)
         {
-            var showStubsWhereClause = ConfigParams.ShowStubsOnly() ? " cvstub = 1 " : string.Empty;
+            var showStubsWhereClause = DM2DataProvider.ConfigParams.ShowStubsOnly() ? " cvstub = 1 " : string.Empty;
 
             string command = string.Empty;
 
@@ -1752,7 +1763,7 @@ namespace DM2DataProvider
             string folderCmd = $"SELECT DISTINCT {OriginalFolderName}, delegateId FROM {MailsTableName} WHERE {ConversationIdName} IN ({allItems}) ;";
             using (var cmd = new SQLiteCommand(folderCmd))
             {
-                using (var log = new TimerLog(Utility.Logger, functionName, logLevel, $"Command is available. Start firing DB to get data", logThread: true, logMemoryUsage: true))
+                using (var log = new TimerLog(Utility.Logger, functionName, logLevel, $"Command is available. Start firing DB to get data"))
                 {
                     try
                     {
@@ -1889,7 +1900,7 @@ namespace DM2DataProvider
             ulong totalSize = 0;
             dbFiles = new List<string>();
 
-            using (var log = new TimerLog(Utility.Logger, "LiteDBCache:GetTotalCacheSize", logLevel, "Getting total size of cache", logThread: true, logMemoryUsage: true))
+            using (var log = new TimerLog(Utility.Logger, "LiteDBCache:GetTotalCacheSize", logLevel, "Getting total size of cache"))
             {
                 DirectoryInfo cacheDirInfo = new DirectoryInfo(CacheLocation);
                 // loop through the files
@@ -2099,7 +2110,7 @@ namespace DM2DataProvider
         {
             SQLiteConnection conn = null;
 
-            LiteConfiguration configParams = ConfigParams.GetLiteDBConfig();
+            LiteConfiguration configParams = DM2DataProvider.ConfigParams.GetLiteDBConfig();
 
             // 160048 - allow multiple read only connection : used for active multiple threads in case of parallel folder sync
             if (!writeMode && configParams.allowMutlipleConnections)
@@ -2162,7 +2173,7 @@ namespace DM2DataProvider
 
         private string GetConnectionString(string dbFile)
         {
-            LiteConfiguration config = ConfigParams.GetLiteDBConfig();
+            LiteConfiguration config = DM2DataProvider.ConfigParams.GetLiteDBConfig();
             // WAL mode allows readers while one writer writes. The cache and page sizes come from
             // configuration.
             return string.Format("Data Source={0};journal mode=WAL;cache size={1};page size={2}", dbFile, config.cacheSize, config.pageSize);
@@ -2865,7 +2876,7 @@ namespace DM2DataProvider
             try
             {
                 //For that case, just use content id
-                if (ConfigParams.GetShowDuplicate())
+                if (DM2DataProvider.ConfigParams.GetShowDuplicate())
                 {
                     uniqueKey = Utility.GetJsonValue(doc, "CONTENTID");
                 }

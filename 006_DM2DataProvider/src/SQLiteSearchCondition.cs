@@ -1,5 +1,6 @@
 using Pelvevel.InfoRetrieval;
 using System;
+using ManagedLogging;
 using System.Collections.Generic;
 using System.Data.SQLite;
 using System.Linq;

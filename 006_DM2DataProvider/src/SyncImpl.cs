@@ -7,7 +7,7 @@ using DM2ContentIndexingMsg;
 using Newtonsoft.Json.Linq;
 using XmlManagedMsg;
 using ManagedLogging;
-using ConfigurationParams;
+using static DM2DataProvider.ConfigurationParams;
 
 
 namespace DM2DataProvider

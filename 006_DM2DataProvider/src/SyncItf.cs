@@ -1,5 +1,6 @@
 using ManagedLogging;
 using System;
+using DM2DataProviderUI;
 using System.Collections.Generic;
 using System.Linq;
 using System.Management;

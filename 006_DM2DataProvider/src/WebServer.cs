@@ -283,6 +283,28 @@ namespace DM2DataProvider
         }
 
         /// <summary>
+        /// Hooks Outlook's exit, the removal of the content store and the end of the Windows session.
+        /// </summary>
+        public static void RegisterForOutlookEvents(object state)
+        {
+            try
+            {
+                Microsoft.Win32.SystemEvents.SessionEnding += SystemEvents_SessionEnding;
+                var app = GetOutlookApp() as Microsoft.Office.Interop.Outlook.Application;
+                if (app != null)
+                {
+                    app.Quit += Outlook_Exit;
+                    _stores = app.Session.Stores;
+                    _stores.BeforeStoreRemove += Stores_BeforeStoreRemove;
+                }
+            }
+            catch (Exception ex)
+            {
+                Utility.Logger.LogException("RegisterForOutlookEvents", ex);
+            }
+        }
+
+        /// <summary>
         /// Gets the current outlook profile
         /// </summary>
         /// <returns></returns>

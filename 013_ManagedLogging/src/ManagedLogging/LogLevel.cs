@@ -24,5 +24,25 @@ namespace ManagedLogging
         public const int LOG_PROP_BIN = 20;
         public const int LOG_WCF_DIAGNOSTIC = 20;
         public const int LOG_DISABLE = 0;
+        public const uint Information = 2;
+        public const uint Verbose = 5;
+        public const int eDBGLEVEL_INFO = 2;
+        public const int eDBGLEVEL_DEBUG = 4;
+    }
+
+    /// <summary>
+    /// Levels and module detail levels under the names other callers use.
+    /// </summary>
+    public static class Flags
+    {
+        public const uint LOG_ERROR = 1;
+        public const uint LOG_INFO = 2;
+        public const uint LOG_DEBUG = 4;
+    }
+
+    public enum ogModuleDetail
+    {
+        M_LOGLEVEL_INFO = 2,
+        M_LOGLEVEL_DETAIL = 4
     }
 }

@@ -752,6 +752,19 @@ namespace ManagedLogging
 		{
             AddToLog(1, @"###", @"###", _jobId, formatString, argList);
 		}
+		public enum Modules { DataProvider, Status }
+		public void LogFunction(uint level, string functionName, ulong jobId, string formatString, params object[] argList)
+		{
+            AddToLog((int)level, @"###", functionName, jobId, formatString, argList);
+		}
+		public void LogFunction(Modules module, string functionName, string formatString, params object[] argList)
+		{
+            AddToLog(1, module.ToString(), functionName, _jobId, formatString, argList);
+		}
+		public void LogFunction(string functionName, string formatString, params object[] argList)
+		{
+            AddToLog(1, @"###", functionName, _jobId, formatString, argList);
+		}
 		public void LogFunction(string functionName, ulong jobId, string formatString, params object[] argList)
 		{
 			// this is an optimization
