@@ -5047,6 +5047,15 @@ namespace InstallCommon
         /// <returns></returns>
         public static bool ExtractFile(string file, string targetFolder = "")
         {
+            return ExtractFile(file, targetFolder, true, false);
+        }
+
+        /// <summary>
+        /// Extracts an archive into targetFolder (its own folder when empty); deleteSource removes
+        /// the archive afterwards, logOutput logs the extractor's output.
+        /// </summary>
+        public static bool ExtractFile(string file, string targetFolder, bool deleteSource, bool logOutput)
+        {
             CommonUtils.Log("Extracting file [{0}] ...", file);
 
             var szCmd = "";
@@ -5063,7 +5072,7 @@ namespace InstallCommon
 
             string szArgument = string.Format(InstallDefines.Args_7z, file, targetFolder);
             int exitcode = 0;
-            if (!CommonUtils.LaunchAppWait(szCmd, szArgument, out exitcode)
+            if (!CommonUtils.LaunchAppWait(szCmd, szArgument, out exitcode, null, false, logOutput)
                 || exitcode != 0)
             {
 
@@ -5071,7 +5080,7 @@ namespace InstallCommon
                 return false;
             }
 
-            if (File.Exists(file))
+            if (deleteSource && File.Exists(file))
                 File.Delete(file);
 
             return true;
@@ -5269,6 +5278,220 @@ namespace InstallCommon
             else
                 return port;
         }
+
+        #region Setup wizard (SQL Server, loose updates, roles, instances)
+        /// <summary>
+        /// The product installs on Windows 8 / Server 2012 (6.2) and later.
+        /// </summary>
+        public static bool CheckIfRunningOnSupportedOS(bool bShowMessage)
+        {
+            bool supported = OSInfo.IsWindows && OSInfo.CurrentVersion >= new Version(6, 2);
+            if (!supported)
+            {
+                CommonUtils.LogError("Operating system version {0} is not supported.", Environment.OSVersion.VersionString);
+                if (bShowMessage)
+                    CommonUtils.ShowMessage(Resources.InstallLocale.CheckLaunchRequirement_FailedPreInstallOSCheck);
+            }
+            return supported;
+        }
+
+        /// <summary>
+        /// The SQL instance the database packages use: the one chosen for this install, else the
+        /// product's default instance name.
+        /// </summary>
+        public static string GetSQLInstanceName()
+        {
+            if (!String.IsNullOrWhiteSpace(InstallKey.SqlShortInstanceName))
+                return InstallKey.SqlShortInstanceName;
+            if (!String.IsNullOrWhiteSpace(InstallKey.SQLInstanceName))
+                return InstallKey.SQLInstanceName;
+            return InstallDefines.DefaultSQLInstanceName;
+        }
+
+        /// <summary>
+        /// Patch level of a local SQL instance (its Setup\PatchLevel, else its version); 0.0 when
+        /// the instance is not installed.
+        /// </summary>
+        public static Version GetSQLInstancePatchLevel(string instanceName)
+        {
+            foreach (SQLInstance instance in SQLInstanceList.GetSQLInstanceList())
+            {
+                if (String.Compare(instance.shortName, instanceName, true) != 0)
+                    continue;
+                Version patchLevel;
+                string text = Regkey.Root.GetStringData("PatchLevel", String.Format(@"SOFTWARE\Microsoft\Microsoft SQL Server\{0}\Setup", instance.longName), "", "", "");
+                if (Version.TryParse(text, out patchLevel))
+                    return patchLevel;
+                return instance.version ?? new Version(0, 0);
+            }
+            return new Version(0, 0);
+        }
+
+        public static int GetSQLInstanceMajor(string instanceName)
+        {
+            return GetSQLInstancePatchLevel(instanceName).Major;
+        }
+
+        /// <summary>
+        /// SQL setup's log folder for the instance's release, e.g. major 12 gives
+        /// "...\Microsoft SQL Server\120\Setup Bootstrap\Log".
+        /// </summary>
+        public static string GetSQLLogFilePath(string instanceName)
+        {
+            int major = GetSQLInstanceMajor(instanceName);
+            return Path.Combine(Target.dProgramFolder, "Microsoft SQL Server", (major * 10).ToString(), "Setup Bootstrap", "Log");
+        }
+
+        /// <summary>
+        /// Reads a SQL setup summary log. Returns false only when the log exists but no error or
+        /// exit line is found, or the search fails; an exit line with 3010 or the restart phrase
+        /// sets rebootRequired. A missing log returns true.
+        /// </summary>
+        public static bool AnalyzeSQLLogFile(string logFilePath, ref bool rebootRequired)
+        {
+            if (!File.Exists(logFilePath))
+                return true;
+            bool found = false;
+            string matchedText = string.Empty;
+            if (!ParseLogFileForThisPhrase(logFilePath, "Exit error code:", ref found, ref matchedText, true))
+                return false;
+            if (!found)
+            {
+                ParseLogFileForThisPhrase(logFilePath, "Exit code", ref found, ref matchedText, true);
+                if (!found)
+                {
+                    ParseLogFileForThisPhrase(logFilePath, "computer restart is required", ref found, ref matchedText, true);
+                    if (found)
+                        rebootRequired = true;
+                    return true;
+                }
+            }
+            if (String.IsNullOrEmpty(matchedText))
+                return false;
+            if (matchedText.Contains("3010"))
+                rebootRequired = true;
+            return true;
+        }
+
+        /// <summary>
+        /// Downloads use TLS 1.2 (and 1.1/1.0 where a server offers nothing newer), or the
+        /// system's default protocols when useSystemDefault is set.
+        /// </summary>
+        public static void SetSecurityProtocol(bool useSystemDefault)
+        {
+            System.Net.ServicePointManager.SecurityProtocol = useSystemDefault
+                ? System.Net.SecurityProtocolType.SystemDefault
+                : System.Net.SecurityProtocolType.Tls12 | System.Net.SecurityProtocolType.Tls11 | System.Net.SecurityProtocolType.Tls;
+        }
+
+        /// <summary>
+        /// Removes updates extracted by an earlier run.
+        /// </summary>
+        public static void deleteCVLooseUpdatesPayload()
+        {
+            FolderUtil.DeleteFolder(MiscPaths.dTempPathToCVPayload);
+        }
+
+        /// <summary>
+        /// The update packs (.7z / .zip) in the loose-updates folder that are for this release's
+        /// major version or carry no version, in name order.
+        /// </summary>
+        public static List<string> PickApplicableUpdates(string looseUpdatesPath)
+        {
+            var updates = new List<string>();
+            if (String.IsNullOrWhiteSpace(looseUpdatesPath) || !Directory.Exists(looseUpdatesPath))
+                return updates;
+            string release = Feature.Version == null ? null : Feature.Version.Major.ToString();
+            foreach (string file in Directory.GetFiles(looseUpdatesPath).OrderBy(f => f, StringComparer.OrdinalIgnoreCase))
+            {
+                string ext = Path.GetExtension(file).ToLowerInvariant();
+                if (ext != ".7z" && ext != ".zip")
+                    continue;
+                Match version = Regex.Match(Path.GetFileName(file), @"^(\d+)\.");
+                if (release != null && version.Success && version.Groups[1].Value != release)
+                {
+                    CommonUtils.Log("Skipping update [{0}]: it is not for release {1}.", file, release);
+                    continue;
+                }
+                updates.Add(file);
+            }
+            return updates;
+        }
+
+        /// <summary>
+        /// Among the extracted updates, the newest InstallUpdates.exe (by file version) is copied
+        /// to the root of the folder, where the update installer is started from.
+        /// </summary>
+        public static bool GetLatestInstallUpdatesBinary(string updatesFolder)
+        {
+            if (!Directory.Exists(updatesFolder))
+                return false;
+            string latest = null;
+            Version latestVersion = null;
+            foreach (string exe in Directory.GetFiles(updatesFolder, "InstallUpdates.exe", SearchOption.AllDirectories))
+            {
+                Version version;
+                if (!Version.TryParse(System.Diagnostics.FileVersionInfo.GetVersionInfo(exe).FileVersion ?? "", out version))
+                    version = new Version(0, 0);
+                if (latest == null || version > latestVersion)
+                {
+                    latest = exe;
+                    latestVersion = version;
+                }
+            }
+            if (latest == null)
+                return false;
+            string target = Path.Combine(updatesFolder, "InstallUpdates.exe");
+            if (String.Compare(Path.GetFullPath(latest), Path.GetFullPath(target), true) != 0)
+                File.Copy(latest, target, true);
+            CommonUtils.Log("Using update installer [{0}] version {1}.", latest, latestVersion);
+            return true;
+        }
+
+        /// <summary>
+        /// Each id names a role group (RolesGroupID); an empty list is not valid.
+        /// </summary>
+        public static bool IsValidRolesGroupIDs(List<string> rolesGroupIDs)
+        {
+            if (rolesGroupIDs == null || rolesGroupIDs.Count == 0)
+                return false;
+            foreach (string id in rolesGroupIDs)
+            {
+                int value;
+                if (!int.TryParse(id.Trim(), out value) || !Enum.IsDefined(typeof(RolesGroupID), value))
+                {
+                    CommonUtils.LogError("[{0}] is not a roles group id.", id);
+                    return false;
+                }
+            }
+            return true;
+        }
+
+        /// <summary>
+        /// This node is the active node of a clustered CommServe.
+        /// </summary>
+        public static bool IsClusterActiveCS
+        {
+            get { return InstallKey.ClusterInstall && InstallKey.ActiveNode && ExtensionsPackageId.ToFeature(PackageId.CommServe).IsInstalled; }
+        }
+
+        /// <summary>
+        /// The instance after the next free one, for a second instance installed in the same run
+        /// (the first new instance is already taken by it).
+        /// </summary>
+        public static string GetSecondNewInstance()
+        {
+            var instances = GalaxyInstanceList.GetAvailableInstancesList();
+            string first = GetNewInstance();
+            for (int i = 1; i <= 21; i++)
+            {
+                string name = String.Format("Instance{0:000}", i);
+                if (name != first && !instances.Exists(x => String.Compare(x, name, true) == 0))
+                    return name;
+            }
+            return "Instance022";
+        }
+        #endregion
     }
     
 }

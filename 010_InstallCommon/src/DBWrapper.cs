@@ -24,6 +24,15 @@ namespace InstallCommon
             m_AccessRegkey = AccessRegkey;
         }
 
+        /// <summary>
+        /// As above; callers also name the database (empty: master) and the registry value the
+        /// instance name was read from, which the connection does not need.
+        /// </summary>
+        public DBWrapper(string servername, string database, string instanceRegkey, string AccessRegkey)
+            : this(servername, AccessRegkey)
+        {
+        }
+
         #region password info
 
         public string SaUserName

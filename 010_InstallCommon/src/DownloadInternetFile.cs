@@ -1143,5 +1143,35 @@ namespace InstallCommon
                 return null;
             }
         }
+
+        /// <summary>
+        /// The maintenance releases the download site offers (CUPackList.txt, one release a line:
+        /// transaction id, name, number, creation time, delay days, visibility, availability).
+        /// </summary>
+        public static List<string> GetCumulativeUpdatePacksList()
+        {
+            var downloader = new DownloadInternetFile(true, DownloadType.Update);
+            string destination = Temp.dTemp;
+            if (!downloader.DownloadMiscFiles("CUPackList.txt", destination))
+                throw new DownloadFailedException("Cannot access payload from internet");
+            return File.ReadAllLines(Path.Combine(destination, "CUPackList.txt")).Where(l => !String.IsNullOrWhiteSpace(l)).ToList();
+        }
+
+        /// <summary>
+        /// Downloads SQL Server 2014 SP3 setup next to the media (Source.fSQL2014SP3Setup).
+        /// </summary>
+        public static bool DownloadSQL2014SP3(string destinationDVD)
+        {
+            CommonUtils.Log("Downloading SQL Server 2014 SP3 ...");
+            var downloader = new DownloadInternetFile(true, DownloadType.SQLDVD);
+            return downloader.DownloadMiscFiles(Path.Combine("ThirdParty", "MSSQL", "SQL2014SP3", "Setup.exe"), destinationDVD);
+        }
+
+        public static bool DownloadSQL2016SP3(string destinationDVD)
+        {
+            CommonUtils.Log("Downloading SQL Server 2016 SP3 ...");
+            var downloader = new DownloadInternetFile(true, DownloadType.SQLDVD);
+            return downloader.DownloadMiscFiles(Path.Combine("ThirdParty", "MSSQL", "SQL2016SP3", "Setup.exe"), destinationDVD);
+        }
     }
 }

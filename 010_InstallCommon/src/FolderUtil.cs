@@ -12,30 +12,6 @@ namespace InstallCommon
     /// </summary>
     public class FolderUtil
     {
-        private string m_Path;
-        private string m_ProgressName;
-
-        /// <summary>
-        /// A folder to work on; progressName names the progress shown while it is worked on.
-        /// </summary>
-        public FolderUtil(string path, string progressName)
-        {
-            m_Path = path;
-            m_ProgressName = progressName;
-        }
-
-        /// <summary>
-        /// Removes what the folder holds and, with removeFolder, the folder itself. False when
-        /// something could not be deleted.
-        /// </summary>
-        public bool Clean(bool removeFolder)
-        {
-            bool ret = Clean(m_Path);
-            if (ret && removeFolder)
-                ret = DeleteFolder(m_Path);
-            return ret;
-        }
-
         public static bool Exists(string path)
         {
             return !String.IsNullOrEmpty(path) && Directory.Exists(path);
@@ -120,14 +96,95 @@ namespace InstallCommon
                 .Select(f => f.Substring(root.Length)).ToList();
         }
 
+        private readonly string m_Path;
+        private readonly string m_UiId;
+        private readonly List<string> m_Skipping = new List<string>();
+
         /// <summary>
-        /// The number of bytes of the files of a folder and its subfolders.
+        /// A folder to clean or measure; uiId names the progress display that follows it.
         /// </summary>
-        public static long TotalSizeOfBytes(string path)
+        public FolderUtil(string path, string uiId)
         {
-            if (!Exists(path))
-                return 0;
-            return Directory.GetFiles(path, "*", SearchOption.AllDirectories).Sum(f => new FileInfo(f).Length);
+            m_Path = path;
+            m_UiId = uiId;
+        }
+
+        /// <summary>
+        /// The number of bytes of the files of the folder and its subfolders.
+        /// </summary>
+        public long TotalSizeOfBytes
+        {
+            get
+            {
+                if (!Exists(m_Path))
+                    return 0;
+                return Directory.GetFiles(m_Path, "*", SearchOption.AllDirectories).Sum(f => new FileInfo(f).Length);
+            }
+        }
+
+        /// <summary>
+        /// A path below the folder (file or folder) that Clean leaves in place.
+        /// </summary>
+        public void AddSkipping(string path)
+        {
+            if (!String.IsNullOrWhiteSpace(path))
+                m_Skipping.Add(Path.GetFullPath(path).TrimEnd('\\', '/'));
+        }
+
+        /// <summary>
+        /// Deletes what the folder holds except the skipped paths (and the folders that lead to
+        /// them); with removeRoot the folder itself goes too when nothing was skipped in it.
+        /// </summary>
+        public bool Clean(bool removeRoot = false)
+        {
+            if (!Exists(m_Path))
+                return true;
+            CommonUtils.debug("[{0}] Cleaning [{1}]", m_UiId, m_Path);
+            bool ret = CleanBelow(Path.GetFullPath(m_Path));
+            if (ret && removeRoot && !Directory.EnumerateFileSystemEntries(m_Path).Any())
+                ret = DeleteFolder(m_Path);
+            return ret;
+        }
+
+        private bool IsSkipped(string path)
+        {
+            return m_Skipping.Any(s => String.Compare(s, path, true) == 0);
+        }
+
+        private bool LeadsToSkipped(string dir)
+        {
+            string prefix = dir.TrimEnd('\\', '/') + Path.DirectorySeparatorChar;
+            return m_Skipping.Any(s => s.StartsWith(prefix, StringComparison.OrdinalIgnoreCase) || s.StartsWith(dir.TrimEnd('\\', '/') + "\\", StringComparison.OrdinalIgnoreCase));
+        }
+
+        private bool CleanBelow(string dir)
+        {
+            bool ret = true;
+            foreach (string sub in Directory.GetDirectories(dir))
+            {
+                if (IsSkipped(sub))
+                    continue;
+                if (LeadsToSkipped(sub))
+                    ret &= CleanBelow(sub);
+                else
+                    ret &= DeleteFolder(sub);
+            }
+            foreach (string file in Directory.GetFiles(dir))
+            {
+                if (IsSkipped(file))
+                    continue;
+                try
+                {
+                    File.SetAttributes(file, FileAttributes.Normal);
+                    File.Delete(file);
+                }
+                catch (Exception ex)
+                {
+                    CommonUtils.LogWarning("Failed to delete [{0}]: {1}", file, ex.Message);
+                    ret = false;
+                }
+            }
+            return ret;
         }
 
         [DllImport("kernel32.dll", CharSet = CharSet.Unicode)]

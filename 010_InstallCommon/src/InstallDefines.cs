@@ -2285,6 +2285,17 @@ namespace InstallCommon
         public const string PRODUCTTYPE_WINNT                   = @"WinNT";
         #endregion Registy Keys
         #endregion Constants for App_Server.dll
+
+        /// <summary>
+        /// Maintenance release number that stands for "none chosen".
+        /// </summary>
+        public const string EmptyCUNumber = "0";
+
+        /// <summary>
+        /// Patch levels of SQL Server 2014 SP3 and SQL Server 2016 SP3.
+        /// </summary>
+        public static readonly Version SQLServer2014SP3 = new Version(12, 0, 6024, 0);
+        public static readonly Version SQLServer2016SP3 = new Version(13, 0, 6300, 2);
     }
     #endregion
 }

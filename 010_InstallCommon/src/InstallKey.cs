@@ -121,7 +121,7 @@ namespace InstallCommon
             return "";
         }
 
-        public static InstallKeyValue<string> AcceptLicense { get { return Data<string>("szAcceptLicense"); } set { AcceptLicense.Assign(value); } }
+        public static InstallKeyValue<bool> AcceptLicense { get { return Data<bool>("bAcceptLicense"); } set { AcceptLicense.Assign(value); } }
         public static InstallKeyValue<string> ActiveCSHostname { get { return Data<string>("szActiveCSHostname"); } set { ActiveCSHostname.Assign(value); } }
         public static InstallKeyValue<string> ActiveDirectoryPassword { get { return Data<string>("szActiveDirectoryPassword"); } set { ActiveDirectoryPassword.Assign(value); } }
         public static InstallKeyValue<bool> ActiveFailoverInstall { get { return Data<bool>("bActiveFailoverInstall"); } set { ActiveFailoverInstall.Assign(value); } }
@@ -209,7 +209,7 @@ namespace InstallCommon
         public static InstallKeyValue<bool> bWindowsUpdatesInstalled { get { return Data<bool>("bWindowsUpdatesInstalled"); } set { bWindowsUpdatesInstalled.Assign(value); } }
         public static InstallKeyValue<bool> bWrongClientAuthenInfo { get { return Data<bool>("bWrongClientAuthenInfo"); } set { bWrongClientAuthenInfo.Assign(value); } }
         public static InstallKeyValue<string> CertificatePathFromCommandLine { get { return Data<string>("szCertificatePathFromCommandLine"); } set { CertificatePathFromCommandLine.Assign(value); } }
-        public static InstallKeyValue<string> ChooseDefaultInstallFolder { get { return Data<string>("szChooseDefaultInstallFolder"); } set { ChooseDefaultInstallFolder.Assign(value); } }
+        public static InstallKeyValue<bool> ChooseDefaultInstallFolder { get { return Data<bool>("bChooseDefaultInstallFolder"); } set { ChooseDefaultInstallFolder.Assign(value); } }
         public static InstallKeyValue<bool> cleanUpAndStartOverMode { get { return Data<bool>("cleanUpAndStartOverMode"); } set { cleanUpAndStartOverMode.Assign(value); } }
         public static string[] ClientGroups { get { return Data<string[]>("szClientGroups").Value; } set { Data<string[]>("szClientGroups").Value = value; } }
         public static InstallKeyValue<string> ClientName { get { return Data<string>("szClientName"); } set { ClientName.Assign(value); } }

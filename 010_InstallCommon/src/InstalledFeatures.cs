@@ -157,5 +157,15 @@ namespace InstallCommon
 
             return false;
         }
+
+        /// <summary>
+        /// The instance holds the CommCell console without the file system core, i.e. a console
+        /// installed on its own.
+        /// </summary>
+        public static bool IsStandaloneCommCellConsoleInstance()
+        {
+            return ExtensionsPackageId.ToFeature(PackageId.CommCellConsole).IsInstalled
+                && !ExtensionsPackageId.ToFeature(PackageId.WindowsFileSystemiDataAgentCore).IsInstalled;
+        }
     }
 }

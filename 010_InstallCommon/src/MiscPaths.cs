@@ -315,5 +315,26 @@ namespace InstallCommon
         {
             get { return Path.Combine(Environment.SystemDirectory, "wusa.exe"); }
         }
+
+        /// <summary>
+        /// 64-bit PowerShell as a 32-bit process reaches it (through Sysnative).
+        /// </summary>
+        public static string fPowershellSysnative
+        {
+            get { return Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Windows), "Sysnative", "WindowsPowerShell", "v1.0", "powershell.exe"); }
+        }
+
+        /// <summary>
+        /// Where the loose update packs the user points to are extracted.
+        /// </summary>
+        public static string dTempPathToCVPayload
+        {
+            get { return Path.Combine(Temp.dTemp, "CVPayload"); }
+        }
+
+        public static string dCVPayLoadUpdates
+        {
+            get { return Path.Combine(dTempPathToCVPayload, "Updates"); }
+        }
     }
 }

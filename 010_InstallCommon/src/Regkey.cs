@@ -444,6 +444,18 @@ namespace InstallCommon
             }
         }
 
+        /// <summary>
+        /// Feature states put aside while a failover install splits the packages between two
+        /// instances, so that going back can restore them.
+        /// </summary>
+        public static Regkey OtherInstanceFeature
+        {
+            get
+            {
+                return Install.GetSubReg("OtherInstanceFeatures");
+            }
+        }
+
         public static Regkey InstallFeature // HKLM\SOFTWARE\PelveVel Systems\Galaxy\Instance001\Installer\Features
         {
             get

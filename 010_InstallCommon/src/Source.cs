@@ -338,5 +338,26 @@ namespace InstallCommon
         {
             get { return Path.Combine(InstallKey.SourceDir, "CUConfig.xml"); }
         }
+
+        /// <summary>
+        /// SQL Server service packs on the media (or downloaded next to it).
+        /// </summary>
+        public static string fSQL2014SP3Setup
+        {
+            get { return Path.Combine(dMysql, "SQL2014SP3", "Setup.exe"); }
+        }
+
+        public static string fSQL2016SP3Setup
+        {
+            get { return Path.Combine(dMysql, "SQL2016SP3", "Setup.exe"); }
+        }
+
+        /// <summary>
+        /// The service pack SQL setup takes along with the standard edition (its PCU folder).
+        /// </summary>
+        public static string dSqlStandardPCU
+        {
+            get { return Path.Combine(dSqlStandardEdition, "PCU"); }
+        }
     }
 }

@@ -1951,5 +1951,18 @@ namespace InstallCommon
         {
             return Path.Combine(dLogFiles, String.Format("RemoteInstall_{0}.log", machineName));
         }
+
+        public static string dMongoDBPath
+        {
+            get { return Path.Combine(InstallKey.InstallDirectory, "MongoDB"); }
+        }
+
+        /// <summary>
+        /// The launcher that installs the updates of the instance as the logged-on user.
+        /// </summary>
+        public static string dGxInstLauncher
+        {
+            get { return Path.Combine(dBase, "GxInstLauncher.exe"); }
+        }
     }
 }

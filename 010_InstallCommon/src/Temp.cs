@@ -179,5 +179,10 @@ namespace InstallCommon
         {
             get { return Path.Combine(dTemp, "pkg.xml"); }
         }
+
+        public static string dAppliancePatches
+        {
+            get { return Path.Combine(dTemp, "AppliancePatches"); }
+        }
     }
 }

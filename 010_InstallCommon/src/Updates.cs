@@ -52,5 +52,52 @@ namespace InstallCommon
             if (Directory.Exists(Target.dUpdates))
                 FolderUtil.DeleteFolder(Target.dUpdates, false);
         }
+
+        /// <summary>
+        /// Installs every update of the instance without a progress window.
+        /// </summary>
+        public static bool InstallAllUpdates(ref ExitCode exitCode)
+        {
+            return LaunchUpdateInstaller(false, ref exitCode);
+        }
+
+        /// <summary>
+        /// Removes the binary hotfixes of the instance; a removal that needs a restart gives Reboot.
+        /// </summary>
+        public static bool RemoveBinaryHotfixes(ref ExitCode exitCode)
+        {
+            int code;
+            string args = String.Format("-instance {0} -binaryhotfixes", InstallKey.InstallInstance);
+            if (!CommonUtils.LaunchAppWait(Target.fRemoveUpdates, args, out code))
+            {
+                exitCode = ExitCode.Failed;
+                return false;
+            }
+            if (code == 3010)
+            {
+                exitCode = ExitCode.Reboot;
+                return false;
+            }
+            exitCode = code == 0 ? ExitCode.Success : (ExitCode)code;
+            return code == 0;
+        }
+
+        /// <summary>
+        /// Removes the database hotfixes of the instance.
+        /// </summary>
+        public static bool RemoveDBHotfixes()
+        {
+            int code;
+            string args = String.Format("-instance {0} -dbhotfixes", InstallKey.InstallInstance);
+            return CommonUtils.LaunchAppWait(Target.fRemoveUpdates, args, out code) && code == 0;
+        }
+
+        /// <summary>
+        /// Deletes the update files kept in the instance's updates folder.
+        /// </summary>
+        public static bool RemoveUpdateFiles()
+        {
+            return FolderUtil.Clean(Target.dUpdates);
+        }
     }
 }

@@ -188,7 +188,7 @@ namespace InstallerBA
                 }
                 // A launch failure overrides whatever exit code was returned through the ref
                 // argument.
-                if (!CommonUtils.LaunchAppWait(path, arguments, ref uninstallmsiExitcode))
+                if (!CommonUtils.LaunchAppWait(path, arguments, out uninstallmsiExitcode))
                 {
                     uninstallmsiExitcode = 1;
                 }

@@ -223,12 +223,21 @@ namespace InstallCommon.Features
         /// Writes the the runtime state of a package to AllPackages in registry.
         /// </summary>
         public bool SelectStateToReg() {
+            return SelectStateToReg(false);
+        }
+
+        /// <summary>
+        /// With otherInstance the state goes to the key kept aside for the other instance of a
+        /// failover install (Regkey.OtherInstanceFeature) instead of the install's feature key.
+        /// </summary>
+        public bool SelectStateToReg(bool otherInstance) {
+            Regkey key = otherInstance ? Regkey.OtherInstanceFeature : Regkey.InstallFeature;
             // Writes stop at the first failure, and the later values are not written.
-            bool res = Regkey.InstallFeature.SetValue("bUserSelected", IsUserSelected, PackageID.ToString());
-            res = res && Regkey.InstallFeature.SetValue("bSelected", IsSelected, PackageID.ToString());
-            res = res && Regkey.InstallFeature.SetValue("bInstalled", IsInstalled, PackageID.ToString());
-            res = res && Regkey.InstallFeature.SetValue("IsInstalledOnAnyOtherInstance", IsInstalledOnAnyOtherInstance, PackageID.ToString());
-            res = res && Regkey.InstallFeature.SetValue("bRequired", IsRequired, PackageID.ToString());
+            bool res = key.SetValue("bUserSelected", IsUserSelected, PackageID.ToString());
+            res = res && key.SetValue("bSelected", IsSelected, PackageID.ToString());
+            res = res && key.SetValue("bInstalled", IsInstalled, PackageID.ToString());
+            res = res && key.SetValue("IsInstalledOnAnyOtherInstance", IsInstalledOnAnyOtherInstance, PackageID.ToString());
+            res = res && key.SetValue("bRequired", IsRequired, PackageID.ToString());
             return res;
         }
 
@@ -237,11 +246,20 @@ namespace InstallCommon.Features
         /// missing.
         /// </summary>
         public bool SelectStateFromReg() {
+            return SelectStateFromReg(false);
+        }
+
+        /// <summary>
+        /// Reads the state back from the install's feature key, or with otherInstance from the key
+        /// kept aside for the other instance of a failover install.
+        /// </summary>
+        public bool SelectStateFromReg(bool otherInstance) {
+            Regkey key = otherInstance ? Regkey.OtherInstanceFeature : Regkey.InstallFeature;
             bool isDefault;
-            IsUserSelected = Regkey.InstallFeature.GetBoolData("bUserSelected",out isDefault, PackageID.ToString(), false);
-            IsInstalled=  Regkey.InstallFeature.GetBoolData("bInstalled", out isDefault,PackageID.ToString(), false);
-            IsInstalledOnAnyOtherInstance = Regkey.InstallFeature.GetBoolData("IsInstalledOnAnyOtherInstance", out isDefault, PackageID.ToString(), false);
-            IsRequired = Regkey.InstallFeature.GetBoolData("bRequired", out isDefault,PackageID.ToString(), false);
+            IsUserSelected = key.GetBoolData("bUserSelected",out isDefault, PackageID.ToString(), false);
+            IsInstalled=  key.GetBoolData("bInstalled", out isDefault,PackageID.ToString(), false);
+            IsInstalledOnAnyOtherInstance = key.GetBoolData("IsInstalledOnAnyOtherInstance", out isDefault, PackageID.ToString(), false);
+            IsRequired = key.GetBoolData("bRequired", out isDefault,PackageID.ToString(), false);
             return isDefault;
         }
         #endregion

@@ -190,7 +190,7 @@ namespace InstallerBA.Classes
                 // instance log to the same InstallCleanup_<instance>.log.
                 string arg  = @"/qn MSIRESTARTMANAGERCONTROL=Disable /norestart /x " + productCodeGUID + " /l*v \"" + System.IO.Path.Combine(InstallCommon.InstallKey.LogDir, "InstallCleanup_" + instanceNumber + ".log") + "\""; //do not restart the system just yet
                 int ret     = 0;
-                bool res    = LaunchAppWait(exe, arg, ref ret);
+                bool res    = LaunchAppWait(exe, arg, out ret);
                 if (!res) bRet = false;
             }
             return bRet;
@@ -219,7 +219,7 @@ namespace InstallerBA.Classes
                     string arg  = @"/qn MSIRESTARTMANAGERCONTROL=Disable /norestart /fvomu " + productCodeGUID;
 
                     int ret     = 0;
-                    bool res    = LaunchAppWait(exe, arg, ref ret);
+                    bool res    = LaunchAppWait(exe, arg, out ret);
                     if (!res) bRet = false;
                 }
             }
@@ -251,7 +251,7 @@ namespace InstallerBA.Classes
                 debug("Checking and removing stale MSI with product code [{0}]", productCodeGUID);
                 
                 int ret     = 0;
-                bool res    = LaunchAppWait(exe, arg, ref ret);
+                bool res    = LaunchAppWait(exe, arg, out ret);
                 if (!res) bRet = false;
             }
 
@@ -298,7 +298,7 @@ namespace InstallerBA.Classes
                                                 + " /l*v \"" + Global.Default.LogFolder + "\\ReInstall.log" + "\"";
                 
                 int result = 0; 
-                bool procs = InstallCommon.CommonUtils.LaunchAppWait(exe, args, ref result);
+                bool procs = InstallCommon.CommonUtils.LaunchAppWait(exe, args, out result);
 
                 // One failed launch marks the whole call as failed, but the remaining packages are
                 // still attempted.
@@ -672,6 +672,25 @@ namespace InstallerBA.Classes
             }
 
             return true;
+        }
+
+        /// <summary>
+        /// The maintenance release the instance has (the number in its CU name) and the one the
+        /// media carries (Image Information/CUPack of the media's version file); 0 where none.
+        /// </summary>
+        public static void GetCUInfo(out int currentCU, out int releaseCU)
+        {
+            currentCU = 0;
+            releaseCU = 0;
+            System.Text.RegularExpressions.Match number = System.Text.RegularExpressions.Regex.Match(GalaxyKeyValue.sCUName.Value ?? "", @"\d+");
+            if (number.Success)
+                int.TryParse(number.Value, out currentCU);
+            if (System.IO.File.Exists(Source.fVersion))
+            {
+                StringBuilder cuPack = new StringBuilder(64);
+                if (WinAPI.GetPrivateProfileString("Image Information", "CUPack", "0", cuPack, 64, Source.fVersion) > 0)
+                    int.TryParse(cuPack.ToString(), out releaseCU);
+            }
         }
 
         public static bool SetSPTransactionId()

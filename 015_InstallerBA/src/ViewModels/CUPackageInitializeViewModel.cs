@@ -38,7 +38,7 @@ namespace InstallerBA.ViewModels
                 // exact message text, ignoring case.
                 if (ex.Message.Equals("Cannot access payload from internet", StringComparison.OrdinalIgnoreCase))
                 {
-                    navigation.SetErrorInfo(String.Format(InstallCommon.Resources.InstallLocale.InternetNotAvailableForDownload, "https://cloud.example/", "https://downloadcenter.example/"), null, isError: true);
+                    navigation.SetErrorInfo(String.Format(InstallCommon.Resources.InstallLocale.InternetNotAvailableForDownload, "https://cloud.example/", "https://downloadcenter.example/"), null, true);
                     navigation.AppExitCode =  ExitCode.Failure;
                     // Setting Result marks the no-internet case; completion and silent install
                     // both read a non-null Result as a failure.
@@ -46,7 +46,7 @@ namespace InstallerBA.ViewModels
                 }
                 else
                 {
-                    navigation.SetErrorInfo(InstallLocale.FailedInitializeCUList, null, isError: true);
+                    navigation.SetErrorInfo(InstallLocale.FailedInitializeCUList, null, true);
                     StatusMessage = InstallLocale.FailedInitializeCUList;
                     navigation.AppExitCode = ExitCode.Failure;
                     // Other download failures end as a cancellation, so completion takes the

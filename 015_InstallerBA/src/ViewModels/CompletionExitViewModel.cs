@@ -723,7 +723,7 @@ namespace InstallerBA.ViewModels
             sApp = Target.fConfigureClientTool;
             // The tool's integer exit code is cast directly to ExitCode. The tool's codes must
             // therefore line up with the ExitCode values.
-            bool launched = CommonUtils.LaunchAppWait(sApp, sArgs, ref installRes, null, false, false, null, true);
+            bool launched = CommonUtils.LaunchAppWait(sApp, sArgs, out installRes, null, false, false, null, true);
             if (launched)
             {
                 exitCode = (ExitCode)installRes;
@@ -745,7 +745,7 @@ namespace InstallerBA.ViewModels
             // Local configuration runs only for the selected package. The check and the call use
             // the same package id.
             if (Feature.AvailableFeatures[InstallCommon.PackageId.CVPELVEVELUX_Q_WIN32].IsSelected)
-                Feature.AvailableFeatures[InstallCommon.PackageId.CVPELVEVELUX_Q_WIN32].DoLocalConfig();
+                Feature.AvailableFeatures[InstallCommon.PackageId.CVPELVEVELUX_Q_WIN32].DoLocalConfig(null);
 
             // Install binaries are copied over the base folder only when this registry flag is set
             // and the source folder exists. Existing files are overwritten, as the last argument

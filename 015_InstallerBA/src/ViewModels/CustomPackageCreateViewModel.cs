@@ -187,7 +187,7 @@ namespace InstallerBA.ViewModels
             // Blocks until the tool exits. A launch failure maps to Failed. Otherwise the tool's
             // raw return code is cast to ExitCode, so any code other than Success's value makes
             // Background_DoWork cancel.
-            bool bret = CommonUtils.LaunchAppWait(app, parameters, ref retCode, null, false, false);
+            bool bret = CommonUtils.LaunchAppWait(app, parameters, out retCode, null, false, false);
 
             tm.Dispose();
             tm = null;

@@ -306,7 +306,7 @@ namespace InstallerBA.ViewModels
                     foreach (var package in navigation.AnserFile.clientComposition.First().components.componentInfo)
                     {
                         var availablepackageId = (PackageId)package.ComponentId;
-                        if (!PlatformInfo.IsDatabasePackage(availablepackageId) &&
+                        if (!PlatformInfo.IsDatabasePackage((ulong)availablepackageId) &&
                             !Feature.AvailableFeatures[availablepackageId].IsInstalled)
                         {
                             Feature.AvailableFeatures[availablepackageId].IsUserSelected = true;
@@ -322,7 +322,7 @@ namespace InstallerBA.ViewModels
                         }
                         
                         // calculate the total number of packages installed from the answer file
-                        if (!PlatformInfo.IsDatabasePackage(availablepackageId) && Feature.AvailableFeatures[availablepackageId].IsInstalled)
+                        if (!PlatformInfo.IsDatabasePackage((ulong)availablepackageId) && Feature.AvailableFeatures[availablepackageId].IsInstalled)
                             CntOfInstalledPackage++;
                     }
 
@@ -621,7 +621,7 @@ namespace InstallerBA.ViewModels
 				    // if packages are Processor dependent
                     if (InstallKey.CustomPackageProcessorType == (long)CustomPackageProcessorEnum.UNKNOWN)
                     {
-                        return m_FeatureItem.IsAllowedForProcessor(CustomPackageProcessorEnum.UNKNOWN);
+                        return m_FeatureItem.IsAllowedForProcessor((int)CustomPackageProcessorEnum.UNKNOWN);
                     }
                     else
                         return true;

@@ -902,7 +902,7 @@ namespace InstallerBA.ViewModels
         {
             // Set the ExitCode to ExitCode.Cancel. So that, progress screen will show "Cancel" rather than "Error".
             navigation.AppExitCode = ExitCode.Cancel;
-            navigation.SetErrorInfo(InstallLocale.CancelInstallation, null, bDisableDefaultMsg: false);
+            navigation.SetErrorInfo(InstallLocale.CancelInstallation, null, false);
             InvokeFinishInstall();
         }
         

@@ -156,7 +156,7 @@ namespace InstallerBA.ViewModels
         {
             CommonUtils.Log("Generating patch information file");
             ServerMessagesWrapper ServerMessageWrapper = new ServerMessagesWrapper();
-            return ServerMessageWrapper.GeneratePatchInformationOnStandbyNode();
+            return ServerMessageWrapper.GeneratePatchInformationOnStandbyNode() != null;
         }
 
         /// <summary>

@@ -112,8 +112,8 @@ namespace InstallerBA.ViewModels
             {
                 nCVDPort = (int)InstallCommon.GalaxyKeyValue.nCVDPort;
 
-                InstallCommon.InstallKey.dJOBRESULTSDIR = InstallCommon.GalaxyKeyValue.dJOBRESULTSDIR.WithClient(ClientName);
-                InstallCommon.InstallKey.dFSINDEXCACHE = InstallCommon.GalaxyKeyValue.dFSINDEXCACHE.WithClient(ClientName);
+                InstallCommon.InstallKey.dJOBRESULTSDIR = InstallCommon.GalaxyKeyValue.dJOBRESULTSDIR.WithClient(ClientName).Value;
+                InstallCommon.InstallKey.dFSINDEXCACHE = InstallCommon.GalaxyKeyValue.dFSINDEXCACHE.WithClient(ClientName).Value;
             }
             CVDPort = nCVDPort.ToString();
 

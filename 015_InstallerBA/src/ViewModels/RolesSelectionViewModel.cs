@@ -258,7 +258,7 @@ namespace InstallerBA.ViewModels
             // MediaRootOrConfigFileMissing, and the lists stay null.
             if (RolesGroup.GroupList.Count == 0)
             {
-                ShowMessage(InstallCommon.Resources.InstallLocale.InstallerExitMessage_RMMissingConfigFile, MessageWinResult.Ok, MessageWinResult.Ok, fExit: false);
+                ShowMessage(InstallCommon.Resources.InstallLocale.InstallerExitMessage_RMMissingConfigFile, MessageWinResult.Ok, MessageWinResult.Ok);
                 m_EnableNext = false;
                 EnableNextButton = false;
                 navigation.ExitApplication(ExitCode.MediaRootOrConfigFileMissing, 0);
@@ -567,7 +567,7 @@ namespace InstallerBA.ViewModels
 
             // Required features and registry state are settled before SaveData. In play mode
             // SaveData then reads the final selection and resets it.
-            Feature.SetRequiredFeatures(isUpgrade: InstallKey.IsGalaxyUpgrade);
+            Feature.SetRequiredFeatures(InstallKey.IsGalaxyUpgrade);
             CVlibs.AddToSelectedFeaturesRegsKey();
             CVlibs.LogPackageSelection(InstallKey.IsGalaxyUpgrade);
             Feature.StateToReg();

@@ -23,8 +23,8 @@ namespace InstallerBA.ViewModels
             // in ShowDialog.
             if (InstallKey.bInstallFS32BitProxy)
             {
-                InstallKey.CSClientName = GalaxyKeyValue.sCSCLIENTNAME.WithInstance(InstallKey.sz64BitInstallInstanceName);
-                InstallKey.CSHOSTNAME = GalaxyKeyValue.sCSHOSTNAME.WithInstance(InstallKey.sz64BitInstallInstanceName);
+                InstallKey.CSClientName = GalaxyKeyValue.sCSCLIENTNAME.WithInstance(InstallKey.sz64BitInstallInstanceName).Value;
+                InstallKey.CSHOSTNAME = GalaxyKeyValue.sCSHOSTNAME.WithInstance(InstallKey.sz64BitInstallInstanceName).Value;
             }
             base.NextButtonClick();
         }
