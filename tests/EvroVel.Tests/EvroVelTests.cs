@@ -1,0 +1,136 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Xml.Linq;
+using EvroVel.Classes;
+using InstallCommon;
+using InstallCommon.Features;
+using Xunit;
+
+namespace EvroVel.Tests
+{
+    /// <summary>
+    /// The tests run in a Mono registry of their own (MONO_REGISTRY_PATH is read at the first
+    /// registry access) and a media folder of their own; they run one after the other.
+    /// </summary>
+    public class RolesFixture : IDisposable
+    {
+        public static readonly string Root = Path.Combine(Path.GetTempPath(), "EvroVelTests_" + Guid.NewGuid().ToString("N"));
+
+        static RolesFixture()
+        {
+            Directory.CreateDirectory(Root);
+            Environment.SetEnvironmentVariable("MONO_REGISTRY_PATH", Path.Combine(Root, "registry"));
+        }
+
+        public string SourceDir { get { return Path.Combine(Root, "media"); } }
+
+        public readonly TestLogger Log = new TestLogger();
+
+        public RolesFixture()
+        {
+            CommonLogger.Init(Log);
+            Directory.CreateDirectory(SourceDir);
+            InstallKey.InstallInstance = "Instance001";
+            InstallKey.SourceDir = SourceDir;
+            // The installed instance's processor (64-bit), as the installer leaves it.
+            InstallKey.Processor = 3L;
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "WinPackages.xml"), Path.Combine(SourceDir, "WinPackages.xml"), true);
+        }
+
+        public void Dispose()
+        {
+            try { Directory.Delete(Root, true); } catch (Exception) { }
+        }
+    }
+
+    /// <summary>
+    /// Keeps what the program logs, for the failure messages.
+    /// </summary>
+    public class TestLogger : CommonLogger
+    {
+        private readonly List<string> m_lines = new List<string>();
+
+        public override void Log(string message, CommonLogLevel level)
+        {
+            lock (m_lines) m_lines.Add(message);
+        }
+
+        public override void setJobId(ulong nJobId)
+        {
+        }
+
+        public override string ToString()
+        {
+            lock (m_lines) return string.Join(Environment.NewLine, m_lines.Skip(Math.Max(0, m_lines.Count - 40)));
+        }
+    }
+
+    [CollectionDefinition("roles")]
+    public class RolesCollection : ICollectionFixture<RolesFixture>
+    {
+    }
+
+    [Collection("roles")]
+    public class EvroVelTests
+    {
+        private readonly RolesFixture m_fixture;
+
+        public EvroVelTests(RolesFixture fixture)
+        {
+            m_fixture = fixture;
+        }
+
+        [Fact]
+        public void ParseCommandLine_ReadsTheRolesManagerSwitches()
+        {
+            // As the configuration tool starts it, plus a key, a package list and a switch it does not know.
+            RolesManagerNavigate navigation = new RolesManagerNavigate(null);
+            try
+            {
+                Assert.True(navigation.ParseCommandLine(new[] { "/silent", "-Key", "K-1", "/packagelist", "51,252;353", "/unknown",
+                                                                "/instance", "Instance002", "/showRolesProgressMode" }), m_fixture.Log.ToString());
+                Assert.True(navigation.CommandArgus.IsSilentInstallMode);
+                Assert.Equal("K-1", navigation.CommandArgus.WixBundleProviderKey);
+                Assert.Equal("51,252;353", navigation.CommandArgus.PackageList);
+                Assert.Equal("Instance002", navigation.CommandArgus.InstanceName);
+                Assert.True(navigation.CommandArgus.showRolesProgressMode);
+                Assert.Equal("Instance002", InstallKey.InstallInstance);
+
+                // Silent holds only for the list it is in; a value switch without its value fails the parse.
+                Assert.True(navigation.ParseCommandLine(new[] { "/instance", "Instance001" }));
+                Assert.False(navigation.CommandArgus.IsSilentInstallMode);
+                Assert.False(navigation.ParseCommandLine(new[] { "/packagelist" }));
+            }
+            finally
+            {
+                InstallKey.InstallInstance = "Instance001";
+            }
+        }
+
+        [Fact]
+        public void GenerateSIMInput_WritesOneRequestForTheClientWithEverySelectedRole()
+        {
+            Assert.True(Feature.Initialize(), m_fixture.Log.ToString());
+            GalaxyKeyValue.sPhysicalNodeName.Value = "client1";
+            PackageId[] roles = { PackageId.MediaAgent, PackageId.WebServer, (PackageId)353 };
+            foreach (PackageId id in roles)
+                Feature.AvailableFeatures[id].IsUserSelected = true;
+            // A request left from an earlier run is replaced, not appended to.
+            File.WriteAllText(Source.fSIMRolesManagerInput, "<stale/>");
+
+            Assert.True(RMUtils.GenerateSIMInput(), m_fixture.Log.ToString());
+
+            XElement root = XElement.Load(Source.fSIMRolesManagerInput);
+            Assert.Equal("JobManager_ClientPackageReqList", root.Name.LocalName);
+            Assert.Equal("0", (string)root.Attribute("checkAndRemoveInstalledPackage"));
+            XElement reqList = root.Element("reqList");
+            Assert.Equal("client1", (string)reqList.Element("client").Attribute("clientName"));
+            List<XElement> packages = reqList.Elements("packageInfoList").ToList();
+            Assert.Equal(roles.Select(id => ((int)id).ToString()).OrderBy(s => s),
+                         packages.Select(p => (string)p.Attribute("packageId")).OrderBy(s => s));
+            Assert.All(packages, p => Assert.Equal("1", (string)p.Attribute("consumeLic")));
+        }
+    }
+}
