@@ -1158,5 +1158,22 @@ namespace InstallCommon
         extern static public int IsGetCurrentOwnerOfVM(string virtualServer, System.Text.StringBuilder ownerNode);
         [DllImport("clusterUtils.dll", EntryPoint = "FindResourceNameFromNetworkName", SetLastError = true)]
         extern static private bool FindResourceNameFromNetworkName(string networkName, StringBuilder resourceName, string groupName);
+            /// <summary>
+        /// Moves a cluster resource (a disk) into the role (cluster group) through the failover
+        /// cluster's PowerShell module.
+        /// </summary>
+        public static bool AddResourceToRole(string resourceName, string roleName)
+        {
+            int exitCode;
+            string args = String.Format("-NoProfile -Command \"Move-ClusterResource -Name '{0}' -Group '{1}'\"",
+                resourceName.Replace("'", "''"), roleName.Replace("'", "''"));
+            if (!CommonUtils.LaunchAppWait("powershell.exe", args, out exitCode) || exitCode != 0)
+            {
+                CommonUtils.LogError("Failed to add resource [{0}] to role [{1}].", resourceName, roleName);
+                return false;
+            }
+            CommonUtils.Log("Added resource [{0}] to role [{1}].", resourceName, roleName);
+            return true;
+        }
     }
 }

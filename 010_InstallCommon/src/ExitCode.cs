@@ -147,6 +147,7 @@ namespace InstallCommon
         WindowsUpdateExitCodeAlreadyInstalled = 189,
         WindowsUpdateExitCodeServiceNotRunning = 190,
         client_Name_reached_Max = 191,
-        seAlreadyInstalled = 192
+        seAlreadyInstalled = 192,
+        CSSubscriptionSuccess = 193
     }
 }

@@ -16,5 +16,8 @@ namespace InstallCommon
                 return null;
             return Feature.AvailableFeatures[ID];
         }
+            /// <summary>Package ids the configuration tool names through this class.</summary>
+        public const PackageId CommServe = PackageId.CommServe;
+        public const PackageId ClientComputerPackage = PackageId.WindowsFileSystemiDataAgentCore;
     }
 }

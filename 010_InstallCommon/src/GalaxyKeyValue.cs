@@ -293,5 +293,24 @@ namespace InstallCommon
         public static InstanceLongRegValue nRolesInstallProgress = new InstanceLongRegValue("nRolesInstallProgress", "RolesManager");
 
         public static InstanceStringRegValue sCUName = new InstanceStringRegValue("sCUName", "UpdateFlags");
+            // Values the configuration tool reads and writes.
+        public static InstanceStringRegValue DatabasePath = new InstanceStringRegValue("sDatabasePath", "Database");
+        public static InstanceBoolRegValue IsAGConfigured = new InstanceBoolRegValue("bIsAGConfigured", "Database");
+        public static InstanceStringRegValue pMETRICS_ACCESS = new InstanceStringRegValue("pMETRICS_ACCESS", "Database");
+        public static InstanceLongRegValue PushJobStatusCode = new InstanceLongRegValue("nPushJobStatusCode", "Session");
+        public static InstanceLongRegValue nPushJobID = new InstanceLongRegValue("nPushJobID", "Session");
+        public static InstanceStringRegValue nPackageSum = new InstanceStringRegValue("nPackageSum", "Session");
+        public static InstanceStringRegValue RegURL = new InstanceStringRegValue("sRegURL", "Session");
+        public static InstanceBoolRegValue bIsCSInstanceActive = new InstanceBoolRegValue("bIsCSInstanceActive", "CommServe");
+        public static InstanceStringRegValue sPreImageFile = new InstanceStringRegValue("sPreImageFile", "Session");
+        public static InstanceStringRegValue szAssociatedCSInstance = new InstanceStringRegValue("szAssociatedCSInstance", "CommServe");
+        public static InstanceStringRegValue szAssociatedCSName = new InstanceStringRegValue("szAssociatedCSName", "CommServe");
+        public static InstanceStringRegValue sWebServerClient = new InstanceStringRegValue("sWebServerClient", "WebConsole");
+        public static InstanceStringRegValue sWebServerHost = new InstanceStringRegValue("sWebServerHost", "WebConsole");
+        public static InstanceLongRegValue nWebServerIISPort = new InstanceLongRegValue("nWebServerIISPort", "WebConsole");
+        public static InstanceStringRegValue sFileCacheServerClient = new InstanceStringRegValue("sFileCacheServerClient", "WebConsole");
+        public static InstanceStringRegValue sFileCacheServerHost = new InstanceStringRegValue("sFileCacheServerHost", "WebConsole");
+        public static InstanceLongRegValue nFileCacheServerPort = new InstanceLongRegValue("nFileCacheServerPort", "WebConsole");
+        public static InstanceStringRegValue sFileCacheServerWebAlias = new InstanceStringRegValue("sFileCacheServerWebAlias", "WebConsole");
     }
 }

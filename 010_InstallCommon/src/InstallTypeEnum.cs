@@ -29,6 +29,7 @@ namespace InstallCommon
         UpdateOnly = 15,
         Upgrade = 16,
         WebConsoleOnly = 17,
+        DecoupleDB = 18,
         CUSTOM = Custom,
         AdvancedInstall = Advanced,
         Recording = CreateAnswerFile,

@@ -167,5 +167,24 @@ namespace InstallCommon
             return ExtensionsPackageId.ToFeature(PackageId.CommCellConsole).IsInstalled
                 && !ExtensionsPackageId.ToFeature(PackageId.WindowsFileSystemiDataAgentCore).IsInstalled;
         }
+            /// <summary>
+        /// The file system core is selected for an instance that holds the CommCell console on its
+        /// own.
+        /// </summary>
+        public static bool IsAddingFSCoreToStandaloneCommCellConsole()
+        {
+            return IsStandaloneCommCellConsoleInstance()
+                && ExtensionsPackageId.ToFeature(PackageId.WindowsFileSystemiDataAgentCore).IsSelected;
+        }
+
+        /// <summary>
+        /// The user chose the package (bUserSelected of its install feature key).
+        /// </summary>
+        public static bool IsThisPackageUserSelected(int pkgId)
+        {
+            bool read;
+            bool selected = Regkey.InstallFeature.GetBoolData("bUserSelected", out read, pkgId.ToString());
+            return read && selected;
+        }
     }
 }

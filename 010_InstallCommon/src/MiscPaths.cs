@@ -336,5 +336,36 @@ namespace InstallCommon
         {
             get { return Path.Combine(dTempPathToCVPayload, "Updates"); }
         }
+            /// <summary>
+        /// The update installer among the extracted loose updates.
+        /// </summary>
+        public static string fTempPathToInstallUpdates
+        {
+            get { return Path.Combine(dCVPayLoadUpdates, "InstallUpdates.exe"); }
+        }
+
+        /// <summary>
+        /// The copy of the setup kept with the installed instance; the configuration tool starts it to open the Roles Manager.
+        /// </summary>
+        public static string dPackageCache
+        {
+            get { return Path.Combine(Target.dBase, "PackageCache"); }
+        }
+
+        /// <summary>
+        /// Setup in the package cache.
+        /// </summary>
+        public static string fPackageCacheSetup_EXE
+        {
+            get { return Path.Combine(dPackageCache, "Setup.exe"); }
+        }
+
+        /// <summary>
+        /// The installer in the package cache, used where Setup.exe is missing.
+        /// </summary>
+        public static string fPackageCacheInstaller_EXE
+        {
+            get { return Path.Combine(dPackageCache, "Installer.exe"); }
+        }
     }
 }

@@ -1009,6 +1009,19 @@ namespace InstallCommon
             }
             return true;
         }
+        /// <summary>
+        /// Copies the values of origKey into destKey, and its sub keys too when recursive is true.
+        /// </summary>
+        public static bool CopyKey(Regkey origKey, Regkey destKey, bool recursive)
+        {
+            if (recursive)
+                return CopyKey(origKey, destKey);
+            RegistryKey orig = origKey.GetRegistryKey();
+            RegistryKey dest = destKey.GetRegistryKey();
+            foreach (string valueName in orig.GetValueNames())
+                dest.SetValue(valueName, orig.GetValue(valueName));
+            return true;
+        }
         public static bool CopyKey(Regkey origKey, Regkey destKey)
         {
             // Both keys are opened through GetRegistryKey, which creates the source key if it does

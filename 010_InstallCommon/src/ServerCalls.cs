@@ -687,7 +687,7 @@ namespace InstallCommon
             return true;
         }
 
-        private bool StoreWebSeverList(ref List<AvailableWebServers> availableWebServers)
+        public bool StoreWebSeverList(ref List<AvailableWebServers> availableWebServers)
         {
             string fileName = Temp.fAvailableWebServersFile;
             StreamWriter sw = new StreamWriter(fileName, false);
@@ -709,6 +709,21 @@ namespace InstallCommon
             }
 
             sw.Close();
+            return true;
+        }
+
+        /// <summary>
+        /// Writes the file cache servers of the answer file to Temp.fAvailableFileCacheServersFile,
+        /// which the web server page reads ("client|host:port#webalias" a line). The message class
+        /// AvailableFileCacheServers of CVInstallManagerMsg holds no client, port or alias, so no
+        /// line can be written from it: the file is left empty and the page offers no server.
+        /// </summary>
+        public bool StoreFileCacheSeverList(ref List<AvailableFileCacheServers> availableFileCacheServers)
+        {
+            string fileName = Temp.fAvailableFileCacheServersFile;
+            File.WriteAllText(fileName, String.Empty);
+            CommonUtils.Log("{0} file cache server(s) in the answer file; none carries a client name to list.",
+                availableFileCacheServers == null ? 0 : availableFileCacheServers.Count);
             return true;
         }
 
@@ -977,6 +992,74 @@ namespace InstallCommon
             }
 
             return true;
+        }
+
+        /// <summary>
+        /// Reads the client settings of the CommServe client through the active CommServe and
+        /// stores them, as GetClientInfoFromCS does for this client.
+        /// </summary>
+        public bool GetCSClientInfoFromActiveCS()
+        {
+            CommonUtils.Log("Getting the CommServe client information from the active CommServe...");
+            return GetClientInfoFromCS();
+        }
+
+        /// <summary>
+        /// CreateInstallAnserFile that leaves an existing answer file in place when keepExisting is
+        /// true.
+        /// </summary>
+        public bool CreateInstallAnserFile(string tarrgetPath, bool keepExisting)
+        {
+            if (keepExisting && File.Exists(tarrgetPath))
+                return true;
+            return CreateInstallAnserFile(tarrgetPath);
+        }
+
+        /// <summary>
+        /// Writes the pre-image file (the install request the CommServe is given later) in place of
+        /// registering the client now.
+        /// </summary>
+        public bool GeneratePreImageFile(ExitCode exitCode, long jobId)
+        {
+            CommonUtils.Log("Generating the PreImage file (exit code {0}, job id {1}).", exitCode, jobId);
+            CVInstallManagerMsg.ClientSetup req = m_ServerMsgsWrapper.GenerateInstallClientRequest();
+            if (req == null)
+            {
+                CommonUtils.LogWarning("Failed to generate client install request");
+                return false;
+            }
+            return SavePreImageFile(ref req);
+        }
+
+        /// <summary>
+        /// Adds the client compositions of another node's pre-image file (sourceFile, of instance
+        /// instanceName on node nodeFullName) to this instance's pre-image file. The node's name,
+        /// display name and active/passive role are logged; the destination is written in place.
+        /// </summary>
+        public bool MergePreImageFiles(string sourceFile, string destinationFile, string nodeFullName, string nodeDisplayName, string instanceName, bool isActiveNode)
+        {
+            try
+            {
+                CVInstallManagerMsg.ClientSetup source = new CVInstallManagerMsg.ClientSetup();
+                CVInstallManagerMsg.ClientSetup destination = new CVInstallManagerMsg.ClientSetup();
+                XMLDecoder.ReadXml(File.ReadAllText(sourceFile), source);
+                XMLDecoder.ReadXml(File.ReadAllText(destinationFile), destination);
+                if (source.clientComposition != null)
+                {
+                    if (destination.clientComposition == null)
+                        destination.clientComposition = new List<ClientsComposition>();
+                    destination.clientComposition.AddRange(source.clientComposition);
+                }
+                File.WriteAllText(destinationFile, XMLEncoder.encode(destination));
+                CommonUtils.Log("Merged PreImage file of {0} node {1} ({2}, instance {3}) into {4}.",
+                    isActiveNode ? "active" : "standby", nodeFullName, nodeDisplayName, instanceName, destinationFile);
+                return true;
+            }
+            catch (Exception ex)
+            {
+                CommonUtils.LogError("Failed to merge PreImage file {0} into {1}: {2}", sourceFile, destinationFile, ex.Message);
+                return false;
+            }
         }
 
         public bool MergePreImageFileInformation(string preImageModeFilePath, ref CVInstallManagerMsg.ClientSetup reqMsg)

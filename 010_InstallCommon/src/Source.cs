@@ -359,5 +359,12 @@ namespace InstallCommon
         {
             get { return Path.Combine(dSqlStandardEdition, "PCU"); }
         }
+            /// <summary>
+        /// The update installer of the ARM binary payload.
+        /// </summary>
+        public static string fInstallUpdatesARM
+        {
+            get { return Path.Combine(InstallKey.SourceDir, "BinaryPayloadARM", "LooseUpdates", "InstallUpdates.exe"); }
+        }
     }
 }

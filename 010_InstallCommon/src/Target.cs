@@ -1964,5 +1964,28 @@ namespace InstallCommon
         {
             get { return Path.Combine(dBase, "GxInstLauncher.exe"); }
         }
+            /// <summary>
+        /// Certificates imported into the JRE trust store.
+        /// </summary>
+        public static string dJavaCertificates
+        {
+            get { return Path.Combine(dBase, "JREs", "Certificates"); }
+        }
+
+        /// <summary>
+        /// Answer file for installing the failover instance on the active node.
+        /// </summary>
+        public static string fInstallActiveFailover
+        {
+            get { return Path.Combine(dLogFiles, "InstallActiveFailover.xml"); }
+        }
+
+        /// <summary>
+        /// Answer file for installing the failover instance on the standby node.
+        /// </summary>
+        public static string fInstallStandbyFailover
+        {
+            get { return Path.Combine(dLogFiles, "InstallStandbyFailover.xml"); }
+        }
     }
 }

@@ -184,5 +184,28 @@ namespace InstallCommon
         {
             get { return Path.Combine(dTemp, "AppliancePatches"); }
         }
+            /// <summary>
+        /// Plans the CommServe offers, one a line.
+        /// </summary>
+        public static string fAvailablePlans
+        {
+            get { return Path.Combine(dLogFiles, "AvailablePlans.txt"); }
+        }
+
+        /// <summary>
+        /// File cache servers the CommServe lists.
+        /// </summary>
+        public static string fAvailableFileCacheServersFile
+        {
+            get { return Path.Combine(dLogFiles, "AvailFileCacheServersFile.txt"); }
+        }
+
+        /// <summary>
+        /// Existing clients of this machine the CommServe lists (client take-over).
+        /// </summary>
+        public static string fAvailableAssociatedClientFile
+        {
+            get { return Path.Combine(dLogFiles, "AvailableAssociatedClients.txt"); }
+        }
     }
 }

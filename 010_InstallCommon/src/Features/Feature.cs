@@ -1185,6 +1185,19 @@ namespace InstallCommon.Features
             }
             return isRolesInstalled;
         }
+        /// <summary>
+        /// A database package is selected that this instance does not hold yet.
+        /// </summary>
+        public static bool IsAnyDBPackageNewSelected()
+        {
+            foreach (Feature f in AvailableFeatures.Values)
+            {
+                if (f.IsDBPackage && f.IsSelected && !f.IsInstalled)
+                    return true;
+            }
+            return false;
+        }
+
         public static bool IsAnyDBPackageSelected()
         {
             foreach (Feature f in AvailableFeatures.Values)
