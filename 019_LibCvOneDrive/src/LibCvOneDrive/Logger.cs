@@ -16,8 +16,6 @@ namespace LibCvOneDrive
         private static int s_logLevel = 3;
         private static ulong s_jobId;
 
-        public static string LogFile { get { return s_logFile; } }
-
         public static void Initialize(string instanceName, string appName, ulong jobId)
         {
             s_logFile = Path.Combine(Path.GetTempPath(), appName + ".log");
