@@ -3,7 +3,10 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Xml.Linq;
+using System.ComponentModel;
+using System.Diagnostics;
 using EvroVel.Classes;
+using EvroVel.ViewModels;
 using InstallCommon;
 using InstallCommon.Features;
 using Xunit;
@@ -25,6 +28,7 @@ namespace EvroVel.Tests
         }
 
         public string SourceDir { get { return Path.Combine(Root, "media"); } }
+        public string InstallDir { get { return Path.Combine(Root, "install"); } }
 
         public readonly TestLogger Log = new TestLogger();
 
@@ -34,6 +38,8 @@ namespace EvroVel.Tests
             Directory.CreateDirectory(SourceDir);
             InstallKey.InstallInstance = "Instance001";
             InstallKey.SourceDir = SourceDir;
+            Directory.CreateDirectory(InstallDir);
+            InstallKey.InstallDirectory = InstallDir;
             // The installed instance's processor (64-bit), as the installer leaves it.
             InstallKey.Processor = 3L;
             File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "WinPackages.xml"), Path.Combine(SourceDir, "WinPackages.xml"), true);
@@ -107,6 +113,42 @@ namespace EvroVel.Tests
             {
                 InstallKey.InstallInstance = "Instance001";
             }
+        }
+
+        [Fact]
+        public void InstallProgress_SubmitsTheRequestThroughSIMCallWrapper_AndKeepsItsAnswerAsTheRolesExitCode()
+        {
+            // The installed client's SIMCallWrapper.exe.
+            Directory.CreateDirectory(Target.dBase);
+            foreach (string file in new[] { "SIMCallWrapper.exe", "CVInstallManagerMsg.dll", "DraveMex.dll", "AppMsg.dll" })
+                File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, file), Path.Combine(Target.dBase, file), true);
+            Assert.True(Feature.Initialize(), m_fixture.Log.ToString());
+            Feature.AvailableFeatures[PackageId.MediaAgent].IsUserSelected = true;
+            RolesManagerNavigate navigation = new RolesManagerNavigate(null);
+            navigation.ParseCommandLine(new[] { "/instance", "Instance001" });
+            BaseViewModel.Init(navigation);
+            GalaxyKeyValue.nRolesExitCode.Value = (long)ExitCode.SUCCESS;
+            // A submitted job is watched no longer than this (minutes): the test does not wait for one.
+            InstallKey.nRolesStatusTimeout = 0L;
+
+            RolesManagerInstallProgressViewModel progress = new RolesManagerInstallProgressViewModel();
+            progress.Background_DoWork(null, new DoWorkEventArgs(null));
+
+            // What the wrapper answers to this request, and what the Roles Manager makes of it.
+            Process wrapper = Process.Start(new ProcessStartInfo(Target.fSimCallWrapper,
+                "-Instance \"Instance001\" -input \"" + Source.fSIMRolesManagerInput + "\" -configureRoles") { UseShellExecute = false });
+            wrapper.WaitForExit();
+            Dictionary<int, ExitCode> failures = new Dictionary<int, ExitCode>
+            {
+                { (int)RMSIMExitCode.INPUT_ERR, ExitCode.ERROR_LOGON_PASSWORD_FAIL },
+                { (int)RMSIMExitCode.CLIENTID_OPERATION_FAIL, ExitCode.NO_SITE_RECORD_EXISTS },
+                { (int)RMSIMExitCode.LICENSE_FAILURE, ExitCode.COMMSERVE_ERROR_LICENSE_FAIL },
+                { (int)RMSIMExitCode.QSDK_INIT_FAILURE, ExitCode.COMMSERVE_ERROR_QSDK_INIT_FAIL },
+            };
+            ExitCode expected;
+            if (!failures.TryGetValue(wrapper.ExitCode, out expected))
+                expected = ExitCode.ERROR_SUBMIT_REQUEST;
+            Assert.Equal((long)expected, GalaxyKeyValue.nRolesExitCode.Value);
         }
 
         [Fact]
