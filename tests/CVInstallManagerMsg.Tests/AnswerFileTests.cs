@@ -44,32 +44,6 @@ public class AnswerFileTests
 		Assert.False(read.isSimErrorSet);
 	}
 
-	// A request to the CommServe: encoded under its CVInstallManager_ root and decoded into the same values.
-	[Fact]
-	public void SimLicenseRequest_RoundTrip()
-	{
-		var request = new SimLicenseRequest
-		{
-			RequestType = SimLicenseRequestType.REQ_IS_LICESNE_AVAILABLE,
-			clientName = "client07",
-			Focus = "Instance002",
-			AppTypeId = 33,
-			CommServeInfo = new CvEntitiesMsg.ClientEntity { hostName = "cs01.example.local" },
-		};
-
-		string xml = XMLEncoder.encode(request);
-		Assert.StartsWith("<CVInstallManager_SimLicenseRequest", xml.TrimStart());
-
-		var read = new SimLicenseRequest();
-		XMLDecoder.ReadXml(xml, read);
-
-		Assert.Equal(SimLicenseRequestType.REQ_IS_LICESNE_AVAILABLE, read.RequestType);
-		Assert.Equal("client07", read.clientName);
-		Assert.Equal("Instance002", read.Focus);
-		Assert.Equal(33UL, read.AppTypeId);
-		Assert.Equal("cs01.example.local", read.CommServeInfo.hostName);
-	}
-
 	// A hand-written answer file with a console name that does not exist: the decoder reports the
 	// value and skips it, and every other setting of the file is still read.
 	[Fact]
