@@ -1,3 +1,6 @@
+// Burn's managed host (named in BootstrapperCore.config) creates the application this attribute names.
+[assembly: Microsoft.Tools.WindowsInstallerXml.Bootstrapper.BootstrapperApplication(typeof(InstallerBA.InstallerBootstrapperApplication))]
+
 namespace InstallerBA
 {
     using System;
