@@ -4155,7 +4155,7 @@ namespace InstallCommon
 
         public static bool DownloadFilesforPackage(PackageId packageid)
         {
-            return DownloadFilesforPackage(packageid, Convert.ToInt32(InstallKey.Processor), "");
+            return DownloadFilesforPackage(packageid, Convert.ToInt32(InstallKey.Processor.Value), "");
         }
         public static bool DownloadFilesforPackage(PackageId pacakgeid, int nProcessorId, string DestDir = "")
         {
@@ -5491,6 +5491,526 @@ namespace InstallCommon
             }
             return "Instance022";
         }
+        #endregion
+            #region Configuration tool steps
+
+        private const string InstanceRegistryRoot = @"SOFTWARE\PelveVel Systems\Galaxy\";
+
+        /// <summary>
+        /// SetSQLMaxMemory for a screen; the screen's status shows the step.
+        /// </summary>
+        public static bool SetSQLMaxMemory(ITaskUI taskUI)
+        {
+            return SetSQLMaxMemory();
+        }
+
+        /// <summary>
+        /// ConfigureWebConsole for a screen.
+        /// </summary>
+        public static bool ConfigureWebConsole(ITaskUI taskUI)
+        {
+            return ConfigureWebConsole();
+        }
+
+        /// <summary>
+        /// Authenticated users get full control of this instance's registry key.
+        /// </summary>
+        public static bool AddAuthenticatedUserRightsToRegistry()
+        {
+            return AddRightsToRegistryForUserAccount(InstanceRegistryRoot + (string)InstallKey.InstallInstance);
+        }
+
+        /// <summary>
+        /// Whether a network connection is up (before registering with the cloud).
+        /// </summary>
+        public static bool CheckIfInternetAvailable()
+        {
+            return NetworkInterface.GetIsNetworkAvailable();
+        }
+
+        /// <summary>
+        /// The "Configuration Wizard" shortcut that restarts this tool to finish the configuration
+        /// (ExitApplication removes it on success). The shortcut passes cvshortcut, and silent when
+        /// the tool itself ran silent or from an answer file.
+        /// </summary>
+        public static bool CreateConfigureClientToolShortcut(string target, bool silent)
+        {
+            string arguments = silent ? "cvshortcut silent" : "cvshortcut";
+            return CommonUtils.CreateShortcut(target, "Configuration Wizard", "Configuration Wizard", arguments, Path.GetDirectoryName(target), "", target);
+        }
+
+        /// <summary>
+        /// Splits an encrypted access key (two-digit name length, name, password) into its name
+        /// and password.
+        /// </summary>
+        public static bool DecryptAccessKey(string accessKey, out string name, out string password)
+        {
+            return DBWrapper.ParseAccountInfo(accessKey, out name, out password);
+        }
+
+        /// <summary>
+        /// Removes the scheduled task that resumes the configuration tool after a reboot.
+        /// </summary>
+        public static bool DeleteAutoResumeConfigToolTask()
+        {
+            TaskSchedWrapper taskWrapper = new TaskSchedWrapper();
+            return taskWrapper.DeleteAutoResumeInstallTask();
+        }
+
+        /// <summary>
+        /// Removes the instance's computerName value under HKCU, which makes the communications
+        /// service take the machine name as the CommServe name.
+        /// </summary>
+        public static bool DeleteComputerNameRegistryForUpgrades()
+        {
+            try
+            {
+                using (RegistryKey key = Registry.CurrentUser.OpenSubKey(InstanceRegistryRoot + (string)InstallKey.InstallInstance, true))
+                {
+                    if (key != null && key.GetValue("computerName") != null)
+                        key.DeleteValue("computerName");
+                }
+                return true;
+            }
+            catch (Exception ex)
+            {
+                CommonUtils.LogWarning("Failed to delete computerName: {0}", ex.Message);
+                return false;
+            }
+        }
+
+        /// <summary>
+        /// A repair of an instance that is the standby of a CommServe failover pair (set at
+        /// install) still needs the standby CommServe's link written.
+        /// </summary>
+        public static bool DetermineIfLinkingStandbyCSInfoReqForRepair()
+        {
+            return InstallKey.IsRepairMode && InstallKey.IsExistingLegacyCSStandby;
+        }
+
+        /// <summary>
+        /// Turns registration on in the CommServe database's global parameters
+        /// (GXGlobalParam "EnableRegistration").
+        /// </summary>
+        public static bool EnableRegistrationInGxGlobalParam()
+        {
+            DBWrapper dbWrapper = new DBWrapper(InstallKey.SQLInstanceName, "pAccess");
+            Dictionary<string, object> parameters = new Dictionary<string, object>();
+            parameters["@name"] = "EnableRegistration";
+            parameters["@value"] = "1";
+            return dbWrapper.ExecuteNonQuery("CommServ", "UPDATE GXGlobalParam SET value = @value WHERE name = @name", parameters);
+        }
+
+        /// <summary>
+        /// Imports the certificates of Target.dJavaCertificates into the trust store of the JRE
+        /// the instance uses (keytool of JAVA_HOME). No certificate: nothing to do.
+        /// </summary>
+        public static bool ExecuteCertificateImportUtility()
+        {
+            if (!Directory.Exists(Target.dJavaCertificates))
+                return true;
+            string javaHome = Environment.GetEnvironmentVariable("JAVA_HOME");
+            if (String.IsNullOrEmpty(javaHome))
+            {
+                CommonUtils.LogError("JAVA_HOME is not set; the certificates can't be imported.");
+                return false;
+            }
+            string keytool = Path.Combine(javaHome, "bin", "keytool.exe");
+            string cacerts = Path.Combine(javaHome, "lib", "security", "cacerts");
+            bool ok = true;
+            foreach (string cert in Directory.GetFiles(Target.dJavaCertificates))
+            {
+                int exitCode;
+                string alias = Path.GetFileNameWithoutExtension(cert);
+                string args = String.Format("-importcert -noprompt -alias \"{0}\" -file \"{1}\" -keystore \"{2}\" -storepass changeit", alias, cert, cacerts);
+                if (!CommonUtils.LaunchAppWait(keytool, args, out exitCode, null, true) || exitCode != 0)
+                {
+                    CommonUtils.LogError("Failed to import certificate {0}", cert);
+                    ok = false;
+                }
+            }
+            return ok;
+        }
+
+        /// <summary>
+        /// Turns on TLS 1.2 for the .NET Framework (strong cryptography) in both registry views.
+        /// </summary>
+        public static bool ExecuteFixTLSUtility()
+        {
+            try
+            {
+                foreach (RegistryView view in new[] { RegistryView.Registry64, RegistryView.Registry32 })
+                {
+                    using (RegistryKey hklm = RegistryKey.OpenBaseKey(RegistryHive.LocalMachine, view))
+                    using (RegistryKey key = hklm.CreateSubKey(@"SOFTWARE\Microsoft\.NETFramework\v4.0.30319"))
+                    {
+                        key.SetValue("SchUseStrongCrypto", 1, RegistryValueKind.DWord);
+                        key.SetValue("SystemDefaultTlsVersions", 1, RegistryValueKind.DWord);
+                    }
+                }
+                return true;
+            }
+            catch (Exception ex)
+            {
+                CommonUtils.LogError("Failed to set the TLS settings: {0}", ex.Message);
+                return false;
+            }
+        }
+
+        /// <summary>
+        /// The first other instance of this machine holding the package, or "" when none does.
+        /// </summary>
+        public static string GetInstanceOnWhichPackageIsInstalled(PackageId packageId)
+        {
+            foreach (string instance in GalaxyInstanceList.GetAvailableInstancesList())
+            {
+                if (instance == (string)InstallKey.InstallInstance)
+                    continue;
+                if (GalaxyKey.InstalledPackages.IsKeyExist(((int)packageId).ToString(), instance))
+                    return instance;
+            }
+            return "";
+        }
+
+        /// <summary>
+        /// A CommServe failover instance is being installed as a new instance next to the active
+        /// CommServe (CommServe installed on another instance of this machine).
+        /// </summary>
+        public static bool InstallingFailoverAsNewInstance()
+        {
+            return InstallKey.IsCreateNewInstance && InstallKey.InstallCommServeFailover && !InstallKey.StandbyNode
+                && GetInstanceOnWhichPackageIsInstalled(PackageId.CommServe) != "";
+        }
+
+        /// <summary>
+        /// As InstallingFailoverAsNewInstance, on the standby node.
+        /// </summary>
+        public static bool InstallingFailoverAsNewInstanceOnStandby()
+        {
+            return InstallKey.IsCreateNewInstance && InstallKey.InstallCommServeFailover && InstallKey.StandbyNode
+                && GetInstanceOnWhichPackageIsInstalled(PackageId.CommServe) != "";
+        }
+
+        /// <summary>
+        /// The CommServe or the CommCell console is selected.
+        /// </summary>
+        public static bool IsAdminPackageSelected()
+        {
+            Feature cs = ExtensionsPackageId.ToFeature(PackageId.CommServe);
+            Feature console = ExtensionsPackageId.ToFeature(PackageId.CommCellConsole);
+            return (cs != null && cs.IsSelected) || (console != null && console.IsSelected);
+        }
+
+        /// <summary>
+        /// The instance holding the CommServe also holds the failover (high availability) package.
+        /// </summary>
+        public static bool IsHACPackageInstalledOnCSInstance()
+        {
+            string csInstance = GetInstanceOnWhichPackageIsInstalled(PackageId.CommServe);
+            if (csInstance == "")
+                return false;
+            return GalaxyKey.InstalledPackages.IsKeyExist(((int)PackageId.CommServeFailover).ToString(), csInstance);
+        }
+
+        /// <summary>
+        /// Stops a running CVPatchStatusWebService process of this instance.
+        /// </summary>
+        public static bool KillCVPatchStatusWebService()
+        {
+            return ProcessUtils.KillProcessWithCommandline("CVPatchStatusWebService.exe", "", Target.dBase);
+        }
+
+        /// <summary>
+        /// On the standby node: adds the pre-image file of the CommServe instance (the active
+        /// side on this machine) to this instance's pre-image file.
+        /// </summary>
+        public static bool MergePreImageModeInformationOnStandbyCS()
+        {
+            string csInstance = GetInstanceOnWhichPackageIsInstalled(PackageId.CommServe);
+            if (csInstance == "")
+            {
+                CommonUtils.Log("Couldn't find the CS instance on the machine");
+                return false;
+            }
+            string source = GalaxyKeyValue.sPreImageFile.WithRemoteMachine("").WithInstance(csInstance);
+            string destination = GalaxyKeyValue.sPreImageFile;
+            if (!File.Exists(source) || !File.Exists(destination))
+            {
+                CommonUtils.Log("PreImage file {0} or {1} is missing.", source, destination);
+                return false;
+            }
+            return new ServerCalls().MergePreImageFiles(source, destination, GalaxyKeyValue.sPhysicalNodeName,
+                GalaxyKeyValue.sPhysicalNodeName.Value + "_Node", csInstance, false);
+        }
+
+        /// <summary>
+        /// Authenticated users may change the installer flags key.
+        /// </summary>
+        public static bool ModifyPermissionsForGalaxyInstallerFlags()
+        {
+            return AddRightsToRegistryForUserAccount(@"SOFTWARE\GalaxyInstallerFlags");
+        }
+
+        /// <summary>
+        /// The network service account gets full control of the Apache configuration folder.
+        /// </summary>
+        public static bool ModifyPermissionsForApacheConfigFolder()
+        {
+            if (!Directory.Exists(Target.dApacheConf))
+                return true;
+            return AddRightsToDirectoryForUserAccount(Target.dApacheConf, "");
+        }
+
+        /// <summary>
+        /// The network service account gets full control of the message queue configuration folder.
+        /// </summary>
+        public static bool ModifyPermissionsForMessageQueueConfigFolder()
+        {
+            string folder = Path.Combine(Target.dBase, "MessageQueue", "conf");
+            if (!Directory.Exists(folder))
+                return true;
+            return AddRightsToDirectoryForUserAccount(folder, "");
+        }
+
+        private static IEnumerable<DatabaseConfiguration> InstalledDatabases()
+        {
+            return Feature.AvailableFeatures.Values.OfType<DatabaseConfiguration>().Where(f => f.IsInstalled || f.IsSelected);
+        }
+
+        /// <summary>
+        /// Main upgrade of every installed database.
+        /// </summary>
+        public static bool PerformMainUpgrade()
+        {
+            foreach (DatabaseConfiguration db in InstalledDatabases())
+            {
+                if (!db.PerformMainUpgrade(db.DatabaseName, null))
+                    return false;
+            }
+            return true;
+        }
+
+        /// <summary>
+        /// Post upgrade of every installed database.
+        /// </summary>
+        public static bool PerformPostUpgrade()
+        {
+            foreach (DatabaseConfiguration db in InstalledDatabases())
+            {
+                if (!db.PerformPostUpgrade(db.DatabaseName, null))
+                    return false;
+            }
+            return true;
+        }
+
+        /// <summary>
+        /// Backup of every installed database before it is changed (full for PRE_UPDATE,
+        /// differential otherwise), into Target.dLogFiles\DBBackup.
+        /// </summary>
+        public static bool TakeDBBackup(DBBackupType backupType)
+        {
+            string folder = Path.Combine(Target.dLogFiles, "DBBackup");
+            Directory.CreateDirectory(folder);
+            foreach (DatabaseConfiguration db in InstalledDatabases())
+            {
+                string file = Path.Combine(folder, String.Format("{0}_{1}_{2:yyyyMMddHHmmss}.bak", db.DatabaseName, backupType, DateTime.Now));
+                DBWrapper dbWrapper = new DBWrapper(InstallKey.SQLInstanceName, "pAccess");
+                if (!dbWrapper.BackupDatabase(db.DatabaseName, file, backupType != DBBackupType.PRE_UPDATE && backupType != DBBackupType.FULL))
+                    return false;
+            }
+            return true;
+        }
+
+        /// <summary>
+        /// The HTTP proxy of the install data (nProxySettingType 1: host and port) in the
+        /// "host:port" form, in szHTTPProxyInfo for the calls to the CommServe.
+        /// </summary>
+        public static bool PrepareHTTPProxyInfo()
+        {
+            string host = Regkey.InstallData.GetStringData("szHTTPProxyHostName");
+            long port = Regkey.InstallData.GetLongData("nHTTPProxyPortNumber");
+            if (String.IsNullOrWhiteSpace(host) || port <= 0)
+            {
+                Regkey.InstallData.DeleteValue("szHTTPProxyInfo");
+                return false;
+            }
+            return Regkey.InstallData.SetValue("szHTTPProxyInfo", host.Trim() + ":" + port);
+        }
+
+        /// <summary>
+        /// Copies the prepared HTTP proxy (szHTTPProxyInfo) into the instance's session key, where
+        /// the helper programs read it.
+        /// </summary>
+        public static bool SetHTTPProxyInfoInSessionRegistry()
+        {
+            string info = Regkey.InstallData.GetStringData("szHTTPProxyInfo");
+            if (String.IsNullOrWhiteSpace(info))
+                return false;
+            return Regkey.InstanceSession.SetValue("sHTTPProxyInfo", info);
+        }
+
+        /// <summary>
+        /// The server list typed on the firewall page ("host:port;" entries, IPv6 hosts in
+        /// brackets, a bare host taking the default tunnel port) as "port^host" entries, each
+        /// checked to resolve unless skipValidation. Null with errorMessage when none is usable.
+        /// </summary>
+        public static List<string> RetrieveAvailableProxyInfo(string serverList, out string errorMessage, bool skipValidation)
+        {
+            errorMessage = String.Empty;
+            List<string> result = new List<string>();
+            foreach (string entry in (serverList ?? "").Split(new[] { ';', ',' }, StringSplitOptions.RemoveEmptyEntries))
+            {
+                string item = entry.Trim();
+                string host = item;
+                int port = 8403;
+                Match m = Regex.Match(item, @"^\[(?<h>[^\]]+)\](:(?<p>\d+))?$|^(?<h>[^:]+)(:(?<p>\d+))?$");
+                if (!m.Success)
+                {
+                    errorMessage = String.Format(InstallLocale.InvalidURL + " {0}", item);
+                    continue;
+                }
+                host = m.Groups["h"].Value;
+                if (m.Groups["p"].Success && !Int32.TryParse(m.Groups["p"].Value, out port))
+                    continue;
+                if (!skipValidation)
+                {
+                    try
+                    {
+                        Dns.GetHostAddresses(host);
+                    }
+                    catch (Exception ex)
+                    {
+                        errorMessage = String.Format("{0}: {1}", host, ex.Message);
+                        continue;
+                    }
+                }
+                result.Add(port + "^" + host);
+            }
+            if (result.Count == 0)
+            {
+                if (errorMessage == String.Empty)
+                    errorMessage = InstallLocale.InvalidURL;
+                return null;
+            }
+            return result;
+        }
+
+        /// <summary>
+        /// Runs the CommServe recovery assistant of the instance (CSRecoveryAssistant.exe) if it is
+        /// there.
+        /// </summary>
+        public static bool RunCSRecoveryAssistantTool()
+        {
+            string tool = Path.Combine(Target.dBase, "CSRecoveryAssistant.exe");
+            if (!File.Exists(tool))
+            {
+                CommonUtils.Log("{0} not found; nothing to run.", tool);
+                return true;
+            }
+            int exitCode;
+            return CommonUtils.LaunchAppWait(tool, "-instance \"" + (string)InstallKey.InstallInstance + "\"", out exitCode) && exitCode == 0;
+        }
+
+        /// <summary>
+        /// This instance is the standby of the CommServe instance on this machine.
+        /// </summary>
+        public static bool SetRegistryForStandbyNode()
+        {
+            string csInstance = GetInstanceOnWhichPackageIsInstalled(PackageId.CommServe);
+            if (csInstance == "")
+                return false;
+            SetRegistryProperties(csInstance, InstallKey.InstallInstance, false);
+            return true;
+        }
+
+        /// <summary>
+        /// An older failover pair: this instance is marked active.
+        /// </summary>
+        public static void SetRegistryForLegacyActiveNode()
+        {
+            GalaxyKeyValue.bIsCSInstanceActive.Value = true;
+        }
+
+        /// <summary>
+        /// An older failover pair: this instance is marked standby.
+        /// </summary>
+        public static void SetRegistryForLegacyStandbyNode()
+        {
+            GalaxyKeyValue.bIsCSInstanceActive.Value = false;
+        }
+
+        /// <summary>
+        /// Links the failover instance to the CommServe instance and records whether it is the
+        /// active side.
+        /// </summary>
+        public static void SetRegistryProperties(string csInstanceName, string instanceName, bool active)
+        {
+            GalaxyKeyValue.szAssociatedCSInstance.WithInstance(instanceName).Value = csInstanceName;
+            GalaxyKeyValue.szAssociatedCSName.WithInstance(instanceName).Value = GalaxyKeyValue.sPhysicalNodeName.Value + "_Node";
+            GalaxyKeyValue.bIsCSInstanceActive.WithInstance(instanceName).Value = active;
+        }
+
+        /// <summary>
+        /// Stores the CommCell admin account the user gave (szCommcellUser and its password) in
+        /// the CommServe database (the given UMUsers update of SQLDefines).
+        /// </summary>
+        public static bool UpdateCommcellAdminUser()
+        {
+            string user = InstallKey.CommcellUser;
+            string encPassword = InstallKey.Commcellp;
+            if (String.IsNullOrEmpty(user) || String.IsNullOrEmpty(encPassword))
+                return true;
+            DBWrapper dbWrapper = new DBWrapper(InstallKey.SQLInstanceName, "pAccess");
+            string script = String.Format(SQLDefines.SET_USER_INFO_IN_CSDB, encPassword.Replace("'", "''"),
+                ((string)InstallKey.szCommcellEmail ?? "").Replace("'", "''"), user.Replace("'", "''"));
+            return dbWrapper.ExecuteSQLScriptOnCSDB("CommServ", script, false, false);
+        }
+
+        /// <summary>
+        /// Adds the trace flag startup parameter (-T1117) to the instance's SQL Server service.
+        /// </summary>
+        public static bool UpdateMSSQLStartUpParameters(ITaskUI taskUI)
+        {
+            try
+            {
+                using (RegistryKey hklm = RegistryKey.OpenBaseKey(RegistryHive.LocalMachine, RegistryView.Registry64))
+                using (RegistryKey names = hklm.OpenSubKey(@"SOFTWARE\Microsoft\Microsoft SQL Server\Instance Names\SQL"))
+                {
+                    string id = names == null ? null : names.GetValue((string)InstallKey.SqlShortInstanceName) as string;
+                    if (id == null)
+                        return false;
+                    using (RegistryKey args = hklm.OpenSubKey(@"SOFTWARE\Microsoft\Microsoft SQL Server\" + id + @"\MSSQLServer\Parameters", true))
+                    {
+                        if (args == null)
+                            return false;
+                        if (args.GetValueNames().Any(n => String.Equals(args.GetValue(n) as string, "-T1117", StringComparison.OrdinalIgnoreCase)))
+                            return true;
+                        args.SetValue("SQLArg" + args.GetValueNames().Count(n => n.StartsWith("SQLArg")), "-T1117");
+                    }
+                }
+                return true;
+            }
+            catch (Exception ex)
+            {
+                CommonUtils.LogWarning("Failed to update the SQL startup parameters: {0}", ex.Message);
+                return false;
+            }
+        }
+
+        /// <summary>
+        /// Rewrites the ODBC data sources of the installed databases after an upgrade.
+        /// </summary>
+        public static bool UpdateODBCForUpgrades(ITaskUI taskUI)
+        {
+            bool ok = true;
+            foreach (DatabaseConfiguration db in InstalledDatabases())
+            {
+                if (!db.CreateDSN())
+                    ok = false;
+            }
+            return ok;
+        }
+
         #endregion
     }
     

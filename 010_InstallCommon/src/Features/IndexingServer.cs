@@ -88,7 +88,7 @@ namespace InstallCommon.Features
         {
             CVInstallManagerMsg.IndexGateway indexGateway = new CVInstallManagerMsg.IndexGateway();
             // Convert.ToInt32 throws on a non-numeric port value.
-            indexGateway.webSitePort = System.Convert.ToInt32(GalaxyKeyValue.nIISPORT);
+            indexGateway.webSitePort = System.Convert.ToInt32(GalaxyKeyValue.nIISPORT.Value);
             indexGateway.webAliasName = IndexGatewayWebAliasName;
             clientsComposition.components.indexGateway = indexGateway;
         }

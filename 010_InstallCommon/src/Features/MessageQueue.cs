@@ -82,14 +82,14 @@ namespace InstallCommon.Features
             messageQueue.messagequeueDataDir = GalaxyKeyValue.messagequeueDataDir;
             // Each Convert.ToInt32 throws if the stored value is not numeric, and nothing here
             // catches it.
-            messageQueue.messagequeueAMQPPort = System.Convert.ToInt32(GalaxyKeyValue.messagequeueAMQPPort);
-            messageQueue.messagequeueMQTTPort = System.Convert.ToInt32(GalaxyKeyValue.messagequeueMQTTPort);
-            messageQueue.messagequeueStompPort = System.Convert.ToInt32(GalaxyKeyValue.messagequeueStompPort);
-            messageQueue.messagequeueTCPPort = System.Convert.ToInt32(GalaxyKeyValue.messagequeueTCPPort);
-            messageQueue.messagequeueWebconsolePort = System.Convert.ToInt32(GalaxyKeyValue.messagequeueWebconsolePort);
-            messageQueue.messagequeueWSPort = System.Convert.ToInt32(GalaxyKeyValue.messagequeueWSPort);
-            messageQueue.messagequeueMaxJvm = System.Convert.ToInt32(GalaxyKeyValue.messagequeueMaxJvm);
-            messageQueue.messagequeueMinJvm = System.Convert.ToInt32(GalaxyKeyValue.messagequeueMinJvm);
+            messageQueue.messagequeueAMQPPort = System.Convert.ToInt32(GalaxyKeyValue.messagequeueAMQPPort.Value);
+            messageQueue.messagequeueMQTTPort = System.Convert.ToInt32(GalaxyKeyValue.messagequeueMQTTPort.Value);
+            messageQueue.messagequeueStompPort = System.Convert.ToInt32(GalaxyKeyValue.messagequeueStompPort.Value);
+            messageQueue.messagequeueTCPPort = System.Convert.ToInt32(GalaxyKeyValue.messagequeueTCPPort.Value);
+            messageQueue.messagequeueWebconsolePort = System.Convert.ToInt32(GalaxyKeyValue.messagequeueWebconsolePort.Value);
+            messageQueue.messagequeueWSPort = System.Convert.ToInt32(GalaxyKeyValue.messagequeueWSPort.Value);
+            messageQueue.messagequeueMaxJvm = System.Convert.ToInt32(GalaxyKeyValue.messagequeueMaxJvm.Value);
+            messageQueue.messagequeueMinJvm = System.Convert.ToInt32(GalaxyKeyValue.messagequeueMinJvm.Value);
             clientsComposition.components.messageQueue = messageQueue;
         }
 
@@ -105,24 +105,24 @@ namespace InstallCommon.Features
                 // port already taken. For example, if TCP resolves to 61616 and AMQP's default is
                 // also 61616, AMQP gets the next free port.
                 List<int> portToExclude = new List<int>();
-                portNo = System.Convert.ToInt32(GalaxyKeyValue.messagequeueTCPPort);
+                portNo = System.Convert.ToInt32(GalaxyKeyValue.messagequeueTCPPort.Value);
                 // The stored default is only a starting point; the value written back is the next
                 // available port.
                 GalaxyKeyValue.messagequeueTCPPort.Value = idx = CVlibs.GetNextAvailablePort(portNo, portToExclude);
                 portToExclude.Add(idx);
-                portNo = System.Convert.ToInt32(GalaxyKeyValue.messagequeueAMQPPort);
+                portNo = System.Convert.ToInt32(GalaxyKeyValue.messagequeueAMQPPort.Value);
                 GalaxyKeyValue.messagequeueAMQPPort.Value = idx = CVlibs.GetNextAvailablePort(portNo, portToExclude);
                 portToExclude.Add(idx);
-                portNo = System.Convert.ToInt32(GalaxyKeyValue.messagequeueMQTTPort);
+                portNo = System.Convert.ToInt32(GalaxyKeyValue.messagequeueMQTTPort.Value);
                 GalaxyKeyValue.messagequeueMQTTPort.Value = idx = CVlibs.GetNextAvailablePort(portNo, portToExclude);
                 portToExclude.Add(idx);
-                portNo = System.Convert.ToInt32(GalaxyKeyValue.messagequeueStompPort);
+                portNo = System.Convert.ToInt32(GalaxyKeyValue.messagequeueStompPort.Value);
                 GalaxyKeyValue.messagequeueStompPort.Value = idx = CVlibs.GetNextAvailablePort(portNo, portToExclude);
                 portToExclude.Add(idx);
-                portNo = System.Convert.ToInt32(GalaxyKeyValue.messagequeueWSPort);
+                portNo = System.Convert.ToInt32(GalaxyKeyValue.messagequeueWSPort.Value);
                 GalaxyKeyValue.messagequeueWSPort.Value = idx = CVlibs.GetNextAvailablePort(portNo, portToExclude);
                 portToExclude.Add(idx);
-                portNo = System.Convert.ToInt32(GalaxyKeyValue.messagequeueWebconsolePort);
+                portNo = System.Convert.ToInt32(GalaxyKeyValue.messagequeueWebconsolePort.Value);
                 // This is the last port, so it is not added to the exclusion list.
                 GalaxyKeyValue.messagequeueWebconsolePort.Value = idx = CVlibs.GetNextAvailablePort(portNo, portToExclude);
             }
