@@ -42,6 +42,8 @@ namespace EvroVel.Tests
             InstallKey.InstallDirectory = InstallDir;
             // The installed instance's processor (64-bit), as the installer leaves it.
             InstallKey.Processor = 3L;
+            // As App.OnStartup sets it: the roles' MSIs are on the server, not beside the program.
+            Feature.IgnoreMissMSI = true;
             File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "WinPackages.xml"), Path.Combine(SourceDir, "WinPackages.xml"), true);
         }
 
@@ -149,6 +151,33 @@ namespace EvroVel.Tests
             if (!failures.TryGetValue(wrapper.ExitCode, out expected))
                 expected = ExitCode.ERROR_SUBMIT_REQUEST;
             Assert.Equal((long)expected, GalaxyKeyValue.nRolesExitCode.Value);
+        }
+
+        [Fact]
+        public void RolesSelection_ListsTheGroupsRoles_InstalledOnesCheckedAndLocked_AndNextNeedsASelection()
+        {
+            Assert.True(Feature.Initialize(), m_fixture.Log.ToString());
+            // Media Agent is installed on the instance.
+            Regkey installed = Regkey.CurrentInstance.GetSubReg("InstalledPackages");
+            installed.SetValue("sInstallState", "Installed", "51");
+            installed.SetValue("sProductCodeGUID", "{51}", "51");
+            RolesManagerNavigate navigation = new RolesManagerNavigate(null);
+            navigation.ParseCommandLine(new[] { "/instance", "Instance001" });
+            BaseViewModel.Init(navigation);
+
+            RolesManagerRolesSelectionViewModel selection = new RolesManagerRolesSelectionViewModel();
+
+            Assert.Equal("Server", selection.SelectedRolesGroup.Name);
+            CheckedListFeature mediaAgent = selection.FeatureList.Single(f => f.FeatureItem.PackageID == (int)PackageId.MediaAgent);
+            Assert.True(mediaAgent.IsChecked);
+            Assert.False(mediaAgent.IsEnabled);
+            Assert.False(selection.EnableNextButton);
+
+            CheckedListFeature webServer = selection.FeatureList.Single(f => f.FeatureItem.PackageID == (int)PackageId.WebServer);
+            webServer.IsChecked = true;
+            Assert.True(selection.EnableNextButton);
+            Assert.Contains(webServer.FeatureItem.DisplayName, selection.SelectedFeatures);
+            Assert.Equal(new[] { (int)PackageId.WebServer }, Feature.UserSelectedFeatures().Select(f => f.PackageID));
         }
 
         [Fact]
