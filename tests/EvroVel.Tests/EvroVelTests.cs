@@ -181,6 +181,25 @@ namespace EvroVel.Tests
         }
 
         [Fact]
+        public void Completion_TakesTheRolesExitCode_AsMessageAndProgramExitCode()
+        {
+            RolesManagerNavigate navigation = new RolesManagerNavigate(null);
+            BaseViewModel.Init(navigation);
+            GalaxyKeyValue.nRolesInstallJobID.Value = 77;
+            GalaxyKeyValue.nRolesExitCode.Value = (long)ExitCode.COMMSERVE_ERROR_LICENSE_FAIL;
+
+            RolesManagerCompletionViewModel completion = new RolesManagerCompletionViewModel();
+
+            Assert.Equal(ExitCode.COMMSERVE_ERROR_LICENSE_FAIL, navigation.AppExitCode);
+            Assert.Contains("[77]", completion.ExitMessage);
+            Assert.Equal(System.Windows.Visibility.Visible, completion.FailedCase);
+
+            // Ending in show-progress mode is no failure.
+            GalaxyKeyValue.nRolesExitCode.Value = (long)ExitCode.RM_SHOW_PROGRESS_EXIT;
+            Assert.Equal(System.Windows.Visibility.Hidden, completion.FailedCase);
+        }
+
+        [Fact]
         public void GenerateSIMInput_WritesOneRequestForTheClientWithEverySelectedRole()
         {
             Assert.True(Feature.Initialize(), m_fixture.Log.ToString());
