@@ -407,12 +407,5 @@ namespace InstallCommon
             public string phaseText;
         }
 
-            /// <summary>
-        /// Sets a value of the install monitoring key by its type (int, long, bool or string).
-        /// </summary>
-        public static bool SetInstallMonitoringRegValue<T>(string sName, T value)
-        {
-            return Regkey.Root.SetValue(sName, value is int ? (object)(long)(int)(object)value : value, UpdateKey);
-        }
     }
 }
