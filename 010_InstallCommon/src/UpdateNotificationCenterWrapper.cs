@@ -173,6 +173,19 @@ namespace InstallCommon
         }
 
 
+        /// <summary>
+        /// Sets a monitoring value of any of the kinds above (a number, text or flag).
+        /// </summary>
+        public static bool SetInstallMonitoringRegValue<T>(string sName, T value)
+        {
+            object data = value;
+            if (data is bool)
+                return SetInstallMonitoringReg(sName, (bool)data);
+            if (data is string)
+                return SetInstallMonitoringReg(sName, (string)data);
+            return SetInstallMonitoringReg(sName, Convert.ToInt32(data));
+        }
+
         public static void SetPercentage(int nCompleted)
         {
             if (!bvLaunchedMonitoringTool)
