@@ -319,6 +319,65 @@ namespace InstallCommon
 
 
         /// <summary>
+        /// Runs one statement with its values as parameters (name with @ to value). False on
+        /// failure, logged.
+        /// </summary>
+        public bool ExecuteNonQuery(string szDatabaseName, string sql, Dictionary<string, object> parameters)
+        {
+            try
+            {
+                string strConnection = String.Format("user id={0};password={1};server={2};database={3};Trusted_Connection=no;", AdminUserName, AdminPassword, m_ServerName, szDatabaseName);
+                using (System.Data.SqlClient.SqlConnection conn = new System.Data.SqlClient.SqlConnection(strConnection))
+                using (System.Data.SqlClient.SqlCommand cmd = new System.Data.SqlClient.SqlCommand(sql, conn))
+                {
+                    cmd.CommandTimeout = 0;
+                    if (parameters != null)
+                        foreach (KeyValuePair<string, object> p in parameters)
+                            cmd.Parameters.AddWithValue(p.Key, p.Value);
+                    conn.Open();
+                    cmd.ExecuteNonQuery();
+                }
+                return true;
+            }
+            catch (Exception ex)
+            {
+                CommonUtils.LogError("Failed to execute [{0}]: {1}", sql, ex.Message);
+                return false;
+            }
+        }
+
+        /// <summary>
+        /// Backs the database up to the file, full or differential.
+        /// </summary>
+        public bool BackupDatabase(string databaseName, string backupFile, bool differential)
+        {
+            Dictionary<string, object> parameters = new Dictionary<string, object>();
+            parameters["@db"] = databaseName;
+            parameters["@file"] = backupFile;
+            CommonUtils.Log("Taking {0} backup of {1} to {2}", differential ? "differential" : "full", databaseName, backupFile);
+            return ExecuteNonQuery("master", "BACKUP DATABASE @db TO DISK = @file" + (differential ? " WITH DIFFERENTIAL" : ""), parameters);
+        }
+
+        /// <summary>
+        /// Runs the script; with ignoreErrors a failing script still counts as done, its failure
+        /// logged as an error (errorIfIgnore) or a warning. writeSqlError logs the failed script.
+        /// </summary>
+        public bool ExecuteSQLScriptOnCSDB(string szDatabaseName, string SqlScript, bool ignoreErrors, bool errorIfIgnore, bool writeSqlError)
+        {
+            if (ExecuteSQLScriptOnCSDB(szDatabaseName, SqlScript))
+                return true;
+            if (writeSqlError)
+                CommonUtils.LogError("Failed sql script:\r\n {0}", SqlScript);
+            if (!ignoreErrors)
+                return false;
+            if (errorIfIgnore)
+                CommonUtils.LogError("Ignoring the failure of the sql script on {0}.", szDatabaseName);
+            else
+                CommonUtils.LogWarning("Ignoring the failure of the sql script on {0}.", szDatabaseName);
+            return true;
+        }
+
+        /// <summary>
         /// Returns false on any failure after logging it, so callers only learn whether the script
         /// succeeded, not why it failed. Credential lookup happens inside the try block, so a
         /// decryption failure also becomes false.

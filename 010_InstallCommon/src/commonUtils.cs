@@ -590,6 +590,25 @@ namespace InstallCommon
             }
         }
 
+        /// <summary>
+        /// Writes a resource of the given assembly to a file (replaced if there).
+        /// </summary>
+        public static bool SaveResourceFile(Assembly assembly, string resourceName, string filePath)
+        {
+            using (Stream stream = assembly.GetManifestResourceStream(resourceName))
+            {
+                if (stream == null)
+                {
+                    LogError("Resource {0} not found.", resourceName);
+                    return false;
+                }
+                Directory.CreateDirectory(Path.GetDirectoryName(filePath));
+                using (FileStream file = new FileStream(filePath, FileMode.Create))
+                    stream.CopyTo(file);
+                return true;
+            }
+        }
+
         public static bool UnZip(string zipFile, string destination)
         {
             try

@@ -255,7 +255,7 @@ namespace ConfigureClientTool.Classes
             InstallKey.ResumeConfigTool.Value = ((CommandLine)m_CommandLine).ResumeConfigTool;
 
             // The logger job id is set here so that later log lines carry it.
-            CommonUtils.setJobId((UInt64)InstallKey.JobId);
+            CommonUtils.setJobId((UInt64)(long)InstallKey.JobId);
 
             // An organization auth code overrides the answer file's decoupled install flag. This
             // must run after InitAnswerFile has loaded that flag.

@@ -102,7 +102,7 @@ namespace ConfigureClientTool.Features
             try
             {
                 // Any nonzero return counts as failure.
-                UInt64 nRet = DLLWraper.SimAdjustCustomerDatabase(InstallKey.InstallInstance, GalaxyKeyValue.sCSCLIENTNAME, GalaxyKeyValue.sCSHOSTNAME, (UInt64)InstallKey.OEMId, InstallKey.InstallDirectory);
+                UInt64 nRet = DLLWraper.SimAdjustCustomerDatabase(InstallKey.InstallInstance, GalaxyKeyValue.sCSCLIENTNAME, GalaxyKeyValue.sCSHOSTNAME, (UInt64)(long)InstallKey.OEMId, InstallKey.InstallDirectory);
                 if (nRet != 0)
                 {
                     CommonUtils.LogError("Failed to adjust customer database.");

@@ -213,7 +213,7 @@ namespace ConfigureClientTool.ViewModels
             // The page is needed when the server itself is being installed, or when a MediaAgent
             // is installed on a machine without the server.
             if (selectedPackages.Exists(package => package.PackageID == (uint)PackageId.CommServe)
-                || ((selectedPackages.Exists(package => package.PackageID == (uint)PackageId.MediaAgent)) && !m_InstalledFeatures.IsThisPackageInstalled((uint)PackageId.CommServe)))
+                || ((selectedPackages.Exists(package => package.PackageID == (uint)PackageId.MediaAgent)) && !m_InstalledFeatures.IsThisPackageInstalled((int)PackageId.CommServe)))
                 return true;
                         
             return false;
@@ -231,7 +231,7 @@ namespace ConfigureClientTool.ViewModels
 
             // A rejected name leaves its reason in the host or client error, and an accepted one
             // writes the returned reason there as well, replacing any earlier message.
-            if(!CVlibs.IsInvalidCharsInName (name,out reason))
+            if(!CVlibs.IsInvalidCharsInName (name,ref reason))
             {
                 isValid = false;
             }
@@ -366,7 +366,7 @@ namespace ConfigureClientTool.ViewModels
                             {
                                 // Answering No clears both the install key and the stored
                                 // decoupled state, so an earlier Yes does not remain in effect.
-                                if (MessageWinResult.NO == ShowMessage(InstallLocale.CommServeConfigurationPending, MessageWinType.YesNo, MessageWinResult.NO))
+                                if (MessageWinResult.NO == ShowMessage(InstallLocale.CommServeConfigurationPending, MessageWinResult.YES_NO, MessageWinResult.NO))
                                 {
                                     InstallKey.DecoupledInstall = false;
                                     CVlibs.SetDecoupledState(false);

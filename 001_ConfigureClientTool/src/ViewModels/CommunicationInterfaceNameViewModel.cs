@@ -370,8 +370,8 @@ namespace ConfigureClientTool.ViewModels
                 return true;
 
             // If the Client computer already installed, then do not allow visiting this dialog
-            if (Util.IsPackageMSIInstalled(InstallCommon.Package.ClientComputer) == true
-                && Util.IsPackageRegisteredToCommServe(InstallCommon.Package.ClientComputer) == true)
+            if (Util.IsPackageMSIInstalled(InstallCommon.Package.ClientComputer.ToString()) == true
+                && Util.IsPackageRegisteredToCommServe(InstallCommon.Package.ClientComputer.ToString()) == true)
                 return false;
             //Get the HostName for passive node, and register the client computer its host name.
             if (InstallKey.PassiveNode)
@@ -758,7 +758,7 @@ namespace ConfigureClientTool.ViewModels
                     // need to get the next available client name, starting with defaultname
                     m_sClientName = GetAvailableClientName(InstallKey.CurrentServerName);
 
-                    if (!InstallKey.ClientName.Equals(m_sClientName,StringComparison.OrdinalIgnoreCase))
+                    if (!InstallKey.ClientName.Value.Equals(m_sClientName,StringComparison.OrdinalIgnoreCase))
                         CommonUtils.Log("Installer detected the cleanupExistingInstance flag. Setting default client name: [{0}]", m_sClientName);
                 }
 

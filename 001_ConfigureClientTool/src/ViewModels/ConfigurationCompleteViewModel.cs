@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using InstallCommon;
+using Resources = InstallCommon.Resources;
 using CVInstallManagerMsg;
 using System.Windows;
 using ConfigureClientTool.Models;

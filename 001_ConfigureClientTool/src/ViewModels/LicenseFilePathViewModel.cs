@@ -88,7 +88,7 @@ namespace ConfigureClientTool.ViewModels
                 ValidationError = InstallLocale.LicenseFilePath_Error;
                 return false;
             }
-            if (oemId != (UInt64)InstallKey.OEMId)
+            if (oemId != (UInt64)(long)InstallKey.OEMId)
             {
                 ValidationError = InstallLocale.LicenseFilePath_OEMMismatch;
                 return false;

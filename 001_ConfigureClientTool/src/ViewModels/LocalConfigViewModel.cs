@@ -276,7 +276,7 @@ namespace ConfigureClientTool.ViewModels
                     }
 
                     //Remove registry after populating cumulative update properties.
-                    RegistryKey taskManagerKey = GalaxyKey.InstalledPackages.GetSubReg(Convert.ToInt64(PackageID.TaskManagerDB).ToString(), "", "");
+                    Regkey taskManagerKey = GalaxyKey.InstalledPackages.GetSubReg(Convert.ToInt64(PackageId.TaskManagerService).ToString(), "", "");
                     // Not checkpointed: it runs on every pass, after the cumulative update step,
                     // and deletes the key only if it still exists.
                     if (taskManagerKey.IsKeyExist("", "", ""))

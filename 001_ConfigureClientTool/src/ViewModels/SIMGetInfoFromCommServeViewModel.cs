@@ -114,7 +114,7 @@ namespace ConfigureClientTool.ViewModels
 
             // For a decoupled database install any failure is reported as a wrong server name with
             // its own exit code, overriding the earlier status.
-            if (TaskExitCode.FINE != BackgroundWorkExitCode && InstallKey.InstallType == InstallTypeEnum.Config_Type.DecoupleDB)
+            if (TaskExitCode.FINE != BackgroundWorkExitCode && InstallKey.InstallType == InstallTypeEnum.DecoupleDB)
             {
                 StatusMessage = InstallLocale.SIM_WrongCSName;
                 BackgroundWorkExitCode = TaskExitCode.NAMECHERRORFLAG;
@@ -127,7 +127,7 @@ namespace ConfigureClientTool.ViewModels
         {
             // On a decoupled database install a failed fetch is not fatal: the install switches to
             // decoupled mode and continues.
-            if (TaskExitCode.FINE != BackgroundWorkExitCode && InstallKey.InstallType == InstallTypeEnum.Config_Type.DecoupleDB)
+            if (TaskExitCode.FINE != BackgroundWorkExitCode && InstallKey.InstallType == InstallTypeEnum.DecoupleDB)
             {
                 InstallKey.DecoupledInstall = true;
                 CommonUtils.Log("Cannot connect to cs, set decouple install flag");
@@ -235,7 +235,7 @@ namespace ConfigureClientTool.ViewModels
                 return false;
             }
 
-            if (InstallKey.InstallType == InstallTypeEnum.Config_Type.DecoupleDB)
+            if (InstallKey.InstallType == InstallTypeEnum.DecoupleDB)
             {
                 // In a decoupled database install the page is skipped whenever MediaAgent is
                 // available and selected.
@@ -253,7 +253,7 @@ namespace ConfigureClientTool.ViewModels
             // The node name is touched only for a new instance that is not a galaxy upgrade, or
             // that adds the file system core to a standalone console, and never on decoupled
             // database installs.
-            if(InstallKey.IsCreateNewInstance && (!InstallKey.IsGalaxyUpgrade || InstalledFeatures.IsAddingFSCoreToStandaloneCommCellConsole()) && !(InstallKey.InstallType == InstallTypeEnum.Config_Type.DecoupleDB))
+            if(InstallKey.IsCreateNewInstance && (!InstallKey.IsGalaxyUpgrade || InstalledFeatures.IsAddingFSCoreToStandaloneCommCellConsole()) && !(InstallKey.InstallType == InstallTypeEnum.DecoupleDB))
             {  
                 GalaxyKeyValue.sPhysicalNodeName.Value = clientName;
             }

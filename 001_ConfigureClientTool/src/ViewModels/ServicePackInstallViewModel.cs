@@ -32,7 +32,7 @@ namespace ConfigureClientTool.ViewModels
 
                     // Chooses the 32-bit or 64-bit update package based on the current process
                     // type.
-                    if (InstallCommon.Features.Feature.CurrentProcess == (int)InstallCommon.Features.Feature.Process.PRO_Galaxy)
+                    if (InstallCommon.Features.Feature.CurrentProcess == (long)BinarySetId.BIT32)
                     {
                         updateFile = Source.fInstallUpdates32;
                     }

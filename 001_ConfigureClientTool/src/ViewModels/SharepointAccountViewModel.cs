@@ -40,7 +40,7 @@ namespace ConfigureClientTool.ViewModels
 
            // Decoupled installs may proceed without a SharePoint account; an empty name skips
            // validation and the page is still marked to show.
-           if (InstallKey.InstallType == InstallTypeEnum.Config_Type.DecoupleDB)
+           if (InstallKey.InstallType == InstallTypeEnum.DecoupleDB)
            {
                if (string.IsNullOrEmpty(InstallKey.DomainUserName)) {
                    ShowToUser = true;

@@ -16,6 +16,7 @@ namespace InstallCommon.Features
     {
         protected DBWrapper m_DBWrapper;
         protected string m_DatabaseName;
+        public string DatabaseName { get { return m_DatabaseName; } }
 
         protected static string m_DBUpgradeFilesDir = Temp.dDBUpgradeFiles;
         protected string m_AccessRegkey = "pAccess";

@@ -9,6 +9,7 @@ using System.Xml.XPath;
 using InstallCommon.Resources;
 using CVInstallManagerMsg;
 using System.Text;
+using System.IO;
 #endregion
 
 namespace InstallCommon.Features
@@ -1185,6 +1186,21 @@ namespace InstallCommon.Features
             }
             return isRolesInstalled;
         }
+        /// <summary>
+        /// Writes this database package's cumulative updates as the data file its database upgrade
+        /// loads (Target.dLogFiles\CUInfo_&lt;package&gt;.csv). A package without updates has
+        /// nothing to write.
+        /// </summary>
+        public virtual bool PopulateCumulativeUpdateInDatabase(CUPackUpdates cuif)
+        {
+            string dataFile = Path.Combine(Target.dLogFiles, "CUInfo_" + PackageID + ".csv");
+            CUPackErrorCode ret = cuif.CreateCSVDataFile(PackageID, dataFile);
+            if (ret == CUPackErrorCode.SUCCESS || ret == CUPackErrorCode.SKIP)
+                return true;
+            CommonUtils.LogError("Failed to write the cumulative update data of package {0}: {1}", PackageID, ret);
+            return false;
+        }
+
         /// <summary>
         /// A database package is selected that this instance does not hold yet.
         /// </summary>

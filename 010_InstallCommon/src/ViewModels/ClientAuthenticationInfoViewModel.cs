@@ -24,6 +24,19 @@ namespace InstallCommon.ViewModels
             ShowConfirmPassword = false;
         }
 
+        /// <summary>
+        /// The same screen shown through another view (the configuration tool's sign-in view).
+        /// </summary>
+        public ClientAuthenticationInfoViewModel(string viewname)
+            : base(viewname)
+        {
+            DialogTitle = InstallCommon.Resources.InstallLocale.ClientAuthentication_DialogTitle;
+            UserName = InstallKey.szClientAuthenUserName;
+            Description = InstallCommon.Resources.InstallLocale.ClientAuthentication_DialogDescription;
+            ShowDomainName = false;
+            ShowConfirmPassword = false;
+        }
+
         protected override void StorePassword(string password)
         {
             InstallKey.szClientAuthenUserPwd.Value = password;
