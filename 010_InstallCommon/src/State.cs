@@ -16,13 +16,6 @@ namespace InstallCommon
         /// <summary>
         /// Not started
         /// </summary>
-        Notstart,
-        // Spellings callers use for the states above.
-        COMPLETE = Complete,
-        Completed = Complete,
-        Done = Complete,
-        Finished = Complete,
-        complete = Complete,
-        NotStarted = Notstart
+        Notstart
     }
 }

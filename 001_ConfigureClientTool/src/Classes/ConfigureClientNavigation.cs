@@ -355,7 +355,7 @@ namespace ConfigureClientTool.Classes
             // unchanged.
             if (result == ExecuteStepResult.Success)
             {
-                SetStepStatus( State.Finished);
+                SetStepStatus( State.Complete);
             }
            
             return result;

@@ -280,7 +280,7 @@ namespace EvroVel.Classes
 				ExecuteStepResult result = viewModel.loadChildView(MainWindow);
 				if (result == ExecuteStepResult.OK)
 				{
-					SetStepStatus(State.COMPLETE);
+					SetStepStatus(State.Complete);
 				}
 				return result;
 			}

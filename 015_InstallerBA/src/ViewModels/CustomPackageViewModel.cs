@@ -177,7 +177,7 @@ namespace InstallerBA.ViewModels
             // stored code either way.
             if (navigation.AppExitCode == ExitCode.Success)
             {
-                navigation.SetStepStatus("CompletionDialog", State.Completed);
+                navigation.SetStepStatus("CompletionDialog", State.Complete);
             }
             // Exit and Cancel both exit the same way, so closing from this screen never changes
             // the result code.

@@ -590,7 +590,7 @@ namespace InstallerBA.ViewModels
                 bool isSilentInstallMode = navigation.CommandArgus.IsSilentInstallMode;
 
                 // no install type registry, that could be a subset removal until bug 13183 is fixed
-                if (navigation.GetStepStatus("ClearnUpOldInstallViewModel", null) == State.NotStarted && CleanupInstallKeysFirst)
+                if (navigation.GetStepStatus("ClearnUpOldInstallViewModel", null) == State.Notstart && CleanupInstallKeysFirst)
                 {
                     CommonUtils.Log("ClearnUpOldInstall is not started. Previous install registry will be deleted");
                     return true;

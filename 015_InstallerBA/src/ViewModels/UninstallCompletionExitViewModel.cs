@@ -65,7 +65,7 @@ namespace InstallerBA.ViewModels
         /// </summary>
         public override void ExitButtonClick()
         {
-            BaseViewModel.navigation.SetStepStatus("UninstallCompletionDialog", InstallCommon.State.Done);
+            BaseViewModel.navigation.SetStepStatus("UninstallCompletionDialog", InstallCommon.State.Complete);
             // The run ends with the exit code already recorded, so Exit does not change whether
             // the run succeeded.
             BaseViewModel.navigation.ExitApplication(BaseViewModel.navigation.AppExitCode, 0);

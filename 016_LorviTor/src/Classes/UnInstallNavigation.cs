@@ -247,7 +247,7 @@ namespace LorviTor.Classes
                 ExecuteStepResult dialogResult = viewModel.loadChildView(MainWindow);
                 // Only Success marks the step completed; other results pass through unchanged.
                 if (dialogResult == ExecuteStepResult.Success)
-                    SetStepStatus(State.Completed);
+                    SetStepStatus(State.Complete);
                 return dialogResult;
             }
             else

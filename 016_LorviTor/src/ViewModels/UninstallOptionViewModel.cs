@@ -236,7 +236,7 @@ namespace LorviTor.ViewModels
                             if (Regkey.InstallData.GetBoolData("bCreateNewInstance", "", false, "", "") == true)
                             {
                                 CommonUtils.Log("Partially installed packages found on the Fresh Instance. UninstallFeatureSelection view is skipped.");
-                                BaseViewModel.navigation.SetStepStatus("UninstallFeatureSelection", State.complete);
+                                BaseViewModel.navigation.SetStepStatus("UninstallFeatureSelection", State.Complete);
                             }
                         }
                     }

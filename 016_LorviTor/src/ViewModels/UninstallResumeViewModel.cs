@@ -60,7 +60,7 @@ namespace LorviTor.ViewModels
         public override bool ShowDialog(ExecuteStepDirection direction)
         {
             State iState = BaseViewModel.navigation.GetStepStatus("FeatureSelectionViewModel", null);
-            if (iState != State.complete)
+            if (iState != State.Complete)
             {
                 BaseViewModel.navigation.SaveCommandLineArgsToRegistry();
                 InstallKey.ClearInstallStepRegistry();
