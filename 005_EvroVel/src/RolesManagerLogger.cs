@@ -50,6 +50,7 @@ namespace EvroVel
             {
                 if (File.Exists(file))
                 {
+                    Directory.CreateDirectory(Target.dLogFiles);
                     // ReadWrite sharing lets these opens succeed while the loggers hold the files.
                     using (StreamReader oReader = new StreamReader(new FileStream(file, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
                     using (StreamWriter oLog = new StreamWriter(new FileStream(targetPath, FileMode.Append, FileAccess.Write, FileShare.ReadWrite)))
