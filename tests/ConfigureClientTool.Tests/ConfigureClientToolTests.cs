@@ -1,0 +1,203 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows;
+using ConfigureClientTool.Classes;
+using ConfigureClientTool.ViewModels;
+using CVInstallManagerMsg;
+using InstallCommon;
+using InstallCommon.Features;
+using XmlManagedMsg;
+using Xunit;
+
+namespace ConfigureClientTool.Tests
+{
+    /// <summary>
+    /// The tests run in a Mono registry of their own (MONO_REGISTRY_PATH is read at the first
+    /// registry access) and folders of their own; they run one after the other.
+    /// </summary>
+    public class ConfigureFixture : IDisposable
+    {
+        public static readonly string Root = Path.Combine(Path.GetTempPath(), "ConfigureClientToolTests_" + Guid.NewGuid().ToString("N"));
+
+        static ConfigureFixture()
+        {
+            Directory.CreateDirectory(Root);
+            Environment.SetEnvironmentVariable("MONO_REGISTRY_PATH", Path.Combine(Root, "registry"));
+        }
+
+        public readonly TestLogger Log = new TestLogger();
+
+        public ConfigureFixture()
+        {
+            CommonLogger.Init(Log);
+            InstallKey.InstallInstance = "Instance001";
+            string source = Path.Combine(Root, "media");
+            Directory.CreateDirectory(source);
+            InstallKey.SourceDir = source;
+            string install = Path.Combine(Root, "install");
+            Directory.CreateDirectory(install);
+            InstallKey.InstallDirectory = install;
+            InstallKey.Processor = 3L;
+            // As App.OnStartup sets it before Feature.Initialize.
+            Feature.IgnoreMissMSI = true;
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "WinPackages.xml"), Path.Combine(source, "WinPackages.xml"), true);
+        }
+
+        public void Dispose()
+        {
+            try { Directory.Delete(Root, true); } catch (Exception) { }
+        }
+    }
+
+    /// <summary>
+    /// Keeps what the program logs, for the failure messages.
+    /// </summary>
+    public class TestLogger : CommonLogger
+    {
+        private readonly List<string> m_lines = new List<string>();
+
+        public override void Log(string message, CommonLogLevel level)
+        {
+            lock (m_lines) m_lines.Add(message);
+        }
+
+        public override void setJobId(ulong nJobId)
+        {
+        }
+
+        public override string ToString()
+        {
+            lock (m_lines) return string.Join(Environment.NewLine, m_lines.Skip(Math.Max(0, m_lines.Count - 40)));
+        }
+    }
+
+    [CollectionDefinition("configure")]
+    public class ConfigureCollection : ICollectionFixture<ConfigureFixture>
+    {
+    }
+
+    [Collection("configure")]
+    public class ConfigureClientToolTests
+    {
+        private readonly ConfigureFixture m_fixture;
+
+        public ConfigureClientToolTests(ConfigureFixture fixture)
+        {
+            m_fixture = fixture;
+        }
+
+        /// <summary>
+        /// The arguments as App.OnStartup hands them on (WPF's StartupEventArgs has no public
+        /// constructor).
+        /// </summary>
+        private static StartupEventArgs Startup(params string[] args)
+        {
+            StartupEventArgs e = (StartupEventArgs)Activator.CreateInstance(typeof(StartupEventArgs), true);
+            PropertyInfo property = typeof(StartupEventArgs).GetProperty("Args");
+            if (property.CanWrite)
+                property.SetValue(e, args);
+            else
+                typeof(StartupEventArgs).GetField("_args", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(e, args);
+            return e;
+        }
+
+        private static string AnswerFile(bool decoupledInstall)
+        {
+            ClientSetup answer = new ClientSetup();
+            answer.installFlags = new InstallerFlags();
+            answer.installFlags.decoupledInstall = decoupledInstall;
+            string path = Path.Combine(ConfigureFixture.Root, "answer_" + Guid.NewGuid().ToString("N") + ".xml");
+            File.WriteAllText(path, "<?xml version=\"1.0\" encoding=\"UTF-8\"?>\n" + XMLEncoder.encode(answer));
+            return path;
+        }
+
+        [Fact]
+        public void ParseCommandline_PlayMode_ReadsTheAnswerFile_AndAnOrganizationCodeCancelsItsDecoupledInstall()
+        {
+            InstallKey.OrganizationAuthCode.DeleteValue();
+            ConfigureClientNavigation navigation = new ConfigureClientNavigation(Startup("-play", AnswerFile(true), "/silent", "cvshortcut"));
+            Assert.True(navigation.ParseCommandline(), m_fixture.Log.ToString());
+            Assert.True(navigation.CommandArgus.IsPlayMode);
+            Assert.True(InstallKey.IsSilentInstallMode);
+            Assert.True(InstallKey.ResumeConfigTool);
+            Assert.True(navigation.AnserFile.installFlags.decoupledInstall);
+
+            InstallKey.OrganizationAuthCode.Value = "ORG-CODE";
+            try
+            {
+                navigation = new ConfigureClientNavigation(Startup("play", AnswerFile(true)));
+                Assert.True(navigation.ParseCommandline(), m_fixture.Log.ToString());
+                Assert.False(navigation.AnserFile.installFlags.decoupledInstall);
+            }
+            finally
+            {
+                InstallKey.OrganizationAuthCode.DeleteValue();
+            }
+        }
+
+        [Fact]
+        public void ParseCommandline_PlayWithoutAReadableFile_RejectsTheCommandLine()
+        {
+            ConfigureClientNavigation navigation = new ConfigureClientNavigation(Startup("play"));
+            Assert.False(navigation.ParseCommandline());
+            Assert.Equal(ExitCode.BadCommandLine, navigation.AppExitCode);
+
+            navigation = new ConfigureClientNavigation(Startup("play", Path.Combine(ConfigureFixture.Root, "missing.xml")));
+            Assert.False(navigation.ParseCommandline());
+            Assert.Equal(ExitCode.BadCommandLine, navigation.AppExitCode);
+        }
+
+        [Fact]
+        public void FeatureFactory_GivesTheToolsOwnFeatures_AndInstallCommonsForTheOthers()
+        {
+            Assert.True(Feature.Initialize(ConfigureClientTool.Classes.Util.CreateConfigureFeature), m_fixture.Log.ToString());
+            Assert.Equal("ConfigureClientTool.Features.CommServe", Feature.AvailableFeatures[PackageId.CommServe].GetType().FullName);
+            Assert.Equal("InstallCommon.Features", Feature.AvailableFeatures[PackageId.MediaAgent].GetType().Namespace);
+        }
+
+        [Fact]
+        public void LicenseCheck_StaysInForce_TheLicenceManagerRefusesTheFile()
+        {
+            Assert.True(Feature.Initialize(ConfigureClientTool.Classes.Util.CreateConfigureFeature), m_fixture.Log.ToString());
+            string licence = Path.Combine(ConfigureFixture.Root, "licence.xml");
+            File.WriteAllText(licence, "licence");
+            Regkey.InstallData.SetValue("szLicenseFilePath", licence);
+            InstallKey.IsAllowCSLicense = false;
+            try
+            {
+                Assert.False(((InstallCommon.Features.CommServe)Feature.AvailableFeatures[PackageId.CommServe]).ValidateLicense(), m_fixture.Log.ToString());
+                Assert.False(InstallKey.IsAllowCSLicense);
+                Assert.True(m_fixture.Log.ToString().Contains("Failed to validate license. nLicResult = 1."), m_fixture.Log.ToString());
+            }
+            finally
+            {
+                Regkey.InstallData.DeleteValue("szLicenseFilePath");
+            }
+        }
+
+        [Fact]
+        public void CommunicationInterfaceName_WritesTheClientsInterfaceName()
+        {
+            // As the installer leaves the instance: its client, with the machine's host name.
+            GalaxyKeyValue.sPhysicalNodeName.Value = "client1";
+            GalaxyKeyValue.sHOSTNAME.Value = "oldhost";
+            CommunicationInterfaceNameViewModel step = new CommunicationInterfaceNameViewModel();
+            step.ClientName = "client1";
+            step.ClientHostName = "client1.example.test";
+            Assert.True(step.ValidateViewData(), step.ClientValidationError + step.HostValidationError + step.ValidationError + m_fixture.Log.ToString());
+
+            Assert.Equal("client1.example.test", (string)GalaxyKeyValue.sHOSTNAME);
+            Assert.Equal("client1.example.test", Regkey.InstallData.GetStringData("sBIND_BEFORE_CONNECT_IFACE"));
+            Assert.Equal("client1", (string)GalaxyKeyValue.sPhysicalNodeName);
+            Assert.Equal("client1", (string)InstallKey.ClientName);
+
+            // An empty host name is refused before anything is written.
+            step.ClientHostName = " ";
+            Assert.False(step.ValidateViewData());
+            Assert.Equal("client1.example.test", (string)GalaxyKeyValue.sHOSTNAME);
+        }
+    }
+}
