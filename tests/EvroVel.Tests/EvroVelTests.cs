@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Security;
 using System.Xml.Linq;
 using System.ComponentModel;
 using System.Diagnostics;
@@ -136,21 +137,7 @@ namespace EvroVel.Tests
             RolesManagerInstallProgressViewModel progress = new RolesManagerInstallProgressViewModel();
             progress.Background_DoWork(null, new DoWorkEventArgs(null));
 
-            // What the wrapper answers to this request, and what the Roles Manager makes of it.
-            Process wrapper = Process.Start(new ProcessStartInfo(Target.fSimCallWrapper,
-                "-Instance \"Instance001\" -input \"" + Source.fSIMRolesManagerInput + "\" -configureRoles") { UseShellExecute = false });
-            wrapper.WaitForExit();
-            Dictionary<int, ExitCode> failures = new Dictionary<int, ExitCode>
-            {
-                { (int)RMSIMExitCode.INPUT_ERR, ExitCode.ERROR_LOGON_PASSWORD_FAIL },
-                { (int)RMSIMExitCode.CLIENTID_OPERATION_FAIL, ExitCode.NO_SITE_RECORD_EXISTS },
-                { (int)RMSIMExitCode.LICENSE_FAILURE, ExitCode.COMMSERVE_ERROR_LICENSE_FAIL },
-                { (int)RMSIMExitCode.QSDK_INIT_FAILURE, ExitCode.COMMSERVE_ERROR_QSDK_INIT_FAIL },
-            };
-            ExitCode expected;
-            if (!failures.TryGetValue(wrapper.ExitCode, out expected))
-                expected = ExitCode.ERROR_SUBMIT_REQUEST;
-            Assert.Equal((long)expected, GalaxyKeyValue.nRolesExitCode.Value);
+            Assert.Equal((long)ExpectedRolesExitCode(Target.fSimCallWrapper, Source.fSIMRolesManagerInput), GalaxyKeyValue.nRolesExitCode.Value);
         }
 
         [Fact]
@@ -197,6 +184,83 @@ namespace EvroVel.Tests
             // Ending in show-progress mode is no failure.
             GalaxyKeyValue.nRolesExitCode.Value = (long)ExitCode.RM_SHOW_PROGRESS_EXIT;
             Assert.Equal(System.Windows.Visibility.Hidden, completion.FailedCase);
+        }
+
+        /// <summary>
+        /// Writes one key of a Mono registry (its values.xml) for a program started by the test.
+        /// </summary>
+        private static void WriteKey(string registry, string keyPath, params string[] stringValues)
+        {
+            string dir = Path.Combine(new[] { registry, "LocalMachine" }.Concat(keyPath.ToLowerInvariant().Split('\\')).ToArray());
+            Directory.CreateDirectory(dir);
+            string values = "";
+            for (int i = 0; i + 1 < stringValues.Length; i += 2)
+                values += "<value name=\"" + stringValues[i] + "\" type=\"string\">" + SecurityElement.Escape(stringValues[i + 1]) + "</value>\n";
+            File.WriteAllText(Path.Combine(dir, "values.xml"), "<values>\n" + values + "</values>\n");
+        }
+
+        private static readonly Dictionary<int, ExitCode> SubmitFailures = new Dictionary<int, ExitCode>
+        {
+            { (int)RMSIMExitCode.INPUT_ERR, ExitCode.ERROR_LOGON_PASSWORD_FAIL },
+            { (int)RMSIMExitCode.CLIENTID_OPERATION_FAIL, ExitCode.NO_SITE_RECORD_EXISTS },
+            { (int)RMSIMExitCode.LICENSE_FAILURE, ExitCode.COMMSERVE_ERROR_LICENSE_FAIL },
+            { (int)RMSIMExitCode.QSDK_INIT_FAILURE, ExitCode.COMMSERVE_ERROR_QSDK_INIT_FAIL },
+        };
+
+        /// <summary>
+        /// What the Roles Manager makes of SIMCallWrapper's answer to the request file.
+        /// </summary>
+        private static ExitCode ExpectedRolesExitCode(string wrapperExe, string requestFile)
+        {
+            Process wrapper = Process.Start(new ProcessStartInfo(wrapperExe,
+                "-Instance \"Instance001\" -input \"" + requestFile + "\" -configureRoles") { UseShellExecute = false });
+            wrapper.WaitForExit();
+            ExitCode expected;
+            return SubmitFailures.TryGetValue(wrapper.ExitCode, out expected) ? expected : ExitCode.ERROR_SUBMIT_REQUEST;
+        }
+
+        [Fact]
+        public void SilentRun_FromTheCommandLine_InstallsTheListedRolesThroughAllFourSteps_AndCleansUp()
+        {
+            // An instance joined to a CommServe, with SIMCallWrapper.exe in its Base folder, in a
+            // registry of the program's own.
+            string registry = Path.Combine(RolesFixture.Root, "silentrun-registry");
+            string galaxy = Path.Combine(RolesFixture.Root, "silentrun-galaxy");
+            string instanceKey = @"SOFTWARE\PelveVel Systems\Galaxy\Instance001";
+            WriteKey(registry, instanceKey, "sPhysicalNodeName", "client1");
+            WriteKey(registry, instanceKey + @"\CommServe", "sCSGUID", "{CS-GUID}", "sCSCLIENTNAME", "client1");
+            WriteKey(registry, instanceKey + @"\Base", "dGALAXYHOME", galaxy);
+            // The processor type the installer left.
+            WriteKey(registry, @"SOFTWARE\PelveVel Systems\Galaxy\Installer\Data");
+            File.WriteAllText(Path.Combine(registry, "LocalMachine", "software", "pelvevel systems", "galaxy", "installer", "data", "values.xml"),
+                "<values>\n<value name=\"nProcessor\" type=\"int\">3</value>\n</values>\n");
+            string bin = AppDomain.CurrentDomain.BaseDirectory;
+            Directory.CreateDirectory(Path.Combine(galaxy, "Base"));
+            foreach (string file in new[] { "SIMCallWrapper.exe", "CVInstallManagerMsg.dll", "DraveMex.dll", "AppMsg.dll" })
+                File.Copy(Path.Combine(bin, file), Path.Combine(galaxy, "Base", file), true);
+
+            ProcessStartInfo start = new ProcessStartInfo("mono", "\"" + Path.Combine(bin, "EvroVel.exe") + "\" /silent /packagelist 51 /instance Instance001")
+            {
+                UseShellExecute = false,
+                RedirectStandardError = true,
+                RedirectStandardOutput = true,
+            };
+            start.EnvironmentVariables["MONO_REGISTRY_PATH"] = registry;
+            start.EnvironmentVariables["MONO_IOMAP"] = "all";
+            Process program = Process.Start(start);
+            string output = program.StandardOutput.ReadToEnd() + program.StandardError.ReadToEnd();
+            Assert.True(program.WaitForExit(120000));
+            string log = File.Exists(Path.Combine(galaxy, "Log Files", "RolesManager.log")) ? File.ReadAllText(Path.Combine(galaxy, "Log Files", "RolesManager.log")) : output;
+
+            // The request named the listed role; the program ends with what the install step made of the answer.
+            string request = Path.Combine(bin, "SIMRolesManagerInput.xml");
+            Assert.Equal(new[] { "51" }, XElement.Load(request).Descendants("packageInfoList").Select(p => (string)p.Attribute("packageId")));
+            Assert.Equal((int)ExpectedRolesExitCode(Path.Combine(galaxy, "Base", "SIMCallWrapper.exe"), request), program.ExitCode);
+            Assert.Contains("Skip RolesSelection screen in play mode.", log);
+            Assert.Contains("Skip [RolesInstallSummaryViewModel] in silent install mode", log);
+            // The Roles Manager's key and the installer key are removed at the end.
+            Assert.False(Directory.Exists(Path.Combine(registry, "LocalMachine", "software", "pelvevel systems", "galaxy", "instance001", "rolesmanager")), log);
+            Assert.False(Directory.Exists(Path.Combine(registry, "LocalMachine", "software", "pelvevel systems", "galaxy", "installer")), log);
         }
 
         [Fact]

@@ -1,7 +1,15 @@
 // Stand-in for WPF's PresentationCore (Mono has none): the value and brush types the view models keep in their
-// fields. Nothing here draws.
+// fields, and the element base of the windows. Nothing here draws.
 namespace System.Windows
 {
+    public class UIElement : DependencyObject
+    {
+        public bool Focus()
+        {
+            return true;
+        }
+    }
+
     public enum Visibility
     {
         Visible = 0,
