@@ -33,6 +33,15 @@ namespace ConfigureClientTool.ViewModels
             set { m_RestoreOnly = value; RaisePropertyChanged("RestoreOnly"); }
         }
 
+        /// <summary>
+        /// The other choice of the page: restore the dump and configure the CommServe on it.
+        /// </summary>
+        public bool RestoreAndConfigure
+        {
+            get { return !m_RestoreOnly; }
+            set { RestoreOnly = !value; RaisePropertyChanged("RestoreAndConfigure"); }
+        }
+
         public override bool ShowDialog(ExecuteStepDirection direction)
         {
             return InstallKey.useExistingDBDump.Value && InstallKey.csDumpSelected.Value;

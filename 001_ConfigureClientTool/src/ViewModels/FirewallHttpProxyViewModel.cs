@@ -39,6 +39,15 @@ namespace ConfigureClientTool.ViewModels
             set { m_ExplicitProxy = value; ValidationError = String.Empty; RaisePropertyChanged("ExplicitProxy"); }
         }
 
+        /// <summary>
+        /// The other choice of the page: detected proxy settings.
+        /// </summary>
+        public bool AutoDetectProxy
+        {
+            get { return !m_ExplicitProxy; }
+            set { ExplicitProxy = !value; RaisePropertyChanged("AutoDetectProxy"); }
+        }
+
         public string ProxyHost
         {
             get { return m_ProxyHost; }

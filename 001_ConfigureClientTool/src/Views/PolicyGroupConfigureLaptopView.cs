@@ -1,6 +1,8 @@
+using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
 using InstallCommon;
+using ConfigureClientTool.ViewModels;
 
 namespace ConfigureClientTool.Views
 {
@@ -19,6 +21,17 @@ namespace ConfigureClientTool.Views
             // model, which supplies their items.
             InitializeComponent();
             this.DataContext = baseviewmodel;
+        }
+
+        /// <summary>
+        /// The client groups picked in the list go to the view model (a list box's selection
+        /// can't be bound).
+        /// </summary>
+        private void ClientGroup_SelectionChanged(object sender, SelectionChangedEventArgs e)
+        {
+            PolicyGroupConfigureLaptopViewModel viewModel = DataContext as PolicyGroupConfigureLaptopViewModel;
+            if (viewModel != null)
+                viewModel.SelectedClientGroups = ComboBoxCtrlNameClientGroup.SelectedItems.Cast<string>().ToList();
         }
     }
 }
