@@ -458,7 +458,11 @@ namespace InstallCommon
         public static InstallKeyValue<long> PlanId { get { return Data<long>("nPlanId"); } set { PlanId.Assign(value); } }
         public static InstallKeyValue<string> pMongoAccessFromCS { get { return Data<string>("pMongoAccessFromCS"); } set { pMongoAccessFromCS.Assign(value); } }
         public static InstallKeyValue<string> PostgreSQLPassword { get { return Data<string>("szPostgreSQLPassword"); } set { PostgreSQLPassword.Assign(value); } }
-        public static InstallKeyValue<long> Processor { get { return Data<long>("nProcessor"); } set { Processor.Assign(value); } }
+        /// <summary>
+        /// The processor type of the install (BinarySetId: 1 for 32-bit, 3 for 64-bit). Until the
+        /// instance page stores one, the machine's own: the feature list is loaded before that page.
+        /// </summary>
+        public static InstallKeyValue<long> Processor { get { return new InstallKeyValue<long>(() => Regkey.InstallData, "nProcessor", Environment.Is64BitOperatingSystem ? 3L : 1L); } set { Processor.Assign(value); } }
         public static InstallKeyValue<string> ProductVersion { get { return Data<string>("szProductVersion"); } set { ProductVersion.Assign(value); } }
         public static InstallKeyValue<bool> RebootAndResumeRequired { get { return Data<bool>("bRebootAndResumeRequired"); } set { RebootAndResumeRequired.Assign(value); } }
         public static InstallKeyValue<string> RebootRecommendedReason { get { return Data<string>("szRebootRecommendedReason"); } set { RebootRecommendedReason.Assign(value); } }

@@ -27,14 +27,20 @@ namespace InstallerBA.Classes
 
         private CommandLineSwitches Switches { get { return (CommandLineSwitches)m_CommandLine; } }
 
+        /// <summary>
+        /// Every step is offered to every install type and package selection (OTHERS); each screen's
+        /// ShowDialog decides whether it applies.
+        /// </summary>
+        private static readonly int[] AnyPackage = new int[] { (int)PackageId.OTHERS };
+
         private static InstallStep Step(Type viewModel, string key = null)
         {
-            return new InstallStep(viewModel.FullName, key ?? viewModel.Name, new int[] { 0 }, InstallationType.All);
+            return new InstallStep(viewModel.FullName, key ?? viewModel.Name, AnyPackage, InstallationType.All);
         }
 
         private static InstallStep Step(Type viewModel, InstallStepKey key)
         {
-            return new InstallStep(viewModel.FullName, key, new int[] { 0 }, InstallationType.All);
+            return new InstallStep(viewModel.FullName, key, AnyPackage, InstallationType.All);
         }
 
         /// <summary>
