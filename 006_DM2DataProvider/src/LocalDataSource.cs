@@ -6,7 +6,6 @@ using System.Linq;
 using System.Text.RegularExpressions;
 using System.Threading;
 using System.Timers;
-using static DM2DataProvider.CoreTypes;
 
 namespace DM2DataProvider
 {

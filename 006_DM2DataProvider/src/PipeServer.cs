@@ -122,7 +122,9 @@ namespace DM2DataProvider
             if (this.pipeServer == null)
             {
                 this.pipeName = pipe;
-                this.pipeServer = new NamedPipeServerStream(this.pipeName, PipeDirection.InOut, -1, PipeTransmissionMode.Message, PipeOptions.Asynchronous);
+                // Byte mode: each request is one BinaryFormatter graph, which marks its own end, and Mono
+                // refuses message mode.
+                this.pipeServer = new NamedPipeServerStream(this.pipeName, PipeDirection.InOut, -1, PipeTransmissionMode.Byte, PipeOptions.Asynchronous);
             }
 
             Connect();

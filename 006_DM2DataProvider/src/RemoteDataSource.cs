@@ -10,8 +10,12 @@ namespace DM2DataProvider
     /// </summary>
     public class RemoteDataSource : DataSource
     {
+        /// <summary>
+        /// Nothing syncs online: once logged on, the folder tree is read from the server.
+        /// </summary>
         public override void StartSyncActions()
         {
+            DM2DataProvider.UpdateInitialFolders();
         }
 
         /// <summary>

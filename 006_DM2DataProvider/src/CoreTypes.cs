@@ -1,9 +1,0 @@
-namespace DM2DataProvider
-{
-    /// <summary>
-    /// Types shared by the local data sources.
-    /// </summary>
-    public static class CoreTypes
-    {
-    }
-}
