@@ -93,7 +93,7 @@ namespace EvroVel
 
                 RolesManagerLogger.MoveRolesManagerLogToSimpanaPath();
 
-                CommonUtils.AddSessionMarkerToLog(InstallerKeyModel.RolesManger, true, false, 0);
+                CommonUtils.AddSessionMarkerToLog(InstallerKeyModel.RolesManager, true, false, 0);
 
                 Feature.IgnoreMissMSI = true;
 

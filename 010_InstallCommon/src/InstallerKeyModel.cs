@@ -26,7 +26,6 @@ namespace InstallCommon
         Uninstall = UnInstaller,
         Uninstaller = UnInstaller,
         ConfigureInstaller = ConfigureClient,
-        RolesManger = RolesManager,
         RolesManager = 3,
         None = 4,
         ADD_SOFTWARE = 5,
