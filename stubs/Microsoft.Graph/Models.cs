@@ -111,32 +111,13 @@ namespace Microsoft.Graph
 
     public class ItemReference
     {
-        public string DriveId { get; set; }
         public string Id { get; set; }
-        public string Path { get; set; }
-    }
-
-    public class Folder
-    {
-        public int? ChildCount { get; set; }
-    }
-
-    public class File
-    {
-        public string MimeType { get; set; }
     }
 
     public class DriveItem : Entity
     {
         public string Name { get; set; }
-        public long? Size { get; set; }
-        public string ETag { get; set; }
-        public string WebUrl { get; set; }
-        public DateTimeOffset? CreatedDateTime { get; set; }
-        public DateTimeOffset? LastModifiedDateTime { get; set; }
         public ItemReference ParentReference { get; set; }
-        public Folder Folder { get; set; }
-        public File File { get; set; }
     }
 
     public class User : Entity
