@@ -232,11 +232,9 @@ namespace XmlManagedMsg
 			else
 				return Util.CreateBasicType(className);
 			// An element type from another message assembly (AppMsg lists of CvEntitiesMsg
-			// entities) is not in the declaring class's assembly: look in the loaded ones.
+			// entities) is not in the declaring class's assembly: EncryptionUtils looks in the loaded ones.
 			if (temporary == null)
-				foreach (Assembly loaded in AppDomain.CurrentDomain.GetAssemblies())
-					if (loaded.GetType(className) != null)
-						return loaded.GetType(className);
+				return EncryptionUtils.InstantiateMember(classAssembly, className);
 			return temporary.GetType();
 		}
 
