@@ -1068,17 +1068,27 @@ namespace InstallCommon
         }
 
         /// <summary>
-        /// Waits up to the given seconds for the mutex to go away; true when it is still there.
+        /// Waits up to the given seconds to own the named mutex: true when this thread could own it
+        /// (at once when it already holds it, or when its holder ended without releasing it), false
+        /// when another process kept it the whole time.
         /// </summary>
         public static bool CheckMutexAndWait(string name, int seconds)
         {
-            for (int i = 0; i < seconds; i++)
+            using (Mutex mutex = new Mutex(false, name))
             {
-                if (!CheckExistingMutex(name))
-                    return false;
-                Thread.Sleep(1000);
+                bool owned;
+                try
+                {
+                    owned = mutex.WaitOne(TimeSpan.FromSeconds(seconds));
+                }
+                catch (AbandonedMutexException)
+                {
+                    owned = true;
+                }
+                if (owned)
+                    mutex.ReleaseMutex();
+                return owned;
             }
-            return CheckExistingMutex(name);
         }
 
         #endregion

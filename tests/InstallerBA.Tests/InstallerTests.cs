@@ -2,6 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Runtime.InteropServices;
+using System.Threading;
 using CVInstallManagerMsg;
 using InstallCommon;
 using InstallerBA;
@@ -55,6 +57,89 @@ namespace InstallerBA.Tests
         public void Dispose()
         {
             Registry.LocalMachine.DeleteSubKeyTree(GalaxyKey, false);
+        }
+
+        /// <summary>
+        /// The command as Burn's native side lays it out (BOOTSTRAPPER_COMMAND), read into BootstrapperCore's
+        /// Command the way the host marshals it.
+        /// </summary>
+        [StructLayout(LayoutKind.Sequential, CharSet = CharSet.Unicode)]
+        private struct NativeCommand
+        {
+            public LaunchAction action;
+            public Display display;
+            public Restart restart;
+            [MarshalAs(UnmanagedType.LPWStr)] public string wzCommandLine;
+            public int nCmdShow;
+            public ResumeType resume;
+            public IntPtr hwndSplashScreen;
+            public RelationType relation;
+            [MarshalAs(UnmanagedType.Bool)] public bool passthrough;
+            [MarshalAs(UnmanagedType.LPWStr)] public string wzLayoutDirectory;
+        }
+
+        private static Command BurnCommand(LaunchAction action, Display display)
+        {
+            var native = new NativeCommand { action = action, display = display };
+            IntPtr buffer = Marshal.AllocHGlobal(Marshal.SizeOf(typeof(NativeCommand)));
+            try
+            {
+                Marshal.StructureToPtr(native, buffer, false);
+                return (Command)Marshal.PtrToStructure(buffer, typeof(Command));
+            }
+            finally
+            {
+                Marshal.FreeHGlobal(buffer);
+            }
+        }
+
+        /// <summary>
+        /// Starts the application as Burn does (its startup runs Run on the application's own thread) and
+        /// waits for the exit code it hands to Engine.Quit.
+        /// </summary>
+        private int RunUntilQuit(BurnEngine.BurnEngine engine, LaunchAction action, Display display)
+        {
+            engine.Strings["WixBundleVersion"] = "11.0.80.0";
+            engine.Strings["WixBundleProviderKey"] = "{5A1C0E2B-TEST}";
+            Command command = BurnCommand(action, display);
+            IBootstrapperApplication application = new BootstrapperApplicationFactory().Create(engine, ref command);
+            application.OnStartup();
+            for (int i = 0; i < 1200 && engine.ExitCode == null; i++)
+                Thread.Sleep(100);
+            Assert.NotNull(engine.ExitCode);
+            return engine.ExitCode.Value;
+        }
+
+        [Fact]
+        public void SilentInstallFromBurnStopsAtTheLaunchRequirements()
+        {
+            var engine = new BurnEngine.BurnEngine();
+
+            int exitCode = RunUntilQuit(engine, LaunchAction.Install, Display.None);
+
+            // The feature list loads, the wizard runs its steps without a window, and the launch
+            // requirement check refuses this operating system (the product installs on Windows); a run
+            // without administrator rights stops before, asking for them.
+            if (CommonUtils.IsProcessElevated)
+                Assert.Equal((int)ExitCode.Unsupported, exitCode);
+            else
+                Assert.Equal((int)ExitCode.Failed, exitCode);
+            Assert.DoesNotContain("Apply", engine.Requests);
+        }
+
+        [Fact]
+        public void RemovalFromBurnHandsOverToTheUninstaller()
+        {
+            string argsFile = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "LorviTor.args");
+            File.Delete(argsFile);
+            var engine = new BurnEngine.BurnEngine();
+
+            int exitCode = RunUntilQuit(engine, LaunchAction.Uninstall, Display.Passive);
+
+            // Burn's passive removal starts LorviTor.exe beside the bootstrapper with the bundle's key and
+            // the silent switch, waits for it and hands its exit code back to Burn.
+            Assert.Equal("/key|{5A1C0E2B-TEST}|/silent", File.ReadAllText(argsFile));
+            Assert.Equal(5, exitCode);   // the stand-in uninstaller's code
         }
 
         [Fact]

@@ -4,7 +4,10 @@ namespace System.Windows
 {
     public enum Visibility { Visible, Hidden, Collapsed }
 
-    public class UIElement : DependencyObject { }
+    public class UIElement : DependencyObject
+    {
+        public bool Focus() { return false; }
+    }
 }
 
 namespace System.Windows.Media
