@@ -121,10 +121,6 @@ namespace EvroVel.Tests
         [Fact]
         public void InstallProgress_SubmitsTheRequestThroughSIMCallWrapper_AndKeepsItsAnswerAsTheRolesExitCode()
         {
-            // The installed client's SIMCallWrapper.exe.
-            Directory.CreateDirectory(Target.dBase);
-            foreach (string file in new[] { "SIMCallWrapper.exe", "CVInstallManagerMsg.dll", "DraveMex.dll", "AppMsg.dll" })
-                File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, file), Path.Combine(Target.dBase, file), true);
             Assert.True(Feature.Initialize(), m_fixture.Log.ToString());
             Feature.AvailableFeatures[PackageId.MediaAgent].IsUserSelected = true;
             RolesManagerNavigate navigation = new RolesManagerNavigate(null);
@@ -135,6 +131,17 @@ namespace EvroVel.Tests
             InstallKey.nRolesStatusTimeout = 0L;
 
             RolesManagerInstallProgressViewModel progress = new RolesManagerInstallProgressViewModel();
+            // Without SIMCallWrapper.exe nothing is submitted.
+            if (File.Exists(Target.fSimCallWrapper))
+                File.Delete(Target.fSimCallWrapper);
+            progress.Background_DoWork(null, new DoWorkEventArgs(null));
+            Assert.Equal((long)ExitCode.ERROR_SUBMIT_REQUEST, GalaxyKeyValue.nRolesExitCode.Value);
+
+            // The installed client's SIMCallWrapper.exe.
+            Directory.CreateDirectory(Target.dBase);
+            foreach (string file in new[] { "SIMCallWrapper.exe", "CVInstallManagerMsg.dll", "DraveMex.dll", "AppMsg.dll" })
+                File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, file), Path.Combine(Target.dBase, file), true);
+            GalaxyKeyValue.nRolesExitCode.Value = (long)ExitCode.SUCCESS;
             progress.Background_DoWork(null, new DoWorkEventArgs(null));
 
             Assert.Equal((long)ExpectedRolesExitCode(Target.fSimCallWrapper, Source.fSIMRolesManagerInput), GalaxyKeyValue.nRolesExitCode.Value);

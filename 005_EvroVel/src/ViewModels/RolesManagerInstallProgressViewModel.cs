@@ -294,6 +294,7 @@ namespace EvroVel.ViewModels
             if (!File.Exists(installerExe))
             {
                 CommonUtils.LogWarning("{0} does not exists.", installerExe);
+                GalaxyKeyValue.nRolesExitCode.Value = (long)ExitCode.ERROR_SUBMIT_REQUEST;
                 return false;
             }
             
