@@ -41,8 +41,6 @@ namespace EvroVel.Tests
             InstallKey.SourceDir = SourceDir;
             Directory.CreateDirectory(InstallDir);
             InstallKey.InstallDirectory = InstallDir;
-            // The installed instance's processor (64-bit), as the installer leaves it.
-            InstallKey.Processor = 3L;
             // As App.OnStartup sets it: the roles' MSIs are on the server, not beside the program.
             Feature.IgnoreMissMSI = true;
             File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "WinPackages.xml"), Path.Combine(SourceDir, "WinPackages.xml"), true);
@@ -237,10 +235,6 @@ namespace EvroVel.Tests
             WriteKey(registry, instanceKey, "sPhysicalNodeName", "client1");
             WriteKey(registry, instanceKey + @"\CommServe", "sCSGUID", "{CS-GUID}", "sCSCLIENTNAME", "client1");
             WriteKey(registry, instanceKey + @"\Base", "dGALAXYHOME", galaxy);
-            // The processor type the installer left.
-            WriteKey(registry, @"SOFTWARE\PelveVel Systems\Galaxy\Installer\Data");
-            File.WriteAllText(Path.Combine(registry, "LocalMachine", "software", "pelvevel systems", "galaxy", "installer", "data", "values.xml"),
-                "<values>\n<value name=\"nProcessor\" type=\"int\">3</value>\n</values>\n");
             string bin = AppDomain.CurrentDomain.BaseDirectory;
             Directory.CreateDirectory(Path.Combine(galaxy, "Base"));
             foreach (string file in new[] { "SIMCallWrapper.exe", "CVInstallManagerMsg.dll", "DraveMex.dll", "AppMsg.dll" })
