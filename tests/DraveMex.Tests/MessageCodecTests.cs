@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Text;
 using CommonMsg;
 using CvEntitiesMsg;
@@ -77,6 +78,21 @@ namespace DraveMex.Tests
 
             string folderXml = XMLEncoder.encode(NewFolder());
             AssertFolder((SyncWebFolderEntity)XMLDecoderRef.ReadXml(folderXml, new SyncWebFolderEntity()));
+        }
+
+        [Fact]
+        public void Xml_decoder_reads_a_list_whose_element_is_named_by_its_message_namespace()
+        {
+            // DCPlanDetails.permissions is ListAttribute("CVModelsMsg.IdName") over a List<DraveMex.IdName>.
+            var plan = new DraveMex.DCPlanDetails
+            {
+                permissions = new List<DraveMex.IdName> { new DraveMex.IdName { name = "view", id = 3 }, new DraveMex.IdName { name = "edit", id = 4 } }
+            };
+
+            var back = (DraveMex.DCPlanDetails)XMLDecoderRef.ReadXml(XMLEncoder.encode(plan), new DraveMex.DCPlanDetails());
+
+            Assert.Equal(new[] { "view", "edit" }, back.permissions.Select(p => p.name));
+            Assert.Equal(4, back.permissions[1].id);
         }
 
         [Fact]

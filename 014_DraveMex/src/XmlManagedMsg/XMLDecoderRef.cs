@@ -156,7 +156,10 @@ namespace XmlManagedMsg
 
 							}
 
-							Object val = createValue(InstantiateMember(type.Assembly, listInfo.name), r);
+							// A ListAttribute may name the element by its message namespace (CVModelsMsg.IdName
+							// for DraveMex.IdName): a name no loaded class has stands for the list's own element type.
+							Type elementType = InstantiateMember(type.Assembly, listInfo.name) ?? fieldType.GetGenericArguments()[0];
+							Object val = createValue(elementType, r);
 							if (val != null)
 								list.Add(val);
 							
