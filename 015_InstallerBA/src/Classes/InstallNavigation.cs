@@ -170,9 +170,9 @@ namespace InstallerBA.Classes
 
         /// <summary>
         /// Reads the arguments Burn hands on (its own switches are already removed). A passive or
-        /// silent Burn display also counts as silent. "play" and "answerfile" take the answer file
-        /// that drives a silent or played install; a missing or unreadable one fails the parse
-        /// with BadCommandLine.
+        /// silent Burn display also counts as silent. "play" takes the answer file that drives a
+        /// silent or played install; a missing or unreadable one, or a switch without its value,
+        /// fails the parse with BadCommandLine.
         /// </summary>
         public override bool ParseCommandline()
         {
@@ -194,7 +194,6 @@ namespace InstallerBA.Classes
                         Switches.SetSwitchSilent(true);
                         break;
                     case "play":
-                    case "answerfile":
                         {
                             string path = value(++i);
                             path = string.IsNullOrEmpty(path) ? null : CommonUtils.GetAbsolutePath(path);
