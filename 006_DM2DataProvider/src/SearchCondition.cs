@@ -131,9 +131,27 @@ namespace DM2DataProvider
             return !string.IsNullOrEmpty(keyword);
         }
 
+        /// <summary>
+        /// The address fields are searched in their display and their SMTP field.
+        /// </summary>
         public virtual bool IsMultiFieldMap(FieldName fieldName)
         {
-            return false;
+            return fieldName == FieldName.From || fieldName == FieldName.To || fieldName == FieldName.Cc || fieldName == FieldName.Bcc;
+        }
+
+        /// <summary>
+        /// The index fields searched for a field: an address field's display and SMTP fields, else its one field.
+        /// </summary>
+        public static string[] GetFieldNames(FieldName field)
+        {
+            switch (field)
+            {
+                case FieldName.From: return new[] { "FROM_DISPLAY", "EMAIL_SMTPFROM" };
+                case FieldName.To: return new[] { "TO_DISPLAY", "EMAIL_SMTPTO" };
+                case FieldName.Cc: return new[] { "CC_DISPLAY", "EMAIL_SMTPCC" };
+                case FieldName.Bcc: return new[] { "BCC_DISPLAY", "EMAIL_SMTPBCC" };
+                default: return new[] { GetFieldName(field) };
+            }
         }
 
         /// <summary>
@@ -184,7 +202,9 @@ namespace DM2DataProvider
             }
             foreach (var p in fieldValues)
             {
-                parts.Add(GetFieldName(p.Key) + ":\"" + (p.Value ?? string.Empty).Trim('"').Replace("\"", "\\\"") + "\"");
+                string value = ":\"" + (p.Value ?? string.Empty).Trim('"').Replace("\"", "\\\"") + "\"";
+                var terms = GetFieldNames(p.Key).Select(f => f + value).ToList();
+                parts.Add(terms.Count == 1 ? terms[0] : "(" + string.Join(" OR ", terms) + ")");
             }
             foreach (var p in rangeValues)
             {

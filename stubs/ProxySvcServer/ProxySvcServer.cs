@@ -182,9 +182,16 @@ namespace ProxySvcServer
             }
         }
 
+        /// <summary>
+        /// Reads a request message. The request's structured condition is read as the fields it carries.
+        /// </summary>
         private static T Decode<T>(string xml) where T : new()
         {
-            return (T)XMLDecoder.ReadXml(xml, new T());
+            var overrides = new XmlAttributeOverrides();
+            var condition = new XmlAttributes();
+            condition.XmlElements.Add(new XmlElementAttribute("cvSearchCondition", typeof(SearchConditionMessage)));
+            overrides.Add(typeof(CvAdvancedSearchGroup), "cvSearchCondition", condition);
+            return (T)new XmlSerializer(typeof(T), overrides).Deserialize(new StringReader(xml));
         }
 
         private Mailbox FindMailbox(string guid, string smtp)

@@ -1,0 +1,205 @@
+using DM2ContentIndexingMsg;
+using DM2DataProviderUI;
+using Newtonsoft.Json.Linq;
+using System;
+using System.Collections.Generic;
+using System.Data.SQLite;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using Xunit;
+
+namespace DM2DataProvider.Tests
+{
+    [Collection("server")]
+    public class DataProviderTests
+    {
+        private readonly ServerFixture fixture;
+
+        public DataProviderTests(ServerFixture fixture)
+        {
+            this.fixture = fixture;
+        }
+
+        private void LogOn()
+        {
+            if (DM2DataProvider.LogonInstance.Status != Logon.LogonStatus.LogonSucceeded)
+                DM2DataProvider.LogonInstance.StartLogon(ServerFixture.User);
+        }
+
+        [Fact]
+        public void Login_FindsTheServerFromTheMailboxAndGetsTheUser()
+        {
+            fixture.WriteUserConfig("False");
+            DM2DataProvider.LogonInstance.StartLogon(ServerFixture.User);
+
+            Assert.Equal(Logon.LogonStatus.LogonSucceeded, DM2DataProvider.LogonInstance.Status);
+            Assert.Equal(ServerFixture.UserGuid, DM2DataProvider.LogonInstance.UserGuid);
+            // The web console named by the mailbox's configuration message told the proxy's address.
+            Assert.Equal(fixture.Prefix + "ProxySvc/Proxy.aspx", DM2DataProvider.ConfigParams.GetProxyServerURL(false));
+        }
+
+        [Fact]
+        public void SyncedItems_FillTheCache_FolderTree_PagedSortedCountedFoundDeleted()
+        {
+            fixture.WriteUserConfig("True");
+            LogOn();
+            // What the forward sync asks the server for (doSync), as JSON documents.
+            var source = new LiteDataSource();
+            CVSearchReq req = new CVSearchReq
+            {
+                userInformation = new UserInfo { userGuid = ServerFixture.UserGuid },
+                searchProcessingInfo = new SearchProcessingInfo { pageSize = 50 }
+            };
+            DM2Folder.AddSearchParam(ref req, "RESPONSE_FIELD_LIST", string.Join(",", source.FieldsToSync));
+            var docs = JObject.Parse(source.DoSyncSearch(req, false))["response"]["docs"].Values<JObject>().ToList();
+            Assert.Equal(3, docs.Count);
+            Assert.True(CacheController.AddDocuments(docs, false, CancellationToken.None));
+
+            var folders = CacheController.GetFolders();
+            Assert.Equal(2, folders["Inbox"]);
+            Assert.Equal(1, folders["Inbox\\Projects"]);
+            var tree = new BrowseData();
+            Assert.True(Utility.FillBrowseData(ref tree, folders, null, null));
+            var inbox = tree.browseData.Single();
+            Assert.Equal("Inbox", inbox.folderName);
+            Assert.Equal("Inbox\\Projects", inbox.browseData.Single().fullPath);
+
+            // Newest first, one per page.
+            var page1 = CacheController.GetMessages("Inbox", 0, 1, "MODIFIEDTIME", "Descending", false);
+            var page2 = CacheController.GetMessages("Inbox", 1, 1, "MODIFIEDTIME", "Descending", false);
+            Assert.Equal("m2", page1.searchResult.resultItem.Single().documentId);
+            Assert.Equal("m1", page2.searchResult.resultItem.Single().documentId);
+            Assert.Equal(2, CacheController.GetFolderCount("Inbox"));
+
+            Assert.True(CacheController.DeleteMessages("Inbox", new[] { "m1" }) > 0);
+            Assert.Equal(1, CacheController.GetFolderCount("Inbox"));
+        }
+
+        [Fact]
+        public void OriginalMessage_FromTheServer_IsParsedIntoItsProperties()
+        {
+            fixture.WriteUserConfig("False");
+            LogOn();
+            var message = new DM2OriginalMessage { MessageID = "m1", TurboGUID = "m1", AppID = 1 };
+            var paths = new PropertyPaths("m1");
+            PropertyBag bag = DownloadDataParser.Process(paths, message);
+
+            Assert.Equal("Budget 2027 draft", bag.Get(PropertyTags.Subject));
+            Assert.Equal("Bob Baker", bag.Get(PropertyTags.SenderName));
+            Assert.Equal("<p>Here is the draft budget.</p>", bag.Get(PropertyTags.BodyHtml));
+            Assert.Equal("budget.txt", bag.GetAttachment("0").Get(PropertyTags.AttachmentLongName));
+        }
+
+        [Fact]
+        public void SQLiteSearchCondition_BecomesParameterizedSql()
+        {
+            var condition = new SQLiteSearchCondition();
+            condition.SetSubject("\"Budget\"");
+            condition.SetTime(100, SearchCondition.RELOP_GE);
+            condition.SetTime(200, SearchCondition.RELOP_LE);
+            var either = new SQLiteSearchCondition();
+            either.SetOperator("OR");
+            either.SetFrom("bob");
+            either.SetHasAttachment(true);
+            condition.SetSearchCondition(either);
+
+            string sql = condition.GetQueryString();
+
+            // The nested condition first, then the fields, then the ranges; address and attachment fields search
+            // both of their columns.
+            Assert.Equal("(((((( frm LIKE @i_frm ) OR ( fromsmtp LIKE @i_fromsmtp ))) OR ((( hasAttach = @i_hasAttach ) OR ( hasAnyAttach = @i_hasAnyAttach ))))) AND ( conv LIKE @i_conv ) AND ( mtm BETWEEN @i_mtm_start AND @i_mtm_end ))",
+                sql.Replace("  ", " "));
+            var parameters = condition.SqlCommand.Parameters.Cast<SQLiteParameter>().ToDictionary(p => p.ParameterName, p => p.Value);
+            Assert.Equal("%Budget%", parameters["@i_conv"]);
+            Assert.Equal("%bob%", parameters["@i_frm"]);
+            Assert.Equal(1, parameters["@i_hasAnyAttach"]);
+            Assert.Equal(100, parameters["@i_mtm_start"]);
+            Assert.Equal(200, parameters["@i_mtm_end"]);
+        }
+
+        [Fact]
+        public void SearchCondition_BecomesIndexQueryAndStructuredCondition()
+        {
+            var condition = new SearchCondition();
+            condition.SetSubject("Budget");
+            condition.SetTime(1764028800, SearchCondition.RELOP_GT);
+
+            Assert.Equal("EMAIL_SUBJECT:\"Budget\" AND MODIFIEDTIME:[2025-11-25T00:00:00Z TO *]", condition.GetQueryString(false));
+            var structured = (SearchConditionMessage)condition.GetSearchCondition(false);
+            var time = structured.filters.Single(f => f.field == "MODIFIEDTIME");
+            Assert.Equal(IRBooleanOperator.CVIN, time.intraFieldOp);
+            Assert.Equal(new string[] { "1764028800", null }, time.fieldValues.values);
+            Assert.Null(new SearchCondition().GetSearchCondition(false));
+        }
+
+        private class Window : RestoreToXMLDataSource
+        {
+            public Window() : base(50, 200, 50, false, 0, "Window")
+            {
+            }
+
+            public int Grow()
+            {
+                ModifyNumRows();
+                return CurrentNumRows;
+            }
+
+            public CVSearchReq Request(uint from, uint to)
+            {
+                return FormSearchRequest("Window", 0, CurrentNumRows, from, to, SortDir.SORT_DIR_ASC);
+            }
+        }
+
+        [Fact]
+        public void SyncWindow_PageGrowsToItsCapAndTheRequestCarriesTheWindow()
+        {
+            fixture.WriteUserConfig("True");
+            LogOn();
+            var window = new Window();
+            Assert.Equal(new[] { 100, 150, 200, 200 }, Enumerable.Range(0, 4).Select(_ => window.Grow()));
+
+            window.SetTimeRange(1000, 2000);
+            var req = window.Request(1000, 2000);
+            Assert.Equal(200u, req.searchProcessingInfo.pageSize);
+            Assert.Equal("INDEXED_AT", req.searchProcessingInfo.sortParams.Single().sortField);
+            var range = ((SearchConditionMessage)req.advSearchGrp.cvSearchCondition).filters.Single();
+            Assert.Equal(new[] { "1000", "2000" }, range.fieldValues.values);
+        }
+
+        [Fact]
+        public void DBUpgrade_AddsTheLaterColumnsToAnOldDatabase()
+        {
+            string file = Path.Combine(fixture.Work, "old.db");
+            using (var conn = new SQLiteConnection("Data Source=" + file, true))
+            {
+                conn.Open();
+                using (var cmd = conn.CreateCommand())
+                {
+                    // A version 1 database: the columns that came before version 2.
+                    var columns = new TableDefinition()._columns.Where(c => c.fromVersion <= 1.0)
+                        .Select(c => c.colName + " " + SQLiteUtils.GetColAttributes(c.colType, c.allowNull, c.ignoreCase));
+                    cmd.CommandText = "CREATE TABLE Mails (" + string.Join(", ", columns) + ", PRIMARY KEY (uniqueId));";
+                    cmd.ExecuteNonQuery();
+                }
+                SQLiteUtils.SetDBversion(conn, 1.0);
+                Assert.Equal(1.0, SQLiteUtils.GetDBVersion(conn));
+
+                var folders = new HashSet<string>();
+                Assert.True(DBUpgrade.UpgradeOneDB(conn, 1.0, false, false, ref folders));
+
+                using (var cmd = conn.CreateCommand())
+                {
+                    cmd.CommandText = "SELECT name FROM pragma_table_info('Mails')";
+                    var names = new List<string>();
+                    using (var reader = cmd.ExecuteReader())
+                        while (reader.Read())
+                            names.Add(reader.GetString(0));
+                    Assert.Contains("convId", names);
+                    Assert.Contains("delegateId", names);
+                    Assert.Contains("mbxPropertyType", names);
+                }
+            }
+        }
+    }
+}
