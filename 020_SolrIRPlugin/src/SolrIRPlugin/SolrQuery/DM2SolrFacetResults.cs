@@ -13,7 +13,6 @@ namespace SolrIRPlugin.SolrQuery
         public DM2SolrFacetResults(string name, DM2SolrFacetType facetType, XmlNode facetNode)
         {
             Name = name;
-            FacetType = facetType;
             Facets = new List<KeyValuePair<string, int>>();
             XmlNode counts = facetNode.SelectSingleNode("lst[@name='counts']") ?? facetNode;
             if (counts.SelectNodes("*").Count == 0)
@@ -28,8 +27,6 @@ namespace SolrIRPlugin.SolrQuery
         }
 
         public string Name { get; private set; }
-
-        public DM2SolrFacetType FacetType { get; private set; }
 
         public List<KeyValuePair<string, int>> Facets { get; private set; }
 
