@@ -28,19 +28,29 @@ namespace InstallerBA.Classes
         private CommandLineSwitches Switches { get { return (CommandLineSwitches)m_CommandLine; } }
 
         /// <summary>
-        /// Every step is offered to every install type and package selection (OTHERS); each screen's
-        /// ShowDialog decides whether it applies.
+        /// Every step is offered whatever packages are selected (OTHERS); the screen's ShowDialog
+        /// decides whether it applies.
         /// </summary>
         private static readonly int[] AnyPackage = new int[] { (int)PackageId.OTHERS };
 
-        private static InstallStep Step(Type viewModel, string key = null)
+        /// <summary>
+        /// Which runs a step belongs to (Navigation.ShouldSkipCurrentStep matches them against the
+        /// install type): every run; an install on this machine; an install or a custom package
+        /// that records the answers; a custom package (Windows or Unix) or custom DVD only.
+        /// </summary>
+        private const InstallationType Every = InstallationType.All;
+        private const InstallationType Local = InstallationType.All & ~InstallationType.CreateCustomPackage;
+        private const InstallationType Answer = InstallationType.All & ~InstallationType.CreateCustomPackageSkipRecordAnswerBase;
+        private const InstallationType Package = InstallationType.CreateCustomPackage | InstallationType.SelectedUnix | InstallationType.CreateCustomDVD;
+
+        private static InstallStep Step(Type viewModel, InstallationType runs, string key = null)
         {
-            return new InstallStep(viewModel.FullName, key ?? viewModel.Name, AnyPackage, InstallationType.All);
+            return new InstallStep(viewModel.FullName, key ?? viewModel.Name, AnyPackage, runs);
         }
 
-        private static InstallStep Step(Type viewModel, InstallStepKey key)
+        private static InstallStep Step(Type viewModel, InstallationType runs, InstallStepKey key)
         {
-            return new InstallStep(viewModel.FullName, key, AnyPackage, InstallationType.All);
+            return new InstallStep(viewModel.FullName, key, AnyPackage, runs);
         }
 
         /// <summary>
@@ -52,103 +62,104 @@ namespace InstallerBA.Classes
         /// </summary>
         private static readonly InstallStep[] InstallSteps = new InstallStep[]
         {
-            Step(typeof(ResumeInstallViewModel)),
-            Step(typeof(CleanUpAndStartOverViewModel)),
-            Step(typeof(CheckLaunchRequirementViewModel)),
-            Step(typeof(CheckAndInstallDotNetViewModel)),
-            Step(typeof(OEMBrandSelectionViewModel)),
-            Step(typeof(LicenseAgreementViewModel)),
-            Step(typeof(InstallTypeViewModel)),
-            Step(typeof(CustomPackageOptionsViewModel)),
-            Step(typeof(CustomPackageInstanceCheckViewModel)),
-            Step(typeof(CustomPackageInstanceSelectionViewModel)),
-            Step(typeof(CustomPackageInstalltypeViewModel)),
-            Step(typeof(CustomPackageProcessorTypeViewModel)),
-            Step(typeof(LinuxApplianceRPMConfigFilePathViewModel)),
-            Step(typeof(CustomPackageDestinationViewModel)),
-            Step(typeof(InstanceSelectionViewModel), InstallStepKey.InstanceSelection),
-            Step(typeof(UpgradeConfirmViewModel), InstallStepKey.UpgradeConfirmViewModel),
-            Step(typeof(SIMPreUpgradeRequirementCheckViewModel)),
-            Step(typeof(CleanUpAdditionalPackagesViewModel), InstallStepKey.CleanupAdditionalPackages),
-            Step(typeof(ClusterInstallOptionViewModel)),
-            Step(typeof(NewClusterGroupViewModel)),
-            Step(typeof(FailoverInstallOptionViewModel)),
-            Step(typeof(ClusterReadRegistryOfActiveNode)),
-            Step(typeof(InstallPassiveNodesOptionViewModel)),
-            Step(typeof(FeatureSelectionViewModel), InstallStepKey.FeatureSelection),
-            Step(typeof(RolesSelectionViewModel)),
-            Step(typeof(InstallOptionViewModel)),
-            Step(typeof(CustomPackageGalaxyHomePathViewModel)),
-            Step(typeof(GalaxyHomePathViewModel)),
-            Step(typeof(ActiveDirectoryRequirementCheckViewModel)),
-            Step(typeof(ActiveDirectoryCredentialsViewModel)),
-            Step(typeof(ActiveDirectoryBackupSchemaChangesViewModel)),
-            Step(typeof(DatabaseInstallOptionViewModel)),
-            Step(typeof(DBDumpFileInfoViewModel)),
-            Step(typeof(SQLServerDownloadOptionViewModel)),
-            Step(typeof(SqlInstallPathViewModel)),
-            Step(typeof(DbFilesPathViewModel)),
-            Step(typeof(SQLPasswordViewModel)),
-            Step(typeof(SQLVerifyPasswordViewModel)),
-            Step(typeof(ClusterSQLServiceAccountInfoViewModel)),
-            Step(typeof(AGGroupSelectionViewModel)),
-            Step(typeof(AGAvailabilityGroupViewModel)),
-            Step(typeof(DBMaintenanceOptionViewModel)),
-            Step(typeof(JobResultsPathViewModel)),
-            Step(typeof(IndexCachePathViewModel)),
-            Step(typeof(WebCachePathViewModel)),
-            Step(typeof(MongoDBPathViewModel)),
-            Step(typeof(SoftwareCacheOptionViewModel)),
-            Step(typeof(SoftwareCacheViewModel)),
-            Step(typeof(ExpressRecoveryInstallPathViewModel)),
-            Step(typeof(ReplicationLogPathViewModel)),
-            Step(typeof(DB2ArchivePathViewModel)),
-            Step(typeof(DB2RetrievePathViewModel)),
-            Step(typeof(DB2AuditErrorPathViewModel)),
-            Step(typeof(SAPMAXDBConfigPathViewModel)),
-            Step(typeof(SybaseASELibraryPathViewModel)),
-            Step(typeof(SbrireFengineDataLocationViewModel)),
-            Step(typeof(MiningToolsPathForExchangeOfflineMiningTool)),
-            Step(typeof(TestAutomationSettingsPathViewModel)),
-            Step(typeof(CSDataFilePathViewModel)),
-            Step(typeof(CommServeNameForConsoleViewModel)),
-            Step(typeof(ConfigureRolesViewModel)),
-            Step(typeof(WebServerProxyViewModel)),
-            Step(typeof(ConfigureProxyServiceViewModel)),
-            Step(typeof(NetworkProxyAuthenticationViewModel)),
-            Step(typeof(NetworkShareAccountInfoViewModel)),
-            Step(typeof(SNMPTrapConfigurationViewModel)),
-            Step(typeof(DisablePSTViewModel)),
-            Step(typeof(LooseUpdatesInstallViewModel)),
-            Step(typeof(CUPackageInitializeViewModel)),
-            Step(typeof(CUPackageSelectViewModel)),
-            Step(typeof(InstallSummaryViewModel)),
-            Step(typeof(CustomPackegeSummaryViewModel)),
-            Step(typeof(CustomPackageCreateViewModel)),
-            Step(typeof(OracleShutdownViewModel)),
-            Step(typeof(DB2ShutdownViewModel)),
-            Step(typeof(ShutdownViewModel)),
-            Step(typeof(ClearnUpOldInstallViewModel)),
-            Step(typeof(PreparePrerequisitesViewModel), InstallStepKey.InstallProgressForPrerequisites),
-            Step(typeof(AGPreparePrerequisitesViewModel)),
-            Step(typeof(SQLPreparePrerequisitesViewModel)),
-            Step(typeof(AGInitializeViewModel)),
-            Step(typeof(InstallProgressForPackagesViewModel)),
-            Step(typeof(ExtractUpdatesViewModel)),
-            Step(typeof(InstallUpdatesViewModel), InstallStepKey.Singleupdateinstall),
-            Step(typeof(InstallSQLUpdatesViewModel)),
-            Step(typeof(InstallStandbyInstanceViewModel)),
-            Step(typeof(PostFileCopyConfigurationViewModel)),
-            Step(typeof(CompletionExitViewModel), "CompletionDialog"),
-            Step(typeof(CustomPackageCompletionExitViewModel), "CompletionDialog"),
+            Step(typeof(ResumeInstallViewModel), Every),
+            Step(typeof(CleanUpAndStartOverViewModel), Every),
+            Step(typeof(CheckLaunchRequirementViewModel), Every),
+            Step(typeof(CheckAndInstallDotNetViewModel), Local),
+            Step(typeof(OEMBrandSelectionViewModel), Every),
+            Step(typeof(LicenseAgreementViewModel), Every),
+            Step(typeof(InstallTypeViewModel), Every),
+            Step(typeof(CustomPackageOptionsViewModel), Package),
+            Step(typeof(CustomPackageInstanceCheckViewModel), Package),
+            Step(typeof(CustomPackageInstanceSelectionViewModel), Package),
+            Step(typeof(CustomPackageInstalltypeViewModel), Package),
+            Step(typeof(CustomPackageProcessorTypeViewModel), Package),
+            Step(typeof(LinuxApplianceRPMConfigFilePathViewModel), Package),
+            Step(typeof(CustomPackageDestinationViewModel), Package),
+            Step(typeof(InstanceSelectionViewModel), Local, InstallStepKey.InstanceSelection),
+            Step(typeof(UpgradeConfirmViewModel), Local, InstallStepKey.UpgradeConfirmViewModel),
+            Step(typeof(SIMPreUpgradeRequirementCheckViewModel), Local),
+            Step(typeof(CleanUpAdditionalPackagesViewModel), Local, InstallStepKey.CleanupAdditionalPackages),
+            Step(typeof(ClusterInstallOptionViewModel), Local),
+            Step(typeof(NewClusterGroupViewModel), Local),
+            Step(typeof(FailoverInstallOptionViewModel), Local),
+            Step(typeof(ClusterReadRegistryOfActiveNode), Local),
+            Step(typeof(InstallPassiveNodesOptionViewModel), Local),
+            Step(typeof(FeatureSelectionViewModel), Every, InstallStepKey.FeatureSelection),
+            Step(typeof(RolesSelectionViewModel), Every),
+            Step(typeof(InstallOptionViewModel), Every),
+            Step(typeof(CustomPackageGalaxyHomePathViewModel), Package),
+            Step(typeof(MSSqlInstanceDiscoveryViewModel), Package),
+            Step(typeof(GalaxyHomePathViewModel), Local),
+            Step(typeof(ActiveDirectoryRequirementCheckViewModel), Local),
+            Step(typeof(ActiveDirectoryCredentialsViewModel), Answer),
+            Step(typeof(ActiveDirectoryBackupSchemaChangesViewModel), Local),
+            Step(typeof(DatabaseInstallOptionViewModel), Answer),
+            Step(typeof(DBDumpFileInfoViewModel), Answer),
+            Step(typeof(SQLServerDownloadOptionViewModel), Local),
+            Step(typeof(SqlInstallPathViewModel), Local),
+            Step(typeof(DbFilesPathViewModel), Answer),
+            Step(typeof(SQLPasswordViewModel), Local),
+            Step(typeof(SQLVerifyPasswordViewModel), Local),
+            Step(typeof(ClusterSQLServiceAccountInfoViewModel), Local),
+            Step(typeof(AGGroupSelectionViewModel), Local),
+            Step(typeof(AGAvailabilityGroupViewModel), Local),
+            Step(typeof(DBMaintenanceOptionViewModel), Local),
+            Step(typeof(JobResultsPathViewModel), Answer),
+            Step(typeof(IndexCachePathViewModel), Answer),
+            Step(typeof(WebCachePathViewModel), Answer),
+            Step(typeof(MongoDBPathViewModel), Answer),
+            Step(typeof(SoftwareCacheOptionViewModel), Answer),
+            Step(typeof(SoftwareCacheViewModel), Answer),
+            Step(typeof(ExpressRecoveryInstallPathViewModel), Answer),
+            Step(typeof(ReplicationLogPathViewModel), Answer),
+            Step(typeof(DB2ArchivePathViewModel), Answer),
+            Step(typeof(DB2RetrievePathViewModel), Answer),
+            Step(typeof(DB2AuditErrorPathViewModel), Answer),
+            Step(typeof(SAPMAXDBConfigPathViewModel), Answer),
+            Step(typeof(SybaseASELibraryPathViewModel), Answer),
+            Step(typeof(SbrireFengineDataLocationViewModel), Answer),
+            Step(typeof(MiningToolsPathForExchangeOfflineMiningTool), Answer),
+            Step(typeof(TestAutomationSettingsPathViewModel), Answer),
+            Step(typeof(CSDataFilePathViewModel), Answer),
+            Step(typeof(CommServeNameForConsoleViewModel), Answer),
+            Step(typeof(ConfigureRolesViewModel), Answer),
+            Step(typeof(WebServerProxyViewModel), Answer),
+            Step(typeof(ConfigureProxyServiceViewModel), Answer),
+            Step(typeof(NetworkProxyAuthenticationViewModel), Answer),
+            Step(typeof(NetworkShareAccountInfoViewModel), Local),
+            Step(typeof(SNMPTrapConfigurationViewModel), Answer),
+            Step(typeof(DisablePSTViewModel), Answer),
+            Step(typeof(LooseUpdatesInstallViewModel), Local),
+            Step(typeof(CUPackageInitializeViewModel), Every),
+            Step(typeof(CUPackageSelectViewModel), Every),
+            Step(typeof(InstallSummaryViewModel), Local),
+            Step(typeof(CustomPackegeSummaryViewModel), Package),
+            Step(typeof(CustomPackageCreateViewModel), Package),
+            Step(typeof(OracleShutdownViewModel), Local),
+            Step(typeof(DB2ShutdownViewModel), Local),
+            Step(typeof(ShutdownViewModel), Local),
+            Step(typeof(ClearnUpOldInstallViewModel), Local),
+            Step(typeof(PreparePrerequisitesViewModel), Local, InstallStepKey.InstallProgressForPrerequisites),
+            Step(typeof(AGPreparePrerequisitesViewModel), Local),
+            Step(typeof(SQLPreparePrerequisitesViewModel), Local),
+            Step(typeof(AGInitializeViewModel), Local),
+            Step(typeof(InstallProgressForPackagesViewModel), Local),
+            Step(typeof(ExtractUpdatesViewModel), Local),
+            Step(typeof(InstallUpdatesViewModel), Local, InstallStepKey.Singleupdateinstall),
+            Step(typeof(InstallSQLUpdatesViewModel), Local),
+            Step(typeof(InstallStandbyInstanceViewModel), Local),
+            Step(typeof(PostFileCopyConfigurationViewModel), Local),
+            Step(typeof(CompletionExitViewModel), Local, "CompletionDialog"),
+            Step(typeof(CustomPackageCompletionExitViewModel), Package, "CompletionDialog"),
         };
 
         private static readonly InstallStep[] RepairOrUninstallSteps = new InstallStep[]
         {
-            Step(typeof(UninstallOrRepairSelectionViewModel)),
-            Step(typeof(ReinstallSummaryViewModel)),
-            Step(typeof(UnInstallProgressViewModel)),
-            Step(typeof(UninstallCompletionExitViewModel), "UninstallCompletionDialog"),
+            Step(typeof(UninstallOrRepairSelectionViewModel), Every),
+            Step(typeof(ReinstallSummaryViewModel), Every),
+            Step(typeof(UnInstallProgressViewModel), Every),
+            Step(typeof(UninstallCompletionExitViewModel), Every, "UninstallCompletionDialog"),
         };
 
         /// <summary>
