@@ -24,6 +24,7 @@ using System.Net;
 using System.Text;
 using System.Text.RegularExpressions;
 using System.Threading;
+using System.Xml.Linq;
 using System.Xml.Serialization;
 using XmlManagedMsg;
 
@@ -78,6 +79,17 @@ namespace ProxySvcServer
             listener.Prefixes.Add(prefix);
             listener.Start();
             new Thread(Serve) { IsBackground = true }.Start();
+        }
+
+        /// <summary>
+        /// A mail arrives in a mailbox.
+        /// </summary>
+        public void AddMail(string smtp, Mail mail)
+        {
+            lock (store)
+            {
+                FindMailbox(null, smtp).mails.Add(mail);
+            }
         }
 
         public static void Main(string[] args)
@@ -159,20 +171,26 @@ namespace ProxySvcServer
                 case "GetUserSMTP":
                     return GetUser(request.QueryString["smtp"] ?? request.QueryString["legacyDN"]);
                 case "doWebSearch":
-                    return XMLEncoder.encode(Search(Decode<CVSearchReq>(content), ref mailbox));
+                    return XMLEncoder.encode(Search(ReadSearchRequest(content), ref mailbox));
                 case "GetSearchDocPreview":
                     return Preview(mailbox, request.QueryString["docid"], request.QueryString["attachmentId"], ref status);
                 case "doSync":
-                    return Sync(Decode<CVSearchReq>(content), mailbox);
+                    return Sync(ReadSearchRequest(content), mailbox);
                 case "getPreviewOrContent":
-                    return PreviewOrContent(Decode<CVSearchReq>(content), mailbox);
+                    return PreviewOrContent(ReadSearchRequest(content), mailbox);
                 case "GetCommands":
                     return Commands(mailbox);
                 case "CmdReport":
-                    Reports.AddRange(Decode<DM2MultiCmdExecReport>(content).cmdReport ?? new List<DM2CmdExecutionReport>());
+                    Reports.AddRange(XElement.Parse(content).Elements("cmdReport").Select(r => new DM2CmdExecutionReport
+                    {
+                        commandId = long.Parse(Attr(r, "commandId") ?? "0", CultureInfo.InvariantCulture),
+                        actionName = Attr(r, "actionName"),
+                        status = Enum<DM2CmdExecutionStatus>(r, "status"),
+                        reason = Attr(r, "reason")
+                    }));
                     return string.Empty;
                 case "EraseDocs":
-                    return Erase(Decode<CVSearchGroup>(content), mailbox);
+                    return Erase(ReadGroup(XElement.Parse(content)), mailbox);
                 default:
                     Match quota = Regex.Match(api, "^User/\\{?([^}/]*)\\}?/Quota");
                     if (quota.Success)
@@ -182,17 +200,97 @@ namespace ProxySvcServer
             }
         }
 
-        /// <summary>
-        /// Reads a request message. The request's structured condition is read as the fields it carries.
-        /// </summary>
-        private static T Decode<T>(string xml) where T : new()
+        #region Reading the requests
+
+        // The requests are written by the product's XML encoder: simple members as attributes (enums as their
+        // numbers), each list item as an element named after the list, strings of a list as <name val="..."/>
+        // (a null string is left out).
+
+        private static string Attr(XElement e, string name)
         {
-            var overrides = new XmlAttributeOverrides();
-            var condition = new XmlAttributes();
-            condition.XmlElements.Add(new XmlElementAttribute("cvSearchCondition", typeof(SearchConditionMessage)));
-            overrides.Add(typeof(CvAdvancedSearchGroup), "cvSearchCondition", condition);
-            return (T)new XmlSerializer(typeof(T), overrides).Deserialize(new StringReader(xml));
+            return (string)e?.Attribute(name);
         }
+
+        private static T Enum<T>(XElement e, string name)
+        {
+            string text = Attr(e, name);
+            return string.IsNullOrEmpty(text) ? default(T) : (T)System.Enum.Parse(typeof(T), text);
+        }
+
+        private static FieldValue ReadFieldValue(XElement e)
+        {
+            return new FieldValue
+            {
+                field = Attr(e, "field"),
+                intraFieldOp = Enum<IRBooleanOperator>(e, "intraFieldOp"),
+                fieldValues = new Value { values = e.Element("fieldValues")?.Elements("values").Select(v => Attr(v, "val")).ToList() ?? new List<string>() }
+            };
+        }
+
+        private static CVSearchFilter ReadFilter(XElement e)
+        {
+            return e == null ? null : new CVSearchFilter
+            {
+                interFilterOP = Enum<IRBooleanOperator>(e, "interFilterOP"),
+                filters = e.Elements("filters").Select(ReadFieldValue).ToList()
+            };
+        }
+
+        private static CVSearchGroup ReadGroup(XElement e)
+        {
+            return new CVSearchGroup
+            {
+                interGroupOP = Enum<IRBooleanOperator>(e, "interGroupOP"),
+                filter = ReadFilter(e.Element("filter")),
+                filters = e.Elements("filters").Select(ReadFilter).ToList()
+            };
+        }
+
+        private static SearchConditionMessage ReadCondition(XElement e)
+        {
+            return e == null ? null : new SearchConditionMessage
+            {
+                op = Enum<IRBooleanOperator>(e, "op"),
+                keyword = Attr(e, "keyword"),
+                filters = e.Elements("filters").Select(ReadFieldValue).ToList(),
+                conditions = e.Elements("conditions").Select(ReadCondition).ToList()
+            };
+        }
+
+        private static CVSearchReq ReadSearchRequest(string xml)
+        {
+            XElement root = XElement.Parse(xml);
+            XElement group = root.Element("advSearchGrp");
+            XElement paging = root.Element("searchProcessingInfo");
+            return new CVSearchReq
+            {
+                advSearchGrp = new CvAdvancedSearchGroup
+                {
+                    cvSearchKeyword = new CVSearchKeyword { keyword = Attr(group?.Element("cvSearchKeyword"), "keyword") },
+                    cvSearchCondition = ReadCondition(group?.Element("cvSearchCondition")),
+                    emailFilter = group?.Elements("emailFilter").Select(ReadGroup).ToList(),
+                    commonFilter = group?.Elements("commonFilter").Select(ReadGroup).ToList()
+                },
+                facetRequests = new databrowseMsg.FacetRequests
+                {
+                    facetRequest = root.Element("facetRequests")?.Elements("facetRequest").Select(f => new databrowseMsg.FacetInfo
+                    {
+                        name = Attr(f, "name"),
+                        stringParameter = f.Elements("stringParameter").Select(p => new databrowseMsg.StringParameter { name = Attr(p, "name") }).ToList()
+                    }).ToList()
+                },
+                searchProcessingInfo = new SearchProcessingInfo
+                {
+                    pageSize = uint.Parse(Attr(paging, "pageSize") ?? "0", CultureInfo.InvariantCulture),
+                    resultOffset = long.Parse(Attr(paging, "resultOffset") ?? "0", CultureInfo.InvariantCulture),
+                    sortParams = paging?.Elements("sortParams").Select(p => new PagingConfig { sortField = Attr(p, "sortField"), sortDirection = Enum<SortDir>(p, "sortDirection") }).ToList(),
+                    queryParams = paging?.Elements("queryParams").Select(p => new SearchParameters { param = Attr(p, "param"), value = Attr(p, "value") }).ToList()
+                },
+                userInformation = new UserInfo { userGuid = Attr(root.Element("userInformation"), "userGuid") }
+            };
+        }
+
+        #endregion
 
         private Mailbox FindMailbox(string guid, string smtp)
         {
@@ -335,14 +433,20 @@ namespace ProxySvcServer
         /// <summary>
         /// One filter value list: CVIN with two values is a range, otherwise any value matches (substring).
         /// </summary>
-        private static bool MatchesFilter(Mailbox mailbox, Mail mail, FieldValue filter)
+        private static bool MatchesFilter(Mailbox mailbox, Mail mail, FieldValue filter, bool range = false)
         {
             var values = filter.fieldValues?.values ?? new List<string>();
             string value = Field(mailbox, mail, filter.field);
             if (value == null)
                 return true;
-            if (filter.intraFieldOp == IRBooleanOperator.CVIN && values.Count == 2)
-                return InRange(filter.field, value, values[0], values[1]);
+            // CVIN (on the field or its group) is a range: start and end, or only the end when the start was open.
+            if (range || filter.intraFieldOp == IRBooleanOperator.CVIN)
+            {
+                if (values.Count == 2)
+                    return InRange(filter.field, value, values[0], values[1]);
+                if (values.Count == 1)
+                    return InRange(filter.field, value, null, values[0]);
+            }
             if (filter.intraFieldOp == IRBooleanOperator.IR_GREATER_THAN_EQUAL_TO && values.Count > 0)
                 return InRange(filter.field, value, values[0], null);
             return values.Count == 0 || values.Any(v => v != null && (IsNumericField(filter.field) ? Number(v) == Number(value) : Contains(value, v)));
@@ -353,7 +457,8 @@ namespace ProxySvcServer
             var filters = new List<CVSearchFilter>();
             if (group.filter != null)
                 filters.Add(group.filter);
-            bool all = filters.All(f => (f.filters ?? new List<FieldValue>()).All(v => MatchesFilter(mailbox, mail, v)));
+            bool range = group.interGroupOP == IRBooleanOperator.CVIN;
+            bool all = filters.All(f => (f.filters ?? new List<FieldValue>()).All(v => MatchesFilter(mailbox, mail, v, range)));
             // The group's other filters are alternatives (one per item, as EraseDocs sends them).
             bool any = group.filters == null || group.filters.Count == 0
                 || group.filters.Any(f => (f.filters ?? new List<FieldValue>()).All(v => MatchesFilter(mailbox, mail, v)));

@@ -77,6 +77,31 @@ namespace DM2DataProvider.Tests
         }
 
         [Fact]
+        public void Sync_BringsTheServersMailsIntoTheCache()
+        {
+            fixture.WriteUserConfig("True");
+            LogOn();
+            // A mail that arrives after the sync started from "now" is what the forward sync brings.
+            fixture.Server.AddMail(ServerFixture.User, new ProxySvcServer.Mail
+            {
+                id = "m9", folder = "Inbox\\Projects", subject = "New plan", from = "Eve", fromSmtp = "eve@example.com",
+                to = "Alice Archer", toSmtp = ServerFixture.User, time = DateTime.UtcNow.AddMinutes(1), sizeKB = 1, body = "<p>Plan</p>"
+            });
+            SyncManager.Instance.Init();
+            SyncManager.Instance.PerformStartSync();
+            try
+            {
+                for (int i = 0; i < 60 && CacheController.GetMessageDetail("Inbox\\Projects", "m9").searchResult?.resultItem?.Single() == null; i++)
+                    Thread.Sleep(500);
+            }
+            finally
+            {
+                SyncManager.Instance.PerformStopSync("test done");
+            }
+            Assert.Equal("New plan", CacheController.GetMessageDetail("Inbox\\Projects", "m9").searchResult.resultItem.Single().appSpecific.eMail.subject);
+        }
+
+        [Fact]
         public void OriginalMessage_FromTheServer_IsParsedIntoItsProperties()
         {
             fixture.WriteUserConfig("False");
