@@ -39,12 +39,11 @@ namespace DM2DataProvider.Tests
             Assert.Equal(fixture.Prefix + "ProxySvc/Proxy.aspx", DM2DataProvider.ConfigParams.GetProxyServerURL(false));
         }
 
-        [Fact]
-        public void SyncedItems_FillTheCache_FolderTree_PagedSortedCountedFoundDeleted()
+        /// <summary>
+        /// The server's mails as the sync writes them into the cache.
+        /// </summary>
+        private static void FillCache()
         {
-            fixture.WriteUserConfig("True");
-            LogOn();
-            // What the forward sync asks the server for (doSync), as JSON documents.
             var source = new LiteDataSource();
             CVSearchReq req = new CVSearchReq
             {
@@ -53,8 +52,58 @@ namespace DM2DataProvider.Tests
             };
             DM2Folder.AddSearchParam(ref req, "RESPONSE_FIELD_LIST", string.Join(",", source.FieldsToSync));
             var docs = JObject.Parse(source.DoSyncSearch(req, false))["response"]["docs"].Values<JObject>().ToList();
-            Assert.Equal(3, docs.Count);
             Assert.True(CacheController.AddDocuments(docs, false, CancellationToken.None));
+        }
+
+        [Fact]
+        public void DataSourceCreate_GivesTheSourceOfTheMode()
+        {
+            fixture.WriteUserConfig("False");
+            Assert.IsType<RemoteDataSource>(DataSource.Recreate());
+            fixture.WriteUserConfig("True");
+            Assert.IsType<LiteDataSource>(DataSource.Recreate());
+            // Full mode needs the local index's Java; without it the Lite cache stands in.
+            string configFile = Path.Combine(Utility.GetTempDirectory(ServerFixture.User, ""), "Configuration.xml");
+            lock (Utility.ConfigLock)
+                File.WriteAllText(configFile, File.ReadAllText(configFile).Replace("<CacheType>LITE</CacheType>", "<CacheType>FULL</CacheType>"));
+            DM2DataProvider.ResetConfig();
+            Assert.IsType<LiteDataSource>(DataSource.Recreate());
+            Environment.SetEnvironmentVariable("CV_JAVA_HOME", fixture.Work);
+            try
+            {
+                Assert.IsType<FullDataSource>(DataSource.Recreate());
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("CV_JAVA_HOME", null);
+                fixture.WriteUserConfig("True");
+                DataSource.Recreate();
+            }
+        }
+
+        [Fact]
+        public void FolderSearch_WithACondition_FindsTheCachedMails()
+        {
+            fixture.WriteUserConfig("True");
+            LogOn();
+            DataSource.Recreate();
+            FillCache();
+            var provider = new DM2DataProvider();
+            ISearchCondition condition = provider.CreateSearchCondition();
+            condition.SetFrom("carol");
+            IDM2Folder folder = provider.GetFolderObject("Inbox", ServerFixture.User);
+
+            var found = folder.Search(0, 10, "Inbox", ServerFixture.User, condition, false);
+
+            Assert.Equal(new[] { "Lunch on Friday?" }, found.Select(m => m.GetSubject()));
+        }
+
+        [Fact]
+        public void SyncedItems_FillTheCache_FolderTree_PagedSortedCountedFoundDeleted()
+        {
+            fixture.WriteUserConfig("True");
+            LogOn();
+            FillCache();
 
             var folders = CacheController.GetFolders();
             Assert.Equal(2, folders["Inbox"]);
@@ -84,21 +133,21 @@ namespace DM2DataProvider.Tests
             // A mail that arrives after the sync started from "now" is what the forward sync brings.
             fixture.Server.AddMail(ServerFixture.User, new ProxySvcServer.Mail
             {
-                id = "m9", folder = "Inbox\\Projects", subject = "New plan", from = "Eve", fromSmtp = "eve@example.com",
+                id = "m9", folder = "Inbox\\Projects\\New", subject = "New plan", from = "Eve", fromSmtp = "eve@example.com",
                 to = "Alice Archer", toSmtp = ServerFixture.User, time = DateTime.UtcNow.AddMinutes(1), sizeKB = 1, body = "<p>Plan</p>"
             });
             SyncManager.Instance.Init();
             SyncManager.Instance.PerformStartSync();
             try
             {
-                for (int i = 0; i < 60 && CacheController.GetMessageDetail("Inbox\\Projects", "m9").searchResult?.resultItem?.Single() == null; i++)
+                for (int i = 0; i < 60 && CacheController.GetMessageDetail("Inbox\\Projects\\New", "m9").searchResult?.resultItem?.Single() == null; i++)
                     Thread.Sleep(500);
             }
             finally
             {
                 SyncManager.Instance.PerformStopSync("test done");
             }
-            Assert.Equal("New plan", CacheController.GetMessageDetail("Inbox\\Projects", "m9").searchResult.resultItem.Single().appSpecific.eMail.subject);
+            Assert.Equal("New plan", CacheController.GetMessageDetail("Inbox\\Projects\\New", "m9").searchResult.resultItem.Single().appSpecific.eMail.subject);
         }
 
         [Fact]

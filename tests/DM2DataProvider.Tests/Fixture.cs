@@ -45,7 +45,8 @@ namespace DM2DataProvider.Tests
         {
             string dir = Utility.GetTempDirectory(User, "");
             string template = File.ReadAllText(Path.Combine(Path.GetDirectoryName(typeof(DM2DataProvider).Assembly.Location), "Configuration.xml"));
-            File.WriteAllText(Path.Combine(dir, "Configuration.xml"), template.Replace("<EnableCaching>False</EnableCaching>", "<EnableCaching>" + enableCaching + "</EnableCaching>"));
+            lock (Utility.ConfigLock)
+                File.WriteAllText(Path.Combine(dir, "Configuration.xml"), template.Replace("<EnableCaching>False</EnableCaching>", "<EnableCaching>" + enableCaching + "</EnableCaching>"));
             DM2DataProvider.ResetConfig();
         }
 
