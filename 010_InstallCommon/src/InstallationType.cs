@@ -47,16 +47,18 @@ namespace InstallCommon
         // Spellings callers use for the members above, then the kinds callers name that the list lacked.
         CustomPackage = CreateCustomPackage,
         Unknown = 0,
-        AgentInteractive = 131072,
-        AgentUsingClientRemote = 196608,
-        CSInstallation = 262144,
-        ClientOnlyInteractive = 327680,
-        ClientUsingClientRemote = 393216,
-        ClientUsingClientRemoteOnly = 458752,
-        NonAdminClientUsingClientRemote = 524288,
-        SearchLiveSyncInstallation = 589824,
-        ServiceProviderInteractive = 655360,
-        SilentSetup = 720896
+        // The configuration tool's kinds of run: one flag each, above the install-mode bits, so that
+        // a step lists several with | and Navigation matches them against the tool's RunType.
+        AgentInteractive = 0x020000,
+        AgentUsingClientRemote = 0x040000,
+        CSInstallation = 0x080000,
+        ClientOnlyInteractive = 0x100000,
+        ClientUsingClientRemote = 0x200000,
+        ClientUsingClientRemoteOnly = 0x400000,
+        NonAdminClientUsingClientRemote = 0x800000,
+        SearchLiveSyncInstallation = 0x1000000,
+        ServiceProviderInteractive = 0x2000000,
+        SilentSetup = 0x4000000
     }
 
 

@@ -595,11 +595,16 @@ namespace InstallCommon
         /// Returns true when the current step does not apply. The step's type flags are checked
         /// first against the install mode. Each required flag group must be fully present in the
         /// step's type, since the mask must equal the whole group and not just overlap it. After
-        /// that, the step is skipped unless one of its packages is needed.
+        /// that, the step is skipped unless one of its packages is needed. A step that names the
+        /// program's own kind of run (RunType) is not matched against the install mode.
         /// </summary>
         public virtual bool ShouldSkipCurrentStep()
         {
             InstallationType skipWhichSetup = m_StepsToExecute[StepNumber].type;
+            if ((skipWhichSetup & RunType) != 0)
+            {
+                return !IsPackageNeeded(skipWhichSetup);
+            }
             // Third-party-only mode decides by type alone and never looks at the package list.
             if ((bool)InstallKey.InstallThirdPartiesOnly)
             {
@@ -713,15 +718,26 @@ namespace InstallCommon
                 }
             }
 
-            // The step runs if its list contains OTHERS, if a listed feature is selected and
-            // enabled, or, during a Galaxy upgrade of a step flagged UpgradeInstalledPackage, if a
-            // listed feature is already installed. Package ids not in AvailableFeatures are
+            return !IsPackageNeeded(skipWhichSetup);
+        }
+
+        /// <summary>
+        /// The kind of run that the program's own step types name (the configuration tool's
+        /// interactive or silent run); none for the installers, whose steps the install mode picks.
+        /// </summary>
+        protected virtual InstallationType RunType { get { return InstallationType.Unknown; } }
+
+        private bool IsPackageNeeded(InstallationType skipWhichSetup)
+        {
+            // The step runs if its list contains OTHERS or 0 (no package named), if a listed
+            // feature is selected and enabled, or, during a Galaxy upgrade of a step flagged
+            // UpgradeInstalledPackage, if a listed feature is already installed. Package ids not in AvailableFeatures are
             // ignored, and an empty list means the step is skipped.
             int[] packagelist = m_StepsToExecute[StepNumber].packagelist;
             bool needInstall = false;
             foreach (int p in packagelist)
             {
-                if (p == (int)PackageId.OTHERS)
+                if (p == (int)PackageId.OTHERS || p == (int)PackageId.Empty)
                 {
                     needInstall = true;
                     break;
@@ -751,9 +767,7 @@ namespace InstallCommon
                 }
             }
 
-            if (!needInstall) return true;
-
-            return false;
+            return needInstall;
         }
 
         public abstract bool ParseCommandline();

@@ -138,6 +138,47 @@ namespace ConfigureClientTool.Tests
             }
         }
 
+        /// <summary>
+        /// The steps of the tool's list that Navigation does not skip, the list set as
+        /// SetPhaseStep(0) sets it (SetPhaseStep itself goes on to show the first step).
+        /// </summary>
+        private static List<string> StepsRun(ConfigureClientNavigation navigation)
+        {
+            object steps = typeof(ConfigureClientNavigation).GetField("InstallExecuteSteps", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(navigation);
+            typeof(Navigation).GetField("m_StepsToExecute", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(navigation, steps);
+            List<string> run = new List<string>();
+            for (navigation.StepNumber = 0; navigation.StepNumber < navigation.MaxStepNumber; navigation.StepNumber++)
+            {
+                if (!navigation.ShouldSkipCurrentStep())
+                    run.Add(((InstallStep[])steps)[navigation.StepNumber].viewmodeelName);
+            }
+            return run;
+        }
+
+        [Fact]
+        public void StepList_KeepsTheStepsOfTheToolsInteractiveOrSilentRun()
+        {
+            ConfigureClientNavigation navigation = new ConfigureClientNavigation(Startup("cvshortcut"));
+            Assert.True(navigation.ParseCommandline(), m_fixture.Log.ToString());
+            List<string> run = StepsRun(navigation);
+            // Steps of an interactive client run, steps of every run (package list {0}), and neither
+            // a step of silent and remote runs only nor one of the CommServe-side run.
+            Assert.Contains(CommunicationInterfaceNameViewModel._ViewModelName, run);
+            Assert.Contains(LocalConfigViewModel._ViewModelName, run);
+            Assert.Contains(SIMRegistrationViewModel._ViewModelName, run);
+            Assert.Contains("ConfigureClientTool.ViewModels.StartupViewModel", run);
+            Assert.Contains(ConfigurationCompleteViewModel._ViewModelName, run);
+            Assert.DoesNotContain("InstallCommon.ViewModels.InstallWindowsUpdatesViewModel", run);
+            Assert.DoesNotContain("ConfigureClientTool.ViewModels.PlanConfigurationViewModel", run);
+
+            navigation = new ConfigureClientNavigation(Startup("silent"));
+            Assert.True(navigation.ParseCommandline(), m_fixture.Log.ToString());
+            run = StepsRun(navigation);
+            Assert.Contains("InstallCommon.ViewModels.InstallWindowsUpdatesViewModel", run);
+            Assert.Contains(LocalConfigViewModel._ViewModelName, run);
+            Assert.DoesNotContain(CommunicationInterfaceNameViewModel._ViewModelName, run);
+        }
+
         [Fact]
         public void ParseCommandline_PlayWithoutAReadableFile_RejectsTheCommandLine()
         {

@@ -193,6 +193,15 @@ namespace ConfigureClientTool.Classes
         {
             return ParseCommandline(m_StartupEventArgs.Args);
         }
+
+        /// <summary>
+        /// The kind of run the step list's types name: a silent install starts the tool with
+        /// "silent", an interactive one without it.
+        /// </summary>
+        protected override InstallationType RunType
+        {
+            get { return SilentModel ? InstallationType.SilentSetup : InstallationType.ClientOnlyInteractive; }
+        }
         #endregion
 
         #region " Private Methods"
