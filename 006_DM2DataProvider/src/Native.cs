@@ -69,9 +69,25 @@ namespace DM2DataProvider
         [return: MarshalAs(UnmanagedType.Bool)]
         public static extern bool GlobalMemoryStatusEx([In, Out] MEMORYSTATUSEX lpBuffer);
 
-        [DllImport("kernel32.dll", SetLastError = true, CharSet = CharSet.Unicode)]
-        [return: MarshalAs(UnmanagedType.Bool)]
-        public static extern bool GetDiskFreeSpaceEx(string lpDirectoryName, out ulong lpFreeBytesAvailable, out ulong lpTotalNumberOfBytes, out ulong lpTotalNumberOfFreeBytes);
+        /// <summary>
+        /// Free and total bytes of the drive holding a directory, as the Win32 call of this name gives them.
+        /// </summary>
+        public static bool GetDiskFreeSpaceEx(string lpDirectoryName, out ulong lpFreeBytesAvailable, out ulong lpTotalNumberOfBytes, out ulong lpTotalNumberOfFreeBytes)
+        {
+            lpFreeBytesAvailable = lpTotalNumberOfBytes = lpTotalNumberOfFreeBytes = 0;
+            try
+            {
+                var drive = new System.IO.DriveInfo(System.IO.Path.GetFullPath(lpDirectoryName));
+                lpFreeBytesAvailable = (ulong)drive.AvailableFreeSpace;
+                lpTotalNumberOfBytes = (ulong)drive.TotalSize;
+                lpTotalNumberOfFreeBytes = (ulong)drive.TotalFreeSpace;
+                return true;
+            }
+            catch (Exception)
+            {
+                return false;
+            }
+        }
 
         [DllImport("advapi32.dll", SetLastError = true)]
         public static extern bool GetTokenInformation(IntPtr tokenHandle, TokenInformationClass tokenInformationClass, IntPtr tokenInformation, int tokenInformationLength, out int returnLength);

@@ -718,6 +718,7 @@ namespace ProxySvcServer
             {
                 xml.AppendFormat("<attachment num=\"{0}\"><properties>", i);
                 xml.Append(prop(0x3712001F, Base64(i.ToString(CultureInfo.InvariantCulture))));
+                xml.Append(prop(0x3704001F, Base64(mail.attachments[i].name)));
                 xml.Append(prop(0x3707001F, Base64(mail.attachments[i].name)));
                 xml.Append(prop(0x37010102, Base64(mail.attachments[i].content)));
                 xml.Append(prop(0x7FFE000B, "0"));

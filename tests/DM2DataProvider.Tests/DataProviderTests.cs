@@ -155,6 +155,7 @@ namespace DM2DataProvider.Tests
         {
             fixture.WriteUserConfig("False");
             LogOn();
+            DataSource.Recreate();
             var message = new DM2OriginalMessage { MessageID = "m1", TurboGUID = "m1", AppID = 1 };
             var paths = new PropertyPaths("m1");
             PropertyBag bag = DownloadDataParser.Process(paths, message);
@@ -163,6 +164,11 @@ namespace DM2DataProvider.Tests
             Assert.Equal("Bob Baker", bag.Get(PropertyTags.SenderName));
             Assert.Equal("<p>Here is the draft budget.</p>", bag.Get(PropertyTags.BodyHtml));
             Assert.Equal("budget.txt", bag.GetAttachment("0").Get(PropertyTags.AttachmentLongName));
+
+            // As the store provider reads it: body and attachments.
+            var read = new DM2OriginalMessage { MessageID = "m1", TurboGUID = "m1", AppID = 1 };
+            Assert.Contains("draft budget", read.GetBody());
+            Assert.Equal(new[] { "budget.txt" }, read.GetAttachments().Select(a => a.GetAttachmentName()));
         }
 
         [Fact]
