@@ -388,11 +388,11 @@ namespace DM2DataProvider
         }
 
         /// <summary>
-        /// Lite mode keeps original previews only while the cache drive has more free space than configured.
+        /// Lite mode keeps original previews only while the cache drive has more free space (in percent) than the configured ratio.
         /// </summary>
         public static bool EnsureFreeSpaceForLitemodeOriginalPreview()
         {
-            return EnvironmentUtils.GetFreeSpacePercentage() > DM2DataProvider.ConfigParams.GetFreeSpaceRatio();
+            return EnvironmentUtils.GetFreeSpacePercentage() > DM2DataProvider.ConfigParams.GetFreeSpaceRatio() * 100;
         }
 
         #endregion

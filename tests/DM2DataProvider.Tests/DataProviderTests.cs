@@ -172,6 +172,27 @@ namespace DM2DataProvider.Tests
         }
 
         [Fact]
+        public void Command_RunsAndItsReportReachesTheServer()
+        {
+            fixture.WriteUserConfig("False");
+            LogOn();
+            var parameters = new List<DM2CmdParameter>
+            {
+                new DM2CmdParameter { valueMap = new NameValueMap { name = "DM2_ALLOW_CONFIG_CHANGE", value = "false" } }
+            };
+            new DM2AllowConfigCommand().Invoke(7, parameters);
+            Assert.False(DM2DataProvider.AllowConfigurationChange);
+
+            DM2CommandMgr.Instance.SendCmdReport(new DM2CmdExecutionReport
+            {
+                commandId = 7, actionName = DM2AllowConfigCommand.Name, status = DM2CmdExecutionStatus.STATUS_UNKNOWN, reason = "Success"
+            });
+            var report = fixture.Server.Reports.Single(r => r.commandId == 7);
+            Assert.Equal("DM2_SET_ALLOW_CONFIG_CHANGE", report.actionName);
+            DM2DataProvider.AllowConfigurationChange = true;
+        }
+
+        [Fact]
         public void SQLiteSearchCondition_BecomesParameterizedSql()
         {
             var condition = new SQLiteSearchCondition();

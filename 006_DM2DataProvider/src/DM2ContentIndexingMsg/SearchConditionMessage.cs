@@ -18,10 +18,10 @@ namespace DM2ContentIndexingMsg
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string keyword { get; set; }
 
-        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified), XmlManagedMsg.ListAttribute("DM2ContentIndexingMsg.FieldValue")]
         public List<FieldValue> filters { get; set; }
 
-        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified), XmlManagedMsg.ListAttribute("DM2ContentIndexingMsg.SearchConditionMessage")]
         public List<SearchConditionMessage> conditions { get; set; }
     }
 }
