@@ -1,18 +1,26 @@
-// Stand-in for WPF's PresentationFramework (Mono has none): the types the Roles Manager's application, navigation
-// and view models hold in their fields and signatures or call on a silent run. Nothing here draws: Show opens no
-// window, a message box writes its text to the standard error and gives the default answer, and Application.Run
-// calls OnStartup with the command line and returns the code given to Shutdown (there is no message loop).
-using System;
+// Stand-in of WPF's PresentationFramework for Mono (which has no WPF), used by tests only: the types the WPF
+// programs' application, navigation and view models hold in their fields and signatures or call on a test's path.
+// Nothing here draws: Show opens no window, a message box writes its text to the standard error and gives the
+// default answer (OK when it asks nothing), and Application.Run calls OnStartup with the command line and returns
+// the code given to Shutdown (there is no message loop).
 using System.Windows.Media;
 
 namespace System.Windows
 {
+    public enum HorizontalAlignment
+    {
+        Left = 0,
+        Center = 1,
+        Right = 2,
+        Stretch = 3
+    }
+
     public class FrameworkElement : UIElement
     {
         public object DataContext { get; set; }
     }
 
-    public class Window : FrameworkElement
+    public class Window : Controls.ContentControl
     {
         public void Show()
         {
@@ -21,6 +29,10 @@ namespace System.Windows
         public bool Activate()
         {
             return true;
+        }
+
+        public void Close()
+        {
         }
     }
 
@@ -115,26 +127,32 @@ namespace System.Windows
         }
     }
 
-    public enum HorizontalAlignment
-    {
-        Left = 0,
-        Center = 1,
-        Right = 2,
-        Stretch = 3
-    }
-
     public static class SystemColors
     {
+        private static readonly SolidColorBrush s_highlightBrush = new SolidColorBrush();
+
         public static SolidColorBrush HighlightBrush
         {
-            get { return new SolidColorBrush(); }
+            get { return s_highlightBrush; }
         }
     }
 }
 
 namespace System.Windows.Controls
 {
-    public class UserControl : FrameworkElement
+    public class Control : FrameworkElement
+    {
+    }
+
+    public class ContentControl : Control
+    {
+    }
+
+    public class UserControl : ContentControl
+    {
+    }
+
+    public class Frame : ContentControl
     {
     }
 }
