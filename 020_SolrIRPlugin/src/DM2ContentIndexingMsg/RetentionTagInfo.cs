@@ -12,8 +12,5 @@ namespace DM2ContentIndexingMsg
     {
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string tagId { get; set; }
-
-        [System.Xml.Serialization.XmlAttributeAttribute()]
-        public string tagName { get; set; }
     }
 }
