@@ -83,11 +83,11 @@ namespace DM2DataProvider
         }
 
         /// <summary>
-        /// Online mode has no local cache to report on.
+        /// Online mode has no local cache to report on: an empty group, as the banner page holds no null entries.
         /// </summary>
         protected override BannerPageLocalCacheStatus PopulateStatusGroup()
         {
-            return null;
+            return new BannerPageLocalCacheStatus();
         }
     }
 }

@@ -225,7 +225,7 @@ namespace DM2DataProvider
         /// </summary>
         public virtual CVSearchCondition GetSearchCondition(bool bSortingField)
         {
-            var result = new SearchConditionMessage { op = queryOp, filters = new List<FieldValue>(), conditions = new List<SearchConditionMessage>() };
+            var result = new CVSearchCondition { op = queryOp, filters = new List<FieldValue>(), conditions = new List<CVSearchCondition>() };
             foreach (var p in fieldValues)
             {
                 result.filters.Add(new FieldValue { field = GetFieldName(p.Key), intraFieldOp = IRBooleanOperator.IR_BOOL_OP_AND, fieldValues = new Value { values = new List<string> { p.Value } } });
@@ -241,7 +241,7 @@ namespace DM2DataProvider
             }
             foreach (var condition in requestObjects)
             {
-                var sub = (SearchConditionMessage)condition.GetSearchCondition(bSortingField);
+                var sub = condition.GetSearchCondition(bSortingField);
                 if (sub != null)
                     result.conditions.Add(sub);
             }

@@ -246,9 +246,9 @@ namespace ProxySvcServer
             };
         }
 
-        private static SearchConditionMessage ReadCondition(XElement e)
+        private static CVSearchCondition ReadCondition(XElement e)
         {
-            return e == null ? null : new SearchConditionMessage
+            return e == null ? null : new CVSearchCondition
             {
                 op = Enum<IRBooleanOperator>(e, "op"),
                 keyword = Attr(e, "keyword"),
@@ -449,7 +449,7 @@ namespace ProxySvcServer
             }
             if (filter.intraFieldOp == IRBooleanOperator.IR_GREATER_THAN_EQUAL_TO && values.Count > 0)
                 return InRange(filter.field, value, values[0], null);
-            return values.Count == 0 || values.Any(v => v != null && (IsNumericField(filter.field) ? Number(v) == Number(value) : Contains(value, v)));
+            return values.Count == 0 || values.Any(v => v == "*" || v != null && (IsNumericField(filter.field) ? Number(v) == Number(value) : Contains(value, v)));
         }
 
         private static bool MatchesGroup(Mailbox mailbox, Mail mail, CVSearchGroup group)
@@ -467,11 +467,11 @@ namespace ProxySvcServer
 
         private static bool MatchesCondition(Mailbox mailbox, Mail mail, CVSearchCondition condition)
         {
-            if (!(condition is SearchConditionMessage message))
+            if (!(condition is CVSearchCondition message))
                 return true;
             var parts = new List<bool>();
             parts.AddRange((message.filters ?? new List<FieldValue>()).Select(f => MatchesFilter(mailbox, mail, f)));
-            parts.AddRange((message.conditions ?? new List<SearchConditionMessage>()).Select(c => MatchesCondition(mailbox, mail, c)));
+            parts.AddRange((message.conditions ?? new List<CVSearchCondition>()).Select(c => MatchesCondition(mailbox, mail, c)));
             if (!string.IsNullOrEmpty(message.keyword))
                 parts.Add(MatchesQuery(mailbox, mail, message.keyword));
             if (parts.Count == 0)

@@ -169,6 +169,13 @@ namespace DM2DataProvider.Tests
             var read = new DM2OriginalMessage { MessageID = "m1", TurboGUID = "m1", AppID = 1 };
             Assert.Contains("draft budget", read.GetBody());
             Assert.Equal(new[] { "budget.txt" }, read.GetAttachments().Select(a => a.GetAttachmentName()));
+
+            // As the store provider finds it online: the server's answer lists its result items.
+            var provider = new DM2DataProvider();
+            ISearchCondition condition = provider.CreateSearchCondition();
+            condition.SetSubject("Budget");
+            var found = provider.GetFolderObject("Inbox", ServerFixture.User).Search(0, 10, "Inbox", ServerFixture.User, condition, false);
+            Assert.Equal(new[] { "Budget 2027 draft" }, found.Select(m => m.GetSubject()));
         }
 
         [Fact]
@@ -227,7 +234,7 @@ namespace DM2DataProvider.Tests
             condition.SetTime(1764028800, SearchCondition.RELOP_GT);
 
             Assert.Equal("EMAIL_SUBJECT:\"Budget\" AND MODIFIEDTIME:[2025-11-25T00:00:00Z TO *]", condition.GetQueryString(false));
-            var structured = (SearchConditionMessage)condition.GetSearchCondition(false);
+            var structured = condition.GetSearchCondition(false);
             var time = structured.filters.Single(f => f.field == "MODIFIEDTIME");
             Assert.Equal(IRBooleanOperator.CVIN, time.intraFieldOp);
             Assert.Equal(new string[] { "1764028800", null }, time.fieldValues.values);
@@ -264,7 +271,7 @@ namespace DM2DataProvider.Tests
             var req = window.Request(1000, 2000);
             Assert.Equal(200u, req.searchProcessingInfo.pageSize);
             Assert.Equal("INDEXED_AT", req.searchProcessingInfo.sortParams.Single().sortField);
-            var range = ((SearchConditionMessage)req.advSearchGrp.cvSearchCondition).filters.Single();
+            var range = req.advSearchGrp.cvSearchCondition.filters.Single();
             Assert.Equal(new[] { "1000", "2000" }, range.fieldValues.values);
         }
 

@@ -13,7 +13,7 @@ namespace CvEntitiesMsg
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string originalString { get; set; }
 
-        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified), XmlManagedMsg.ListAttribute("String")]
         public List<string> suggestedStrings { get; set; }
     }
 }

@@ -40,7 +40,7 @@ namespace CvEntitiesMsg
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public double minCountDuplicateSum { get; set; }
 
-        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified), XmlManagedMsg.ListAttribute("CvEntitiesMsg.NameValue")]
         public List<NameValue> additionalResponse { get; set; }
     }
 }

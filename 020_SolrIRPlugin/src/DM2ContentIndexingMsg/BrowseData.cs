@@ -19,7 +19,7 @@ namespace DM2ContentIndexingMsg
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public long itemCount { get; set; }
 
-        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified), XmlManagedMsg.ListAttribute("DM2ContentIndexingMsg.BrowseData")]
         public List<BrowseData> browseData { get; set; }
     }
 }

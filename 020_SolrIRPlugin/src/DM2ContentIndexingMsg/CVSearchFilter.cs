@@ -10,7 +10,7 @@ namespace DM2ContentIndexingMsg
     [System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_CVSearchFilter", Namespace = "", IsNullable = false)]
     public class CVSearchFilter
     {
-        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified), XmlManagedMsg.ListAttribute("DM2ContentIndexingMsg.FieldValue")]
         public List<FieldValue> filters { get; set; }
 
         [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]

@@ -19,7 +19,7 @@ namespace DM2ContentIndexingMsg
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string modifiedTime { get; set; }
 
-        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified), XmlManagedMsg.ListAttribute("DM2ContentIndexingMsg.DM2CmdParameter")]
         public List<DM2CmdParameter> paramValues { get; set; }
     }
 }

@@ -10,7 +10,7 @@ namespace DM2ContentIndexingMsg
     [System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_DM2MultiCmdExecReport", Namespace = "", IsNullable = false)]
     public class DM2MultiCmdExecReport
     {
-        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified), XmlManagedMsg.ListAttribute("DM2ContentIndexingMsg.DM2CmdExecutionReport")]
         public List<DM2CmdExecutionReport> cmdReport { get; set; }
     }
 }

@@ -10,7 +10,7 @@ namespace DM2ContentIndexingMsg
     [System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_GResultItems", Namespace = "", IsNullable = false)]
     public class GResultItems
     {
-        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified), XmlManagedMsg.ListAttribute("DM2ContentIndexingMsg.GResultItem")]
         public List<GResultItem> resultItem { get; set; }
     }
 }

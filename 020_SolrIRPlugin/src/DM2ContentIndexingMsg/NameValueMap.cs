@@ -16,7 +16,7 @@ namespace DM2ContentIndexingMsg
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string value { get; set; }
 
-        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified), XmlManagedMsg.ListAttribute("String")]
         public List<string> values { get; set; }
     }
 }

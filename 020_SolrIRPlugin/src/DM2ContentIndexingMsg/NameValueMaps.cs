@@ -10,7 +10,7 @@ namespace DM2ContentIndexingMsg
     [System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_NameValueMaps", Namespace = "", IsNullable = false)]
     public class NameValueMaps
     {
-        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified), XmlManagedMsg.ListAttribute("DM2ContentIndexingMsg.NameValueMap")]
         public List<NameValueMap> nameValues { get; set; }
     }
 }

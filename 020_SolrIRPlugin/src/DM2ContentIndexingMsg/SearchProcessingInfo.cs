@@ -16,10 +16,10 @@ namespace DM2ContentIndexingMsg
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public long resultOffset { get; set; }
 
-        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified), XmlManagedMsg.ListAttribute("DM2ContentIndexingMsg.PagingConfig")]
         public List<PagingConfig> sortParams { get; set; }
 
-        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified), XmlManagedMsg.ListAttribute("DM2ContentIndexingMsg.SearchParameters")]
         public List<SearchParameters> queryParams { get; set; }
     }
 }

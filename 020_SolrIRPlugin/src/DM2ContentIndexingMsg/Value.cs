@@ -10,7 +10,7 @@ namespace DM2ContentIndexingMsg
     [System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_Value", Namespace = "", IsNullable = false)]
     public class Value
     {
-        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified), XmlManagedMsg.ListAttribute("String")]
         public List<string> values { get; set; }
     }
 }

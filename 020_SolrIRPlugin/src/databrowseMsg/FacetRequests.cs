@@ -10,7 +10,7 @@ namespace databrowseMsg
     [System.Xml.Serialization.XmlRootAttribute("DataBrowse_FacetRequests", Namespace = "", IsNullable = false)]
     public class FacetRequests
     {
-        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified), XmlManagedMsg.ListAttribute("databrowseMsg.FacetInfo")]
         public List<FacetInfo> facetRequest { get; set; }
     }
 }
