@@ -113,6 +113,23 @@ namespace InstallCommon.Tests
         }
 
         [Fact]
+        public void CustomPackageForBothProcessors_KeepsTheSelectedPackage()
+        {
+            File.Copy(Here("WinPackages.xml"), Path.Combine(m_fixture.SourceDir, "WinPackages.xml"), true);
+            InstallKey.Processor = Processor.I64;
+            // A bootstrapper's install, which offers packages whose MSI is not on hand.
+            InstallKey.IsBootstrapMode = true;
+            Assert.True(Feature.Initialize(), m_fixture.Log.ToString());
+            Feature.AvailableFeatures[PackageId.MediaAgent].IsUserSelected = true;
+
+            // The feature page of a custom package for both processor types.
+            Feature.ChangeProccesorType((long)ProcessorType.both);
+            Assert.True(Feature.AvailableFeatures[PackageId.MediaAgent].IsUserSelected);
+            Feature.ChangeProccesorType(Processor.I64);
+            InstallKey.IsBootstrapMode = false;
+        }
+
+        [Fact]
         public void RegValues_WriteAndReadInstallKeysAndInstanceSubkeys()
         {
             // Install keys: assigned as plain values, read through Value and the registry names

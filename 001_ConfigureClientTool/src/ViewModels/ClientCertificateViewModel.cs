@@ -111,7 +111,7 @@ namespace ConfigureClientTool.ViewModels
         {
             // CommServe installs never show this page, even when a certificate path was supplied,
             // because this check runs before all the others.
-            if (ExtensionsPackageId.ToFeature(PackageId.COMMSERVE_ID).IsInstalled || ExtensionsPackageId.ToFeature(PackageId.COMMSERVE_ID).IsSelected)
+            if (ExtensionsPackageId.ToFeature(PackageId.CommServe).IsInstalled || ExtensionsPackageId.ToFeature(PackageId.CommServe).IsSelected)
             {
                 CommonUtils.debug("Skipping Client Certificate dialog as CommServe is Installed/Selected.");
                 return false;

@@ -69,7 +69,7 @@ namespace ConfigureClientTool.ViewModels
         {
             // The checks run in order and the first match wins. A selected Commserve package hides
             // the screen even for EXT_ENV or new-instance installs.
-            if (ExtensionsPackageId.ToFeature(PackageId.Commserve).IsSelected)
+            if (ExtensionsPackageId.ToFeature(PackageId.CommServe).IsSelected)
             {
                 CommonUtils.debug("Skipping server name screen as Commserve is selected to install.");
                 return false;

@@ -197,7 +197,7 @@ namespace ConfigureClientTool.ViewModels
 
             // An empty name means no instance holds the CommServe package, which is treated as
             // failure.
-            activeCSInstanceName = CVlibs.GetInstanceOnWhichPackageIsInstalled(PackageId.COMMSERVER);
+            activeCSInstanceName = CVlibs.GetInstanceOnWhichPackageIsInstalled(PackageId.CommServe);
 
             if (!string.IsNullOrWhiteSpace(activeCSInstanceName))
             {

@@ -148,7 +148,7 @@ namespace ConfigureClientTool.ViewModels
 
         public override bool ShowDialog(ExecuteStepDirection direction)
         {
-            if (!(InstalledFeatures.IsThisPackageSelected((int)PackageId.FILE_SYSTEM_CORE)) || InstalledFeatures.IsThisPackageSelected((int)PackageId.CommServe))
+            if (!(InstalledFeatures.IsThisPackageSelected((int)PackageId.WindowsFileSystemiDataAgentCore)) || InstalledFeatures.IsThisPackageSelected((int)PackageId.CommServe))
             {
                 CommonUtils.debug("Skip plan selection screen as either the file system core package is not selected or CommServe is selected.");
                 return false;

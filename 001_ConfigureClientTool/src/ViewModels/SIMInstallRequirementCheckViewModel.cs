@@ -111,7 +111,7 @@ namespace ConfigureClientTool.ViewModels
                 return false;
             }
 
-            if (!(ExtensionsPackageId.ToFeature(PackageId.Base).IsSelected || ExtensionsPackageId.ToFeature(PackageId.Base).IsInstalled))
+            if (!(ExtensionsPackageId.ToFeature(PackageId.BaseClientSeed).IsSelected || ExtensionsPackageId.ToFeature(PackageId.BaseClientSeed).IsInstalled))
             {
                 CommonUtils.debug("Skipping CheckInstallRequirement as the base package is not selected.");
                 return false;

@@ -76,7 +76,7 @@ namespace ConfigureClientTool.ViewModels
                 return false;
 
             // skip sql password page if any other database platform is selected.
-            if (InstallCommon.Features.Feature.IsAnyOtherDatabasePlatformInstalled(PackageId.MSSQL) == true) // Microsoft Database is not selected.
+            if (InstallCommon.Features.Feature.IsAnyOtherDatabasePlatformInstalled(PackageId.SQLServeriDataAgent) == true) // Microsoft Database is not selected.
                 return false;
 
             // skip sql verify password if any of the sa password is retrieved from registry

@@ -85,7 +85,7 @@ namespace ConfigureClientTool.ViewModels
                     if (GalaxyKeyValue.nPackageSum.IsValueExist() && GalaxyKeyValue.nPackageSum.Value == "-1") GalaxyKeyValue.nPackageSum.DeleteValue();
 
                     //We don't need to start all services on the passive node agent. GXTECH will start the necessary services before installing packages
-                    if (InstallKey.PassiveNode && PackageId.CommServePackage.ToFeature().IsSelectedOrInstalled)
+                    if (InstallKey.PassiveNode && PackageId.CommServe.ToFeature().IsSelectedOrInstalled)
                     {
                         //We need to restart cv app pools to get CVD started, before we're able to enable all the galaxy services
                         CVlibs.RestartCVApplicationPools();
@@ -356,7 +356,7 @@ namespace ConfigureClientTool.ViewModels
 
             // A CommServe, a decoupled install and an auto-register install all count as
             // registered at once, without waiting.
-            if (CVlibs.IsPackageInstalled(PackageId.CommServePackage, InstallKey.InstallInstance))
+            if (CVlibs.IsPackageInstalled(PackageId.CommServe, InstallKey.InstallInstance))
             {
                 CommonUtils.Log("Skip checking registration status on Commserve.");
                 return true;

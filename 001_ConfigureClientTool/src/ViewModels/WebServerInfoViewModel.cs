@@ -112,7 +112,7 @@ namespace ConfigureClientTool.ViewModels
             InitializeWebServers();
             // The file cache server row is shown only when the web console is selected and its
             // server list loaded; a failed or skipped load keeps it collapsed.
-            if (InstallCommon.Features.Feature.AvailableFeatures.ContainsKey(PackageId.WEB_CONSOLE) && InstallCommon.Features.Feature.AvailableFeatures[PackageId.WEB_CONSOLE].IsSelected && InitializeFileCacheServers())
+            if (InstallCommon.Features.Feature.AvailableFeatures.ContainsKey(PackageId.WebConsole) && InstallCommon.Features.Feature.AvailableFeatures[PackageId.WebConsole].IsSelected && InitializeFileCacheServers())
             {
                 ShowFileCacheServer = Visibility.Visible;
             }
@@ -134,7 +134,7 @@ namespace ConfigureClientTool.ViewModels
         {
             // The IsInstalled check indexes the feature table without ContainsKey, so it throws if
             // WEBSERVER is missing and not selected.
-            if ((InstallCommon.Features.Feature.AvailableFeatures.ContainsKey(PackageId.WEBSERVER) && InstallCommon.Features.Feature.AvailableFeatures[PackageId.WEBSERVER].IsSelected) || InstallCommon.Features.Feature.AvailableFeatures[PackageId.WEBSERVER].IsInstalled)
+            if ((InstallCommon.Features.Feature.AvailableFeatures.ContainsKey(PackageId.WebServer) && InstallCommon.Features.Feature.AvailableFeatures[PackageId.WebServer].IsSelected) || InstallCommon.Features.Feature.AvailableFeatures[PackageId.WebServer].IsInstalled)
             {
                 CommonUtils.Log("Web Server is selected/installed for this instance. Skip WebServerInfo dialog");
 
@@ -317,7 +317,7 @@ namespace ConfigureClientTool.ViewModels
             InstallCommon.GalaxyKeyValue.sWebServerHost.Value = webServerHost;
             InstallCommon.GalaxyKeyValue.sWebServerClient.Value = webServerClient;
 
-            if (InstallCommon.Features.Feature.AvailableFeatures.ContainsKey(PackageId.WEB_CONSOLE ) && InstallCommon.Features.Feature.AvailableFeatures[PackageId.WEB_CONSOLE].IsSelected)
+            if (InstallCommon.Features.Feature.AvailableFeatures.ContainsKey(PackageId.WebConsole ) && InstallCommon.Features.Feature.AvailableFeatures[PackageId.WebConsole].IsSelected)
             {
                 // For the web console, its site and proxy ports reuse the IIS port, and the engine
                 // site port uses the Apache port.
@@ -329,7 +329,7 @@ namespace ConfigureClientTool.ViewModels
                 InstallCommon.GalaxyKeyValue.webServerURL.Value = webServerUrl;
             }
 
-            if (InstallCommon.Features.Feature.AvailableFeatures.ContainsKey(PackageId.ADMIN_CONSOLE) && InstallCommon.Features.Feature.AvailableFeatures[PackageId.ADMIN_CONSOLE].IsSelected)
+            if (InstallCommon.Features.Feature.AvailableFeatures.ContainsKey(PackageId.AdminConsole) && InstallCommon.Features.Feature.AvailableFeatures[PackageId.AdminConsole].IsSelected)
             {
                 //If Admin console is selected we need to update the URL.
                 string url = string.Format("http://{0}:{1}/SearchSvc/CVWebService.svc/", webServerHost, webServerIISPort);

@@ -626,7 +626,7 @@ namespace InstallCommon.Features
             ResetRequiredFeatures();
             foreach (Feature Feature in AvailableFeatures.Values) {
                 //Remove required features if it is a Galaxy Upgrade
-                if (Feature.PackageID == (int)PackageId.Workflow && InstallKey.IsGalaxyUpgrade)
+                if (Feature.PackageID == (int)PackageId.WorkFlowEngine && InstallKey.IsGalaxyUpgrade)
                 {
                     Feature.requiredFeatures.Remove(PackageId.CommServe);
                     Feature.requiredFeatures.Remove(PackageId.CommCellConsole);
@@ -1270,7 +1270,7 @@ namespace InstallCommon.Features
 
             // With remote metrics allowed, the same two hard dependencies are dropped when the XML
             // is read. The same happens in AddAddtionalProcessor.
-            if (InstallKey.AllowRemoteMetrics.Value && PackageID == (int)PackageId.Workflow)
+            if (InstallKey.AllowRemoteMetrics.Value && PackageID == (int)PackageId.WorkFlowEngine)
             {
                 requiredFeatures.Remove(PackageId.CommServe);
                 requiredFeatures.Remove(PackageId.CommCellConsole);

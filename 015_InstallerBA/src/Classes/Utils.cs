@@ -469,12 +469,12 @@ namespace InstallerBA.Classes
                 }
                 // On release and build upgrades, data under "SAP For MAX DB" and "SAP" is moved to
                 // the new agent key names. The old keys are deleted only after the copy succeeds.
-                if (Features.Feature.AvailableFeatures[PackageId.MaxDBSapDatabaseAgent].IsInstalled)
+                if (Features.Feature.AvailableFeatures[PackageId.SAPforMaxDB].IsInstalled)
                 {
                     CopyInstanceSubRegKey("SAP For MAX DB", "SapMaxDbAgent", true);
                 }
 
-                if (Features.Feature.AvailableFeatures[PackageId.OracleSapDatabaseAgent].IsInstalled)
+                if (Features.Feature.AvailableFeatures[PackageId.SAPforOracle].IsInstalled)
                 {
                     CopyInstanceSubRegKey("SAP", "OracleSapAgent", true);
                 }

@@ -525,9 +525,9 @@ namespace InstallerBA.ViewModels
         /// <returns></returns>
         private bool IsAnyDBPackageSelected()
         {
-            if (Feature.AvailableFeatures[InstallCommon.PackageId.CVPelveVelDOMIN_CV_Q_COMMSERV].IsSelected ||
-                Feature.AvailableFeatures[InstallCommon.PackageId.Q_DMIN_WEBSERVER].IsSelected ||
-                Feature.AvailableFeatures[InstallCommon.PackageId.Q_WORKFLOW_INSTALL_POINT].IsSelected ||
+            if (Feature.AvailableFeatures[InstallCommon.PackageId.CommServe].IsSelected ||
+                Feature.AvailableFeatures[InstallCommon.PackageId.WebServer].IsSelected ||
+                Feature.AvailableFeatures[InstallCommon.PackageId.WorkFlowEngine].IsSelected ||
                 Feature.AvailableFeatures[InstallCommon.PackageId.Q_REPORTSPACK_DATA].IsSelected)
             {
                 return true;
@@ -883,17 +883,17 @@ namespace InstallerBA.ViewModels
             DestinationPath = InstallCommon.InstallKey.DataFiles;
 
             // Select dialog description
-            if (InstallCommon.Features.Feature.AvailableFeatures[InstallCommon.PackageId.CVPelveVelDOMIN_CV_Q_COMMSERV].IsSelected)
+            if (InstallCommon.Features.Feature.AvailableFeatures[InstallCommon.PackageId.CommServe].IsSelected)
             {
                 SelectBoxDescription = InstallCommon.Resources.InstallLocale.CSData_SelectFolder;
                 DialogTitle = InstallCommon.Resources.InstallLocale.CSData_DialogTitle;
             }
-            else if (InstallCommon.Features.Feature.AvailableFeatures[InstallCommon.PackageId.Q_DMIN_WEBSERVER].IsSelected)
+            else if (InstallCommon.Features.Feature.AvailableFeatures[InstallCommon.PackageId.WebServer].IsSelected)
             {
                 SelectBoxDescription = InstallCommon.Resources.InstallLocale.WebserverData_SelectFolder;
                 DialogTitle = InstallCommon.Resources.InstallLocale.WebserverData_DialogTitle;
             }
-            else if (InstallCommon.Features.Feature.AvailableFeatures[InstallCommon.PackageId.Q_WORKFLOW_INSTALL_POINT].IsSelected)
+            else if (InstallCommon.Features.Feature.AvailableFeatures[InstallCommon.PackageId.WorkFlowEngine].IsSelected)
             {
                 SelectBoxDescription = InstallCommon.Resources.InstallLocale.WorkflowData_SelectFolder;
                 DialogTitle = InstallCommon.Resources.InstallLocale.WorkflowData_DialogTitle;
@@ -903,7 +903,7 @@ namespace InstallerBA.ViewModels
                 SelectBoxDescription = InstallCommon.Resources.InstallLocale.MetricsReportData_SelectFolder;
                 DialogTitle = InstallCommon.Resources.InstallLocale.MetricsReportData_DialogTitle;
             }
-            else if(InstallCommon.Features.Feature.AvailableFeatures[InstallCommon.PackageId.CV_CLOUD_DATA].IsSelected)
+            else if(InstallCommon.Features.Feature.AvailableFeatures[InstallCommon.PackageId.CloudConnector].IsSelected)
             {
                 SelectBoxDescription = InstallCommon.Resources.InstallLocale.LicenseGeneratorData_SelectFolder;
                 DialogTitle = InstallCommon.Resources.InstallLocale.LicenseGeneratorData_DialogTitle;
@@ -932,7 +932,7 @@ namespace InstallerBA.ViewModels
         {
             string sDir = string.Empty;
 
-            if (InstallCommon.Features.Feature.AvailableFeatures[InstallCommon.PackageId.CVPelveVelDOMIN_CV_Q_COMMSERV].IsSelected)
+            if (InstallCommon.Features.Feature.AvailableFeatures[InstallCommon.PackageId.CommServe].IsSelected)
             {
                 // Each selected package is checked under its own subfolder. For example, a
                 // DataFiles value of D:\DB gives D:\DB\Data\CommServ. The first invalid folder
@@ -944,7 +944,7 @@ namespace InstallerBA.ViewModels
                 }
             }
 
-            if (InstallCommon.Features.Feature.AvailableFeatures[InstallCommon.PackageId.Q_DMIN_WEBSERVER].IsSelected)
+            if (InstallCommon.Features.Feature.AvailableFeatures[InstallCommon.PackageId.WebServer].IsSelected)
             {
                 sDir = Path.Combine(InstallCommon.InstallKey.DataFiles, "Data", "DM2");
                 if (!ValidDestinationPath(sDir))
@@ -953,7 +953,7 @@ namespace InstallerBA.ViewModels
                 }
             }
 
-            if (InstallCommon.Features.Feature.AvailableFeatures[InstallCommon.PackageId.Q_WORKFLOW_INSTALL_POINT].IsSelected)
+            if (InstallCommon.Features.Feature.AvailableFeatures[InstallCommon.PackageId.WorkFlowEngine].IsSelected)
             {
                 sDir = Path.Combine(InstallCommon.InstallKey.DataFiles, "Data", "WFEngine");
                 if (!ValidDestinationPath(sDir))
@@ -971,7 +971,7 @@ namespace InstallerBA.ViewModels
                 }
             }
 
-            if (InstallCommon.Features.Feature.AvailableFeatures[InstallCommon.PackageId.CV_CLOUD_DATA].IsSelected)
+            if (InstallCommon.Features.Feature.AvailableFeatures[InstallCommon.PackageId.CloudConnector].IsSelected)
             {
                 sDir = Path.Combine(InstallCommon.InstallKey.DataFiles, "Data", "CvLicGen");
                 if (!ValidDestinationPath(sDir))

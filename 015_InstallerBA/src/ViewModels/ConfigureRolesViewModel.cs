@@ -66,7 +66,7 @@ namespace InstallerBA.ViewModels
 
                 return false;
             }
-            else if (!ExtensionsPackageId.ToFeature(PackageId.FILE_SYSTEM_CORE).IsUserSelected ||
+            else if (!ExtensionsPackageId.ToFeature(PackageId.WindowsFileSystemiDataAgentCore).IsUserSelected ||
                 InstalledFeatures.IsThisPackageSelected((int)PackageId.CommServe))
             {
                 CommonUtils.debug("Skip configure laptop selection screen as either the file system core package is not selected by user or CommServe is selected.");

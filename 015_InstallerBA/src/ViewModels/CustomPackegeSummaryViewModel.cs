@@ -69,7 +69,7 @@ namespace InstallerBA.ViewModels
             {
                 nDefaultCVDPort = 8400;
             }
-            else if (Feature.AvailableFeatures[PackageId.CommServer].IsInstalled)
+            else if (Feature.AvailableFeatures[PackageId.CommServe].IsInstalled)
             {
                 // An installed CommServer keeps its recorded port; int.Parse throws if the
                 // registry value is empty or not a number.

@@ -128,11 +128,11 @@ namespace InstallerBA.ViewModels
                 Feature CPI = ExtensionsPackageId.ToFeature(PackageId.CvSearch);
                 List<PackageId> csWithCpi = CPI.GetRequiredFeatures();
                 csWithCpi.Add(PackageId.CvSearch);
-                csWithCpi.Add(PackageId.GalaxySbrireFengine);
+                csWithCpi.Add(PackageId.SbrireFengine);
 
-                Feature CS = ExtensionsPackageId.ToFeature(PackageId.CvMediaAgent);
+                Feature CS = ExtensionsPackageId.ToFeature(PackageId.MediaAgent);
                 List<PackageId> clientCs = CS.GetRequiredFeatures();
-                clientCs.Add(PackageId.CvMediaAgent);
+                clientCs.Add(PackageId.MediaAgent);
 
                 // Packages needed by both the media agent and search sides are kept on both nodes.
                 // Everything else selected goes to exactly one side: cpiClient holds the selected
@@ -214,7 +214,7 @@ namespace InstallerBA.ViewModels
 
 
             // Check whether Cs client and CPI are selected, then display the failover option dialog.
-            if (ExtensionsPackageId.ToFeature(PackageId.CvSearch).IsSelected && ExtensionsPackageId.ToFeature(PackageId.CvMediaAgent).IsSelected)
+            if (ExtensionsPackageId.ToFeature(PackageId.CvSearch).IsSelected && ExtensionsPackageId.ToFeature(PackageId.MediaAgent).IsSelected)
             {
                 // For remote standby installs the dialog is skipped: standby is selected and saved
                 // automatically.

@@ -303,7 +303,7 @@ namespace InstallerBA.ViewModels
                 EnableAddSQL = false;
             }
             //#554
-            if (Features.Feature.AvailableFeatures[PackageId._1TOUCHAGENT].IsSelected)
+            if (Features.Feature.AvailableFeatures[PackageId.OneTouchServer].IsSelected)
             {
                 EnableAdd1Touch = true;
             }

@@ -400,7 +400,7 @@ namespace InstallerBA.ViewModels
 
                 // The Advanced type always installs only the commserve package as a new MSI
                 // instance.
-                Feature curFeature = Feature.AvailableFeatures[PackageId.commserve];
+                Feature curFeature = Feature.AvailableFeatures[PackageId.CommServe];
                 m_InstallerModel.MsiNewInstance[curFeature.PackageID] = "1";
                 m_InstallerModel.Reinstall[curFeature.PackageID] = "";
                 m_InstallerModel.ReinstallMode[curFeature.PackageID] = "";
@@ -627,7 +627,7 @@ namespace InstallerBA.ViewModels
             OEMWrapper oemWrapper = new OEMWrapper();
             // If the main server package and the standalone console are not selected, then reset OEM from the CVD hints.
             // This will reset the OEMId for new installations AND overtake any inheritance from upgrades.
-            if (!Feature.AvailableFeatures[PackageId.commserve].IsSelected && !InstalledFeatures.IsStandaloneCommCellConsoleSelected())
+            if (!Feature.AvailableFeatures[PackageId.CommServe].IsSelected && !InstalledFeatures.IsStandaloneCommCellConsoleSelected())
             {
                 oemWrapper.SwitchOEMProperties((long)GalaxyKeyValue.nCurrentOEMId.Value);
                 CommonUtils.Log("Switch OEM id to: {0}", GalaxyKeyValue.nCurrentOEMId);
@@ -742,7 +742,7 @@ namespace InstallerBA.ViewModels
             if (InstallKey.InstallType == InstallTypeEnum.Advanced)
             {
                 featureList = new List<int>();
-                featureList.Add((int)PackageId.commserve);
+                featureList.Add((int)PackageId.CommServe);
             }
             else
             {
@@ -825,8 +825,8 @@ namespace InstallerBA.ViewModels
                 if (InstallKey.bAddWorkFlowForCSUpgrade)
                 {
                     // Deploy WorkFlow Engine
-                    Feature.AvailableFeatures[PackageId.workFlow].IsRequired = true;
-                    Feature.AvailableFeatures[PackageId.workFlow].SelectStateToReg();
+                    Feature.AvailableFeatures[PackageId.WorkFlowEngine].IsRequired = true;
+                    Feature.AvailableFeatures[PackageId.WorkFlowEngine].SelectStateToReg();
 
                     CommonUtils.Log("Adding WorkFlow Engine for CommServe upgrade.");
                 }
@@ -840,20 +840,20 @@ namespace InstallerBA.ViewModels
                 //
 
                 if (InstallKey.InstalledVersion.CompareTo(InstallDefines.Version11SP6) < 0
-                    && PackageId.mediaAgent.ToFeature().IsInstalled
-                    && !PackageId.commsearch.ToFeature().IsInstalled)
+                    && PackageId.MediaAgent.ToFeature().IsInstalled
+                    && !PackageId.ComplianceSearch.ToFeature().IsInstalled)
                 {
-                    Feature.AvailableFeatures[PackageId.commsearch].IsRequired = true;
-                    Feature.AvailableFeatures[PackageId.commsearch].SelectStateToReg();
+                    Feature.AvailableFeatures[PackageId.ComplianceSearch].IsRequired = true;
+                    Feature.AvailableFeatures[PackageId.ComplianceSearch].SelectStateToReg();
                     CommonUtils.Log("Adding Analytics for MediaAgent when installed version is less than {0}", InstallDefines.Version11SP6);
                 }
 
                 // The embedded Mongo package is added only when PostgreSQL is installed and all
                 // three Mongo registry values exist.
-                if(PackageId.postgreSQL.ToFeature().IsInstalled && IsMongoDatabaseRegistryKeysExist())
+                if(PackageId.PostgreSQLiDataAgent.ToFeature().IsInstalled && IsMongoDatabaseRegistryKeysExist())
                 {
-                    Feature.AvailableFeatures[PackageId.mongoDBEmbedded].IsRequired = true;
-                    Feature.AvailableFeatures[PackageId.mongoDBEmbedded].SelectStateToReg();
+                    Feature.AvailableFeatures[PackageId.MongoDatabase].IsRequired = true;
+                    Feature.AvailableFeatures[PackageId.MongoDatabase].SelectStateToReg();
                     CommonUtils.Log("Installer detected Mongo database registry keys, adding Mongo database package.");
                 }
             }

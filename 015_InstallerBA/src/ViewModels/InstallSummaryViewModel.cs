@@ -79,7 +79,7 @@ namespace InstallerBA.ViewModels
             {
                 nCVDPort = 8400;
             }
-            else if (Feature.AvailableFeatures[InstallCommon.PackageId.Simpana_File_Agent].IsInstalled)
+            else if (Feature.AvailableFeatures[InstallCommon.PackageId.WindowsFileSystemiDataAgentCore].IsInstalled)
             {
                 // An installed file agent reuses the port saved for this instance; if none is
                 // saved it stays 8400. A non-numeric value makes int.Parse throw.

@@ -82,7 +82,7 @@ namespace InstallerBA.ViewModels
                 return false;
             }
 
-            if (!PackageId.BasePackage.ToFeature().IsInstalled)
+            if (!PackageId.BaseClientSeed.ToFeature().IsInstalled)
             {
                 CommonUtils.debug("Skipping Pre-upgrade check as the base package is not installed.");
                 return false;

@@ -89,7 +89,7 @@ namespace LorviTor.ViewModels
             ClusterUtilsWrapper.InitializeClusterClientInfoForUpgrade();
             // When the CommServe feature is installed, the client name comes from the CommServe
             // client name; otherwise it comes from the physical node name.
-            if (ExtensionsPackageId.ToFeature(PackageId.COMMSERVE).IsInstalled)
+            if (ExtensionsPackageId.ToFeature(PackageId.CommServe).IsInstalled)
             {
                 InstallKey.ClientName = (string)GalaxyKeyValue.sCSCLIENTNAME;
             }

@@ -159,7 +159,7 @@ namespace LorviTor.ViewModels
             m_EnableNext = false;
             EnableNextButton = false;
 
-            Feature cs = ExtensionsPackageId.ToFeature(PackageId.COMMSERVE);
+            Feature cs = ExtensionsPackageId.ToFeature(PackageId.CommServe);
 
             foreach (Feature item in Feature.AvailableFeatures.Values)
             {
@@ -200,7 +200,7 @@ namespace LorviTor.ViewModels
                 InstallKey.IsUninstallAll = true;
             }
 
-            Feature cs = Feature.AvailableFeatures[PackageId.COMMSERVE];
+            Feature cs = Feature.AvailableFeatures[PackageId.CommServe];
             // Selecting the CommServe feature, directly or through a dependency, means removing
             // everything, so the user is asked to confirm.
             if (!uncheckAll && (cs.IsRequired || cs.IsUserSelected))
@@ -401,10 +401,10 @@ namespace LorviTor.ViewModels
             {
                 if (m_ItemType != ItemTypeFeature)
                     return false;
-                if (m_FeatureItem.PackageID == (long)PackageId.COMMSERVE)
+                if (m_FeatureItem.PackageID == (long)PackageId.CommServe)
                     // commserve is not required package, 2016-08-08
                     return false;
-                if (!ExtensionsPackageId.ToFeature(PackageId.COMMSERVE).IsSelected)
+                if (!ExtensionsPackageId.ToFeature(PackageId.CommServe).IsSelected)
                 {
                     foreach (CheckedListFeature i in m_viewmode.FeatureList)
                     {
@@ -445,12 +445,12 @@ namespace LorviTor.ViewModels
                 m_FeatureItem.IsUserSelected = value;
 
                 // unchecking commserve unchecks all features
-                if (m_FeatureItem.PackageID == (long)PackageId.COMMSERVE && !value)
+                if (m_FeatureItem.PackageID == (long)PackageId.CommServe && !value)
                     m_viewmode.UnSelectAll();
 
                 // SP on commserve is parent of client, and antivirus on client depends on client, so antivirus will depends on commserve
                 //  but it is not the case per spec, 2016-08-08
-                Feature parentPackage = ExtensionsPackageId.ToFeature(PackageId.COMMSERVE);
+                Feature parentPackage = ExtensionsPackageId.ToFeature(PackageId.CommServe);
                 // Checking a feature that the installed CommServe feature requires also selects
                 // the CommServe feature, except for the antivirus feature.
                 if (value && parentPackage.IsInstalled &&
