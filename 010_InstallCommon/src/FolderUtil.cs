@@ -46,25 +46,7 @@ namespace InstallCommon
         /// </summary>
         public static bool Clean(string path)
         {
-            if (!Exists(path))
-                return true;
-            bool ret = true;
-            foreach (string dir in Directory.GetDirectories(path))
-                ret &= DeleteFolder(dir);
-            foreach (string file in Directory.GetFiles(path))
-            {
-                try
-                {
-                    File.SetAttributes(file, FileAttributes.Normal);
-                    File.Delete(file);
-                }
-                catch (Exception ex)
-                {
-                    CommonUtils.LogWarning("Failed to delete [{0}]: {1}", file, ex.Message);
-                    ret = false;
-                }
-            }
-            return ret;
+            return new FolderUtil(path, path).Clean();
         }
 
         /// <summary>
