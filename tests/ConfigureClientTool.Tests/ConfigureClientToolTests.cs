@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -217,6 +218,25 @@ namespace ConfigureClientTool.Tests
             {
                 Regkey.InstallData.DeleteValue("szLicenseFilePath");
             }
+        }
+
+        [Fact]
+        public void GetInfoFromCommandCenter_SignsInThroughSIMCallWrapper_AndClearsAnEarlierWrongSignIn()
+        {
+            BaseViewModel.Init(new ConfigureClientNavigation(Startup("silent")));
+            // The installed client's SIMCallWrapper.exe; the Command Center's address, a user and his password.
+            Directory.CreateDirectory(Target.dBase);
+            foreach (string file in new[] { "SIMCallWrapper.exe", "CVInstallManagerMsg.dll", "DraveMex.dll", "AppMsg.dll" })
+                File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, file), Path.Combine(Target.dBase, file), true);
+            InstallKey.szServerName.Value = "https://cc.example.test/commandcenter";
+            InstallKey.OrganizationAuthCode.DeleteValue();
+            InstallKey.szClientAuthenUserName.Value = "admin";
+            InstallKey.szClientAuthenUserPwd.Value = "secret";
+            InstallKey.bWrongClientAuthenInfo.Value = true;
+
+            new SIMGetInfoFromCommandCenterViewModel().DoWork(null, new DoWorkEventArgs(null));
+
+            Assert.False(InstallKey.bWrongClientAuthenInfo.Value, m_fixture.Log.ToString());
         }
 
         [Fact]

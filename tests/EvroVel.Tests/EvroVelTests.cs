@@ -117,10 +117,9 @@ namespace EvroVel.Tests
         }
 
         [Fact]
-        public void InstallProgress_SubmitsTheRequestThroughSIMCallWrapper_AndKeepsItsAnswerAsTheRolesExitCode()
+        public void InstallProgress_SubmitsTheRequestThroughSIMCallWrapper_AndWatchesTheJobItGets()
         {
             Assert.True(Feature.Initialize(), m_fixture.Log.ToString());
-            Feature.AvailableFeatures[PackageId.MediaAgent].IsUserSelected = true;
             RolesManagerNavigate navigation = new RolesManagerNavigate(null);
             navigation.ParseCommandLine(new[] { "/instance", "Instance001" });
             BaseViewModel.Init(navigation);
@@ -135,14 +134,24 @@ namespace EvroVel.Tests
             progress.Background_DoWork(null, new DoWorkEventArgs(null));
             Assert.Equal((long)ExitCode.ERROR_SUBMIT_REQUEST, GalaxyKeyValue.nRolesExitCode.Value);
 
-            // The installed client's SIMCallWrapper.exe.
+            // The installed client's SIMCallWrapper.exe refuses a request naming no role: its input error.
             Directory.CreateDirectory(Target.dBase);
             foreach (string file in new[] { "SIMCallWrapper.exe", "CVInstallManagerMsg.dll", "DraveMex.dll", "AppMsg.dll" })
                 File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, file), Path.Combine(Target.dBase, file), true);
-            GalaxyKeyValue.nRolesExitCode.Value = (long)ExitCode.SUCCESS;
+            GalaxyKeyValue.nRolesInstallProgress.DeleteValue();
             progress.Background_DoWork(null, new DoWorkEventArgs(null));
+            Assert.Equal((long)ExitCode.ERROR_LOGON_PASSWORD_FAIL, GalaxyKeyValue.nRolesExitCode.Value);
+            Assert.False(GalaxyKeyValue.nRolesInstallProgress.IsValueExist());
 
-            Assert.Equal((long)ExpectedRolesExitCode(Target.fSimCallWrapper, Source.fSIMRolesManagerInput), GalaxyKeyValue.nRolesExitCode.Value);
+            // A request naming a role is submitted: the step watches the job whose id it got. The Roles Manager's key
+            // is removed first, as at the program's start (Mono keeps a key's values from its first read in a process,
+            // so the id written by SIMCallWrapper shows only in a key not read before).
+            Feature.AvailableFeatures[PackageId.MediaAgent].IsUserSelected = true;
+            Regkey.RolesManager.DeleteKey();
+            progress.Background_DoWork(null, new DoWorkEventArgs(null));
+            Assert.Equal((long)RMInstallStatus.SubmittedPushInstall, GalaxyKeyValue.nRolesInstallProgress.Value);
+            Assert.Equal(1L, GalaxyKeyValue.nRolesInstallJobID.Value);
+            Assert.Contains("Received job id [1] from CommServe", m_fixture.Log.ToString());
         }
 
         [Fact]
@@ -204,26 +213,6 @@ namespace EvroVel.Tests
             File.WriteAllText(Path.Combine(dir, "values.xml"), "<values>\n" + values + "</values>\n");
         }
 
-        private static readonly Dictionary<int, ExitCode> SubmitFailures = new Dictionary<int, ExitCode>
-        {
-            { (int)RMSIMExitCode.INPUT_ERR, ExitCode.ERROR_LOGON_PASSWORD_FAIL },
-            { (int)RMSIMExitCode.CLIENTID_OPERATION_FAIL, ExitCode.NO_SITE_RECORD_EXISTS },
-            { (int)RMSIMExitCode.LICENSE_FAILURE, ExitCode.COMMSERVE_ERROR_LICENSE_FAIL },
-            { (int)RMSIMExitCode.QSDK_INIT_FAILURE, ExitCode.COMMSERVE_ERROR_QSDK_INIT_FAIL },
-        };
-
-        /// <summary>
-        /// What the Roles Manager makes of SIMCallWrapper's answer to the request file.
-        /// </summary>
-        private static ExitCode ExpectedRolesExitCode(string wrapperExe, string requestFile)
-        {
-            Process wrapper = Process.Start(new ProcessStartInfo(wrapperExe,
-                "-Instance \"Instance001\" -input \"" + requestFile + "\" -configureRoles") { UseShellExecute = false });
-            wrapper.WaitForExit();
-            ExitCode expected;
-            return SubmitFailures.TryGetValue(wrapper.ExitCode, out expected) ? expected : ExitCode.ERROR_SUBMIT_REQUEST;
-        }
-
         [Fact]
         public void SilentRun_FromTheCommandLine_InstallsTheListedRolesThroughAllFourSteps_AndCleansUp()
         {
@@ -235,6 +224,8 @@ namespace EvroVel.Tests
             WriteKey(registry, instanceKey, "sPhysicalNodeName", "client1");
             WriteKey(registry, instanceKey + @"\CommServe", "sCSGUID", "{CS-GUID}", "sCSCLIENTNAME", "client1");
             WriteKey(registry, instanceKey + @"\Base", "dGALAXYHOME", galaxy);
+            // The caller's own limit on watching the submitted job (minutes): no job runs here.
+            WriteKey(registry, @"SOFTWARE\PelveVel Systems\Galaxy\Installer\Data", "nRolesStatusTimeout", "0");
             string bin = AppDomain.CurrentDomain.BaseDirectory;
             Directory.CreateDirectory(Path.Combine(galaxy, "Base"));
             foreach (string file in new[] { "SIMCallWrapper.exe", "CVInstallManagerMsg.dll", "DraveMex.dll", "AppMsg.dll" })
@@ -253,10 +244,12 @@ namespace EvroVel.Tests
             Assert.True(program.WaitForExit(120000));
             string log = File.Exists(Path.Combine(galaxy, "Log Files", "RolesManager.log")) ? File.ReadAllText(Path.Combine(galaxy, "Log Files", "RolesManager.log")) : output;
 
-            // The request named the listed role; the program ends with what the install step made of the answer.
+            // The request named the listed role and was submitted; as no job comes to run, watching it ends at the
+            // caller's limit with a submit error, the program's exit code.
             string request = Path.Combine(bin, "SIMRolesManagerInput.xml");
             Assert.Equal(new[] { "51" }, XElement.Load(request).Descendants("packageInfoList").Select(p => (string)p.Attribute("packageId")));
-            Assert.Equal((int)ExpectedRolesExitCode(Path.Combine(galaxy, "Base", "SIMCallWrapper.exe"), request), program.ExitCode);
+            Assert.Contains("Received job id [1] from CommServe", log);
+            Assert.Equal((int)ExitCode.ERROR_SUBMIT_REQUEST, program.ExitCode);
             Assert.Contains("Skip RolesSelection screen in play mode.", log);
             Assert.Contains("Skip [RolesInstallSummaryViewModel] in silent install mode", log);
             // The Roles Manager's key and the installer key are removed at the end.
