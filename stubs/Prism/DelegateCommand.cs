@@ -22,33 +22,17 @@ namespace Microsoft.Practices.Prism.Commands
             this.canExecuteMethod = canExecuteMethod;
         }
 
-        public event EventHandler CanExecuteChanged;
-
-        public bool CanExecute(T parameter)
-        {
-            return canExecuteMethod(parameter);
-        }
-
-        public void Execute(T parameter)
-        {
-            executeMethod(parameter);
-        }
-
-        public void RaiseCanExecuteChanged()
-        {
-            EventHandler handler = CanExecuteChanged;
-            if (handler != null)
-                handler(this, EventArgs.Empty);
-        }
+        // The callers never raise it: the predicate is asked again only when WPF requeries.
+        public event EventHandler CanExecuteChanged { add { } remove { } }
 
         bool ICommand.CanExecute(object parameter)
         {
-            return CanExecute((T)parameter);
+            return canExecuteMethod((T)parameter);
         }
 
         void ICommand.Execute(object parameter)
         {
-            Execute((T)parameter);
+            executeMethod((T)parameter);
         }
     }
 
@@ -64,16 +48,6 @@ namespace Microsoft.Practices.Prism.Commands
         {
             if (executeMethod == null || canExecuteMethod == null)
                 throw new ArgumentNullException("executeMethod");
-        }
-
-        public bool CanExecute()
-        {
-            return CanExecute(null);
-        }
-
-        public void Execute()
-        {
-            Execute(null);
         }
     }
 }

@@ -17,14 +17,6 @@ namespace Microsoft.Practices.Prism.ViewModel
                 handler(this, new PropertyChangedEventArgs(propertyName));
         }
 
-        protected void RaisePropertyChanged(params string[] propertyNames)
-        {
-            if (propertyNames == null)
-                throw new ArgumentNullException("propertyNames");
-            foreach (string name in propertyNames)
-                RaisePropertyChanged(name);
-        }
-
         protected void RaisePropertyChanged<T>(Expression<Func<T>> propertyExpression)
         {
             if (propertyExpression == null)
