@@ -20,20 +20,5 @@ namespace ConfigureClientTool.ViewModels
             m_ShortSelectedInstanceFile = "lnDMShortSelectedInstance.txt";
             m_FullSelectedInstanceFile = "lnDMFullSelectedInstance.txt";
         }
-
-        public override bool ShowDialog(ExecuteStepDirection direction)
-        {
-            if (!CheckLotusNotesPartition())
-            {
-                CommonUtils.LogWarning("Failed to get the Lotus Notes partitions for {0}.", m_PlatformId);
-            }
-            else
-            {
-                // The earlier choice goes first, so the available list leaves out what is already selected.
-                InitializeSelectedInstanceList();
-                InitializeAvailableInstanceList();
-            }
-            return base.ShowDialog(direction);
-        }
     }
 }

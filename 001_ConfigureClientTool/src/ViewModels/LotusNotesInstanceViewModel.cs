@@ -409,6 +409,16 @@ namespace ConfigureClientTool.ViewModels
 
         public override bool ShowDialog(ExecuteStepDirection direction)
         {
+            if (!CheckLotusNotesPartition())
+            {
+                InstallCommon.CommonUtils.LogWarning("Failed to get the Lotus Notes partitions for {0}.", m_PlatformId);
+            }
+            else
+            {
+                // The earlier choice goes first, so the available list leaves out what is already selected.
+                InitializeSelectedInstanceList();
+                InitializeAvailableInstanceList();
+            }
             // The step is skipped only when both lists are empty; a previous selection alone keeps
             // it visible.
             if ((m_AvailableInstances == null || m_AvailableInstances.Count == 0) &&
