@@ -12,7 +12,8 @@ namespace InstallerBA.Classes
     {
         public object Convert(object value, Type targetType, object parameter, CultureInfo culture)
         {
-            return value != null && parameter != null && string.Equals(value.ToString(), parameter.ToString(), StringComparison.Ordinal);
+            // By value: an enum whose value has several names may give another name than the parameter's.
+            return value is Enum && parameter != null && value.Equals(Enum.Parse(value.GetType(), parameter.ToString()));
         }
 
         public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture)
