@@ -5766,7 +5766,7 @@ namespace InstallCommon
         /// </summary>
         public static bool ModifyPermissionsForMessageQueueConfigFolder()
         {
-            string folder = Path.Combine(Target.dBase, "MessageQueue", "conf");
+            string folder = Path.Combine(Target.dMessageQueue, "conf");
             if (!Directory.Exists(folder))
                 return true;
             return AddRightsToDirectoryForUserAccount(folder, "");
