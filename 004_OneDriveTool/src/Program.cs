@@ -1214,9 +1214,9 @@ namespace OneDriveTool
 												if (section.displayName.CompareTo(splittedPath[i]) == 0)
 												{
 													// At depth 3 the section must belong to the resolved
-													// section group. Sections directly under a notebook
-													// would have no parentSectionGroup to read.
-													if (section.parentSectionGroup.id == sectionGroupId)
+													// section group; sections directly under a notebook have
+													// no parentSectionGroup and are not the one sought.
+													if (section.parentSectionGroup?.id == sectionGroupId)
 													{
 														newSectionId = section.id;
 														bFounded = true;
