@@ -29,8 +29,9 @@ namespace InstallerBA
         /// </summary>
         private Boolean uninstallmsi = false;
         /// <summary>
-        /// Exit code handed to Engine.Quit when uninstallmsi is set; forced to 1 when the command
-        /// line cannot be parsed or the uninstaller process cannot be launched.
+        /// Exit code handed to Engine.Quit when uninstallmsi is set; forced to 1 when the features
+        /// cannot be loaded, the command line cannot be parsed or the uninstaller process cannot be
+        /// launched.
         /// </summary>
         private int uninstallmsiExitcode = 0;
         /// <summary>
@@ -140,6 +141,7 @@ namespace InstallerBA
             {
                 if (!Feature.Initialize(null))
                 {
+                    uninstallmsiExitcode = 1;
                     return null;
                 }
             }
@@ -311,10 +313,9 @@ namespace InstallerBA
                 InstallerModel model = Init();
 
                 // A null model outside silent mode is a failure and quits with 1. In silent mode
-                // the else branch instead reports navigation's AppExitCode. Because uninstallmsi
-                // is checked second, a null model from that path still quits with its own code
-                // whenever the run is not silent.
-                if (model == null && !BaseViewModel.navigation.SilentModel)
+                // the else branch instead reports navigation's AppExitCode. The uninstall-MSI path
+                // quits with its own code in every display.
+                if (model == null && !uninstallmsi && !BaseViewModel.navigation.SilentModel)
                 {
                     CommonUtils.AddSessionMarkerToLog(bInstallMode, false, 1);
                     this.Engine.Quit(1);

@@ -13,6 +13,8 @@ using Microsoft.Tools.WindowsInstallerXml.Bootstrapper;
 using Microsoft.Win32;
 using XmlManagedMsg;
 using Xunit;
+using Xunit.Abstractions;
+using Xunit.Sdk;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
@@ -24,6 +26,7 @@ namespace InstallerBA.Tests
     /// application) and the silent/played command line with its answer file. They run over Mono's
     /// registry, kept in a folder of their own (MONO_REGISTRY_PATH, read at the first registry use).
     /// </summary>
+    [TestCaseOrderer("InstallerBA.Tests.RemovalsLast", "InstallerBA.Tests")]
     public class InstallerTests : IDisposable
     {
         private static readonly string s_root = Path.Combine(Path.GetTempPath(), "InstallerBATests-" + Guid.NewGuid().ToString("N"));
@@ -140,6 +143,16 @@ namespace InstallerBA.Tests
             // the silent switch, waits for it and hands its exit code back to Burn.
             Assert.Equal("/key|{5A1C0E2B-TEST}|/silent", File.ReadAllText(argsFile));
             Assert.Equal(5, exitCode);   // the stand-in uninstaller's code
+        }
+
+        [Fact]
+        public void RemovalWithFullDisplayHandsTheUninstallersCodeToBurn()
+        {
+            var engine = new BurnEngine.BurnEngine();
+
+            // With Burn's full display the uninstaller shows its own screens (no silent switch); its exit
+            // code, not a failure of the bootstrapper, goes back to Burn.
+            Assert.Equal(5, RunUntilQuit(engine, LaunchAction.Uninstall, Display.Full));
         }
 
         [Fact]
@@ -269,6 +282,19 @@ namespace InstallerBA.Tests
 
             Assert.True(step.ExecuteSilentInstall());
             Assert.Equal(@"E:\Product", InstallKey.InstallDirectory);
+        }
+    }
+
+    /// <summary>
+    /// Burn starts one application a process, but here a removal leaves its uninstall mutex open in the
+    /// test process, and an install started after it would be refused as running beside an uninstall:
+    /// so the removals run last.
+    /// </summary>
+    public class RemovalsLast : ITestCaseOrderer
+    {
+        public IEnumerable<T> OrderTestCases<T>(IEnumerable<T> testCases) where T : ITestCase
+        {
+            return testCases.OrderBy(t => t.TestMethod.Method.Name.StartsWith("Removal"));
         }
     }
 }
