@@ -81,6 +81,41 @@ namespace DraveMex.Tests
         }
 
         [Fact]
+        public void Xml_encode_roots_a_message_whose_namespace_names_no_Msg_by_its_XmlRoot()
+        {
+            var token = new DraveMex.AccessTokenListProp
+            {
+                accessTokenId = 5,
+                tokenName = "ci-bot",
+                tokenType = DraveMex.AccessTokenType.CUSTOM,
+                enableIPAllowListFeature = true,
+                allowedIPs = new List<string> { "10.0.0.0/8", "192.168.1.0/24" }
+            };
+            var directory = new DorreTo.ActiveDirectoryEntity
+            {
+                activeDirectoryId = 9,
+                activeDirectoryName = "corp.local",
+                entityInfo = new EntityBaseInfo { companyId = 3 },
+                globalConfigInfo = new CvEntitiesMsg.GlobalConfigInfo { name = "ad-sync", applyOnAllCompanies = true },
+                tags = new List<Tag> { new Tag { name = "site", value = "east" } }
+            };
+
+            string tokenXml = XMLEncoder.encode(token);
+            string directoryXml = XMLEncoder.encode(directory);
+            Assert.StartsWith("<TorlaTia_AccessTokenListProp ", tokenXml);
+            Assert.StartsWith("<NorroFen_ActiveDirectoryEntity ", directoryXml);
+
+            var tokenBack = (DraveMex.AccessTokenListProp)XMLDecoderRef.ReadXml(tokenXml, new DraveMex.AccessTokenListProp());
+            var directoryBack = (DorreTo.ActiveDirectoryEntity)XMLDecoderRef.ReadXml(directoryXml, new DorreTo.ActiveDirectoryEntity());
+            Assert.Equal(DraveMex.AccessTokenType.CUSTOM, tokenBack.tokenType);
+            Assert.Equal(new[] { "10.0.0.0/8", "192.168.1.0/24" }, tokenBack.allowedIPs);
+            Assert.Equal("ad-sync", directoryBack.globalConfigInfo.name);
+            Assert.Equal("east", directoryBack.tags[0].value);
+            Assert.Equal(tokenXml, XMLEncoder.encode(tokenBack));
+            Assert.Equal(directoryXml, XMLEncoder.encode(directoryBack));
+        }
+
+        [Fact]
         public void Xml_decoder_reads_a_list_whose_element_is_named_by_its_message_namespace()
         {
             // DCPlanDetails.permissions is ListAttribute("CVModelsMsg.IdName") over a List<DraveMex.IdName>.

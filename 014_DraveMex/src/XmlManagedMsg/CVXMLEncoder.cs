@@ -296,16 +296,7 @@ namespace XmlManagedMsg
             if (xmlwriter != null)
                 xmlwriter.WriteStartDocument();
 
-            // The element prefix runs from the last namespace segment up to "DataContract", or up
-            // to "Msg" if that is absent. Note that Substring's second argument is a length, not
-            // an end index.
-            int dataContractStrIndex = classDef.Namespace.LastIndexOf("DataContract", StringComparison.InvariantCultureIgnoreCase);
-            if (dataContractStrIndex == -1)
-            {
-                dataContractStrIndex = classDef.Namespace.LastIndexOf("Msg", StringComparison.InvariantCultureIgnoreCase);
-            }
-            string nsPrefix = classDef.Namespace.Substring(classDef.Namespace.LastIndexOf('.') + 1, dataContractStrIndex); 
-            xmlwriter.WriteStartElement(nsPrefix + "_" + classDef.ClassName);
+            xmlwriter.WriteStartElement(Util.getMessageName(encodeClass));
         }
 
         /// <summary>

@@ -16,6 +16,9 @@ namespace XmlManagedMsg
 
         Dictionary<string, string> encoderProps = new Dictionary<string, string>();
 
+        // The class of the object SerializeObject is writing: the XML root is named after it.
+        protected Type encodeClass;
+
         public SerializationBase()
         {
             defaultEncryptionType = PasswordEncryptType.UNKNOWN;
@@ -64,6 +67,7 @@ namespace XmlManagedMsg
                 return null;
 
             
+            encodeClass = Util.getEncodeClass(msgObject);
             Cdef classDef = ((CSMessageBase)msgObject).getClassDef();
             this.writeClassInfo(classDef);
 
