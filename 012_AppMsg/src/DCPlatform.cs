@@ -1708,7 +1708,7 @@ namespace AppMsg {
           {
             // relatedEntity is the only field whose fourth Fdef argument is true, and it is the
             // only List property in the class.
-            return new Fdef( "relatedEntity", PrimitiveType.ENUM, 9002990, true, false ); 
+            return new Fdef( "relatedEntity", PrimitiveType.CLASS, 9002990, true, false ); 
           }
         }
         
@@ -1766,7 +1766,7 @@ namespace AppMsg {
         if( fieldId == 1787874 )
         {
           {
-            return new Fdef( "downloadType", PrimitiveType.ENUM, 1787874, false, false ); 
+            return new Fdef( "downloadType", PrimitiveType.CLASS, 1787874, false, false ); 
           }
         }
         
@@ -1792,9 +1792,7 @@ namespace AppMsg {
         if( fieldId == 6303865 )
         {
           {
-            // Nested message fields (errorDetail, the repositories, downloadType, properties) are
-            // all described as ENUM here, not by their class type.
-            return new Fdef( "errorDetail", PrimitiveType.ENUM, 6303865, false, false ); 
+            return new Fdef( "errorDetail", PrimitiveType.CLASS, 6303865, false, false ); 
           }
         }
         
@@ -1832,7 +1830,7 @@ namespace AppMsg {
         if( fieldId == 11816856 )
         {
           {
-            return new Fdef( "readmeRepository", PrimitiveType.ENUM, 11816856, false, false ); 
+            return new Fdef( "readmeRepository", PrimitiveType.CLASS, 11816856, false, false ); 
           }
         }
         
@@ -1863,7 +1861,7 @@ namespace AppMsg {
         if( fieldId == 13471027 )
         {
           {
-            return new Fdef( "properties", PrimitiveType.ENUM, 13471027, false, false ); 
+            return new Fdef( "properties", PrimitiveType.CLASS, 13471027, false, false ); 
           }
         }
         
@@ -1880,7 +1878,7 @@ namespace AppMsg {
         if( fieldId == 11508278 )
         {
           {
-            return new Fdef( "pkgRepository", PrimitiveType.ENUM, 11508278, false, false ); 
+            return new Fdef( "pkgRepository", PrimitiveType.CLASS, 11508278, false, false ); 
           }
         }
         
@@ -1935,12 +1933,12 @@ namespace AppMsg {
       builder.Add( new Fdef( "id", PrimitiveType.INT, 3355, false, false ) );
       builder.Add( new Fdef( "attribute", PrimitiveType.INT, 13085340, false, false ) );
       builder.Add( new Fdef( "architecture", PrimitiveType.INT, 813395, false, false ) );
-      builder.Add( new Fdef( "relatedEntity", PrimitiveType.ENUM, 9002990, true, false ) );
-      builder.Add( new Fdef( "readmeRepository", PrimitiveType.ENUM, 11816856, false, false ) );
-      builder.Add( new Fdef( "errorDetail", PrimitiveType.ENUM, 6303865, false, false ) );
-      builder.Add( new Fdef( "pkgRepository", PrimitiveType.ENUM, 11508278, false, false ) );
-      builder.Add( new Fdef( "downloadType", PrimitiveType.ENUM, 1787874, false, false ) );
-      builder.Add( new Fdef( "properties", PrimitiveType.ENUM, 13471027, false, false ) );
+      builder.Add( new Fdef( "relatedEntity", PrimitiveType.CLASS, 9002990, true, false ) );
+      builder.Add( new Fdef( "readmeRepository", PrimitiveType.CLASS, 11816856, false, false ) );
+      builder.Add( new Fdef( "errorDetail", PrimitiveType.CLASS, 6303865, false, false ) );
+      builder.Add( new Fdef( "pkgRepository", PrimitiveType.CLASS, 11508278, false, false ) );
+      builder.Add( new Fdef( "downloadType", PrimitiveType.CLASS, 1787874, false, false ) );
+      builder.Add( new Fdef( "properties", PrimitiveType.CLASS, 13471027, false, false ) );
       return builder;
     }
     

@@ -59,6 +59,47 @@ namespace AppMsg.Tests
         }
 
         [Fact]
+        public void Download_centre_package_with_a_platform_goes_to_xml_and_back()
+        {
+            // Filled as the download centre's Solr answer fills it: the platform always gets a
+            // package repository, and a download type when the doc names one.
+            var platform = new DCPlatform
+            {
+                name = "Windows",
+                id = 1,
+                pkgPlatformMapId = 31,
+                location = "packages/31/setup.exe",
+                downloadType = new DCLookupEntity { name = "direct" },
+                downloadAction = 2,
+                pkgRepository = new DCPackageRepository { repositoryId = 4, serverType = 1 },
+                size = 5368709120L,
+                checksum = "9f86d081"
+            };
+            var package = new DCPackage
+            {
+                packageId = 31,
+                name = "Report pack",
+                category = new DCLookupEntity { name = "Reports", id = 6 },
+                platforms = new List<DCPlatform> { platform }
+            };
+
+            var back = (DCPackage)XMLDecoder.ReadXml(XMLEncoder.encode(package), new DCPackage());
+
+            Assert.Equal("Report pack", back.name);
+            Assert.Equal(6, back.category.id);
+            DCPlatform platformBack = Assert.Single(back.platforms);
+            Assert.Equal("Windows", platformBack.name);
+            Assert.Equal(31, platformBack.pkgPlatformMapId);
+            Assert.Equal("packages/31/setup.exe", platformBack.location);
+            Assert.Equal("direct", platformBack.downloadType.name);
+            Assert.Equal(2, platformBack.downloadAction);
+            Assert.Equal(4, platformBack.pkgRepository.repositoryId);
+            Assert.Equal(1, platformBack.pkgRepository.serverType);
+            Assert.Equal(5368709120L, platformBack.size);
+            Assert.Equal("9f86d081", platformBack.checksum);
+        }
+
+        [Fact]
         public void Xml_decoder_fills_a_list_of_entities_that_live_in_the_runtime_assembly()
         {
             var request = new ConfigureServiceCommcell
