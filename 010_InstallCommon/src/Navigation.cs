@@ -596,12 +596,13 @@ namespace InstallCommon
         /// first against the install mode. Each required flag group must be fully present in the
         /// step's type, since the mask must equal the whole group and not just overlap it. After
         /// that, the step is skipped unless one of its packages is needed. A step that names the
-        /// program's own kind of run (RunType) is not matched against the install mode.
+        /// program's own kind of run (RunType) and no install-mode bit is not matched against the
+        /// install mode.
         /// </summary>
         public virtual bool ShouldSkipCurrentStep()
         {
             InstallationType skipWhichSetup = m_StepsToExecute[StepNumber].type;
-            if ((skipWhichSetup & RunType) != 0)
+            if ((skipWhichSetup & RunType) != 0 && (skipWhichSetup & InstallationType.All) == 0)
             {
                 return !IsPackageNeeded(skipWhichSetup);
             }

@@ -181,6 +181,36 @@ namespace ConfigureClientTool.Tests
         }
 
         [Fact]
+        public void StepList_AnInteractiveRunShowsAPackagesScreen_OnlyWhenThePackageIsInstalled()
+        {
+            Assert.True(Feature.Initialize(ConfigureClientTool.Classes.Util.CreateConfigureFeature), m_fixture.Log.ToString());
+            ConfigureClientNavigation navigation = new ConfigureClientNavigation(Startup("cvshortcut"));
+            Assert.True(navigation.ParseCommandline(), m_fixture.Log.ToString());
+            try
+            {
+                // The feature key as the installer leaves it for the tool: the Exchange package (160) installed.
+                Regkey.InstallFeature.SetValue("bUserSelected", true, "160");
+                Feature.SetFeaturesForConfigClient();
+                List<string> run = StepsRun(navigation);
+                Assert.Contains("ConfigureClientTool.ViewModels.ExchangeServerNameViewModel", run);
+                Assert.DoesNotContain(BrivaZo._ViewModelName, run);
+
+                // Then the Lotus Notes database agent (201) in its place.
+                Regkey.InstallFeature.SetValue("bUserSelected", false, "160");
+                Regkey.InstallFeature.SetValue("bUserSelected", true, "201");
+                Feature.SetFeaturesForConfigClient();
+                run = StepsRun(navigation);
+                Assert.Contains(BrivaZo._ViewModelName, run);
+                Assert.DoesNotContain("ConfigureClientTool.ViewModels.ExchangeServerNameViewModel", run);
+            }
+            finally
+            {
+                Regkey.InstallFeature.DeleteKey();
+                Feature.SetFeaturesForConfigClient();
+            }
+        }
+
+        [Fact]
         public void ParseCommandline_PlayWithoutAReadableFile_RejectsTheCommandLine()
         {
             ConfigureClientNavigation navigation = new ConfigureClientNavigation(Startup("play"));

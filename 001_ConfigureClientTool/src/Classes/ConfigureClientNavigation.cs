@@ -196,11 +196,12 @@ namespace ConfigureClientTool.Classes
 
         /// <summary>
         /// The kind of run the step list's types name: a silent install starts the tool with
-        /// "silent", an interactive one without it.
+        /// "silent", an interactive one without it. An interactive run on the machine is also the
+        /// CSInstallation, agent and search kinds; each such step's package list picks whether it applies.
         /// </summary>
         protected override InstallationType RunType
         {
-            get { return SilentModel ? InstallationType.SilentSetup : InstallationType.ClientOnlyInteractive; }
+            get { return SilentModel ? InstallationType.SilentSetup : InstallationType.ClientOnlyInteractive | InstallationType.CSInstallation | InstallationType.AgentInteractive | InstallationType.SearchLiveSyncInstallation; }
         }
         #endregion
 
