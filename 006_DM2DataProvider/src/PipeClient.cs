@@ -215,7 +215,9 @@ namespace DM2DataProvider
                     $"Sending response to outlook for command [{resp.cmd}]");
                 formatter.Serialize(pipeClient, resp);
                 pipeClient.Flush();
-                pipeClient.WaitForPipeDrain();
+                // Mono has no WaitForPipeDrain (PlatformNotSupportedException); there the flushed bytes are in the pipe.
+                if (Environment.OSVersion.Platform != PlatformID.Unix)
+                    pipeClient.WaitForPipeDrain();
                 Utility.Logger.LogFunction(PipeUtils.GetCommandLogLevel(resp.cmd), "PipeClient:SendResponse", 0,
                     $"Successfully sent response to outlook for command [{resp.cmd}] ");
             }

@@ -184,7 +184,9 @@ namespace DM2DataProvider
                 $"Sending command {req.cmd} to sync process ");
             formatter.Serialize(this.pipeServer, req);
             this.pipeServer.Flush();
-            this.pipeServer.WaitForPipeDrain();
+            // Mono has no WaitForPipeDrain (PlatformNotSupportedException); there the flushed bytes are in the pipe.
+            if (Environment.OSVersion.Platform != PlatformID.Unix)
+                this.pipeServer.WaitForPipeDrain();
             Utility.Logger.LogFunction(PipeUtils.GetCommandLogLevel(req.cmd), "PipeServer:SendRequest", 0,
                 $"Successfully sent command {req.cmd} to sync process");
         }

@@ -5,6 +5,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Management;
 using System.Diagnostics;
+using System.IO;
 using System.Threading;
 
 namespace DM2DataProvider
@@ -246,6 +247,13 @@ namespace DM2DataProvider
         /// </summary>
         public static string GetProcessOwner(int processId)
         {
+            // Off Windows (Mono) there is no WMI: the owner is the account of the process's user id in /proc.
+            if (Environment.OSVersion.Platform == PlatformID.Unix)
+            {
+                string status = "/proc/" + processId + "/status";
+                string uid = File.Exists(status) ? File.ReadLines(status).First(l => l.StartsWith("Uid:")).Split('\t')[1] : null;
+                return File.ReadLines("/etc/passwd").Select(l => l.Split(':')).FirstOrDefault(f => f.Length > 2 && f[2] == uid)?[0] ?? "NO OWNER";
+            }
             string query = "Select * From Win32_Process Where ProcessID = " + processId;
             ManagementObjectSearcher searcher = new ManagementObjectSearcher(query);
             ManagementObjectCollection processList = searcher.Get();
@@ -292,9 +300,24 @@ namespace DM2DataProvider
         private static IEnumerable<Process> GetMySyncProcess()
         {
             Process[] currentProcesses = Process.GetProcessesByName("CvContentStoreSync");
+            // Mono names a program it runs after the runtime (mono-sgen): there the sync process is the one that loaded the program.
+            if (Environment.OSVersion.Platform == PlatformID.Unix)
+                currentProcesses = Process.GetProcesses().Where(IsSyncProgram).ToArray();
             // Sync processes owned by other users on the same machine are filtered out, so each
             // user manages only their own.
             return currentProcesses == null ? null : (from p in currentProcesses where SyncExe.GetProcessOwner(p.Id).Equals(Environment.UserName) select p);
+        }
+
+        private static bool IsSyncProgram(Process process)
+        {
+            try
+            {
+                return process.Modules.Cast<ProcessModule>().Any(m => Path.GetFileNameWithoutExtension(m.ModuleName) == "CvContentStoreSync");
+            }
+            catch (Exception)
+            {
+                return false; // gone, or not ours to read
+            }
         }
 
         public static void Kill()

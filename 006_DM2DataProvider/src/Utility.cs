@@ -639,12 +639,13 @@ namespace DM2DataProvider
         }
 
         /// <summary>
-        /// The sync time field of a result item: the item's property of that name, else its modified time.
+        /// The sync time field of a result item: the item's property of that name, else its modified time, as the
+        /// index writes times (the sync parses the value as a time).
         /// </summary>
         public static string ReadSyncTimeField(GResultItem item, string field)
         {
             var property = item.customProperties?.nameValues?.FirstOrDefault(p => string.Equals(p.name, field, StringComparison.OrdinalIgnoreCase));
-            return property != null ? property.value : item.modifiedTime.ToString(CultureInfo.InvariantCulture);
+            return property != null ? property.value : SyncTimeInfoUtil.ParseTime((long)item.modifiedTime).TimeStr;
         }
 
         #endregion

@@ -151,6 +151,38 @@ namespace DM2DataProvider.Tests
         }
 
         [Fact]
+        public void SyncProgram_StartedByTheProvider_FillsTheCacheOnAStartSyncOverThePipe()
+        {
+            fixture.WriteUserConfig("True");
+            LogOn();
+            DataSource.Recreate();
+            fixture.Server.AddMail(ServerFixture.User, new ProxySvcServer.Mail
+            {
+                id = "m8", folder = "Inbox\\Piped", subject = "Over the pipe", from = "Eve", fromSmtp = "eve@example.com",
+                to = "Alice Archer", toSmtp = ServerFixture.User, time = DateTime.UtcNow.AddMinutes(2), sizeKB = 1, body = "<p>Piped</p>"
+            });
+            // The provider starts the sync program by its bare name from the PATH: stubs/CvContentStoreSync's build.
+            string programDir = Path.GetDirectoryName(typeof(ServerFixture).Assembly.Location)
+                .Replace(Path.Combine("tests", "DM2DataProvider.Tests"), Path.Combine("stubs", "CvContentStoreSync"));
+            Environment.SetEnvironmentVariable("PATH", programDir + Path.PathSeparator + Environment.GetEnvironmentVariable("PATH"));
+            SyncItf.StartServer();
+            try
+            {
+                // The program's own logon ends a moment after the refresh; a start command before that is not acted on.
+                for (int i = 0; i < 60 && CacheController.GetMessageDetail("Inbox\\Piped", "m8").searchResult?.resultItem?.SingleOrDefault() == null; i++)
+                {
+                    SyncItf.StartSync();
+                    Thread.Sleep(1000);
+                }
+            }
+            finally
+            {
+                SyncItf.StopServer();
+            }
+            Assert.Equal("Over the pipe", CacheController.GetMessageDetail("Inbox\\Piped", "m8").searchResult.resultItem.Single().appSpecific.eMail.subject);
+        }
+
+        [Fact]
         public void OriginalMessage_FromTheServer_IsParsedIntoItsProperties()
         {
             fixture.WriteUserConfig("False");
