@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
+using System.Text.RegularExpressions;
 using Xunit;
 
 namespace DM2DataProvider.Tests
@@ -46,7 +47,7 @@ namespace DM2DataProvider.Tests
             string dir = Utility.GetTempDirectory(User, "");
             string template = File.ReadAllText(Path.Combine(Path.GetDirectoryName(typeof(DM2DataProvider).Assembly.Location), "Configuration.xml"));
             lock (Utility.ConfigLock)
-                File.WriteAllText(Path.Combine(dir, "Configuration.xml"), template.Replace("<EnableCaching>False</EnableCaching>", "<EnableCaching>" + enableCaching + "</EnableCaching>"));
+                File.WriteAllText(Path.Combine(dir, "Configuration.xml"), Regex.Replace(template, "<EnableCaching>\\w*</EnableCaching>", "<EnableCaching>" + enableCaching + "</EnableCaching>"));
             DM2DataProvider.ResetConfig();
         }
 
