@@ -5,6 +5,7 @@
 //                                   GetCommands|CmdReport|EraseDocs|User/{guid}/Quota?subclient=N
 //   <prefix>webconsole/RestServlet/Recall?...&fg=<message id, base64url>   (the original message as XML)
 //   <prefix>webconsole/proxyPort   (the ProxySvc URL)
+// It prints each command report it gets and each quota it answers.
 // Any HEAD request is answered 200 (the provider's reachability check). The requests' user is the GUID the
 // logon got (Authtoken header) or the request's userInformation.
 // The mail file: {"mailboxes":[{"smtp","displayName","userGuid","quotaLimitMB",
@@ -181,20 +182,25 @@ namespace ProxySvcServer
                 case "GetCommands":
                     return Commands(mailbox);
                 case "CmdReport":
-                    Reports.AddRange(XElement.Parse(content).Elements("cmdReport").Select(r => new DM2CmdExecutionReport
+                    foreach (var report in XElement.Parse(content).Elements("cmdReport").Select(r => new DM2CmdExecutionReport
                     {
                         commandId = long.Parse(Attr(r, "commandId") ?? "0", CultureInfo.InvariantCulture),
                         actionName = Attr(r, "actionName"),
                         status = Enum<DM2CmdExecutionStatus>(r, "status"),
                         reason = Attr(r, "reason")
-                    }));
+                    }))
+                    {
+                        Reports.Add(report);
+                        Console.WriteLine("Command report: {0} {1}: {2} {3}", report.commandId, report.actionName, report.status, report.reason);
+                    }
                     return string.Empty;
                 case "EraseDocs":
                     return Erase(ReadGroup(XElement.Parse(content)), mailbox);
                 default:
+                    // The provider writes the user's GUID with 'X' for '-'.
                     Match quota = Regex.Match(api, "^User/\\{?([^}/]*)\\}?/Quota");
                     if (quota.Success)
-                        return Quota(FindMailbox(quota.Groups[1].Value, null));
+                        return Quota(FindMailbox(quota.Groups[1].Value.Replace('X', '-'), null));
                     status = 404;
                     return "Unknown API " + api;
             }
@@ -764,10 +770,14 @@ namespace ProxySvcServer
             return XMLEncoder.encode(new CVSimpleSearchResp { errList = new List<Error>() });
         }
 
+        /// <summary>
+        /// The mailbox's limit and use, both in bytes.
+        /// </summary>
         private string Quota(Mailbox mailbox)
         {
             long used = mailbox?.mails.Sum(m => m.sizeKB) ?? 0;
-            var usage = new AppMsg.MailboxUsages { quotaLimit = mailbox?.quotaLimitMB ?? 0 };
+            Console.WriteLine("Quota of {0}: {1} MB, {2} KB used", mailbox?.smtp, mailbox?.quotaLimitMB ?? 0, used);
+            var usage = new AppMsg.MailboxUsages { quotaLimit = (mailbox?.quotaLimitMB ?? 0) * 1024 * 1024 };
             usage.usageData = new List<AppMsg.MailboxUsageEntity> { new AppMsg.MailboxUsageEntity { userGuid = mailbox?.userGuid, spaceConsumed = used * 1024 } };
             return XMLEncoder.encode(usage);
         }
