@@ -54,7 +54,7 @@ namespace DM2DataProvider
         public static ServerType ActiveServer { get; set; } = ServerType.Proxy;
         public static HashSet<string> Delegates { get; set; }
         public static int AppID { get; set; }
-        public static bool SyncRunning { get; set; }
+        public static bool SyncRunning => startSyncEvent.WaitOne(0);
         public static bool IsNewSyncMode { get; set; } = true;
         public static int SyncMode { get; set; } = 2;
         public static bool IsMoveOrRecreateCacheInProgress { get; set; }

@@ -6,6 +6,7 @@ using System.Collections.Generic;
 using System.Data.SQLite;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Threading;
 using Xunit;
 
@@ -165,21 +166,25 @@ namespace DM2DataProvider.Tests
             string programDir = Path.GetDirectoryName(typeof(ServerFixture).Assembly.Location)
                 .Replace(Path.Combine("tests", "DM2DataProvider.Tests"), Path.Combine("stubs", "CvContentStoreSync"));
             Environment.SetEnvironmentVariable("PATH", programDir + Path.PathSeparator + Environment.GetEnvironmentVariable("PATH"));
-            SyncItf.StartServer();
+            // The program gets the server's address from the provider (it asks the server for none), and the server
+            // answers the program's logon only once the start command is in, as a slower server would.
+            DM2DataProvider.ConfigParams.GetProxyServerURL(false);
+            object store = fixture.Server.GetType().GetField("store", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(fixture.Server);
+            lock (store)
+            {
+                SyncItf.StartServer();
+                SyncItf.StartSync();
+            }
             try
             {
-                // The program's own logon ends a moment after the refresh; a start command before that is not acted on.
                 for (int i = 0; i < 60 && CacheController.GetMessageDetail("Inbox\\Piped", "m8").searchResult?.resultItem?.SingleOrDefault() == null; i++)
-                {
-                    SyncItf.StartSync();
                     Thread.Sleep(1000);
-                }
             }
             finally
             {
                 SyncItf.StopServer();
             }
-            Assert.Equal("Over the pipe", CacheController.GetMessageDetail("Inbox\\Piped", "m8").searchResult.resultItem.Single().appSpecific.eMail.subject);
+            Assert.Equal("Over the pipe", CacheController.GetMessageDetail("Inbox\\Piped", "m8").searchResult?.resultItem?.SingleOrDefault()?.appSpecific.eMail.subject);
         }
 
         [Fact]

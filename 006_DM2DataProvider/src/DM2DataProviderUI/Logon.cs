@@ -105,7 +105,9 @@ namespace DM2DataProviderUI
                 return;
             while (true)
             {
-                Status = LogonStatus.ValidatingCredentials;
+                // A forced refresh (the sync process's) goes straight to its result: its handler takes the first change for it.
+                if (!force)
+                    Status = LogonStatus.ValidatingCredentials;
                 string proxy = Utility.GetProxyServerURL(false);
                 if (!Utility.IsServerReachable(proxy, true))
                 {
