@@ -32,7 +32,6 @@ namespace SolrSearchHost
 
             string logDir = Path.Combine(Path.GetTempPath(), "SolrSearchHost");
             Directory.CreateDirectory(logDir);
-            // The service closes its log when it stops (the logger's finalizer would flush a closed file).
             using (var logger = new ManagedLogging.ManagedLogger())
             {
                 logger.Initialize(logDir, "SolrSearchHost", "cs", "11", 1, 2, 5, false, false);

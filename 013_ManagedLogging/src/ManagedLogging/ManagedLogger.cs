@@ -158,15 +158,14 @@ namespace ManagedLogging
 			// Check to see if Dispose has already been called.
 			if(!_disposed) {
 				if(disposing) {
-					// No managed objects to call
+					// Only on an explicit Dispose, the queue before the file logger; from the
+					// finalizer neither is touched. _disposed makes any later call a no-op.
+					if (taskQueue != null)
+					   taskQueue.Dispose();
+					if (loggerObj != null) 
+					   loggerObj.Dispose();
 				}
 				
-				// The queue is disposed before the file logger. _disposed makes any later call a
-				// no-op.
-				if (taskQueue != null)
-				   taskQueue.Dispose();
-				if (loggerObj != null) 
-				   loggerObj.Dispose();
 				// Note disposing has been done.
 				_disposed = true;
 
