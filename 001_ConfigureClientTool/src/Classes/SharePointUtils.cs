@@ -44,7 +44,6 @@ namespace ConfigureClientTool.Classes
 
         /// <summary>
         /// Each name is joined to Target.dBase and added to or removed from the GAC in this order.
-        /// The list ends with an empty entry, which is processed like any other.
         /// </summary>
         static string[] SharePointDM_GAC_Dlls = {
                                                 "SP2K3DMServer.DLL", 
@@ -53,12 +52,11 @@ namespace ConfigureClientTool.Classes
                                                 "DMWebPart.dll", 
                                                 "DMWebPartV3.dll", 
                                                 "MOSS2007Server.dll",
-                                                "SQLite.NET.DL", 
-                                                "SPDMFActory.dl", 
+                                                "SQLite.NET.DLL", 
+                                                "SPDMFActory.dll", 
                                                 "CVManagedUtils.dll",
                                                 "SP2k10DMServer.dll",
 		                                        "DMWebPartV4.dll",
-                                                ""
                                                 };
 
         static string[] SharePoint_DM_Doc_GAC_Dlls = {
