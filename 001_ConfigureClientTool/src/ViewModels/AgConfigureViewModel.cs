@@ -54,9 +54,8 @@ namespace ConfigureClientTool.ViewModels
             string primaryInstance = InstallKey.SQLInstanceName;
             string hostName = CommonUtils.GetPhysicalHostName();
             long port = InstallKey.AGEndpointPort;
-            // When a default endpoint port is set, it takes the place of the port that
-            // CreateEndpoint stored.
-            if (InstallKey.DefaultAGEndpointPort.IsValueExist())
+            // A default endpoint port is used only when CreateEndpoint stored no port.
+            if (!InstallKey.AGEndpointPort.IsValueExist() && InstallKey.DefaultAGEndpointPort.IsValueExist())
             {
                 port = InstallKey.DefaultAGEndpointPort;
             }
