@@ -290,5 +290,34 @@ namespace ConfigureClientTool.Tests
             Assert.False(step.ValidateViewData());
             Assert.Equal("client1.example.test", (string)GalaxyKeyValue.sHOSTNAME);
         }
+
+        [Fact]
+        public void ClientTakeOver_TakesOverTheClientWithTheSelectedName_NotOneWhoseNameContainsIt()
+        {
+            // The CommServe lists two clients of this laptop, "PC10" first; the user picks "PC1".
+            InstallKey.ConfigureLaptopBackup.Value = true;
+            InstallKey.DecoupledInstall.Value = false;
+            Directory.CreateDirectory(Path.GetDirectoryName(Temp.fAvailableAssociatedClientFile));
+            File.WriteAllLines(Temp.fAvailableAssociatedClientFile, new[] { "10|PC10", "1|PC1" });
+            try
+            {
+                ClientTakeOverViewModel step = new ClientTakeOverViewModel();
+                step.IsTakeOverExistingClient = true;
+                step.SelectedClient = "PC1";
+                typeof(ClientTakeOverViewModel).GetMethod("SaveData", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(step, null);
+
+                Assert.Equal(1L, (long)InstallKey.SelectedExistingClientId);
+                Assert.Equal("PC1", (string)InstallKey.SelectedExistingClient);
+            }
+            finally
+            {
+                File.Delete(Temp.fAvailableAssociatedClientFile);
+                InstallKey.ConfigureLaptopBackup.DeleteValue();
+                InstallKey.DecoupledInstall.DeleteValue();
+                InstallKey.SelectedExistingClient.DeleteValue();
+                InstallKey.SelectedExistingClientId.DeleteValue();
+                InstallKey.IsTakeOverExistingClient.DeleteValue();
+            }
+        }
     }
 }

@@ -155,9 +155,8 @@ namespace ConfigureClientTool.ViewModels
         {
             if (IsTakeOverExistingClient)
             {
-                // This is a substring match, so the first name containing the selection wins. For
-                // example, "PC1" also matches "PC10". First throws if nothing matches.
-                m_SelectedClientId = m_ClientIDNameAssoc.Where(x => x.Value.Contains(SelectedClient)).First().Key; 
+                // The name must match the selection exactly. First throws if nothing matches.
+                m_SelectedClientId = m_ClientIDNameAssoc.Where(x => x.Value == SelectedClient).First().Key; 
                 InstallKey.SelectedExistingClient.Value = m_SelectedClient;
                 InstallKey.SelectedExistingClientId.Value = m_SelectedClientId;
                 InstallKey.IsTakeOverExistingClient.Value = true; 
