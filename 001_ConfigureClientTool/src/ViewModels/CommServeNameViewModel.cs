@@ -200,14 +200,16 @@ namespace ConfigureClientTool.ViewModels
                 else
                     return true;
             }
-            // For a passive node's new instance, a failed check falls through to the package rules
-            // below instead of forcing the page to show.
+            // For a passive node's new instance, a failed check shows the page so the host name
+            // can be corrected.
             if (InstallKey.PassiveNode && InstallKey.IsCreateNewInstance) //When new instance is created for passive node, CommService hostname has to be accepted from the user.
             {
                 if (ValidateViewData())
                 {
                     return false;
                 }
+                else
+                    return true;
             }
             var selectedPackages = Feature.AllSelectedFeatures();
             // The page is needed when the server itself is being installed, or when a MediaAgent
