@@ -319,5 +319,49 @@ namespace ConfigureClientTool.Tests
                 InstallKey.IsTakeOverExistingClient.DeleteValue();
             }
         }
+
+        [Fact]
+        public void PolicyGroupConfigureLaptop_SilentRun_ReadsThePolicies_WhenTheClientGroupHasNoName()
+        {
+            // An answer file whose client group is given by id only, with a storage and a subclient policy.
+            ClientsComposition composition = new ClientsComposition();
+            composition.clientInfo = new AppMsg.ClientInfo();
+            CvEntitiesMsg.ClientGroupEntity group = new CvEntitiesMsg.ClientGroupEntity();
+            group.clientGroupId = 7;
+            composition.clientInfo.clientGroups = new List<CvEntitiesMsg.ClientGroupEntity> { group };
+            composition.components = new Components();
+            composition.components.commonInfo = new CommonInfoForComponents();
+            composition.components.commonInfo.storagePolicyToUse = new CvEntitiesMsg.StoragePolicyEntity();
+            composition.components.commonInfo.storagePolicyToUse.storagePolicyName = "SP-Laptops";
+            ClientSetup answer = new ClientSetup();
+            answer.installFlags = new InstallerFlags();
+            answer.clientComposition = new List<ClientsComposition> { composition };
+            string path = Path.Combine(ConfigureFixture.Root, "answer_" + Guid.NewGuid().ToString("N") + ".xml");
+            File.WriteAllText(path, "<?xml version=\"1.0\" encoding=\"UTF-8\"?>\n" + XMLEncoder.encode(answer));
+
+            ConfigureClientNavigation navigation = new ConfigureClientNavigation(Startup("silent", "play", path));
+            Assert.True(navigation.ParseCommandline(), m_fixture.Log.ToString());
+            BaseViewModel.Init(navigation);
+            InstallKey.StoragePolicy = string.Empty;
+            try
+            {
+                BaseViewModel step = (BaseViewModel)Activator.CreateInstance(typeof(ClientTakeOverViewModel).Assembly.GetType("ConfigureClientTool.ViewModels.PolicyGroupConfigureLaptopViewModel"), true);
+                Assert.True(step.ExecuteSilentInstall(), m_fixture.Log.ToString());
+                Assert.Equal("SP-Laptops", InstallKey.StoragePolicy);
+            }
+            finally
+            {
+                InstallKey.StoragePolicy = string.Empty;
+            }
+        }
+
+        [Fact]
+        public void ConfigureQSnapDefaultVolume_WithoutAnNtfsDrive_IsCreated_AndItsSilentRunFails()
+        {
+            // This machine has no NTFS drive, and no volume is stored.
+            Regkey.InstallData.DeleteValue("szQSnapDefaultVolumeDrive");
+            BaseViewModel step = (BaseViewModel)Activator.CreateInstance(typeof(ClientTakeOverViewModel).Assembly.GetType("ConfigureClientTool.ViewModels.ConfigureQSnapDefaultVolumeViewModel"), true);
+            Assert.False(step.ExecuteSilentInstall());
+        }
     }
 }

@@ -119,8 +119,8 @@ namespace ConfigureClientTool.ViewModels
             string selectedDrive = Regkey.InstallData.GetStringData("szQSnapDefaultVolumeDrive");
             if(String.IsNullOrEmpty(selectedDrive))
             {
-                // This throws when no drive qualified, because the list is then empty.
-                m_SelectedDrive = AvailableDrives[0];
+                // Nothing is selected when no drive qualified, because the list is then empty.
+                m_SelectedDrive = AvailableDrives.Count > 0 ? AvailableDrives[0] : "";
             }
             else
             {
