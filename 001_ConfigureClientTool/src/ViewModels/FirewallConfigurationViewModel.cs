@@ -202,6 +202,14 @@ namespace ConfigureClientTool.ViewModels
             {
                  InstallCommon.BaseViewModel.navigation.AnserFile.installFlags.firewallInstall = new CVInstallManagerMsg.FirewallInstall();
             }
+            CVInstallManagerMsg.FirewallInstall firewallInstall = InstallCommon.BaseViewModel.navigation.AnserFile.installFlags.firewallInstall;
+            firewallInstall.enableFirewallConfig = ConfigureFirewall;
+            if (ConfigureFirewall)
+            {
+                firewallInstall.firewallConnectionType = CommServeNotReachable ? (int)FirewallUtils.FirewallConnectionType.CommServeNotReachable
+                    : CommServeReachable ? (int)FirewallUtils.FirewallConnectionType.CommServeReachable
+                    : (int)FirewallUtils.FirewallConnectionType.CommServeReachableThroughProxy;
+            }
 
             return base.SaveXMLInfo();
         }
