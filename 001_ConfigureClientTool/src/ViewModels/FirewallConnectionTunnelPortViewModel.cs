@@ -259,6 +259,7 @@ namespace ConfigureClientTool.ViewModels
         private void InitServerConnectivityThread()
         {
             InstallKey.bConnectToCCViaUrl.Value = false;
+            bServerReachable = false;
             if (CSReachableViaHTTPProxy)
             {
                 bServerReachable = true;
