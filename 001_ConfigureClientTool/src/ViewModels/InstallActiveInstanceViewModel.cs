@@ -121,9 +121,9 @@ namespace ConfigureClientTool.ViewModels
             }
             catch (Exception ex)
             {
-                // An exception is logged but does not set e.Cancel, so the run is then reported as
-                // successful.
+                // An exception is logged and sets e.Cancel, so the run is reported as aborted.
                 CommonUtils.Log("Failed to install CSFailover instance with exception {0}.", ex.Message);
+                e.Cancel = true;
             }
 
         // All exits converge here; e.Cancel alone decides between success and abort.
