@@ -122,8 +122,9 @@ namespace ConfigureClientTool.ViewModels
             }
             catch(Exception ex)
             {
-                // Logged only; e.Cancel stays false here, so the outcome is reported as success.
+                // Logged and cancelled, so the outcome is reported as a failure.
                 CommonUtils.Log("Failed to install Commserve instance with exception {0}.", ex.Message);
+                e.Cancel = true;
             }
 
         FINISH:
