@@ -413,8 +413,8 @@ namespace ConfigureClientTool.ViewModels
 
                 // Checks only that the first group exists with a non-empty name. A later entry
                 // that is null would throw inside the loop, and the outer catch would log it.
-                if ((BaseViewModel.navigation.AnserFile.clientComposition.First().clientInfo != null && BaseViewModel.navigation.AnserFile.clientComposition.First().clientInfo.clientGroups != null && BaseViewModel.navigation.AnserFile.clientComposition.First().clientInfo.clientGroups.First() != null &&
-                BaseViewModel.navigation.AnserFile.clientComposition.First().clientInfo.clientGroups.First().clientGroupName.Count() > 0))
+                if ((BaseViewModel.navigation.AnserFile.clientComposition.First().clientInfo != null && BaseViewModel.navigation.AnserFile.clientComposition.First().clientInfo.clientGroups != null && BaseViewModel.navigation.AnserFile.clientComposition.First().clientInfo.clientGroups.FirstOrDefault() != null &&
+                !string.IsNullOrEmpty(BaseViewModel.navigation.AnserFile.clientComposition.First().clientInfo.clientGroups.First().clientGroupName)))
                 {
                     string logmessage = "";
                     List<string> clientGroupsList = new List<string>();
