@@ -88,10 +88,11 @@ namespace ConfigureClientTool.ViewModels
             }
             catch (Exception ex)
             {
-                // An exception is shown and logged but does not cancel the step, so completion
-                // reports success.
+                // An exception is shown and logged and cancels the step, so completion
+                // reports failure.
                 StatusMessage = "ServicePackInstallViewModel Error:  " + ex.ToString();
                 CommonUtils.LogError("ServicePackInstallViewModel Error: {0}", ex.ToString());
+                e.Cancel = true;
             }
             return;
         }
@@ -121,7 +122,8 @@ namespace ConfigureClientTool.ViewModels
         }
 
         /// <summary>
-        /// Only a cancel from DoWork fails an unattended run; exceptions are logged and ignored.
+        /// Only a cancel from DoWork, which an exception there also sets, fails an unattended run;
+        /// other exceptions are logged and ignored.
         /// </summary>
         public override bool ExecuteSilentInstall()
         {
