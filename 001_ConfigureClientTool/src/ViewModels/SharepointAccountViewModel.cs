@@ -143,9 +143,9 @@ namespace ConfigureClientTool.ViewModels
             }
             catch (Exception ex)
             {
-                // A read error is logged but the step still reports success, leaving whatever
-                // values were set before the exception.
+                // A read error is logged and the step reports failure.
                 CommonUtils.LogError("Couldn't read sharepoint Account Info from xml with exception {0}.", ex.Message);
+                return false;
             }
             return true;
         }
