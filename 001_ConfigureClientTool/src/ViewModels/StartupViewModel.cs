@@ -170,9 +170,12 @@ namespace ConfigureClientTool.ViewModels
                     
                     rmUtils.SetRolesManagerStatus(RMInstallStatus.SP_INSTALLATION_COMPLETED_SUCCESSFULLY);
                 }
-                // The registration check runs after a normal pass and after a retry. It is skipped
+                // The registration check runs here after a normal pass; a retry runs it above. It is skipped
                 // when a goto jumps to end.
-                registration = CheckRegistrationStatus(out registrationStatus);
+                if (!m_retryRegistration)
+                {
+                    registration = CheckRegistrationStatus(out registrationStatus);
+                }
             }
             catch (Exception ex)
             {
