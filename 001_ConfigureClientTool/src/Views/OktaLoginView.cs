@@ -74,6 +74,12 @@ namespace ConfigureClientTool.Views
             if (magic.Contains("pelveveledge://samlresponse/?"))
             {
                 index = magic.IndexOf(pattern);
+                if (index < 0)
+                {
+                    this.DialogResult = false;
+                    this.Close();
+                    return;
+                }
                 start = index + pattern.Length;
                 // end is the token length, counted from start, up to the next ampersand.
                 end = magic.Substring(start).IndexOf("&");
