@@ -79,8 +79,7 @@ namespace BrivaZo
             {
                 Globals.ThisAddIn.Log.LogMessage("Start download Message [" + localFilePath + "].");
 
-                ServicePointManager.SecurityProtocol |= SecurityProtocolType.Ssl3
-                    | SecurityProtocolType.Tls | (SecurityProtocolType)Tls11 | (SecurityProtocolType)Tls12;
+                ServicePointManager.SecurityProtocol |= (SecurityProtocolType)Tls11 | (SecurityProtocolType)Tls12;
 
                 if (Globals.ThisAddIn.AcceptAllCertificates)
                     ServicePointManager.ServerCertificateValidationCallback =
