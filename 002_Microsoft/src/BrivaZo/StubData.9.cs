@@ -13,7 +13,7 @@ using PelveVel.Common.Diagnostics;
 
 namespace BrivaZo
 {
-    public class StubData
+    public partial class StubData
     {
         public string entry_id;
         public string store_guid;
