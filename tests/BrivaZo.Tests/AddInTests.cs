@@ -224,5 +224,19 @@ namespace BrivaZo.Tests
             },
             scenario => scenario.WriteHookFile(new XElement("AcceptAllCertificates", "1"), new XElement("ShowBCC", "1")));
         }
+
+        [Theory]
+        [InlineData("YWI", "ab")]
+        [InlineData("YWM", "ac")]
+        [InlineData("ZA", "d")]
+        [InlineData("YWJj", "abc")]
+        public void Base64UrlDecodingGivesTheTextBack(string encoded, string text)
+        {
+            // Utils is internal: the base64url form the recall links carry (si, fg, op, ag), without its padding.
+            Type utils = typeof(ThisAddIn).Assembly.GetType("BrivaZo.Utils");
+
+            Assert.Equal(encoded, (string)utils.GetMethod("ModifiedForUrlBase64Encode").Invoke(null, new object[] { text }));
+            Assert.Equal(text, (string)utils.GetMethod("DecodeModifiedBase64Url").Invoke(null, new object[] { encoded, 0 }));
+        }
     }
 }

@@ -77,11 +77,11 @@ namespace BrivaZo
                 }
                 else if (encodedStr.EndsWith("=="))
                 {
-                    // With "==" padding the last data char carries only 2 meaningful bits; 'Q',
-                    // 'g' and 'w' are the only chars whose low 4 bits are zero besides 'A'. Other
+                    // With "==" padding the last data char carries only 2 meaningful bits; 'A',
+                    // 'Q', 'g' and 'w' are the only chars whose low 4 bits are zero. Other
                     // chars get the first pad turned into 'A'.
                     char ch = logo[encodedStr.Length - 3];
-                    if (ch != 'Q' && ch != 'g' && ch != 'w')
+                    if (ch != 'A' && ch != 'Q' && ch != 'g' && ch != 'w')
                     {
                         logo[logo.Length - 2] = 'A';
                         encodedStr = logo.ToString();
@@ -90,10 +90,9 @@ namespace BrivaZo
                 else if (encodedStr.EndsWith("="))
                 {
                     // With one '=' the last data char carries 4 meaningful bits; the listed chars
-                    // have their low 2 bits zero. Note this checks the char at Length-3, not the
-                    // one just before the '='.
-                    char ch = logo[encodedStr.Length - 3];
-                    if (ch != 'E' && ch != 'I' && ch != 'Q' &&
+                    // have their low 2 bits zero. This checks the char just before the '='.
+                    char ch = logo[encodedStr.Length - 2];
+                    if (ch != 'A' && ch != 'E' && ch != 'I' && ch != 'M' && ch != 'Q' &&
                         ch != 'U' && ch != 'Y' && ch != 'c' && ch != 'g' &&
                         ch != 'k' && ch != 'o' && ch != 's' && ch != 'w' &&
                         ch != '0' && ch != '4' && ch != '8')
