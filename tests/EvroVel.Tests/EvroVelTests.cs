@@ -155,6 +155,43 @@ namespace EvroVel.Tests
         }
 
         [Fact]
+        public void InstallProgress_EndsWithTheInstallersFailureCode_WhenTheInstallerExitsMidway()
+        {
+            // The installer of job 7 (a shell named Setup.exe) runs a few seconds and reports a failure.
+            string setup = Path.Combine(RolesFixture.Root, "setup", "Setup.exe");
+            Directory.CreateDirectory(Path.GetDirectoryName(setup));
+            File.Copy("/bin/sh", setup, true);
+            Process.Start("chmod", "+x \"" + setup + "\"").WaitForExit();
+            RolesManagerNavigate navigation = new RolesManagerNavigate(null);
+            navigation.ParseCommandLine(new[] { "/instance", "Instance001", "/showRolesProgressMode" });
+            BaseViewModel.Init(navigation);
+            InstallKey.nRolesStatusTimeout = 10L;
+            GalaxyKeyValue.nRolesInstallJobID.Value = 7;
+            GalaxyKeyValue.nRolesExitCode.Value = (long)ExitCode.Failed;
+            RolesManagerUtils.RolesManagerProgress.Clear();
+            try
+            {
+                RolesManagerInstallProgressViewModel progress = new RolesManagerInstallProgressViewModel();
+                using (Process installer = Process.Start(setup, "-c \"sleep 5; true\" -jobid 7"))
+                {
+                    System.Threading.Tasks.Task work = System.Threading.Tasks.Task.Run(() => progress.Background_DoWork(null, new DoWorkEventArgs(null)));
+                    while (progress.TaskProgress < 2 && !work.IsCompleted)
+                        System.Threading.Thread.Sleep(50);
+                    GalaxyKeyValue.nRolesInstallProgress.Value = (long)RMInstallStatus.InstallRoles;
+
+                    Assert.True(work.Wait(30000), m_fixture.Log.ToString());
+                    installer.WaitForExit();
+                }
+                Assert.Equal((long)ExitCode.Failed, GalaxyKeyValue.nRolesExitCode.Value);
+            }
+            finally
+            {
+                RolesManagerUtils.RolesManagerProgress.Clear();
+                InstallKey.nRolesStatusTimeout = 0L;
+            }
+        }
+
+        [Fact]
         public void RolesSelection_ListsTheGroupsRoles_InstalledOnesCheckedAndLocked_AndNextNeedsASelection()
         {
             Assert.True(Feature.Initialize(), m_fixture.Log.ToString());

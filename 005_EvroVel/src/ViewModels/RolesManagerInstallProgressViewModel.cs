@@ -202,11 +202,11 @@ namespace EvroVel.ViewModels
             {
                 if (!IsSetupRunning())
                 {
-                    // setup is not running anymore.  this could be due to the exit code
-                    // is not stopping continue looping and let ERROR_RUN_INSTALLER happen.
+                    // setup is not running anymore.  if it already reported an exit code,
+                    // keep that code and stop looping.
                     if (GalaxyKeyValue.nRolesExitCode.IsValueExist() && (GalaxyKeyValue.nRolesExitCode.Value != (long)ExitCode.INSTALL_IN_PROGRESS))
                     {
-                        return false;
+                        return true;
                     }
 
                     CommonUtils.Log("Roles Manager timed out while receiving response from installer.");
