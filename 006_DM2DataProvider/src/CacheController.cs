@@ -28,6 +28,7 @@ namespace DM2DataProvider
                             // written under a single owner and folder; ordering by custodian first
                             // keeps one custodian's groups next to each other.
                             var groupedObject = jobjects.OrderBy(item => Utility.GetJsonValue(item, "CUSTODIAN")).GroupBy(item => new { FOLDER = Utility.GetJsonValue(item, "FOLDER"), CUSTODIAN = Utility.GetJsonValue(item, "CUSTODIAN") }).Select(group => group.ToList()).ToList();
+                            success = true;
                             groupedObject.ForEach(items =>
                             {
                                 cancellationToken.ThrowIfCancellationRequested();
@@ -42,9 +43,12 @@ namespace DM2DataProvider
                                 {
                                     delegateName = cvOwner;
                                 }
-                                // Each group overwrites success, so the returned value reflects
-                                // the last group written.
-                                success = Insert(delegateName, Utility.GetJsonValue(items[0], "FOLDER"), items, cancellationToken);
+                                // A failed group clears success, so the returned value is true
+                                // only if every group was written.
+                                if (!Insert(delegateName, Utility.GetJsonValue(items[0], "FOLDER"), items, cancellationToken))
+                                {
+                                    success = false;
+                                }
                                 
                             });
 
