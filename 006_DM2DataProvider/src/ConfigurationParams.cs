@@ -376,7 +376,10 @@ namespace DM2DataProvider
         {
             int maxlength = 1;
 
-            int.TryParse(conf.MaxLogFileSize, NumberStyles.Integer, Utility.StandardCulture, out maxlength);
+            if (!int.TryParse(conf.MaxLogFileSize, NumberStyles.Integer, Utility.StandardCulture, out maxlength))
+            {
+                maxlength = 1;
+            }
             return maxlength;
         }
 
