@@ -67,7 +67,7 @@ using DM2WebLib; using System; using System.Collections.Generic; using System.Da
                                 // Only columns introduced after this database's version are added.
                                 // Adding a column that already exists would throw and roll back
                                 // the whole upgrade.
-                                if (col.fromVersion > dbVersion)
+                                if (col.fromVersion > dbVersion && !ColumnExists(conn, col.colName))
                                 {
                                     _sqliteCommand.CommandText = ("ALTER TABLE " + "Mails" + " ADD COLUMN " + col.colName + " " + SQLiteUtils.GetColAttributes(col.colType, col.allowNull, col.ignoreCase) + "\n");
                                     _sqliteCommand.ExecuteNonQuery();
@@ -331,6 +331,25 @@ using DM2WebLib; using System; using System.Collections.Generic; using System.Da
                     }
                 }
             }
+        }
+        /// <summary>
+        /// Returns true when the Mails table already has a column with the given name
+        /// </summary>
+        private static bool ColumnExists(SQLiteConnection conn, string colName)
+        {
+            using (var cmd = conn.CreateCommand())
+            {
+                cmd.CommandText = "PRAGMA table_info(Mails)";
+                using (var reader = cmd.ExecuteReader())
+                {
+                    while (reader.Read())
+                    {
+                        if (string.Equals(Convert.ToString(reader["name"]), colName, StringComparison.OrdinalIgnoreCase))
+                            return true;
+                    }
+                }
+            }
+            return false;
         }
         /// <summary>
         /// Insert contents of individual user MailData DB into OneDB

@@ -313,6 +313,29 @@ namespace DM2DataProvider.Tests
         }
 
         [Fact]
+        public void DBUpgrade_AnOldDatabaseWhoseLaterColumnsWereAddedBefore_IsUpgraded()
+        {
+            string file = Path.Combine(fixture.Work, "half-upgraded.db");
+            using (var conn = new SQLiteConnection("Data Source=" + file, true))
+            {
+                conn.Open();
+                using (var cmd = conn.CreateCommand())
+                {
+                    // An earlier upgrade committed every column but left the version at 1.
+                    var columns = new TableDefinition()._columns
+                        .Select(c => c.colName + " " + SQLiteUtils.GetColAttributes(c.colType, c.allowNull, c.ignoreCase));
+                    cmd.CommandText = "CREATE TABLE Mails (" + string.Join(", ", columns) + ", PRIMARY KEY (uniqueId));";
+                    cmd.ExecuteNonQuery();
+                }
+                SQLiteUtils.SetDBversion(conn, 1.0);
+
+                var folders = new HashSet<string>();
+                Assert.True(DBUpgrade.UpgradeOneDB(conn, 1.0, false, false, ref folders));
+                Assert.Equal(6.0, SQLiteUtils.GetDBVersion(conn));
+            }
+        }
+
+        [Fact]
         public void DBUpgrade_AddsTheLaterColumnsToAnOldDatabase()
         {
             string file = Path.Combine(fixture.Work, "old.db");
