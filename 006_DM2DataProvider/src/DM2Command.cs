@@ -438,9 +438,10 @@ namespace DM2DataProvider
 
             String lpszAppFileName = path.Substring(pos + 1);
 
-            if (System.IO.File.Exists(InstallUtils.NewAddinDownloadedPath)) System.IO.File.Delete(InstallUtils.NewAddinDownloadedPath);
+            if (System.IO.File.Exists(InstallUtils.NewAddinDownloadedPath) &&
+                !path.Equals(InstallUtils.NewAddinDownloadedPath, StringComparison.CurrentCultureIgnoreCase)) System.IO.File.Delete(InstallUtils.NewAddinDownloadedPath);
             // The target path is recomputed for every command. Any file at the previous target is
-            // deleted first.
+            // deleted first, unless it is itself the source.
             InstallUtils.NewAddinDownloadedPath = String.Format("{0}\\{1}", InstallUtils.GetSoftwareCachePath(), lpszAppFileName);
 
             // When the source already is the cached file, no download takes place and the hash
