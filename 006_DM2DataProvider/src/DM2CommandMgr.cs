@@ -92,6 +92,8 @@ namespace DM2DataProvider
 
         private bool initialCommandsProcessed = false;
 
+        private int listeningActive = 0;
+
         internal static RequireRestartCommands PendingCommands { get; set; } = RequireRestartCommands.None;
 
         internal bool InitialCommandsProcessed
@@ -264,6 +266,8 @@ namespace DM2DataProvider
 
         private void StartListening()
         {
+            if (Interlocked.CompareExchange(ref listeningActive, 1, 0) != 0)
+                return;
             try
             {
                 WaitHandle[] events = new WaitHandle[] { Utility.closeContentStoreEvent, cmdModeChangedEvent, cmdAvailableEvent };
@@ -310,6 +314,7 @@ namespace DM2DataProvider
                 // Should never be triggered.
                 Utility.Logger.LogException(nameof(DM2Command) + ":CmdThread", ex);
             }
+            Interlocked.Exchange(ref listeningActive, 0);
         }
 
         private string SendCmdRequest(UrlObject url, string method, string bodyData)
@@ -494,6 +499,7 @@ namespace DM2DataProvider
                         // start, which would replay every old command.
                         if (string.IsNullOrEmpty(commandTransactionId))
                         {
+                            commandTransactionId = (DateTime.MinValue).ToString();
                             throw new Exception("Failed to decrypt command transaction Id. Not polling for commands from server");
                         }
                     }
@@ -788,7 +794,7 @@ namespace DM2DataProvider
 
                     DM2CmdDetail detail = new DM2CmdDetail();
                     detail.action = DM2InstallUpdatesCommand.Name;
-                    detail.modifiedTime = DateTime.Now.ToString();
+                    detail.modifiedTime = DateTime.Now.ToString(new CultureInfo("en-US"));
                     detail.paramValues = param;
                     Utility.Logger.LogFunction("AddPendinginstallCmd", 0, "Adding pending Install Cmd with param ...");
 
