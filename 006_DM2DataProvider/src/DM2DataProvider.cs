@@ -29,6 +29,8 @@ namespace DM2DataProvider
         private static object sync = new object();
         public static double LastSuccessfulSyncTime;
         private static FolderDictionary folderTree;
+        [ThreadStatic]
+        private static FolderDictionary pendingFolderTree;
         private static List<string> defaultFolders;
         private static ConfigurationParams confParams;
         private static IDM2Notification notifyInstance = null;
@@ -415,12 +417,15 @@ namespace DM2DataProvider
         /// <param name="folder"></param>
         public void DeleteFolder(string folder)
         {
-            if (folders.ContainsKey(folder))
+            lock (folders)
             {
-                Logger.LogFunction(2, "DM2DataProvider:DeleteFolder", 0,
-                        "Removing object of '{0}' from folder folder list", folder);
-                // Removes only the cached folder object. The folder tree is not modified.
-                folders.Remove(folder);
+                if (folders.ContainsKey(folder))
+                {
+                    Logger.LogFunction(2, "DM2DataProvider:DeleteFolder", 0,
+                            "Removing object of '{0}' from folder folder list", folder);
+                    // Removes only the cached folder object. The folder tree is not modified.
+                    folders.Remove(folder);
+                }
             }
         }
 
@@ -481,16 +486,19 @@ namespace DM2DataProvider
         public static IDM2Folder GetFolder(string folder, string user)
         {
             DM2Folder fld = null;
-            // The static cache is read and written without a lock, keyed by folder only. The user
+            // The static cache is read and written under a lock, keyed by folder only. The user
             // given on first creation sticks for later calls with another user.
-            if (folders.ContainsKey(folder))
-                fld = folders[folder];
-            else
+            lock (folders)
             {
-                Logger.LogFunction(2, "DM2DataProvider:GetFolderObject", 0,
-                       "Folder object does not exist for {0}, user{1}, so create a new one", folder, user);
-                fld = new DM2Folder(folder, user);
-                folders[folder] = fld;
+                if (folders.ContainsKey(folder))
+                    fld = folders[folder];
+                else
+                {
+                    Logger.LogFunction(2, "DM2DataProvider:GetFolderObject", 0,
+                           "Folder object does not exist for {0}, user{1}, so create a new one", folder, user);
+                    fld = new DM2Folder(folder, user);
+                    folders[folder] = fld;
+                }
             }
             return fld;
         }
@@ -578,8 +586,8 @@ namespace DM2DataProvider
             {
                 if (folderTree != null)
                 {
-                    // GetSubFolderNames returns null when the root entry is absent. This line then
-                    // throws, because folderTree can be non-null without a root entry.
+                    // GetSubFolderNames returns null when the root entry is absent; a first tree is
+                    // published only after its root entry is added.
                     isFirstLevelFolder = folderTree.GetSubFolderNames(Root_Folder).Contains(folder);
                 }
                 if (!isFirstLevelFolder)
@@ -773,6 +781,7 @@ namespace DM2DataProvider
                 // clearing it.
                 if (data != null && data.browseData != null && data.browseData.Count > 0)
                 {
+                    pendingFolderTree = null;
                     PopulateFolderTree(data);
                 }
             }
@@ -792,9 +801,11 @@ namespace DM2DataProvider
             List<FolderDictionaryData> subFolders = new List<FolderDictionaryData>();
             if (folderData.browseData != null)
             {
-                if (folderTree == null)
+                bool publishTree = false;
+                if (folderTree == null && pendingFolderTree == null)
                 {
-                    folderTree = new FolderDictionary();
+                    pendingFolderTree = new FolderDictionary();
+                    publishTree = true;
                 } 
                 
                 // Process the below list only if some data was found under the root folder
@@ -837,7 +848,12 @@ namespace DM2DataProvider
                 dirData.FullPath = folderData.fullPath;
                 dirData.Count = folderData.itemCount;
                 dirData.SubFolders = subFolders;
-                folderTree.AddFolder(root, dirData);
+                (folderTree ?? pendingFolderTree).AddFolder(root, dirData);
+                if (publishTree)
+                {
+                    folderTree = pendingFolderTree;
+                    pendingFolderTree = null;
+                }
             }
         }
 
