@@ -460,13 +460,17 @@ namespace DM2DataProvider
                 AddSearchParam(ref req, "JOIN_QUERY_INCLUDEPARENT", "true");
                 AddSearchParam(ref req, "ENABLE_CONVERSATIONVIEW", "true");
 
-                // This path requires a keyword object already set on the request, which only the
-                // default cached mode does above; when it is empty, a match-all on CISTATE is used
-                // so the folder filter still has a clause to AND with.
+                // A keyword object is created here when the cache mode above did not set one; when
+                // its keyword is empty, a match-all on CISTATE is used so the folder filter still
+                // has a clause to AND with.
                 if (!string.IsNullOrEmpty(folder))
                 {
                     var queryLayer = Utility.Source.GetQueryLayer();
                     List<string> queryList = new List<string>();
+                    if (req.advSearchGrp.cvSearchKeyword == null)
+                    {
+                        req.advSearchGrp.cvSearchKeyword = new CVSearchKeyword();
+                    }
                     if ( string.IsNullOrEmpty(req.advSearchGrp.cvSearchKeyword.keyword))
                     {
                         req.advSearchGrp.cvSearchKeyword.keyword = queryLayer.BuildQuery("CISTATE", "*", QueryOperator.OR);
