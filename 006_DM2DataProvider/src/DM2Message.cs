@@ -625,8 +625,8 @@ namespace DM2DataProvider
                             messageId, imgFileName, IMAGE_PREVIEW_EXT));
 
                     int imageSize = quoteEndIndex - quoteStartIndex;
-                    // If no closing quote is found the size is negative, this block is skipped,
-                    // and imageIndex does not change, so the loop repeats with the same values.
+                    // If no closing quote is found the size is negative and this block is skipped;
+                    // the search below still moves on past the current tag.
                     if (imageSize > 0 && imageSize < body.Length)
                     {
                         // Includes both quote characters; Substring(1) and Length-2 below remove
@@ -667,13 +667,13 @@ namespace DM2DataProvider
                             attachments[embeddedItem.AttachmentID] = embeddedItem;
                             attachId++;
                         }
-                        prevImgIndex = imageIndex;
-                        // Searches from the src position, so the next match is past the current
-                        // tag even after the body was changed by Replace.
-                        imageIndex = body.IndexOf(imgTag, quoteStartIndex, StringComparison.OrdinalIgnoreCase);
-                        Logger.LogFunction(4, "DM2Message:ProcessEmbeddedAttachments ( with Tag)", 0,
-                            "Start looking for next img Index , prevImgIndex:{0}  imgIndex:{1}", prevImgIndex, imageIndex);
                     }
+                    prevImgIndex = imageIndex;
+                    // Searches from the src position, so the next match is past the current
+                    // tag even after the body was changed by Replace.
+                    imageIndex = body.IndexOf(imgTag, quoteStartIndex, StringComparison.OrdinalIgnoreCase);
+                    Logger.LogFunction(4, "DM2Message:ProcessEmbeddedAttachments ( with Tag)", 0,
+                        "Start looking for next img Index , prevImgIndex:{0}  imgIndex:{1}", prevImgIndex, imageIndex);
                 }
 
                 processed = body;
@@ -1051,7 +1051,7 @@ namespace DM2DataProvider
         private string GetTempFileName()
         {
             // Path.GetTempFileName creates an empty file in the temp folder; only its name is
-            // reused under a CVProvider subfolder, and the empty file stays behind.
+            // reused under a CVProvider subfolder, and the empty file is then deleted.
             string strFileName = System.IO.Path.GetTempFileName();
 
             string strParent = System.IO.Directory.GetParent(
@@ -1060,6 +1060,7 @@ namespace DM2DataProvider
             if (!System.IO.Directory.Exists(strParent))
                 System.IO.Directory.CreateDirectory(strParent);
 
+            System.IO.File.Delete(strFileName);
             strFileName = strParent + "\\" + System.IO.Path.GetFileName(strFileName);
 
             return strFileName;

@@ -215,6 +215,25 @@ namespace DM2DataProvider.Tests
             Assert.Equal(new[] { "Budget 2027 draft" }, found.Select(m => m.GetSubject()));
         }
 
+        private class Preview : DM2Message
+        {
+            public string Process(string body)
+            {
+                return ProcessEmbeddedAttachments(body, "m1", "0", false);
+            }
+        }
+
+        [Fact]
+        public void EmbeddedImages_AnImageWhoseSrcQuoteIsNotClosed_EndsTheScan()
+        {
+            fixture.WriteUserConfig("False");
+            string body = "<p><img src=\"chart.png></p>";
+            var scan = System.Threading.Tasks.Task.Run(() => new Preview().Process(body));
+
+            Assert.True(scan.Wait(10000), "the scan for embedded images did not end");
+            Assert.Equal(body, scan.Result);
+        }
+
         [Fact]
         public void Command_RunsAndItsReportReachesTheServer()
         {
