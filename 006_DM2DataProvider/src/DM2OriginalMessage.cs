@@ -162,15 +162,19 @@ namespace DM2DataProvider
                             _beingDownloadedMessageList.Add(this.MessageID);
                     }
 
-                    DownloadDataParser.Process(propPaths, this);
-
-                    // Because of this removal, a download that returns without a bag still clears
-                    // the ID, and waiters stop waiting. If Process throws, the ID stays in the
-                    // set.
-                    lock (_lockBeingDownloaded)
+                    try
                     {
-                        if (_beingDownloadedMessageList.Contains(this.MessageID))
-                            _beingDownloadedMessageList.Remove(this.MessageID);
+                        DownloadDataParser.Process(propPaths, this);
+                    }
+                    finally
+                    {
+                        // Because of this removal, a download that returns without a bag or throws
+                        // still clears the ID, and waiters stop waiting.
+                        lock (_lockBeingDownloaded)
+                        {
+                            if (_beingDownloadedMessageList.Contains(this.MessageID))
+                                _beingDownloadedMessageList.Remove(this.MessageID);
+                        }
                     }
                 });
             }
