@@ -85,6 +85,17 @@ namespace DM2DataProvider
         /// </summary>
         public static DataSource Recreate()
         {
+            // The old instance stops listening for mode changes and stops its quota timer.
+            DataSource old = dataSouce;
+            if (old != null)
+            {
+                DM2DataProvider.ModeChanged -= old.Configuration_ModeChanged;
+                if (old.QuotaTimer != null)
+                {
+                    old.QuotaTimer.Change(Timeout.Infinite, Timeout.Infinite);
+                }
+            }
+
             // Clearing the field forces Create to build a new instance for the current cached-mode
             // setting.
             dataSouce = null;
@@ -122,8 +133,8 @@ namespace DM2DataProvider
                     dataSouce = new RemoteDataSource();
                 }
 
-                // Initialize subscribes to ModeChanged. Recreate drops the old instance without
-                // unsubscribing it, so the old instance can still receive mode events.
+                // Initialize subscribes to ModeChanged. Recreate unsubscribes the old instance
+                // before dropping it.
                 dataSouce.Initialize();
             }
 
