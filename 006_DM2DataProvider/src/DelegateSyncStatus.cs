@@ -23,8 +23,9 @@ namespace DM2DataProvider
                             // The prefix keeps the delegate record in its own file, e.g.
                             // "sync.prop" becomes "Delegate_sync.prop".
                             string syncpropFile = "Delegate_" + Utility.Source.SyncPropertyFile;
-                            syncStatus = new DelegateSyncStatus(syncpropFile);
-                            syncStatus.ReadSyncProperties();
+                            DelegateSyncStatus status = new DelegateSyncStatus(syncpropFile);
+                            status.ReadSyncProperties();
+                            syncStatus = status;
                         }
                         
                     }
