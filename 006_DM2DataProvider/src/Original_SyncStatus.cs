@@ -106,6 +106,9 @@ namespace DM2DataProvider
 
             // Write min restore time
             allProps[_minRestoreTimeStr] = _minRestoreTime;
+            allProps[_pruneStatusStr] = _pruneStatus.ToString();
+            allProps[_pruneStatusMsgStr] = PruneStatusMessage;
+            allProps[_pruneStatusCodeStr] = PruneStatusCode;
 
             return allProps;
         }
@@ -122,6 +125,19 @@ namespace DM2DataProvider
                 case _minRestoreTimeStr:
                     // The value is kept as the raw text from the file and is not parsed.
                     _minRestoreTime = propvalue;
+                    break;
+                case _pruneStatusStr:
+                    {
+                        SyncStatus.Status readStatus;
+                        if (Enum.TryParse<SyncStatus.Status>(propvalue, out readStatus))
+                            _pruneStatus = readStatus;
+                    }
+                    break;
+                case _pruneStatusMsgStr:
+                    PruneStatusMessage = propvalue;
+                    break;
+                case _pruneStatusCodeStr:
+                    PruneStatusCode = propvalue;
                     break;
                 // By default
                 default:
