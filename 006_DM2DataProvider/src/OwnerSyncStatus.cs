@@ -25,8 +25,9 @@ namespace DM2DataProvider
                     lock (_syncCreateLock) {
                         if (syncStatus == null) {
                             Utility.Logger.LogFunction("GetSyncStatus", 0, "Creating new syncstatus object");
-                            syncStatus = new OwnerSyncStatus(Utility.Source.SyncPropertyFile);
-                            syncStatus.ReadSyncProperties();
+                            OwnerSyncStatus status = new OwnerSyncStatus(Utility.Source.SyncPropertyFile);
+                            status.ReadSyncProperties();
+                            syncStatus = status;
                         }
                     }
                 }
