@@ -33,8 +33,8 @@ namespace DM2DataProvider
     }
     /// <summary>
     /// Forward pass for new mail. Each call searches newest first from a fixed start date up to the
-    /// current time, using its own offset. It never sets the completion flag, so callers decide
-    /// when to stop.
+    /// time taken when its own offset was last 0. It never sets the completion flag, so callers
+    /// decide when to stop.
     /// </summary>
     public class RestoreToXMLForwardDataSource : RestoreToXMLDataSource
     {
@@ -62,9 +62,11 @@ namespace DM2DataProvider
 
                 UpdateStatus(SyncStatus.Status.Running, SyncStatus.Status.Running.ToString(), string.Empty);
                 var now = DateTime.UtcNow;
-                // Recomputed on each call, so mail indexed since the previous call falls inside
-                // the range.
-                uint toDate = (uint)SearchCondition.DateTimeToUnixTimestamp(now);
+                // Taken once at the start of a pass and kept while the offset grows, so mail
+                // indexed during the pass does not shift the newest-first pages.
+                if (_currentOffset == 0)
+                    _toDate = (uint)SearchCondition.DateTimeToUnixTimestamp(now);
+                uint toDate = _toDate;
 
                 var searchReq = FormSearchRequest(
                     "RestoreToXMLForwardDataSource:FormSearchRequest",
@@ -120,5 +122,6 @@ namespace DM2DataProvider
         }
         private int _currentOffset;
         private uint _fromDate;
+        private uint _toDate;
     }
 }
