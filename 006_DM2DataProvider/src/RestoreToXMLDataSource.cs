@@ -251,10 +251,11 @@ namespace DM2DataProvider
                         // Grows the page size for the next call, after this request has already
                         // been sent.
                         ModifyNumRows();
-                        // Completion needs both conditions: every hit has been paged through, and
-                        // Utility.Source reports the backward sync as complete. Once set, the flag
-                        // cannot be cleared.
-                        if (_currentStartOffset >= TotalHits
+                        // Completion needs a response with processing info, every hit paged
+                        // through, and Utility.Source reporting the backward sync as complete.
+                        // Once set, the flag cannot be cleared.
+                        if (searchResp?.proccessingInfo != null
+                            && _currentStartOffset >= TotalHits
                             && Utility.Source.IsBackwardSyncComplete())
                         {
                             IsSearchComplete = true;
