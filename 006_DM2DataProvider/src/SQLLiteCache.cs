@@ -923,7 +923,7 @@ namespace DM2DataProvider
                                                         $" WHERE uniqueId <  " +
                                                                 $" (SELECT uniqueId " +
                                                                 $"   FROM {rowIdFolderTableName} " +
-                                                                $"   WHERE rowIdValue = @i_documentId)";
+                                                                $"   WHERE rowIdValue IN (SELECT uniqueId FROM {MailsTableName} WHERE documentId = @i_documentId))";
 
                                 retVal = Convert.ToInt32(cmd.ExecuteScalar());
 
@@ -1356,7 +1356,7 @@ namespace DM2DataProvider
                 var createCommand = $" CREATE TABLE IF NOT EXISTS {entry.Value} " +
                                     $" ({ConversationIdName} {GetColType(typeof(string))} PRIMARY KEY);" +
                                     $" INSERT INTO {entry.Value}" +
-                                    $"  SELECT DISTINCT {ConversationIdName} FROM {MailsTableName} WHERE {OriginalFolderName} = {dtFolderParam}; ";
+                                    $"  SELECT DISTINCT {ConversationIdName} FROM {MailsTableName} WHERE {OriginalFolderName} || '_' || delegateId = {dtFolderParam} COLLATE CSSORT; ";
                 var cmd = new SQLiteCommand(createCommand, db);
                 cmd.Parameters.AddWithValue(dtFolderParam, entry.Key);
 
@@ -1816,7 +1816,8 @@ namespace DM2DataProvider
                     {
                         string encodedName = GetEncodedFolderName(GetComposeFolderName(folderName, delegateId));
                         Utility.Logger.LogFunction(10, functionName, 0, $"Encoded name: [{encodedName}]");
-                        if (!results.ContainsKey(folderName)) results.Add(folderName, encodedName);
+                        string composedName = GetComposeFolderName(folderName, delegateId);
+                        if (!results.ContainsKey(composedName)) results.Add(composedName, encodedName);
                     }
                 }
             }
@@ -2777,7 +2778,23 @@ namespace DM2DataProvider
                 // accepted by SQLite.
                 commandText = addTransaction ? "BEGIN;" + commandText + ";COMMIT;" : commandText;
                 SQLiteCommand cmd = new SQLiteCommand(commandText, sqlConn);
-                retVal = cmd.ExecuteNonQuery();
+                // Only the transaction begun here is rolled back, never one the caller holds.
+                bool ownTransaction = addTransaction && sqlConn.AutoCommit;
+                try
+                {
+                    retVal = cmd.ExecuteNonQuery();
+                }
+                catch (Exception)
+                {
+                    if (ownTransaction && !sqlConn.AutoCommit)
+                    {
+                        using (var rollbackCmd = new SQLiteCommand("ROLLBACK;", sqlConn))
+                        {
+                            rollbackCmd.ExecuteNonQuery();
+                        }
+                    }
+                    throw;
+                }
 
             }
             catch (SQLiteException ex)
