@@ -22,6 +22,20 @@ namespace DM2DataProvider
 
         public bool IsContentSearch { get; set; }
 
+        /// <summary>
+        /// A name already in this command (two conditions on the same column) gets a numbered
+        /// suffix (e.g. "@i_frm_3"), so each clause keeps its own value.
+        /// The new name is also kept clear of the names of the child being copied in.
+        /// </summary>
+        private string UniqueParamName(string pname, SQLiteCommand child = null)
+        {
+            string name = pname;
+            for (int n = SqlCommand.Parameters.Count; SqlCommand.Parameters.Contains(name)
+                    || (name != pname && child != null && child.Parameters.Contains(name)); n++)
+                name = pname + "_" + n;
+            return name;
+        }
+
         public SQLiteSearchCondition() : base()
         {
             IsContentSearch = false;
@@ -46,22 +60,25 @@ namespace DM2DataProvider
                     {
                         // The child query has to be built first, because that call replaces the
                         // child's SqlCommand and fills its parameters, which are copied next.
-                        subQueries.Add(conditon.GetQueryString());
+                        string subQuery = conditon.GetQueryString();
                         for (int i = 0; i < conditon.SqlCommand.Parameters.Count; i++)
                         {
-                            // Parameter names come from column names only, so two conditions on
-                            // the same column yield the same name (for example two "@i_frm"), and
-                            // both copies end up in this command.
-                            SqlCommand.Parameters.Add(conditon.SqlCommand.Parameters[i]);
+                            // A name this command already holds is renamed, in the child's
+                            // clause too, so two conditions on the same column keep their values.
+                            SQLiteParameter param = conditon.SqlCommand.Parameters[i];
+                            string pname = UniqueParamName(param.ParameterName, conditon.SqlCommand);
+                            subQuery = subQuery.Replace(param.ParameterName + " ", pname + " ");
+                            param.ParameterName = pname;
+                            SqlCommand.Parameters.Add(param);
                         }
+                        subQueries.Add(subQuery);
                     }
                 }
 
                 foreach (var p in fieldValues)
                 {
                     var queryStr = BuildDBQuery(p.Key, p.Value, bSortingField);
-                    // Identical fragments are added once, so repeating the same field and value
-                    // does not repeat the clause.
+                    // Fragments already in the list are not added again.
                     if (!subQueries.Contains(queryStr))
                         subQueries.Add(queryStr);
                 }
@@ -387,7 +404,7 @@ namespace DM2DataProvider
         {
             string result = string.Empty;
             // The parameter name is derived from the column, e.g. "frm" becomes "@i_frm".
-            string pname = "@i_" + fieldName;
+            string pname = UniqueParamName("@i_" + fieldName);
 
             switch (type)
             {
@@ -479,8 +496,8 @@ namespace DM2DataProvider
         private string BuildRangeQuery(string fieldName, System.Type fieldType, string start, string end)
         {
             string result = string.Empty;
-            string pnameStart = "@i_" + fieldName + "_start";
-            string pnameEnd = "@i_" + fieldName + "_end";
+            string pnameStart = UniqueParamName("@i_" + fieldName + "_start");
+            string pnameEnd = UniqueParamName("@i_" + fieldName + "_end");
             // The clause text is returned even when the bounds do not parse, and in that case no
             // parameters are bound for it.
             result = " " + fieldName + " BETWEEN " + pnameStart + " AND " + pnameEnd + " ";

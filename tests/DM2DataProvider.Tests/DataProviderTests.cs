@@ -100,6 +100,28 @@ namespace DM2DataProvider.Tests
         }
 
         [Fact]
+        public void FolderSearch_TwoConditionsOnOneField_FindTheMailsOfEither()
+        {
+            fixture.WriteUserConfig("True");
+            LogOn();
+            DataSource.Recreate();
+            FillCache();
+            var provider = new DM2DataProvider();
+            ISearchCondition either = provider.CreateSearchCondition();
+            either.SetOperator("OR");
+            foreach (string sender in new[] { "carol", "bob" })
+            {
+                ISearchCondition from = provider.CreateSearchCondition();
+                from.SetFrom(sender);
+                either.SetSearchCondition(from);
+            }
+
+            var found = provider.GetFolderObject("Inbox", ServerFixture.User).Search(0, 10, "Inbox", ServerFixture.User, either, false);
+
+            Assert.Equal(new[] { "Budget 2027 draft", "Lunch on Friday?" }, found.Select(m => m.GetSubject()).OrderBy(s => s));
+        }
+
+        [Fact]
         public void SyncedItems_FillTheCache_FolderTree_PagedSortedCountedFoundDeleted()
         {
             fixture.WriteUserConfig("True");
