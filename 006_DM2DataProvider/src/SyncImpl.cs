@@ -256,9 +256,9 @@ namespace DM2DataProvider
             var waitForNextSync = false;
             do
             {
-                // The request size and the expected numFound are the count of all docs, not just
-                // the docs that are missing a preview.
-                var numRequested = docs.Count();
+                // The request size and the expected numFound are the count of the docs that are
+                // missing a preview.
+                var numRequested = docs.Count(d => string.IsNullOrEmpty(Utility.GetJsonValue(d, "summary_html")));
                 cancelSyncToken.ThrowIfCancellationRequested();
                 waitForNextSync = false;
                 CVSearchReq searchReq = BuildSearchReq(0, (int)numRequested, "CONTENTID", "ASCENDING", isDelegate);
