@@ -205,7 +205,14 @@ namespace DM2DataProvider
                         cancelSync.Cancel();
                         // This blocks until both sync loops have seen the cancel. Calling it from
                         // one of the sync threads would deadlock.
-                        Task.WaitAll(_syncTasks.ToArray());
+                        try
+                        {
+                            Task.WaitAll(_syncTasks.ToArray());
+                        }
+                        catch (AggregateException)
+                        {
+                            // A task cancelled before it began reports the cancel here.
+                        }
                         _syncTasks.Clear();
                         cancelSync.Dispose();
                         _syncRunning = false;
