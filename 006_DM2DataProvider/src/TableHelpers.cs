@@ -43,7 +43,7 @@ namespace DM2DataProvider
             //NOCASE doesn't work on BLOB..
             return  ( ( columnName == "frm" ) || ( columnName == "frmIndex" ) || ( columnName == "toto" )
                 || ( columnName == "toIndex" ) || ( columnName == "cc" ) || ( columnName == "ccIndex" )
-                || ( columnName == "bcc" ) || ( columnName == "bccIndex" ) || ( columnName == "conv" )
+                || ( columnName == "bcc" ) || ( columnName == "bccIndex" ) || ( columnName == "folder" )
                 || ( columnName == "subjectIndex" ) || ( columnName == "category"  ) || ( columnName == "fromsmtp" ) || ( columnName == "tosmtp" )
                 || ( columnName == "ccsmtp" ) || ( columnName == "bccsmtp" ) );
         }
