@@ -462,7 +462,7 @@ namespace DM2DataProvider
                 var dInfo = new DirectoryInfo(softwareCachePath);
                 DirectorySecurity dSecurity = dInfo.GetAccessControl();
                 SecurityIdentifier secIdentifier = new SecurityIdentifier(WellKnownSidType.WorldSid, null);
-                dSecurity.AddAccessRule(new FileSystemAccessRule(secIdentifier, FileSystemRights.Modify, AccessControlType.Allow));
+                dSecurity.AddAccessRule(new FileSystemAccessRule(secIdentifier, FileSystemRights.ReadAndExecute, AccessControlType.Allow));
                 dInfo.SetAccessControl(dSecurity);
             }
 
@@ -583,7 +583,7 @@ namespace DM2DataProvider
             string waitProcessArgs = GetWaitProcessArgs();
             string restartProcessArgs = GetRestartProcessArgs(restart);
 
-            string args = waitProcessArgs + GetRemoveProfileArgs() + restartProcessArgs;
+            string args = waitProcessArgs + " " + GetRemoveProfileArgs() + restartProcessArgs;
             return StartHostProcess(args);
 
         }
