@@ -39,6 +39,8 @@ namespace AutodiscoverServer
         readonly Dictionary<string, Mailbox> mailboxes = new Dictionary<string, Mailbox>(StringComparer.OrdinalIgnoreCase);
         // Address -> base URL (scheme://host:port) of the Autodiscover server the mailbox is redirected to.
         readonly Dictionary<string, string> redirects = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
+        // Address -> the other address the POX answer sends the client to (redirectAddr without a RedirectURL).
+        readonly Dictionary<string, string> addressRedirects = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
         TcpListener listener;
 
         public AutodiscoverServer(X509Certificate2 certificate)
@@ -51,6 +53,7 @@ namespace AutodiscoverServer
         public void AddAccount(string name, string password) { accounts[name] = password; }
         public void AddMailbox(Mailbox mailbox) { mailboxes[mailbox.Address] = mailbox; }
         public void AddRedirect(string address, string baseUrl) { redirects[address] = baseUrl.TrimEnd('/'); }
+        public void AddAddressRedirect(string address, string newAddress) { addressRedirects[address] = newAddress; }
 
         // Port 0 takes a free port; Port tells which.
         public void Start(int port)
@@ -236,6 +239,11 @@ namespace AutodiscoverServer
                 sb.Append("<Response xmlns=\"" + PoxOutlookNamespace + "\"><Account><AccountType>email</AccountType><Action>redirectAddr</Action>");
                 sb.Append("<RedirectAddr>" + Escape(address) + "</RedirectAddr>");
                 sb.Append("<RedirectURL>" + Escape(redirect + "/autodiscover/autodiscover.xml") + "</RedirectURL></Account></Response>");
+            }
+            else if (address != null && addressRedirects.TryGetValue(address, out redirect))
+            {
+                sb.Append("<Response xmlns=\"" + PoxOutlookNamespace + "\"><Account><AccountType>email</AccountType><Action>redirectAddr</Action>");
+                sb.Append("<RedirectAddr>" + Escape(redirect) + "</RedirectAddr></Account></Response>");
             }
             else if (mailbox != null)
             {

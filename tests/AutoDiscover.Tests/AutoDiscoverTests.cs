@@ -44,6 +44,12 @@ namespace AutoDiscover.Tests
             Cloud.AddMailbox(MailboxOf("bob", Org + "/cn=Configuration/cn=Servers/cn=b2c4e6@contoso.onmicrosoft.com/cn=Microsoft Private MDB"));
             OnPrem.AddRedirect("erin@" + Domain, "http://localhost:" + Cloud.Port);
             Cloud.AddMailbox(MailboxOf("erin", Org + "/cn=Configuration/cn=Servers/cn=e5f6a7@contoso.onmicrosoft.com/cn=Microsoft Private MDB"));
+            OnPrem.AddAddressRedirect("frank@" + Domain, "frank@localhost:" + Cloud.Port);
+            AutodiscoverServer.Mailbox frank = MailboxOf("frank", Org + "/cn=Configuration/cn=Servers/cn=f7a8b9@contoso.onmicrosoft.com/cn=Microsoft Private MDB");
+            frank.Address = "frank@localhost:" + Cloud.Port;
+            Cloud.AddMailbox(frank);
+            // The tests' own https requests trust the certificate through the same private store.
+            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", Path.Combine(Folder, "config"));
         }
 
         AutodiscoverServer.Mailbox MailboxOf(string name, string mailboxDN)
@@ -132,6 +138,18 @@ namespace AutoDiscover.Tests
             Assert.Equal("/o=ExchangeLabs/ou=Exchange Administrative Group (FYDIBOHF23SPDLT)/cn=Recipients/cn=erin", ad.ReadUser().LegacyDN);
             Assert.Equal("e5f6a7@contoso.onmicrosoft.com", ad.ReadEXCHProtocol().Server);
             Assert.Equal("http://localhost:" + standIn.Cloud.Port + "/owa/", ad.ReadExternalWEBProtocol().OWAUrl);
+        }
+
+        [Fact]
+        public void PoxDiscoverFollowsAnAddressRedirectThatHasNoUrl()
+        {
+            Autodiscover ad = new Autodiscover();
+            ad.SetCredential(Svc, StandInServers.Password, null);
+
+            Assert.True(ad.Discover("frank@" + standIn.Domain, "http://localhost:" + standIn.OnPrem.Port + "/autodiscover/autodiscover.xml"));
+
+            Assert.Equal("frank@localhost:" + standIn.Cloud.Port, ad.ReadUser().SmtpAddress);
+            Assert.Equal("f7a8b9@contoso.onmicrosoft.com", ad.ReadEXCHProtocol().Server);
         }
 
         [Theory]

@@ -260,7 +260,7 @@ namespace Pelvevel.Exchange
             AutoDiscoverRedirect redirect = ReadRedirect();
             if (redirect != null)
             {
-                return Discover(redirect.RedirectAddr, redirect.RedirectURL);
+                return Discover(redirect.RedirectAddr, redirect.RedirectURL ?? GetDiscoverUrlFromSmtpAddr(redirect.RedirectAddr));
             }
             else
             {
