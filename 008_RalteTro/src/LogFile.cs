@@ -43,7 +43,7 @@ namespace RalteTro
                 if (logpath != null)
                 {
                     string dir = System.IO.Path.GetDirectoryName(logpath);
-                    if (!System.IO.Directory.Exists(dir))
+                    if (!string.IsNullOrEmpty(dir) && !System.IO.Directory.Exists(dir))
                     {
                         System.IO.Directory.CreateDirectory(dir);
                     }
