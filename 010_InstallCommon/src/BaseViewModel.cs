@@ -194,6 +194,7 @@ namespace InstallCommon {
 				ShowRebootButton = Visibility.Collapsed;
 				// Reuses the worker created by InitBackgroundWork, so this requires the view to
 				// have loaded once.
+				BackgroundWorkExitCode = TaskExitCode.Succeed;
 				m_BackgroundWorkerThread.RunWorkerAsync();
 			}
 		}
