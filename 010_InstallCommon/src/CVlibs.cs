@@ -1090,7 +1090,7 @@ namespace InstallCommon
                     return false;
                 }
 
-                if (apps.Any(app => app.ApplicationPoolName == sAppName))
+                if (apps.Any(app => app.Path == sAppName))
                 {
                     CommonUtils.Log("Application [{0}] already exists.", sAppName);
                     return true;

@@ -1,0 +1,48 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Xml.Linq;
+using InstallCommon;
+using InstallCommon.Features;
+using InstallCommon.ViewModels;
+using Microsoft.Web.Administration;
+using Microsoft.Win32;
+using Xunit;
+
+namespace InstallCommon.Tests
+{
+    /// <summary>
+    /// Cases for faults of issue 28, each on plain input.
+    /// </summary>
+    [Collection("install")]
+    public class MendTests
+    {
+        private readonly InstallFixture m_fixture;
+
+        public MendTests(InstallFixture fixture)
+        {
+            m_fixture = fixture;
+        }
+
+        [Fact]
+        public void CVlibs_CreateApplication_DoesNotAddAnApplicationThatIsThereAlready()
+        {
+            // IIS is installed, with the Consoles site.
+            Environment.SetEnvironmentVariable("IIS_APPLICATIONHOST_CONFIG", Path.Combine(InstallFixture.Root, "cvlibs.applicationHost.config"));
+            try
+            {
+                Assert.True(Regkey.Root.SetValue("MajorVersion", 10, @"SYSTEM\CurrentControlSet\Services\w3svc\parameters"));
+                Assert.NotNull(IISUtils.CreateSite(new ServerManager(), "Consoles", m_fixture.InstallDir));
+
+                Assert.True(CVlibs.CreateApplication("/LicGen", m_fixture.InstallDir, "DefaultAppPool"), m_fixture.Log.ToString());
+                // A rerun of the step.
+                Assert.True(CVlibs.CreateApplication("/LicGen", m_fixture.InstallDir, "DefaultAppPool"), m_fixture.Log.ToString());
+                Assert.Single(new ServerManager().Sites["Consoles"].Applications.Where(a => a.Path == "/LicGen"));
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("IIS_APPLICATIONHOST_CONFIG", null);
+            }
+        }
+    }
+}
