@@ -68,9 +68,10 @@ namespace InstallCommon
 				}
 				else
 				{
-					StreamReader stream = new StreamReader(szFullPath + "\\QinetixVM");
+					StreamReader stream = null;
 					try
 					{
+						stream = new StreamReader(szFullPath + "\\QinetixVM");
 						m_InstanceName = stream.ReadLine();
 					}
 					catch (Exception e)
@@ -79,7 +80,8 @@ namespace InstallCommon
 					}
 					finally
 					{
-						stream.Close();
+						if (stream != null)
+							stream.Close();
 					}
 				}
 			}
