@@ -292,9 +292,8 @@ namespace InstallCommon
         // Convenient method to install driver from the driver list.
         protected bool InstallPlatformINFFile(int index, bool removeUpperFilterEntry = false)
         {
-            // Indexes the raw name list with the given index, while the INF path goes through the
-            // driver-type offset; callers must pass an index that fits both.
-            return InstallINFFile(m_NewDriverNames[index], GetNewDriverInfFilePath(index), removeUpperFilterEntry);
+            // Both the driver name and the INF path go through the driver-type offset.
+            return InstallINFFile(GetNewDriverName(index), GetNewDriverInfFilePath(index), removeUpperFilterEntry);
         }
 
         // Convenient method to uninstall driver from list; assumption: Service name is known.
