@@ -199,7 +199,8 @@ namespace InstallCommon
                 return true;
             }
 
-            // index is always -1 at this point, because the branch above returns otherwise.
+            // index now holds the position of the plain volume prefix, or -1 when it is absent.
+            index = inputGUID.IndexOf(volume);
             if (index == -1 || inputGUID.Length == volume.Length || inputGUID.Length == (volume.Length + 1))
             {
                 CommonUtils.Log("Invalid input string: {0}",inputGUID);
