@@ -103,10 +103,10 @@ namespace InstallCommon
             bool bFirstPass = true;
             foreach (string sVersion in sVersions)
             {
-                string tmpRegistryOutlook = string.Format("{0}\\{1} ",
+                string tmpRegistryOutlook = string.Format("{0}\\{1}",
                     sVersion, REG_OUTLOOK_KEY);
                 string checkRegistryOutlook =
-                  string.Format("{0}\\{1} ", tmpRegistryOutlook,
+                  string.Format("{0}\\{1}", tmpRegistryOutlook,
                     REG_OUTLOOK_INSTALLROOT_KEY);
                 if (!regOfficeRoot.IsKeyExist(checkRegistryOutlook))
                 {
@@ -281,7 +281,7 @@ namespace InstallCommon
             // get current Exchange version using NewestBuild key
             sMsiProductValue = Regkey.Root.GetStringData("NewestBuild", REG_EXCHANGE_SETUP);
 
-            if (!(string.IsNullOrEmpty(sMsiProductMajor)))
+            if (!(string.IsNullOrEmpty(sMsiProductValue)))
             {
                 lExchangeVersion = long.Parse(sMsiProductValue);
 

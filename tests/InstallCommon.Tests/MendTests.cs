@@ -44,5 +44,23 @@ namespace InstallCommon.Tests
                 Environment.SetEnvironmentVariable("IIS_APPLICATIONHOST_CONFIG", null);
             }
         }
+
+        [Fact]
+        public void ExchangeUtils_FindsOutlook_AndAnExchangeKnownOnlyByItsBuild()
+        {
+            Assert.True(Regkey.Root.CreateKey(@"SOFTWARE\Microsoft\Office\16.0\Outlook\InstallRoot"));
+            string outlookKey, outlookVersion;
+            Assert.True(ExchangeUtils.DetermineOutlookInstalled(out outlookKey, out outlookVersion));
+            Assert.Equal("16.0", outlookVersion);
+            Assert.Equal(@"16.0\Outlook", outlookKey);
+
+            // Exchange 2003 leaves only its build number.
+            Assert.True(Regkey.Root.SetValue("NewestBuild", "6944", ExchangeUtils.REG_EXCHANGE_SETUP));
+            bool ex2K3, titanium, e12, e14, e15, e16;
+            Assert.True(ExchangeUtils.GetExchangeVersion(out ex2K3, out titanium, out e12, out e14, out e15, out e16, false));
+            Assert.True(ex2K3);
+            Assert.True(titanium);
+            Assert.False(e12);
+        }
     }
 }
