@@ -12,8 +12,8 @@ namespace InstallCommon.Features
     internal class CommCellConsole : Feature
     {
         /// <summary>
-        /// Set only by CreateConsolePlatformWebAlias; while it is empty, UpdateConsoleFiles leaves
-        /// %consoleAlias% in place and AddMIMETypesToWebsite adds nothing.
+        /// Set only by CreateConsolePlatformWebAlias; while it is empty, UpdateConsoleFiles and
+        /// AddMIMETypesToWebsite use the alias stored in the registry.
         /// </summary>
         private string consoleAlias = string.Empty;
         public CommCellConsole(int packageID) : base(packageID) { }
@@ -60,7 +60,7 @@ namespace InstallCommon.Features
                 }
 
                 // Runs on every pass, outside the checkpoints. After a resumed run consoleAlias is
-                // still empty, so the MIME types are skipped.
+                // still empty, so the stored alias is used.
                 AddMIMETypesToWebsite();
             }
             else
@@ -280,12 +280,13 @@ namespace InstallCommon.Features
                     sCurContent = sCurContent.Replace("%consoleServer%", commserver);
                     CommonUtils.Log("Replaced %consoleServer% with {0}", commserver);
                 }
-                // Skipped while consoleAlias is empty, which keeps the placeholder for a later
-                // run.
-                if (consoleAlias != string.Empty && sCurContent.IndexOf("%consoleAlias%") >= 0)
+                // Uses the alias stored in the registry when consoleAlias is empty; skipped while
+                // both are empty, which keeps the placeholder for a later run.
+                string alias = consoleAlias != string.Empty ? consoleAlias : InstallKey.WebAlias.GetValue("");
+                if (!string.IsNullOrEmpty(alias) && sCurContent.IndexOf("%consoleAlias%") >= 0)
                 {
-                    sCurContent = sCurContent.Replace("%consoleAlias%", consoleAlias);
-                    CommonUtils.Log("Replaced %consoleAlias% with {0}", consoleAlias);
+                    sCurContent = sCurContent.Replace("%consoleAlias%", alias);
+                    CommonUtils.Log("Replaced %consoleAlias% with {0}", alias);
                 }
                 File.WriteAllText(oemproperties, sCurContent);
             }
@@ -405,14 +406,15 @@ namespace InstallCommon.Features
         }
         public bool AddMIMETypesToWebsite()
         {
-            if (consoleAlias == string.Empty)
+            string alias = consoleAlias != string.Empty ? consoleAlias : InstallKey.WebAlias.GetValue("");
+            if (string.IsNullOrEmpty(alias))
             {
                 CommonUtils.Log("Skipping Add Mime types as web alias is empty");
                 return true;
             }
             // The .rss type is added at the site root; jnlp is added only under the console alias.
             CVlibs.AddMIMETypes(".rss", "application/rss+xml", "", "Consoles");
-            CVlibs.AddMIMETypes("jnlp", "x-java-jnlp-file", consoleAlias, "Consoles");
+            CVlibs.AddMIMETypes(".jnlp", "application/x-java-jnlp-file", alias, "Consoles");
 
             return true;
         }
