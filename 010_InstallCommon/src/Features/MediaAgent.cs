@@ -444,8 +444,8 @@ namespace InstallCommon.Features
 
             // this value to be populated by decoupled qsnap driver installer   
             string defaultVolumeGUID = "";    
-            // The result is ignored, so an empty GUID still gets written below as the bare prefix
-            // "\??\".
+            // The result is ignored; when the GUID is empty the volume values below are not
+            // written, so existing settings are kept.
             ObtainVolumeGUIDInfoFromQSnapRegistry(ref defaultVolumeGUID);
             string volumeValue;
 
@@ -516,7 +516,7 @@ namespace InstallCommon.Features
             // driverSubKeyPath is for <DriverName>\Parameters\QSBF Reg settings
             //
             volumeValue = @"\??\" + defaultVolumeGUID;
-            if (Regkey.Root.SetValue("DefaultBmpFileVolume", volumeValue, driverSubKeyPath) == false)
+            if (!string.IsNullOrEmpty(defaultVolumeGUID) && Regkey.Root.SetValue("DefaultBmpFileVolume", volumeValue, driverSubKeyPath) == false)
                 goto Error;
             CommonUtils.debug("Set key [DefaultBmpFileVolume = {0}]", volumeValue);
 
@@ -657,7 +657,7 @@ namespace InstallCommon.Features
             // Save Driver Parameters.Snap.DefaultQSFileVolume
             //
             volumeValue = @"\??\" + defaultVolumeGUID;
-            if (Regkey.Root.SetValue("DefaultQSFileVolume",
+            if (!string.IsNullOrEmpty(defaultVolumeGUID) && Regkey.Root.SetValue("DefaultQSFileVolume",
                                              volumeValue,
                                              driverSubKeyPath) == false)
                 goto Error;
@@ -675,9 +675,9 @@ namespace InstallCommon.Features
             }
             CommonUtils.debug("Created key [{0}]", driverSubKeyPath);
 
-            // "%%" becomes a single "%" after string.Format, so the stored value keeps
-            // %SystemRoot% for Windows to expand. "{0}" takes the driver file name.
-            defaultVolumeGUID = @"%%SystemRoot%%\\System32\\IoLogMsg.dll;%%SystemRoot%%\\System32\\Drivers\\{0}";
+            // The stored value keeps %SystemRoot% for Windows to expand. "{0}" takes the driver
+            // file name.
+            defaultVolumeGUID = @"%SystemRoot%\System32\IoLogMsg.dll;%SystemRoot%\System32\Drivers\{0}";
             defaultVolumeGUID = string.Format(defaultVolumeGUID, driverFileName);
             if (Regkey.Root.SetValue("EventMessageFile",
                                      defaultVolumeGUID,
@@ -719,7 +719,7 @@ namespace InstallCommon.Features
             string driverSubKeyPath = string.Format(@"{0}\{1}\Parameters\QSBF", @"SYSTEM\CurrentControlSet\Services", driverName);
             string driverRegEntryValue = @"\??\" + defaultVolumeGUID;
 
-            if (Regkey.Root.SetValue("DefaultBmpFileVolume", driverRegEntryValue, driverSubKeyPath) == false)
+            if (!string.IsNullOrEmpty(defaultVolumeGUID) && Regkey.Root.SetValue("DefaultBmpFileVolume", driverRegEntryValue, driverSubKeyPath) == false)
                 goto Error;
             CommonUtils.debug("Set key [DefaultBmpFileVolume = {0}]", driverRegEntryValue);
 
@@ -729,7 +729,7 @@ namespace InstallCommon.Features
             //
             driverSubKeyPath = string.Format(@"{0}\{1}\Parameters\Snap", @"SYSTEM\CurrentControlSet\Services", driverName);
             driverRegEntryValue = @"\??\" + defaultVolumeGUID;
-            if (Regkey.Root.SetValue("DefaultQSFileVolume", driverRegEntryValue, driverSubKeyPath) == false)
+            if (!string.IsNullOrEmpty(defaultVolumeGUID) && Regkey.Root.SetValue("DefaultQSFileVolume", driverRegEntryValue, driverSubKeyPath) == false)
                 goto Error;
             CommonUtils.debug("Set key [DefaultQSFileVolume = {0}]", driverRegEntryValue);
             CommonUtils.Log("Completed AddVolumeGUIDInfoInQSnapDriverRegistry()");
@@ -878,7 +878,7 @@ namespace InstallCommon.Features
             {
                 // Environment.GetEnvironmentVariable returns null when Path is unset, and IndexOf
                 // on null throws; the catch below then turns that into false.
-                path = Environment.GetEnvironmentVariable("Path");
+                path = Environment.GetEnvironmentVariable("Path", EnvironmentVariableTarget.Machine);
                 // This is a case-insensitive substring test, so any longer entry that contains
                 // this path also counts as already present.
                 if (path.IndexOf(AutomationDestPath, StringComparison.OrdinalIgnoreCase) >= 0)
@@ -887,9 +887,9 @@ namespace InstallCommon.Features
                     return true;
                 }
                 path = AutomationDestPath + ";" + path;
-                // Without a target argument, this changes only the current process environment,
-                // not the machine or user setting.
-                Environment.SetEnvironmentVariable("Path", path);
+                // With the Machine target, this changes the system setting, not the current
+                // process environment.
+                Environment.SetEnvironmentVariable("Path", path, EnvironmentVariableTarget.Machine);
                 return true;
             }
             catch (Exception e)
@@ -912,7 +912,7 @@ namespace InstallCommon.Features
             {
                 // An unset PYTHONPATH is treated as empty, so after the insertions below the value
                 // ends with a trailing ";".
-                pythonPath = Environment.GetEnvironmentVariable("PYTHONPATH");
+                pythonPath = Environment.GetEnvironmentVariable("PYTHONPATH", EnvironmentVariableTarget.Machine);
                 //Consider the case of CreatePythonPathEnvVar is called when PYTHONPATH doesn't exist yet.
                 if (pythonPath == null)
                 {
@@ -939,7 +939,7 @@ namespace InstallCommon.Features
                     // "D\ScriptsLibrary;D;".
                     pythonPath = automationDestPathScriptsLibrary + ";" + pythonPath;
                 }
-                Environment.SetEnvironmentVariable("PYTHONPATH", pythonPath);
+                Environment.SetEnvironmentVariable("PYTHONPATH", pythonPath, EnvironmentVariableTarget.Machine);
                 return true;
             }
             catch (Exception e)
