@@ -79,12 +79,12 @@ namespace InstallCommon.Features
 		public override bool DoLocalDeConfig(ITaskUI taskUI)
 		{
             // Removal steps ignore return values, so deconfiguration continues even if one of them
-            // fails. It finishes by calling base.DoLocalConfig rather than a deconfig method.
+            // fails. It finishes by calling base.DoLocalDeConfig.
             CVlibs.CallDM2UpdateHandler(false);
 			CVlibs.CleanLibraries(Target.dCVCIEngine);
             CVlibs.LaunchJettyInstall(JettyInstallType.CvPreview, JettyInstallOption.UNINSTALL);
 
-			return base.DoLocalConfig(taskUI);
+			return base.DoLocalDeConfig(taskUI);
 		}
 
 		#endregion
