@@ -62,5 +62,33 @@ namespace InstallCommon.Tests
             Assert.True(titanium);
             Assert.False(e12);
         }
+
+        [Fact]
+        public void ThirdPartyPackages_WithoutTypeLoad_AndASharedPrerequisiteStaysRequired()
+        {
+            XElement root = XElement.Parse(
+                "<WinPackages><ThirdPartyPackageList>"
+                + "<ThirdPartyPackageInfo ID='9001' Name='TestVcRedist' desc='' SourceFile='vc.exe' Reboot='0' DisplayToUser='0' Type='1' />"
+                + "<ThirdPartyPackageInfo ID='9002' Name='TestSqlExpress' desc='' SourceFile='sql.exe' Reboot='0' DisplayToUser='0'><Requires ID='9001' /></ThirdPartyPackageInfo>"
+                + "<ThirdPartyPackageInfo ID='9003' Name='TestDotNet' desc='' SourceFile='net.exe' Reboot='0' DisplayToUser='0' Type='1'><Requires ID='9001' /></ThirdPartyPackageInfo>"
+                + "</ThirdPartyPackageList></WinPackages>");
+            try
+            {
+                Assert.True(ThirdPartyPackage.Init(root));
+                Assert.Equal(0, ThirdPartyPackage.GetPackage("TestSqlExpress").Type);
+
+                ThirdPartyPackage.GetPackage("TestSqlExpress").Required = true;
+                ThirdPartyPackage.GetPackage("TestDotNet").Required = true;
+                ThirdPartyPackage.RemoveRequiredPackage(9003);
+                Assert.False(ThirdPartyPackage.GetPackage("TestDotNet").Required);
+                Assert.True(ThirdPartyPackage.GetPackage("TestVcRedist").Required);
+            }
+            finally
+            {
+                foreach (string name in new[] { "TestVcRedist", "TestSqlExpress", "TestDotNet" })
+                    ThirdPartyPackage.NameMap.Remove(name);
+                ThirdPartyPackage.AvailableThirdPartyPackages.Clear();
+            }
+        }
     }
 }

@@ -149,12 +149,17 @@ namespace InstallCommon.Features
             if (!pkg.Required)
                 return;
 
-            // Clears only the direct prerequisites, and each one is cleared even if another
-            // selected package still needs it. Deeper prerequisites stay set.
+            // Clears only the direct prerequisites, then marks again any that a package still
+            // selected needs. Deeper prerequisites stay set.
             pkg.Required = false;
             foreach (int ID in pkg.m_othersRequired)
             {
                 AvailableThirdPartyPackages[ID].Required = false;
+            }
+            foreach (ThirdPartyPackage other in AvailableThirdPartyPackages.Values)
+            {
+                if (other.Required)
+                    other.Required = true;
             }
         }
 
@@ -214,8 +219,8 @@ namespace InstallCommon.Features
                 // this prevents from failure in case we forget to set this attribute for a new package that is to be added
                 int packageType = 0;
                 // Any value that does not parse, including an empty string, leaves Type at 0. A
-                // missing Type attribute still throws before TryParse runs.
-                int.TryParse(ele.Attribute("Type").Value, out packageType);
+                // missing Type attribute also leaves Type at 0.
+                int.TryParse((string)ele.Attribute("Type"), out packageType);
                 package.Type = packageType;
 
                 // Requires IDs are stored as they are and are not checked until Required is set.
