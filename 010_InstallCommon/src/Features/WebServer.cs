@@ -190,7 +190,7 @@ namespace InstallCommon.Features
 
             try
             {
-                cvdKeyPath = @"SOFTWARE\PelveVel Systems\Galaxy" + InstallKey.InstallInstance + @"\Cvd";
+                cvdKeyPath = @"SOFTWARE\PelveVel Systems\Galaxy\" + InstallKey.InstallInstance + @"\Cvd";
 
                 string[] newArrays = new string[] { cvdKeyPath };
                 GalaxyKeyValue.sCVDPATHKEYS.Value = newArrays;
