@@ -287,7 +287,8 @@ namespace InstallCommon
                     m_serverManager.CommitChanges();
                     // The pool is set only for a newly created application; when it already
                     // exists, its pool is left as it is.
-                    SetApplicationApplicationPool(applicationPoolName);
+                    application.ApplicationPoolName = applicationPoolName;
+                    m_serverManager.CommitChanges();
                 }
                 else
                 {

@@ -90,5 +90,27 @@ namespace InstallCommon.Tests
                 ThirdPartyPackage.AvailableThirdPartyPackages.Clear();
             }
         }
+
+        [Fact]
+        public void IISSite_ANewApplicationLeavesTheOtherApplicationsPools()
+        {
+            Environment.SetEnvironmentVariable("IIS_APPLICATIONHOST_CONFIG", Path.Combine(InstallFixture.Root, "iis.applicationHost.config"));
+            try
+            {
+                IISSite site = IISUtils.CreateSite(new ServerManager(), "Consoles", m_fixture.InstallDir);
+                Assert.NotNull(site);
+                Assert.NotNull(site.CreateApplication("app1", m_fixture.InstallDir, "Pool1"));
+                Assert.NotNull(site.CreateApplication("app2", m_fixture.InstallDir, "Pool2"));
+
+                Site consoles = new ServerManager().Sites["Consoles"];
+                Assert.Equal("Pool1", consoles.Applications["/app1"].ApplicationPoolName);
+                Assert.Equal("Pool2", consoles.Applications["/app2"].ApplicationPoolName);
+                Assert.NotEqual("Pool2", consoles.Applications["/"].ApplicationPoolName);
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("IIS_APPLICATIONHOST_CONFIG", null);
+            }
+        }
     }
 }
