@@ -195,6 +195,7 @@ namespace InstallCommon
             Description.Add(cvshortcut, "");
             Description.Add(key, "");
             Description.Add(hideapps, string.Format(descriptionFormat, hideapps, "", "Suppress creation of Edge Monitor shortcut"));
+            Description.Add(rpmconfigfilepath, "");
             Description.Add(httpproxy, string.Format(descriptionFormat, httpproxy, " <hostname:port>", "HTTP proxy server"));
             Description.Add(maintenancerelease, string.Format(descriptionFormat, maintenancerelease, " <number>", "Maintenance Release to download and install"));
             Description.Add(displayname, string.Format(descriptionFormat, displayname, " <name>", "Display name of the Client"));
