@@ -95,9 +95,9 @@ namespace InstallCommon
                 PostMessage = "";
                 // The leading (.*) is greedy, so when there are several markers the last one
                 // becomes the link. "See [[C:\a.log]] now" gives Pre "See ", Link "C:\a.log" and
-                // Post " now". Because "." does not match a line break, the split applies within a
-                // single line.
-                System.Text.RegularExpressions.Regex reg = new System.Text.RegularExpressions.Regex(@"(.*)(\[\[.+\]\])(.*)", System.Text.RegularExpressions.RegexOptions.IgnoreCase);
+                // Post " now". Because "." also matches a line break here, text on every line of the
+                // message is kept.
+                System.Text.RegularExpressions.Regex reg = new System.Text.RegularExpressions.Regex(@"(.*)(\[\[.+\]\])(.*)", System.Text.RegularExpressions.RegexOptions.IgnoreCase | System.Text.RegularExpressions.RegexOptions.Singleline);
                 if (reg.IsMatch(errorMessage))
                 {
                     PreMessage = reg.Match(errorMessage).Groups[1].Value;

@@ -112,5 +112,16 @@ namespace InstallCommon.Tests
                 Environment.SetEnvironmentVariable("IIS_APPLICATIONHOST_CONFIG", null);
             }
         }
+
+        [Fact]
+        public void ErrorInfo_KeepsTheTextOfEveryLineAroundTheLink()
+        {
+            ErrorInfomation info = new ErrorInfomation();
+            info.SetErrorInfo("Setup failed.\nSee [[/tmp/install.log]] for details.\nTry again later.");
+
+            Assert.Equal("Setup failed.\nSee ", info.PreMessage);
+            Assert.Equal("/tmp/install.log", info.LinkMessage);
+            Assert.Equal(" for details.\nTry again later.", info.PostMessage);
+        }
     }
 }
