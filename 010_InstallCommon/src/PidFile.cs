@@ -32,9 +32,13 @@ namespace InstallCommon
                 SPidEntry pidEntry;
                 for (int i = 0, fileSize = (int)reader.BaseStream.Length; i < fileSize; i += structSize)
                 {
-                    // A short trailing record gives fewer than 12 bytes here, and the structure is
-                    // still marshalled from that buffer.
+                    // A short trailing record gives fewer than 12 bytes here, and reading stops
+                    // without marshalling that buffer.
                     contents = reader.ReadBytes(structSize);
+                    if (contents.Length < structSize)
+                    {
+                        break;
+                    }
                     // The buffer is pinned so its address stays fixed while PtrToStructure copies
                     // from it, then freed at once.
                     GCHandle gch = GCHandle.Alloc(contents, GCHandleType.Pinned);

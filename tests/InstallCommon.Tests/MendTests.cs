@@ -123,5 +123,22 @@ namespace InstallCommon.Tests
             Assert.Equal("/tmp/install.log", info.LinkMessage);
             Assert.Equal(" for details.\nTry again later.", info.PostMessage);
         }
+
+        [Fact]
+        public void PidFile_IgnoresATruncatedLastRecord()
+        {
+            string dir = Path.Combine(InstallFixture.Root, "pids");
+            Directory.CreateDirectory(dir);
+            // One whole 12-byte record, then two bytes of a record cut short on write.
+            byte[] data = new byte[14];
+            BitConverter.GetBytes(4321).CopyTo(data, 0);
+            data[12] = 0x10;
+            data[13] = 0x20;
+            File.WriteAllBytes(Path.Combine(dir, "Pids.dat"), data);
+
+            PidFile pidFile = PidFile.Open(dir);
+            Assert.Single(pidFile.EntryList);
+            Assert.Equal(4321, pidFile.EntryList[0].dwPid);
+        }
     }
 }
