@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 
 namespace InstallCommon
@@ -57,7 +58,7 @@ namespace InstallCommon
 
        /// <summary>
        /// Counts every machine of the current instance that reports the package as installed; the
-       /// count is reset to zero first. includeCurrentMachine is not read here.
+       /// count is reset to zero first. The current machine is skipped unless includeCurrentMachine is true.
        /// </summary>
        public static bool IsPlatformInstalledOnAnyOtherMachineOfSelectedInstance(string installKey, ref int platformInstallCount, bool includeCurrentMachine)
        {
@@ -71,6 +72,7 @@ namespace InstallCommon
            if (machinesNames.Length == 0) return false;
            foreach (string machineName in machinesNames)
            {
+               if (!includeCurrentMachine && string.Equals(machineName, CommonUtils.GetClientName(currentInstance), StringComparison.OrdinalIgnoreCase)) continue;
                if (IsPlatformInstalledOnThisMachineOfThisInstance(installKey, machineName, currentInstance) == true)
                {
                    CommonUtils.Log(" {0} installed on {1} machine of {2} instance.", installKey, machineName, currentInstance);
