@@ -1000,7 +1000,7 @@ namespace InstallCommon
             string[] valueNames = origKey.GetValueNames();
             for (int i = 0; i < valueNames.Length; i++)
             {
-                destKey.SetValue(valueNames[i], origKey.GetValue(valueNames[i]));
+                destKey.SetValue(valueNames[i], origKey.GetValue(valueNames[i], null, RegistryValueOptions.DoNotExpandEnvironmentNames), origKey.GetValueKind(valueNames[i]));
             }
             string[] subKeyNames = origKey.GetSubKeyNames();
             for (int i = 0; i < subKeyNames.Length; i++)
@@ -1267,6 +1267,7 @@ namespace InstallCommon
                 {
                     if (String.Compare(item, value, true) == 0)
                     {
+                        value = item;
                         bfound = true;
                         break;
                     }

@@ -140,5 +140,25 @@ namespace InstallCommon.Tests
             Assert.Single(pidFile.EntryList);
             Assert.Equal(4321, pidFile.EntryList[0].dwPid);
         }
+
+        [Fact]
+        public void Regkey_RemovesAMultiStringEntryOfOtherCase_AndCopiesExpandableValuesAsTheyAre()
+        {
+            const string filters = @"SOFTWARE\InstallCommonTests\Filters";
+            Assert.True(Regkey.Root.SetValue("UpperFilters", new[] { "PartMgr", "QSnap2" }, filters));
+            Assert.True(Regkey.Root.RemoveMultiString("UpperFilters", "qsnap2", filters));
+            Assert.Equal(new[] { "PartMgr" }, Regkey.Root.GetMultiStringData("UpperFilters", filters));
+
+            Environment.SetEnvironmentVariable("INSTALLCOMMON_TEST_ROOT", "/opt/root");
+            using (RegistryKey source = Registry.LocalMachine.CreateSubKey(@"SOFTWARE\InstallCommonTests\CopySource"))
+            using (RegistryKey destination = Registry.LocalMachine.CreateSubKey(@"SOFTWARE\InstallCommonTests\CopyDestination"))
+            {
+                source.SetValue("EventMessageFile", @"%INSTALLCOMMON_TEST_ROOT%\IoLogMsg.dll", RegistryValueKind.ExpandString);
+                Assert.True(Regkey.CopyKey(source, destination));
+                Assert.Equal(RegistryValueKind.ExpandString, destination.GetValueKind("EventMessageFile"));
+                Assert.Equal(@"%INSTALLCOMMON_TEST_ROOT%\IoLogMsg.dll",
+                             destination.GetValue("EventMessageFile", null, RegistryValueOptions.DoNotExpandEnvironmentNames));
+            }
+        }
     }
 }
