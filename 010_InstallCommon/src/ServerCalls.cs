@@ -14,7 +14,7 @@ namespace InstallCommon
     public class ServerCalls
     {
         const string COMPONENTS_PATH        = "CVInstallManager_ClientSetup/clientComposition/components";
-        const string SECOND_COMPONENTS_PATH = "CVInstallManager_ClientSetup/clientComposition[1]/components";
+        const string SECOND_COMPONENTS_PATH = "CVInstallManager_ClientSetup/clientComposition[2]/components";
         const string COMPONENTINFO_PATH     = "CVInstallManager_ClientSetup/clientComposition/components/*";
 
         const string PATCHINFO_PATH         = "CVInstallManager_ClientSetup/clientComposition/patchInformation";
@@ -1088,7 +1088,7 @@ namespace InstallCommon
 
                 bool csNotInstalled = Regkey.CurrentInstance.GetStringData(PackageId.CommServe.ToString(), "InstalledPackages", "Not Installed", "", "") == "Not Installed";
                 System.Xml.XmlNode cliCompSelNode=null;
-                // A virtual machine without a CommServe uses the first clientComposition's
+                // A virtual machine without a CommServe uses the second clientComposition's
                 // components node.
                 if (InstallKey.IsVirtualMachineSelected && csNotInstalled)
                 {
