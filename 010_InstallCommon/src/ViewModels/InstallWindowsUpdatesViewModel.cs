@@ -94,7 +94,7 @@ namespace InstallCommon.ViewModels
 
         public override void Background_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            if (e.Error != null || e.Result != null)
+            if (e.Error != null || (!e.Cancelled && e.Result != null))
             {
                 StatusMessage = InstallLocale.Failed_Install_Windows_Updates;
                 BackgroundWorkExitCode = TaskExitCode.Failed;
@@ -141,6 +141,11 @@ namespace InstallCommon.ViewModels
                 // Cancel here covers both failure and reboot-required, yet silent install still
                 // returns true; the outcome travels through AppExitCode.
                 if (e.Cancel) return true;
+                if (e.Result is Exception)
+                {
+                    CommonUtils.Log("Failed to install windows patches with exception: {0}", ((Exception)e.Result).Message);
+                    return false;
+                }
             }
             catch (Exception ex)
             {
