@@ -160,5 +160,21 @@ namespace InstallCommon.Tests
                              destination.GetValue("EventMessageFile", null, RegistryValueOptions.DoNotExpandEnvironmentNames));
             }
         }
+
+        [Fact]
+        public void PatchStatusStep_IsNotRunAgainWhenSteppingBack()
+        {
+            InstallKey.InstallWindowsPatches = true;
+            try
+            {
+                SimUpdateThirdPartyPatchStatusViewModel status = new SimUpdateThirdPartyPatchStatusViewModel();
+                Assert.True(status.ShowDialog(ExecuteStepDirection.Forward));
+                Assert.False(status.ShowDialog(ExecuteStepDirection.Backward));
+            }
+            finally
+            {
+                InstallKey.InstallWindowsPatches = false;
+            }
+        }
     }
 }

@@ -77,7 +77,7 @@ namespace InstallCommon.ViewModels
         public override bool ShowDialog(ExecuteStepDirection direction)
         {
             // Shown whenever either patch kind is selected, because one status call covers both.
-            if(InstallKey.InstallWindowsPatches || InstallKey.InstallMSSQLPatches)
+            if(base.ShowDialog(direction) && (InstallKey.InstallWindowsPatches || InstallKey.InstallMSSQLPatches))
             {
                 return true;
             } else
