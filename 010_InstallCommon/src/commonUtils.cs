@@ -1510,7 +1510,9 @@ namespace InstallCommon
                 TaskScheduler.ILogonTrigger logonTrigger = null;
                 if (InstallKey.IsSilentInstallMode)
                 {
-                    taskDef.Principal.LogonType = TaskScheduler._TASK_LOGON_TYPE.TASK_LOGON_SERVICE_ACCOUNT; // run in background, doesn't matter if user has logged on or not.
+                    // run in background, doesn't matter if user has logged on or not. The system account
+                    // logs on as a service account; any other user through S4U, which needs no password.
+                    taskDef.Principal.LogonType = WindowsIdentity.GetCurrent().IsSystem ? TaskScheduler._TASK_LOGON_TYPE.TASK_LOGON_SERVICE_ACCOUNT : TaskScheduler._TASK_LOGON_TYPE.TASK_LOGON_S4U;
 
                     bootTrigger = (TaskScheduler.IBootTrigger)taskDef.Triggers.Create(TaskScheduler._TASK_TRIGGER_TYPE2.TASK_TRIGGER_BOOT);
                 }
@@ -1949,12 +1951,12 @@ namespace InstallCommon
 
             string[] strContent = System.IO.File.ReadAllLines(filepath);
 
-            // Every line must contain '=': a blank line or one without it makes x[1] throw, and
-            // two lines with the same raw key make ToDictionary throw. Neither is caught here.
+            // A blank line or one without '=' is skipped, and two lines with the same raw key
+            // make ToDictionary throw, which is not caught here.
             // Only the text between the first and second '=' is kept, so "A=b=c" gives "b". Keys
             // and values are not trimmed, so "NAME =x" is stored under "NAME " and is never found
             // as NAME.
-            Dictionary<string, string> infoDictionary = strContent.Select(x => x.Split('=')).ToDictionary(x => x[0], x => x[1]);
+            Dictionary<string, string> infoDictionary = strContent.Select(x => x.Split('=')).Where(x => x.Length > 1).ToDictionary(x => x[0], x => x[1]);
 
             foreach (KeyValuePair<string, string> item in infoDictionary)
             {

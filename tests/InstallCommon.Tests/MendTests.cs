@@ -176,5 +176,18 @@ namespace InstallCommon.Tests
                 InstallKey.InstallWindowsPatches = false;
             }
         }
+
+        [Fact]
+        public void UpdateInfo_ReadsAFileWithABlankLineAndASectionHeader()
+        {
+            string ini = Path.Combine(InstallFixture.Root, "update.ini");
+            File.WriteAllLines(ini, new[] { "[Update]", "NAME=Windows_11_42", "VERSION=11", "", "REQUIRES=None", "" });
+
+            UpdateInfo info = new UpdateInfo();
+            Assert.True(info.Init(ini), m_fixture.Log.ToString());
+            Assert.Equal("Windows", info.OSName);
+            Assert.Equal("11", info.ReleaseInfo);
+            Assert.Equal("42", info.UpdateNumber);
+        }
     }
 }
