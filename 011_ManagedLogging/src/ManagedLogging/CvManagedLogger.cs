@@ -841,7 +841,10 @@ namespace ManagedLogging
             // by default shows only level 1 and below.
             if (_console && (level <= _consoleLevel))
             {
-                Console.WriteLine(formatString, argList);
+                if (argList != null && argList.Length > 0)
+                    Console.WriteLine(formatString, argList);
+                else
+                    Console.WriteLine(formatString);
             }
         }
 
@@ -969,8 +972,8 @@ namespace ManagedLogging
 namespace ManagedLogging.csv
 {
     /// <summary>
-    /// Loggers are keyed by application name. Lookups run without the lock, and additions take the
-    /// write lock and check again.
+    /// Loggers are keyed by application name. Lookups in getLogger take the read lock, and additions
+    /// take the write lock and check again.
     /// </summary>
     public class CSVLogUtil : IDisposable
     {
@@ -1122,12 +1125,18 @@ namespace ManagedLogging.csv
 
             }
             // An unknown name gets a new logger with instance name "Instance001".
-            if (!loggers.ContainsKey(appName))
+            bool exists;
+            lockObj.EnterReadLock();
+            try { exists = loggers.ContainsKey(appName); }
+            finally { lockObj.ExitReadLock(); }
+            if (!exists)
             {
                 //add logger to directory
                 Initialize(appName, string.Empty, false);
             }
-            return loggers[appName];
+            lockObj.EnterReadLock();
+            try { return loggers[appName]; }
+            finally { lockObj.ExitReadLock(); }
         }
         public CSVManagedLogger getLogger()
         {
