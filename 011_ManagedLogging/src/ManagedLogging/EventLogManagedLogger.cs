@@ -17,9 +17,9 @@ namespace ManagedLogging
         public string LogSourceName
         {
             get { return _logSourceName; }
-            // Setting a source here enables writing, but the source is not registered and the
-            // EventLog's own Source stays as it was.
-            set { _logSourceName = value; _eventLoggerInited = true; }
+            // Setting a source here enables writing and updates the EventLog's own Source,
+            // but the source is not registered.
+            set { _logSourceName = value; _eventLog.Source = value; _eventLoggerInited = true; }
         }
 
         public EventLogManagedLogger(string logSourceName)
@@ -30,6 +30,7 @@ namespace ManagedLogging
             {
                 _logSourceName = logSourceName;
                 _eventLog.Source = logSourceName;
+                _eventLoggerInited = true;
             }
 
             if (_eventLoggerInited == true)
