@@ -9,6 +9,7 @@ using System.Threading;
 using Microsoft.Win32;
 using System.IO.Compression;
 using System.Linq;
+using System.Text.RegularExpressions;
 
 namespace ManagedLogging
 {
@@ -176,7 +177,7 @@ namespace ManagedLogging
                                                 Environment.UserDomainName + '\\' + Environment.UserName,
                                                 MutexRights.FullControl,
                                                 AccessControlType.Allow));
-                        _myMutex = new Mutex(false, _applicationName, out hasHandle, mSec);
+                        _myMutex = new Mutex(true, _applicationName, out hasHandle, mSec);
                         if (!hasHandle)
                         {
                             ApplicationException appexc = new ApplicationException("Cannot log message.");
@@ -353,7 +354,7 @@ namespace ManagedLogging
             {
                 // ReadLogParams resets _lastRefreshTime before RefreshDebugLevel logs the change,
                 // so that nested call does not refresh again.
-                if (RegistryLogging && (DateTime.Now - _lastRefreshTime).TotalSeconds >= 30)
+                if (RegistryLogging && _logLevelKey != null && (DateTime.Now - _lastRefreshTime).TotalSeconds >= 30)
                     RefreshDebugLevel(LogLevelValue);
 
                 // A line is written only when the configured level is at least the message level,
@@ -392,7 +393,7 @@ namespace ManagedLogging
                         _fInfo.Refresh();
                         // The limit is in megabytes. The default of 5 means rollover starts past
                         // 5,242,880 bytes.
-                        if (_fInfo.Length > (_logFileSize * 1024 * 1024))
+                        if (_fInfo.Exists && _fInfo.Length > (_logFileSize * 1024 * 1024))
                         {
                             bool hasToArchive = true;
                             if (_accessMode == FileShare.None && _fileStreamNoShare != null)
@@ -449,16 +450,17 @@ namespace ManagedLogging
         }
 
         /// <summary>
-        /// Keeps the newest MaxLogFiles files whose names start with the application name, ranked
-        /// by last write time. The live .log is counted among them. Errors are ignored.
+        /// Keeps the newest MaxLogFiles rolled-over files of this application, ranked by last
+        /// write time. The live .log is not counted among them. Errors are ignored.
         /// </summary>
         private void PruneOlderLogFiles()
         {
             try
             {
                 System.IO.DirectoryInfo di = new System.IO.DirectoryInfo(_logFileDir);
-                string fileName = System.IO.Path.GetFileNameWithoutExtension(_applicationName);
-                var files = di.GetFiles(fileName + "*").OrderBy(p => p.LastWriteTime).ToArray();
+                string fileName = System.IO.Path.GetFileNameWithoutExtension(LogFileName);
+                Regex rolledName = new Regex("^" + Regex.Escape(fileName) + @"(\.log)?_\d[\d_]*\.log(\.gz)?$", RegexOptions.IgnoreCase);
+                var files = di.GetFiles(fileName + "*").Where(p => rolledName.IsMatch(p.Name)).OrderBy(p => p.LastWriteTime).ToArray();
                 int len = files.Length;
                 if (len > MaxLogFiles)
                 {
@@ -479,7 +481,7 @@ namespace ManagedLogging
         /// </summary>
         internal void CompressLogFiles()
         {
-            string logFileName = string.Concat(_logFileDir, System.IO.Path.DirectorySeparatorChar, _applicationName, ".log");
+            string logFileName = LogFilePath;
             string archiveDirectory = _logFileDir;
 
             if (!System.IO.Directory.Exists(archiveDirectory))
@@ -530,7 +532,7 @@ namespace ManagedLogging
         internal bool ReAdjustLogFiles()
         {
             bool retVal = false;
-            string baseLogFileName = string.Concat(_logFileDir, System.IO.Path.DirectorySeparatorChar, _applicationName);
+            string baseLogFileName = string.Concat(_logFileDir, System.IO.Path.DirectorySeparatorChar, System.IO.Path.GetFileNameWithoutExtension(LogFileName));
             DateTime dtime = DateTime.UtcNow;
             string sufix = String.Format("{0}_{1:00}_{2:00}_{3:00}_{4:00}_{5:00}", dtime.Year, dtime.Month, dtime.Day, dtime.Hour, dtime.Minute, dtime.Second);
             // If a rollover already happened within the same UTC second, the target name exists
@@ -741,7 +743,7 @@ namespace ManagedLogging
             if (!System.IO.Directory.Exists(path))
             {
                 string parentDirectory = System.IO.Path.GetDirectoryName(path);
-                if (!System.IO.File.Exists(parentDirectory))
+                if (!String.IsNullOrEmpty(parentDirectory) && !System.IO.Directory.Exists(parentDirectory))
                 {
                     CreateFolderPath(parentDirectory);
                 }
