@@ -168,7 +168,7 @@ public class  ADDomainAuditStatus : ProcessingInfoBase {
 		case 0: if (fieldId == 4336380U) { return new Fdef ("primaryDCId", PrimitiveType.INT32, 4336380U, false, false); } break;
 		case 1: if (fieldId == 8442551U) { return new Fdef ("isEnabled", PrimitiveType.BOOL, 8442551U, false, false); } break;
 		case 3: if (fieldId == 5022633U) { return new Fdef ("warningCode", PrimitiveType.INT32, 5022633U, false, false); } if (fieldId == 15913063U) { return new Fdef ("lastSnapshotTime", PrimitiveType.INT64, 15913063U, false, false); } if (fieldId == 10268693U) { return new Fdef ("errorCode", PrimitiveType.INT32, 10268693U, false, false); } break;
-		case 7: if (fieldId == 12053727U) { return new Fdef ("errorMessage", PrimitiveType.ENUM, 12053727U, false, false); } if (fieldId == 6447307U) { return new Fdef ("warningMessage", PrimitiveType.STRING, 6447307U, false, false); } break;
+		case 7: if (fieldId == 12053727U) { return new Fdef ("errorMessage", PrimitiveType.STRING, 12053727U, false, false); } if (fieldId == 6447307U) { return new Fdef ("warningMessage", PrimitiveType.STRING, 6447307U, false, false); } break;
 		}
 		return base.getFieldDef(fieldId);
 	}
@@ -180,7 +180,7 @@ public class  ADDomainAuditStatus : ProcessingInfoBase {
 			l.Add(new Fdef ("warningCode", PrimitiveType.INT32, 5022633U, false, false));
 			l.Add(new Fdef ("lastSnapshotTime", PrimitiveType.INT64, 15913063U, false, false));
 			l.Add(new Fdef ("isEnabled", PrimitiveType.BOOL, 8442551U, false, false));
-			l.Add(new Fdef ("errorMessage", PrimitiveType.ENUM, 12053727U, false, false));
+			l.Add(new Fdef ("errorMessage", PrimitiveType.STRING, 12053727U, false, false));
 			l.Add(new Fdef ("errorCode", PrimitiveType.INT32, 10268693U, false, false));
 			l.Add(new Fdef ("warningMessage", PrimitiveType.STRING, 6447307U, false, false));
 			l.Add(new Fdef ("primaryDCId", PrimitiveType.INT32, 4336380U, false, false));
