@@ -150,9 +150,8 @@ namespace AppMsg {
 			case 4:
 				switch (fieldId) {
 				case (int)2829894L /*userId*/:
-					// Unboxing needs a boxed int exactly; a boxed long throws
-					// InvalidCastException, even though the field definition describes the field
-					// as INT64.
+					// Unboxing needs a boxed int exactly, as the field definition describes the
+					// field as INT32.
 					userId = (int)fieldValue;
 					return;
 				}
@@ -238,13 +237,13 @@ namespace AppMsg {
 			case 4:
 				switch (fieldId) {
 				case (int)2829894L /*userId*/:
-					return new Fdef("userId", PrimitiveType.INT64 /*1*/, 2829894u, false, false);
+					return new Fdef("userId", PrimitiveType.INT32 /*1*/, 2829894u, false, false);
 				}
 				break;
 			case 7:
 				switch (fieldId) {
 				case (int)8653187L /*forestClientId*/:
-					return new Fdef("forestClientId", PrimitiveType.INT64 /*1*/, 8653187u, false, false);
+					return new Fdef("forestClientId", PrimitiveType.INT32 /*1*/, 8653187u, false, false);
 				}
 				break;
 			}
@@ -255,8 +254,8 @@ namespace AppMsg {
 			// Base fields come first and this class's fields are appended after them in
 			// declaration order.
 			List<Fdef> all_fields = base.getAllFields();
-			all_fields.Add(new Fdef("forestClientId", PrimitiveType.INT64 /*1*/, 8653187u, false, false));
-			all_fields.Add(new Fdef("userId", PrimitiveType.INT64 /*1*/, 2829894u, false, false));
+			all_fields.Add(new Fdef("forestClientId", PrimitiveType.INT32 /*1*/, 8653187u, false, false));
+			all_fields.Add(new Fdef("userId", PrimitiveType.INT32 /*1*/, 2829894u, false, false));
 			all_fields.Add(new Fdef("adExtendedProps", PrimitiveType.MESSAGE /*13*/, 7011412u, true, false));
 			return all_fields;
 		}
