@@ -501,10 +501,10 @@ namespace AppMsg {
                         return new Fdef("errorMessage", PrimitiveType.String, 12053727, false, false);
                     }
                     if (fieldId == 6447307) {
-                        // warningMessage is described as Bytes here, even though its property is a
-                        // string and errorMessage is described as String. Any change must be kept
+                        // warningMessage is described as String here, like its string property and
+                        // errorMessage. Any change must be kept
                         // consistent with getAllFields and with the readers on the other side.
-                        return new Fdef("warningMessage", PrimitiveType.Bytes, 6447307, false, false);
+                        return new Fdef("warningMessage", PrimitiveType.String, 6447307, false, false);
                     }
                     break;
                 case 9:
@@ -526,7 +526,7 @@ namespace AppMsg {
             fields.Add( new Fdef("warningCode", PrimitiveType.Int32, 5022633, false, false) );
             fields.Add( new Fdef("errorMessage", PrimitiveType.String, 12053727, false, false) );
             fields.Add( new Fdef("errorCode", PrimitiveType.Int32, 10268693, false, false) );
-            fields.Add( new Fdef("warningMessage", PrimitiveType.Bytes, 6447307, false, false) );
+            fields.Add( new Fdef("warningMessage", PrimitiveType.String, 6447307, false, false) );
             fields.Add( new Fdef("readinessScore", PrimitiveType.Int32, 14868040, false, false) );
             fields.Add( new Fdef("standardADReadiness", PrimitiveType.Message, 6105770, false, false) );
             fields.Add( new Fdef("standardAzureADReadiness", PrimitiveType.Message, 4339829, false, false) );
