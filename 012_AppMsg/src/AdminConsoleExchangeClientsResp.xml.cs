@@ -107,9 +107,8 @@ namespace AppMsg
         }
         
         /// <summary>
-        /// errorMessage and warningMessage are both strings, but getFieldDef declares errorMessage
-        /// as Bytes and warningMessage as String, so the tagged format may encode the two
-        /// differently.
+        /// errorMessage and warningMessage are both strings, and getFieldDef declares both as
+        /// String, so the tagged format encodes the two alike.
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [XmlManagedMsg.ProtoMember(12053727)]
@@ -389,9 +388,9 @@ namespace AppMsg
             case 7:
                 if (fieldId == 12053727)
                 {
-                    // Bytes differs from the String type declared for warningMessage, though the
-                    // property is a string.
-                    return new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.Bytes, 12053727, false, false);
+                    // String matches the type declared for warningMessage, as the property is a
+                    // string.
+                    return new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.String, 12053727, false, false);
                 }
                 if (fieldId == 6447307)
                 {
@@ -410,7 +409,7 @@ namespace AppMsg
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = base.getAllFields();
             fields.Add(new XmlManagedMsg.Fdef("warningCode", XmlManagedMsg.PrimitiveType.Int32, 5022633, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.Bytes, 12053727, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.String, 12053727, false, false));
             fields.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.Int32, 10268693, false, false));
             fields.Add(new XmlManagedMsg.Fdef("warningMessage", XmlManagedMsg.PrimitiveType.String, 6447307, false, false));
             fields.Add(new XmlManagedMsg.Fdef("exchangeClientList", XmlManagedMsg.PrimitiveType.Message, 4756876, true, false));
