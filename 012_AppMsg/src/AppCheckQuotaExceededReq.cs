@@ -286,7 +286,7 @@ namespace AppMsg
 			                case 6: // appId = 6
 			                    if (fieldId == 2438726) { // 0
 				                return new Fdef("clientId", // Field Id Name
-				                                  PrimitiveType.UINT32, // ValueType
+				                                  PrimitiveType.INT32, // ValueType
 				                                  2438726U, // Universal Tag
 				                                  false, // isReferenceSemantic: List and Map is <true>. Otherwise is <false>
 				                                  false); // isMap: Map is <true>. Otherwise is <false>
@@ -313,7 +313,7 @@ namespace AppMsg
 			result = base.getAllFields();
 			{ // 0
 			result.Add(new Fdef("clientId", // Field Id Name
-			                      PrimitiveType.UINT32, // ValueType
+			                      PrimitiveType.INT32, // ValueType
 			                       2438726U, // Universal Tag
 			                      false, // isReferenceSemantic: List and Map is <true>. Otherwise is <false> 
 			                      false)); // isMap: Map is <true>. Otherwise is <false>				
