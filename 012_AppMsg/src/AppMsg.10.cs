@@ -617,7 +617,7 @@ namespace AppMsg {
           case 7:
               switch(fieldId)
               {
-                  case 12053727: return new Fdef("errorMessage", PrimitiveType.BOOL, 12053727, false, false);
+                  case 12053727: return new Fdef("errorMessage", PrimitiveType.STRING, 12053727, false, false);
                   case 3313597: return new Fdef("authorizingAccountSMTP", PrimitiveType.STRING, 3313597, false, false);
 
               }
@@ -634,7 +634,7 @@ namespace AppMsg {
     public override List<Fdef> getAllFields()
     {
       var l = base.getAllFields();
-      l.Add(new Fdef("errorMessage", PrimitiveType.BOOL, 12053727, false, false));
+      l.Add(new Fdef("errorMessage", PrimitiveType.STRING, 12053727, false, false));
       l.Add(new Fdef("errorCode", PrimitiveType.INT32, 10268693, false, false));
       l.Add(new Fdef("authorizingAccountSMTP", PrimitiveType.STRING, 3313597, false, false));
       l.Add(new Fdef("customerInfo", PrimitiveType.MESSAGE, 10828204, false, false));
