@@ -847,7 +847,7 @@ namespace AppMsg
                     break;
                 case 7:
                     if (fieldId == 2872257) {
-                        return new XmlManagedMsg.Fdef("completedSetups",XmlManagedMsg.PrimitiveType._BOOLEAN,(uint)fieldId,false,false);
+                        return new XmlManagedMsg.Fdef("completedSetups",XmlManagedMsg.PrimitiveType._STRING,(uint)fieldId,false,false);
                     }
                     break;
             }
@@ -859,7 +859,7 @@ namespace AppMsg
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields () {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldsDef = base.getAllFields();
-            fieldsDef.Add(new Fdef("completedSetups",PrimitiveType._BOOLEAN,2872257,false,false));
+            fieldsDef.Add(new Fdef("completedSetups",PrimitiveType._STRING,2872257,false,false));
             fieldsDef.Add(new Fdef("cloudServiceDetails",PrimitiveType.UMSGOBJ,1369954,false,false));
             fieldsDef.Add(new Fdef("error",PrimitiveType.UMSGOBJ,12898824,false,false));
             return fieldsDef;
