@@ -193,7 +193,7 @@ namespace AppMsg
 				case 8431720:
 					// The fourth argument marks the field as a repeated list, matching the
 					// ListAttribute on the property.
-					return new XmlManagedMsg.Fdef("tenantList", XmlManagedMsg.PrimitiveType.Message, 8431720, true, false);
+					return new XmlManagedMsg.Fdef("tenantList", XmlManagedMsg.PrimitiveType.MESSAGE, 8431720, true, false);
 				default:
 					return base.getFieldDef(fieldId);
 				}
@@ -206,7 +206,7 @@ namespace AppMsg
 		{
             List<XmlManagedMsg.Fdef> fields = base.getAllFields();
 			// The base class's fields come first, and this class's field is appended after them.
-			fields.Add(new XmlManagedMsg.Fdef("tenantList", XmlManagedMsg.PrimitiveType.Message, 8431720, true, false));
+			fields.Add(new XmlManagedMsg.Fdef("tenantList", XmlManagedMsg.PrimitiveType.MESSAGE, 8431720, true, false));
 
 			return fields;
 		}
