@@ -1305,7 +1305,7 @@ namespace BlockReplicationMsg
                     {
                     if (fieldId == 12053727)
                         {
-                        return new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.kByteArray, 12053727U, false, false);
+                        return new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.kString, 12053727U, false, false);
                         }
                     break;
                     }
@@ -1338,7 +1338,7 @@ namespace BlockReplicationMsg
         {
             // Base class fields come first, then the four fields of this class.
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldDefs = base.getAllFields();
-            fieldDefs.Add(new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.kByteArray, 12053727U, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.kString, 12053727U, false, false));
             fieldDefs.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.kInteger, 10268693U, false, false));
             fieldDefs.Add(new XmlManagedMsg.Fdef("errorMsg", XmlManagedMsg.PrimitiveType.kString, 3588185U, false, false));
             fieldDefs.Add(new XmlManagedMsg.Fdef("vmScale", XmlManagedMsg.PrimitiveType.kMessage, 14656723U, false, false));
