@@ -151,12 +151,12 @@ public  class CheckIfGXDCServicesShouldBeAutoEnabledResp : ProcessingInfoBase
 		switch (fieldId % 10) {
 		case 2:
 			if (fieldId == 578452) {
-				return new Fdef("shouldEnableServices", PrimitiveType.Boolean, 578452, false, false);
+				return new Fdef("shouldEnableServices", PrimitiveType.BOOLEAN, 578452, false, false);
 			}
 			break;
 		case 4:
 			if (fieldId == 12898824) {
-				return new Fdef("error", PrimitiveType.Message, 12898824, false, false);
+				return new Fdef("error", PrimitiveType.MESSAGE, 12898824, false, false);
 			}
 			break;
 		}
@@ -166,9 +166,9 @@ public  class CheckIfGXDCServicesShouldBeAutoEnabledResp : ProcessingInfoBase
         {
             List<Fdef> parent = base.getAllFields();
 
-			parent.Add(new Fdef("shouldEnableServices", PrimitiveType.Boolean, 578452, false, false));
+			parent.Add(new Fdef("shouldEnableServices", PrimitiveType.BOOLEAN, 578452, false, false));
 			// Order follows the base fields, then this class's fields in declaration order.
-			parent.Add(new Fdef("error", PrimitiveType.Message, 12898824, false, false));
+			parent.Add(new Fdef("error", PrimitiveType.MESSAGE, 12898824, false, false));
 
 		    return parent;
         }
