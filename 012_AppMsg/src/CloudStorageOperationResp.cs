@@ -350,7 +350,7 @@ namespace AppMsg{
                 }
                 else if (fieldId == 6447307)
                 {
-                    return(new Fdef(@"warningMessage", (PrimitiveType)(8), 6447307, false, false));
+                    return(new Fdef(@"warningMessage", (PrimitiveType)(9), 6447307, false, false));
                 }
                 break;
             }
@@ -370,7 +370,7 @@ namespace AppMsg{
             final.Add(new Fdef(@"warningCode", (PrimitiveType)(1), 5022633, false, false));
             final.Add(new Fdef(@"errorMessage", (PrimitiveType)(9), 12053727, false, false));
             final.Add(new Fdef(@"errorCode", (PrimitiveType)(1), 10268693, false, false));
-            final.Add(new Fdef(@"warningMessage", (PrimitiveType)(8), 6447307, false, false));
+            final.Add(new Fdef(@"warningMessage", (PrimitiveType)(9), 6447307, false, false));
             final.Add(new Fdef(@"validation", (PrimitiveType)(11), 6768761, false, false));
             final.Add(new Fdef(@"bucket", (PrimitiveType)(9), 14305770, true, false));
             return(final);
