@@ -1012,7 +1012,7 @@ namespace AppMsg
 			break;
 		case 7:
 			if (fieldId == 3996907 )
-				return new XmlManagedMsg.Fdef("autoClientOwnerAssignmentValue",  XmlManagedMsg.PrimitiveType.BYTES,  3996907, false, false);
+				return new XmlManagedMsg.Fdef("autoClientOwnerAssignmentValue",  XmlManagedMsg.PrimitiveType.STRING,  3996907, false, false);
 			else if (fieldId == 16076937 )
 				return new XmlManagedMsg.Fdef("accountLockSettingsInfo",  XmlManagedMsg.PrimitiveType.MESSAGE,  16076937, false, false);
 			break;
@@ -1062,7 +1062,7 @@ namespace AppMsg
 		fList.Add(new XmlManagedMsg.Fdef("autoClientOwnerAssignmentType",  XmlManagedMsg.PrimitiveType.ENUM,  9292928, false, true));
 		fList.Add(new XmlManagedMsg.Fdef("networkErrorRetryFlag",  XmlManagedMsg.PrimitiveType.BOOL,  7001818, false, false));
 		fList.Add(new XmlManagedMsg.Fdef("allowUsersToEnablePasskey",  XmlManagedMsg.PrimitiveType.BOOL,  4501681, false, false));
-		fList.Add(new XmlManagedMsg.Fdef("autoClientOwnerAssignmentValue",  XmlManagedMsg.PrimitiveType.BYTES,  3996907, false, false));
+		fList.Add(new XmlManagedMsg.Fdef("autoClientOwnerAssignmentValue",  XmlManagedMsg.PrimitiveType.STRING,  3996907, false, false));
 		fList.Add(new XmlManagedMsg.Fdef("enablePrivacy",  XmlManagedMsg.PrimitiveType.BOOL,  16444549, false, false));
 		fList.Add(new XmlManagedMsg.Fdef("twoFactorAuthenticationInfo",  XmlManagedMsg.PrimitiveType.MESSAGE,  6627681, false, false));
 		fList.Add(new XmlManagedMsg.Fdef("passkeySettings",  XmlManagedMsg.PrimitiveType.MESSAGE,  16189169, false, false));
