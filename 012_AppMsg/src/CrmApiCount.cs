@@ -286,23 +286,23 @@ namespace AppMsg
 				case 0:
 					if (fieldId == 3035410)
 					{
-						return new Fdef("bulk", PrimitiveType.DOUBLE, 3035410, false, false);
+						return new Fdef("bulk", PrimitiveType.LONG, 3035410, false, false);
 					}
 					break;
 				case 5:
 					if (fieldId == 2980655)
 					{
-						return new Fdef("metadata", PrimitiveType.DOUBLE, 2980655, false, false);
+						return new Fdef("metadata", PrimitiveType.LONG, 2980655, false, false);
 					}
 					else if (fieldId == 3535755)
 					{
-						return new Fdef("soap", PrimitiveType.DOUBLE, 3535755, false, false);
+						return new Fdef("soap", PrimitiveType.LONG, 3535755, false, false);
 					}
 					break;
 				case 6:
 					if (fieldId == 3496916)
 					{
-						return new Fdef("rest", PrimitiveType.DOUBLE, 3496916, false, false);
+						return new Fdef("rest", PrimitiveType.LONG, 3496916, false, false);
 					}
 					break;
 			}
@@ -315,10 +315,10 @@ namespace AppMsg
 		public override List<Fdef> getAllFields()
 		{
 			List<Fdef> all = base.getAllFields();
-			all.Add(new Fdef("rest", PrimitiveType.DOUBLE, 3496916, false, false));
-			all.Add(new Fdef("metadata", PrimitiveType.DOUBLE, 2980655, false, false));
-			all.Add(new Fdef("bulk", PrimitiveType.DOUBLE, 3035410, false, false));
-			all.Add(new Fdef("soap", PrimitiveType.DOUBLE, 3535755, false, false));
+			all.Add(new Fdef("rest", PrimitiveType.LONG, 3496916, false, false));
+			all.Add(new Fdef("metadata", PrimitiveType.LONG, 2980655, false, false));
+			all.Add(new Fdef("bulk", PrimitiveType.LONG, 3035410, false, false));
+			all.Add(new Fdef("soap", PrimitiveType.LONG, 3535755, false, false));
 			return all;
 		}
 
