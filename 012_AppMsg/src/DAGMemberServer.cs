@@ -242,7 +242,7 @@ namespace AppMsg
 				{
 					if ((2606190L == fieldId))
 					{
-						return new Fdef("serverName", PrimitiveType.boolType, 2606190u, false, false);
+						return new Fdef("serverName", PrimitiveType.stringType, 2606190u, false, false);
 					}
 					break;
 				}
@@ -250,7 +250,7 @@ namespace AppMsg
 				{
 					if ((14342474L == fieldId))
 					{
-						return new Fdef("exchDBiDAInstalled", PrimitiveType.intType, 14342474u, false, false);
+						return new Fdef("exchDBiDAInstalled", PrimitiveType.boolType, 14342474u, false, false);
 					}
 					break;
 				}
@@ -258,7 +258,7 @@ namespace AppMsg
 				{
 					if ((1911655L == fieldId))
 					{
-						return new Fdef("selectedForDAGClient", PrimitiveType.intType, 1911655u, false, false);
+						return new Fdef("selectedForDAGClient", PrimitiveType.boolType, 1911655u, false, false);
 					}
 					break;
 				}
@@ -270,9 +270,9 @@ namespace AppMsg
 		{
 			// Base fields are listed first, then these three in this order.
 			System.Collections.Generic.List<Fdef> fdeflist = base.getAllFields();
-			fdeflist.Add(new Fdef("exchDBiDAInstalled", PrimitiveType.intType, 14342474u, false, false));
-			fdeflist.Add(new Fdef("serverName", PrimitiveType.boolType, 2606190u, false, false));
-			fdeflist.Add(new Fdef("selectedForDAGClient", PrimitiveType.intType, 1911655u, false, false));
+			fdeflist.Add(new Fdef("exchDBiDAInstalled", PrimitiveType.boolType, 14342474u, false, false));
+			fdeflist.Add(new Fdef("serverName", PrimitiveType.stringType, 2606190u, false, false));
+			fdeflist.Add(new Fdef("selectedForDAGClient", PrimitiveType.boolType, 1911655u, false, false));
 			return fdeflist;
 		}
 
