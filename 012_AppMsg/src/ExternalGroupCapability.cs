@@ -118,8 +118,9 @@ namespace AppMsg {
                 case 2:
                     switch (fieldId) {
                         case 5574582:
-                            // Unboxing needs exactly a boxed long. A boxed int or ulong throws
-                            // InvalidCastException, and null throws NullReferenceException.
+                            // Unboxing needs exactly a boxed long, as the Int64 field definition
+                            // yields. A boxed int throws InvalidCastException, and null throws
+                            // NullReferenceException.
                             this.capabilities = ((long)(fieldValue));
                             return;
                     }
@@ -184,7 +185,7 @@ namespace AppMsg {
                 case 2:
                     switch (fieldId) {
                         case 5574582:
-                            return new XmlManagedMsg.Fdef("capabilities", XmlManagedMsg.PrimitiveType.UInt64Type, 5574582, false, false);
+                            return new XmlManagedMsg.Fdef("capabilities", XmlManagedMsg.PrimitiveType.Int64Type, 5574582, false, false);
                     }
                     break;
                 case 8:
@@ -199,7 +200,7 @@ namespace AppMsg {
         
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> retList = base.getAllFields();
-            retList.Add(new XmlManagedMsg.Fdef("capabilities", XmlManagedMsg.PrimitiveType.UInt64Type, 5574582, false, false));
+            retList.Add(new XmlManagedMsg.Fdef("capabilities", XmlManagedMsg.PrimitiveType.Int64Type, 5574582, false, false));
             retList.Add(new XmlManagedMsg.Fdef("externalGroup", XmlManagedMsg.PrimitiveType.MessageType, 7489908, false, false));
             return retList;
         }
