@@ -6,6 +6,7 @@ namespace AppMsg
     /// <summary>
     /// Flags for failover configuration status
     /// </summary>
+    [System.Flags]
     [XmlType]
     public enum FailoverConfigStatus
     {

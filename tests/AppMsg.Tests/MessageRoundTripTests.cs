@@ -167,5 +167,61 @@ namespace AppMsg.Tests
                 Assert.True(back.vmCBTList[0].diskList[0].isOSDisk);
             }
         }
+
+        private static T BinaryRoundTrip<T>(T message) where T : CSMessageBase, new()
+        {
+            return (T)new CVBinaryDecoder().UnserializeObject(new CVBinaryEncoder().SerializeObject(message), new T());
+        }
+
+        [Fact]
+        public void Text_fields_of_messages_go_through_the_binary_encoder_and_back()
+        {
+            var audit = BinaryRoundTrip(new ADDomainAuditStatus { errorCode = 5, errorMessage = "DC unreachable" });
+            var smtp = BinaryRoundTrip(new GetGoogleUserSmtpResp { errorMessage = "no such user", authorizingAccountSMTP = "admin@corp" });
+            var dag = BinaryRoundTrip(new DAGMemberServer { serverName = "exch-02", exchDBiDAInstalled = true, selectedForDAGClient = true });
+            var exchange = BinaryRoundTrip(new AdminConsoleExchangeClientsResp { errorMessage = "denied", warningMessage = "partial" });
+            var ag = BinaryRoundTrip(new GetAGReq { AG = "AG-Sales" });
+
+            Assert.Equal("DC unreachable", audit.errorMessage);
+            Assert.Equal("no such user", smtp.errorMessage);
+            Assert.Equal("admin@corp", smtp.authorizingAccountSMTP);
+            Assert.Equal("exch-02", dag.serverName);
+            Assert.True(dag.exchDBiDAInstalled);
+            Assert.True(dag.selectedForDAGClient);
+            Assert.Equal("denied", exchange.errorMessage);
+            Assert.Equal("partial", exchange.warningMessage);
+            Assert.Equal("AG-Sales", ag.AG);
+        }
+
+        [Fact]
+        public void Number_fields_of_messages_go_through_the_binary_encoder_and_back()
+        {
+            var props = BinaryRoundTrip(new ActiveDirectoryManageExtendedPropsReq { userId = 42, forestClientId = 7 });
+            var capability = BinaryRoundTrip(new ExternalGroupCapability { capabilities = 6L });
+            var results = BinaryRoundTrip(new GetOffice365JobResultsFileRequest { jobId = 90210L });
+            var calls = BinaryRoundTrip(new CrmApiCount { rest = 1200L, bulk = 3L });
+            var quota = BinaryRoundTrip(new AppCheckQuotaExceededReq { clientId = 12, usedQuota = 4096L });
+
+            Assert.Equal(42, props.userId);
+            Assert.Equal(7, props.forestClientId);
+            Assert.Equal(6L, capability.capabilities);
+            Assert.Equal(90210L, results.jobId);
+            Assert.Equal(1200L, calls.rest);
+            Assert.Equal(3L, calls.bulk);
+            Assert.Equal(12, quota.clientId);
+            Assert.Equal(4096L, quota.usedQuota);
+        }
+
+        [Fact]
+        public void Failover_status_that_combines_missing_parts_goes_through_the_xml_serializer()
+        {
+            var serializer = new System.Xml.Serialization.XmlSerializer(typeof(FailoverConfigStatus));
+            var writer = new System.IO.StringWriter();
+            serializer.Serialize(writer, FailoverConfigStatus.RESTORE_NOT_CONFIGURED | FailoverConfigStatus.CONNECTION_NOT_CONFIGURED);
+
+            var back = (FailoverConfigStatus)serializer.Deserialize(new System.IO.StringReader(writer.ToString()));
+
+            Assert.Equal(FailoverConfigStatus.RESTORE_NOT_CONFIGURED | FailoverConfigStatus.CONNECTION_NOT_CONFIGURED, back);
+        }
     }
 }
