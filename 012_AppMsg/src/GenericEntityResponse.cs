@@ -280,7 +280,7 @@ namespace AppMsg
                     if (fieldId == 13334585 ) { return new Fdef("errorString", PrimitiveType.STRING , 13334585, false, false  ); }
                     break;
                 case 7:
-                    if (fieldId == 6447307 ) { return new Fdef("warningMessage", PrimitiveType.DATE_TIME , 6447307, false, false  ); }
+                    if (fieldId == 6447307 ) { return new Fdef("warningMessage", PrimitiveType.STRING , 6447307, false, false  ); }
                     break;
                     }
             return base.getFieldDef(fieldId );
@@ -295,7 +295,7 @@ namespace AppMsg
             l.Add( new Fdef ("errorString", PrimitiveType.STRING, 13334585 ,false, false ) );
             l.Add( new Fdef ("warningCode", PrimitiveType.INT, 5022633 ,false, false ) );
             l.Add( new Fdef ("errorCode", PrimitiveType.LONG, 10268693 ,false, false ) );
-            l.Add( new Fdef ("warningMessage", PrimitiveType.DATE_TIME, 6447307 ,false, false ) );
+            l.Add( new Fdef ("warningMessage", PrimitiveType.STRING, 6447307 ,false, false ) );
             l.Add( new Fdef ("entity", PrimitiveType.G_ENTITY, 10347491 ,false, false ) );
             return l;
             }
