@@ -341,7 +341,7 @@ namespace AppMsg {
                     if ((fieldId == 6447307)) {
                         // The field kind here must be the same as the one in getAllFields for this
                         // id.
-                        return new XmlManagedMsg.Fdef("warningMessage", XmlManagedMsg.PrimitiveType.List, 6447307, false, false);
+                        return new XmlManagedMsg.Fdef("warningMessage", XmlManagedMsg.PrimitiveType.String, 6447307, false, false);
                     }
                     break;
                 case 8:
@@ -362,7 +362,7 @@ namespace AppMsg {
             fieldList.Add(new XmlManagedMsg.Fdef("warningCode", XmlManagedMsg.PrimitiveType.Int32, 5022633, false, false));
             fieldList.Add(new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.String, 12053727, false, false));
             fieldList.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.Int32, 10268693, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("warningMessage", XmlManagedMsg.PrimitiveType.List, 6447307, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("warningMessage", XmlManagedMsg.PrimitiveType.String, 6447307, false, false));
             fieldList.Add(new XmlManagedMsg.Fdef("passphrase", XmlManagedMsg.PrimitiveType.Bytes, 11596298, false, false));
             fieldList.Add(new XmlManagedMsg.Fdef("provider", XmlManagedMsg.PrimitiveType.Message, 2360817, false, false));
             return fieldList;
