@@ -236,7 +236,7 @@ namespace AppMsg
             {
                 if(fieldId==2086)//AG
                 {
-	            return new Fdef("AG", PrimitiveType.UInt, 2086, false, false);
+	            return new Fdef("AG", PrimitiveType.String, 2086, false, false);
                 }
                 break;
             }
@@ -251,7 +251,7 @@ namespace AppMsg
 	    System.Collections.Generic.List<Fdef> fieldList = base.getAllFields();
 	    // Base fields come first. Here AG is listed before sqlInstance, the reverse of the
 	    // declaration order, so callers relying on position see AG first.
-	    fieldList.Add(new Fdef("AG", PrimitiveType.UInt, 2086, false, false));
+	    fieldList.Add(new Fdef("AG", PrimitiveType.String, 2086, false, false));
 	    fieldList.Add(new Fdef("sqlInstance", PrimitiveType.Message, 16189571, false, false));
 	    return fieldList;
 	}
