@@ -402,7 +402,7 @@ namespace AppMsg
                     case 12053727:
                          return new Fdef("errorMessage", PrimitiveType.PT_STRING, 12053727u, false, false);
                     case 6447307:
-                         return new Fdef("warningMessage", PrimitiveType.PT_DOUBLE, 6447307u, false, false);
+                         return new Fdef("warningMessage", PrimitiveType.PT_STRING, 6447307u, false, false);
                       
                     default:
                         break; 
@@ -438,7 +438,7 @@ namespace AppMsg
             allFields.Add(new Fdef("warningCode", PrimitiveType.PT_INT32, 5022633u, false, false));
             allFields.Add(new Fdef("errorMessage", PrimitiveType.PT_STRING, 12053727u, false, false));
             allFields.Add(new Fdef("errorCode", PrimitiveType.PT_INT32, 10268693u, false, false));
-            allFields.Add(new Fdef("warningMessage", PrimitiveType.PT_DOUBLE, 6447307u, false, false));
+            allFields.Add(new Fdef("warningMessage", PrimitiveType.PT_STRING, 6447307u, false, false));
             return allFields;
         }
               /// <summary>
