@@ -149,11 +149,11 @@ namespace AppMsg
 			{
 				return new ProtoClass((long)517451292);
 			}
-			if (attributeName == AttributeEnum.Serializable)
+			if (attributeName == AttributeEnum.SerializableAttribute)
 			{
 				return new System.SerializableAttribute();
 			}
-			if (attributeName == AttributeEnum.XmlRoot)
+			if (attributeName == AttributeEnum.XmlRootAttribute)
 			{
 				XmlRootAttribute xmlRootAttr;
 				xmlRootAttr = new XmlRootAttribute("App_GetCustomCalendarInfoRequest");
