@@ -375,11 +375,10 @@ namespace AppMsg
 
                 case 2:
                 {
-                    // jobId is described as UInt64 while the property is a signed long. Generic
-                    // code that builds a ulong from this metadata will fail the (long) cast in
-                    // setFieldValue.
+                    // jobId is described as Int64, matching the signed long property and the
+                    // (long) cast in setFieldValue.
                     if (fieldId == 633272)
-                        return new Fdef("jobId", PrimitiveType.UInt64, 633272, false, false);
+                        return new Fdef("jobId", PrimitiveType.Int64, 633272, false, false);
 
                     if (fieldId == 8329382)
                         return new Fdef("subClientId", PrimitiveType.Int64, 8329382, false, false);
@@ -422,7 +421,7 @@ namespace AppMsg
         /// </summary>
         public override List<Fdef> getAllFields() {
             List<Fdef> list = base.getAllFields();
-            list.Add(new Fdef("jobId", PrimitiveType.UInt64, 633272, false, false));
+            list.Add(new Fdef("jobId", PrimitiveType.Int64, 633272, false, false));
             list.Add(new Fdef("clientId", PrimitiveType.Int64, 2438726, false, false));
             list.Add(new Fdef("userGUID", PrimitiveType.String, 1547476, false, false));
             list.Add(new Fdef("appTypeId", PrimitiveType.Int32, 6306678, false, false));
