@@ -205,7 +205,7 @@ namespace AppMsg
                     {
                         // Message type: entity is a nested object, serialized as an unqualified
                         // child element named after the property.
-                        return new Fdef("entity", PrimitiveType.Message, 10347491, false, false);
+                        return new Fdef("entity", PrimitiveType.MSG, 10347491, false, false);
                     }
 
                     break;
@@ -220,7 +220,7 @@ namespace AppMsg
         public override List<Fdef> getAllFields()
         {
             List<Fdef> list = base.getAllFields();
-            list.Add(new Fdef("entity", PrimitiveType.Message, 10347491, false, false));
+            list.Add(new Fdef("entity", PrimitiveType.MSG, 10347491, false, false));
             return list;
         }
 
