@@ -88,7 +88,7 @@ namespace AppMsg {
             if ((attributeName == XmlManagedMsg.AttributeEnum.Serializable)) {
                 return new System.SerializableAttribute();
             }
-            if ((attributeName == XmlManagedMsg.AttributeEnum.XmlRootAttribute)) {
+            if ((attributeName == XmlManagedMsg.AttributeEnum.XmlRoot)) {
                 return new System.Xml.Serialization.XmlRootAttribute("App_GetWebServerConfigReq") { Namespace = "", IsNullable = false };
             }
             return null;
