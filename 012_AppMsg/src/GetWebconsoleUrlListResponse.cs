@@ -342,9 +342,9 @@ namespace AppMsg
                 return new ProtoContract();
             case AttributeEnum.ProtoClass:  
                 return new ProtoClass(503854453);
-            case AttributeEnum.Serializable:  
+            case AttributeEnum.SerializableAttribute:  
                 return new System.SerializableAttribute();
-            case AttributeEnum.XmlRoot:  
+            case AttributeEnum.XmlRootAttribute:  
                 return new XmlRootAttribute("App_GetWebconsoleUrlListResponse"){Namespace="", IsNullable=false};
             }
             // Other attribute kinds return null, and base is not consulted.
