@@ -558,14 +558,13 @@ namespace AppMsg {
                         return new Fdef("errorMessage", PrimitiveType.STRING, 12053727, false, false);
                     }
                     if ((6447307 == fieldId)) {
-                        // warningMessage and commcellName are string properties, yet they are
-                        // described here as MAP_SS while errorMessage is STRING. getAllFields
-                        // repeats the same types, so any change must be made in both places
-                        // together.
-                        return new Fdef("warningMessage", PrimitiveType.MAP_SS, 6447307, false, false);
+                        // warningMessage and commcellName are string properties, described here
+                        // as STRING like errorMessage. getAllFields repeats the same types, so any
+                        // change must be made in both places together.
+                        return new Fdef("warningMessage", PrimitiveType.STRING, 6447307, false, false);
                     }
                     if ((9493017 == fieldId)) {
-                        return new Fdef("commcellName", PrimitiveType.MAP_SS, 9493017, false, false);
+                        return new Fdef("commcellName", PrimitiveType.STRING, 9493017, false, false);
                     }
                     break;
                 case 9:
@@ -589,8 +588,8 @@ namespace AppMsg {
 			lstFdef.Add(new Fdef("warningCode", PrimitiveType.INT32, 5022633, false, false));
 			lstFdef.Add(new Fdef("errorMessage", PrimitiveType.STRING, 12053727, false, false));
 			lstFdef.Add(new Fdef("errorCode", PrimitiveType.INT32, 10268693, false, false));
-			lstFdef.Add(new Fdef("warningMessage", PrimitiveType.MAP_SS, 6447307, false, false));
-			lstFdef.Add(new Fdef("commcellName", PrimitiveType.MAP_SS, 9493017, false, false));
+			lstFdef.Add(new Fdef("warningMessage", PrimitiveType.STRING, 6447307, false, false));
+			lstFdef.Add(new Fdef("commcellName", PrimitiveType.STRING, 9493017, false, false));
 			lstFdef.Add(new Fdef("reports", PrimitiveType.MESSAGE, 4084159, false, false));
 			lstFdef.Add(new Fdef("solutionSummary", PrimitiveType.MESSAGE, 14649325, false, false));
 			lstFdef.Add(new Fdef("commcellResponses", PrimitiveType.MESSAGE, 10591620, true, false));
