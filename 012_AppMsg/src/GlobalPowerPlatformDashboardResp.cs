@@ -437,8 +437,8 @@ namespace AppMsg{
 		
 		/// <summary>
 		/// The fourth argument is true only for the two list fields. Object-valued fields are
-		/// described with the ENUM type code, and warningMessage and commcellName use BYTELIST
-		/// while errorMessage uses STRING; these codes decide how each field is written, so keep
+		/// described with the ENUM type code, and errorMessage, warningMessage and commcellName use
+		/// STRING; these codes decide how each field is written, so keep
 		/// them the same in getAllFields.
 		/// </summary>
 		public override XmlManagedMsg.Fdef getFieldDef(int fieldId){
@@ -466,10 +466,10 @@ namespace AppMsg{
 					return new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.STRING, 12053727, false, false);
 				}
 				else if (fieldId == 6447307) {
-					return new XmlManagedMsg.Fdef("warningMessage", XmlManagedMsg.PrimitiveType.BYTELIST, 6447307, false, false);
+					return new XmlManagedMsg.Fdef("warningMessage", XmlManagedMsg.PrimitiveType.STRING, 6447307, false, false);
 				}
 				else if (fieldId == 9493017) {
-					return new XmlManagedMsg.Fdef("commcellName", XmlManagedMsg.PrimitiveType.BYTELIST, 9493017, false, false);
+					return new XmlManagedMsg.Fdef("commcellName", XmlManagedMsg.PrimitiveType.STRING, 9493017, false, false);
 				}
 				break;
 			case 9:
@@ -492,8 +492,8 @@ namespace AppMsg{
 			fields.Add(new XmlManagedMsg.Fdef("warningCode", XmlManagedMsg.PrimitiveType.INT, 5022633, false, false));
 			fields.Add(new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.STRING, 12053727, false, false));
 			fields.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.INT, 10268693, false, false));
-			fields.Add(new XmlManagedMsg.Fdef("warningMessage", XmlManagedMsg.PrimitiveType.BYTELIST, 6447307, false, false));
-			fields.Add(new XmlManagedMsg.Fdef("commcellName", XmlManagedMsg.PrimitiveType.BYTELIST, 9493017, false, false));
+			fields.Add(new XmlManagedMsg.Fdef("warningMessage", XmlManagedMsg.PrimitiveType.STRING, 6447307, false, false));
+			fields.Add(new XmlManagedMsg.Fdef("commcellName", XmlManagedMsg.PrimitiveType.STRING, 9493017, false, false));
 			fields.Add(new XmlManagedMsg.Fdef("reports", XmlManagedMsg.PrimitiveType.ENUM, 4084159, false, false));
 			fields.Add(new XmlManagedMsg.Fdef("solutionSummary", XmlManagedMsg.PrimitiveType.ENUM, 14649325, false, false));
 			fields.Add(new XmlManagedMsg.Fdef("commcellResponses", XmlManagedMsg.PrimitiveType.ENUM, 10591620, true, false));
