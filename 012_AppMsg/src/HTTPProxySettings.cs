@@ -98,9 +98,9 @@ namespace AppMsg {
         }
 
         /// <summary>
-        /// Declared as string, but getFieldDef and getAllFields describe it as UInt32Type. Generic
+        /// Declared as string, and getFieldDef and getAllFields describe it as StringType. Generic
         /// code that relies on the Fdef type code and code that uses the property type will see
-        /// different types.
+        /// the same type.
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [XmlManagedMsg.ProtoMember(14838886L)]
@@ -244,7 +244,7 @@ namespace AppMsg {
         }
 
         /// <summary>
-        /// Like inheritedFromGroupName, this is declared as string but described as UInt32Type in
+        /// Like inheritedFromGroupName, this is declared as string and described as StringType in
         /// the field definitions.
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
@@ -576,8 +576,8 @@ namespace AppMsg {
         }
 
         /// <summary>
-        /// Type codes as described to generic serializers. Two string properties are reported as
-        /// UInt32Type here and in getAllFields, and the two lists must stay identical.
+        /// Type codes as described to generic serializers. String properties are reported as
+        /// StringType here and in getAllFields, and the two lists must stay identical.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
@@ -627,7 +627,7 @@ namespace AppMsg {
                     break;
                 case 6:
                     if ((fieldId == 14838886)) {
-                        rtnFdef = new XmlManagedMsg.Fdef("inheritedFromGroupName", XmlManagedMsg.PrimitiveType.UInt32Type, 14838886U, false, false);
+                        rtnFdef = new XmlManagedMsg.Fdef("inheritedFromGroupName", XmlManagedMsg.PrimitiveType.StringType, 14838886U, false, false);
                         return rtnFdef;
                     }
                     break;
@@ -638,7 +638,7 @@ namespace AppMsg {
                     }
                     else {
                         if ((fieldId == 11391668)) {
-                            rtnFdef = new XmlManagedMsg.Fdef("proxyBypassList", XmlManagedMsg.PrimitiveType.UInt32Type, 11391668U, false, false);
+                            rtnFdef = new XmlManagedMsg.Fdef("proxyBypassList", XmlManagedMsg.PrimitiveType.StringType, 11391668U, false, false);
                             return rtnFdef;
                         }
                     }
@@ -657,11 +657,11 @@ namespace AppMsg {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> rtnList;
             rtnList = base.getAllFields();
             rtnList.Add(new XmlManagedMsg.Fdef("server", XmlManagedMsg.PrimitiveType.StringType, 143171U, false, false));
-            rtnList.Add(new XmlManagedMsg.Fdef("inheritedFromGroupName", XmlManagedMsg.PrimitiveType.UInt32Type, 14838886U, false, false));
+            rtnList.Add(new XmlManagedMsg.Fdef("inheritedFromGroupName", XmlManagedMsg.PrimitiveType.StringType, 14838886U, false, false));
             rtnList.Add(new XmlManagedMsg.Fdef("port", XmlManagedMsg.PrimitiveType.IntType, 3446913U, false, false));
             rtnList.Add(new XmlManagedMsg.Fdef("useAuthentication", XmlManagedMsg.PrimitiveType.BoolType, 11058143U, false, false));
             rtnList.Add(new XmlManagedMsg.Fdef("proxyType", XmlManagedMsg.PrimitiveType.EnumType, 10544840U, false, true));
-            rtnList.Add(new XmlManagedMsg.Fdef("proxyBypassList", XmlManagedMsg.PrimitiveType.UInt32Type, 11391668U, false, false));
+            rtnList.Add(new XmlManagedMsg.Fdef("proxyBypassList", XmlManagedMsg.PrimitiveType.StringType, 11391668U, false, false));
             rtnList.Add(new XmlManagedMsg.Fdef("configureHTTPProxy", XmlManagedMsg.PrimitiveType.BoolType, 11169440U, false, false));
             rtnList.Add(new XmlManagedMsg.Fdef("useForNetworkRoutes", XmlManagedMsg.PrimitiveType.BoolType, 6918262U, false, false));
             rtnList.Add(new XmlManagedMsg.Fdef("userPassword", XmlManagedMsg.PrimitiveType.MessageType, 12849030U, false, false));
