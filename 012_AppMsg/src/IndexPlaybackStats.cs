@@ -468,7 +468,7 @@ namespace AppMsg {
                     break;
                 case 9:
                     if (fieldId == 15288809) {return new XmlManagedMsg.Fdef("backupSetGuid", XmlManagedMsg.PrimitiveType.iSTRING, 15288809, false, false);}
-                    if (fieldId == 143819) {return new XmlManagedMsg.Fdef("mimeClassCount", XmlManagedMsg.PrimitiveType.iBOOL32, 143819, false, false);}
+                    if (fieldId == 143819) {return new XmlManagedMsg.Fdef("mimeClassCount", XmlManagedMsg.PrimitiveType.iUINT64, 143819, false, false);}
                     if (fieldId == 690519) {return new XmlManagedMsg.Fdef("addedFiles", XmlManagedMsg.PrimitiveType.iUINT32, 690519, false, false);}
                     break;
             }
@@ -483,7 +483,7 @@ namespace AppMsg {
             all_fields.Add(new XmlManagedMsg.Fdef("playbackTimeSecs", XmlManagedMsg.PrimitiveType.iFLOAT, 742890, false, false));
             all_fields.Add(new XmlManagedMsg.Fdef("modifiedFiles", XmlManagedMsg.PrimitiveType.iUINT32, 7019822, false, false));
             all_fields.Add(new XmlManagedMsg.Fdef("clientName", XmlManagedMsg.PrimitiveType.iSTRING, 11732214, false, false));
-            all_fields.Add(new XmlManagedMsg.Fdef("mimeClassCount", XmlManagedMsg.PrimitiveType.iBOOL32, 143819, false, false));
+            all_fields.Add(new XmlManagedMsg.Fdef("mimeClassCount", XmlManagedMsg.PrimitiveType.iUINT64, 143819, false, false));
             all_fields.Add(new XmlManagedMsg.Fdef("dataWritten", XmlManagedMsg.PrimitiveType.iUINT64, 4371981, false, false));
             all_fields.Add(new XmlManagedMsg.Fdef("deletedFolders", XmlManagedMsg.PrimitiveType.iUINT32, 3947372, false, false));
             all_fields.Add(new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.iUINT64, 633272, false, false));
