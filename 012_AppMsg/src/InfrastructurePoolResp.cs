@@ -404,7 +404,7 @@ namespace AppMsg
                         return new Fdef("errorMessage", PrimitiveType.STRING, 12053727);
                     }
                     if (fieldId == 6447307) {
-                        return new Fdef("warningMessage", PrimitiveType.HASH, 6447307);
+                        return new Fdef("warningMessage", PrimitiveType.STRING, 6447307);
                     }
                     break;
             }
@@ -421,7 +421,7 @@ namespace AppMsg
             fields.Add(new Fdef("warningCode", PrimitiveType.INT, 5022633));
             fields.Add(new Fdef("errorMessage", PrimitiveType.STRING, 12053727));
             fields.Add(new Fdef("errorCode", PrimitiveType.INT, 10268693));
-            fields.Add(new Fdef("warningMessage", PrimitiveType.HASH, 6447307));
+            fields.Add(new Fdef("warningMessage", PrimitiveType.STRING, 6447307));
             fields.Add(new Fdef("poolInfo", PrimitiveType.LIST, 14025450, true));
             return fields;
         }//j2cs_method 'getAllFields'.
