@@ -262,7 +262,7 @@ namespace AppMsg
 				return new XmlManagedMsg.ProtoContract();
 			case AttributeEnum.ProtoClass:
 				return new XmlManagedMsg.ProtoClass(506246597);
-			case AttributeEnum.XmlType:
+			case AttributeEnum.Serializable:
 				return new System.SerializableAttribute();
 			case AttributeEnum.XmlRoot:
 				return new System.Xml.Serialization.XmlRootAttribute("App_InheritedSecurityAssociationForEntity") {Namespace="",IsNullable=false};
