@@ -236,7 +236,7 @@ namespace AppMsg
                 default:
                     if (fieldId == 633272)
                     {                     
-                     return new Fdef("jobId", PrimitiveType.TYPE_UINT64, 633272, false, false);
+                     return new Fdef("jobId", PrimitiveType.TYPE_INT64, 633272, false, false);
                     }
                     if (fieldId == 14390782)
                     {                     
@@ -246,7 +246,7 @@ namespace AppMsg
                 case 5:
                     if (fieldId == 11270185)
                     {                     
-                     return new Fdef("commcellId", PrimitiveType.TYPE_UINT32, 11270185, false, false);
+                     return new Fdef("commcellId", PrimitiveType.TYPE_UINT64, 11270185, false, false);
                     }
                     break;          
             }
@@ -259,8 +259,8 @@ namespace AppMsg
         public override List<Fdef> getAllFields()
         {
             List<Fdef> fieldDefs = base.getAllFields();
-            fieldDefs.Add(new Fdef("jobId", PrimitiveType.TYPE_UINT64, 633272, false, false));
-            fieldDefs.Add(new Fdef("commcellId", PrimitiveType.TYPE_UINT32, 11270185, false, false));
+            fieldDefs.Add(new Fdef("jobId", PrimitiveType.TYPE_INT64, 633272, false, false));
+            fieldDefs.Add(new Fdef("commcellId", PrimitiveType.TYPE_UINT64, 11270185, false, false));
             fieldDefs.Add(new Fdef("threatIndicators", PrimitiveType.TYPE_MESSG, 14390782, false, false));
             return fieldDefs;
         }
