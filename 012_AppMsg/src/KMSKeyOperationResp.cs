@@ -330,9 +330,9 @@ namespace AppMsg{
 					return new Fdef("errorMessage", PrimitiveType.StringType, 12053727, false, false);
 				}
 				else if (fieldId == 6447307) {
-					// warningMessage is declared MiscTypes while errorMessage is StringType;
+					// warningMessage is declared StringType like errorMessage;
 					// getAllFields repeats the same kind, so both must change together.
-					return new Fdef("warningMessage", PrimitiveType.MiscTypes, 6447307, false, false);
+					return new Fdef("warningMessage", PrimitiveType.StringType, 6447307, false, false);
 				}
 			}
 			return base.getFieldDef(fieldId);
@@ -346,7 +346,7 @@ namespace AppMsg{
 			list.Add(new Fdef("warningCode", PrimitiveType.PrimitiveInstance, 5022633, false, false));
 			list.Add(new Fdef("errorMessage", PrimitiveType.StringType, 12053727, false, false));
 			list.Add(new Fdef("errorCode", PrimitiveType.PrimitiveInstance, 10268693, false, false));
-			list.Add(new Fdef("warningMessage", PrimitiveType.MiscTypes, 6447307, false, false));
+			list.Add(new Fdef("warningMessage", PrimitiveType.StringType, 6447307, false, false));
 			list.Add(new Fdef("getRet", PrimitiveType.ClassInstance, 8939883, false, false));
 			list.Add(new Fdef("createRet", PrimitiveType.ClassInstance, 11152901, false, false));
 			return list;
