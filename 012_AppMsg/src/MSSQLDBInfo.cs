@@ -239,7 +239,7 @@ namespace AppMsg {
 				}
 			case 8: {
 					if ((fieldId == 11184118)) {
-						return new XmlManagedMsg.Fdef("databaseId", XmlManagedMsg.PrimitiveType.type_uint32, ((uint)(11184118)), false, false);
+						return new XmlManagedMsg.Fdef("databaseId", XmlManagedMsg.PrimitiveType.ulong_, ((uint)(11184118)), false, false);
 					}
 					break;
 				}
@@ -252,7 +252,7 @@ namespace AppMsg {
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> mbrList = base.getAllFields();
 			mbrList.Add(new XmlManagedMsg.Fdef("discoverType", XmlManagedMsg.PrimitiveType.type_enum, ((uint)(3169987)), false, true));
 			mbrList.Add(new XmlManagedMsg.Fdef("databaseName", XmlManagedMsg.PrimitiveType.type_string, ((uint)(10668710)), false, false));
-			mbrList.Add(new XmlManagedMsg.Fdef("databaseId", XmlManagedMsg.PrimitiveType.type_uint32, ((uint)(11184118)), false, false));
+			mbrList.Add(new XmlManagedMsg.Fdef("databaseId", XmlManagedMsg.PrimitiveType.ulong_, ((uint)(11184118)), false, false));
 			return mbrList;
 		}
 
