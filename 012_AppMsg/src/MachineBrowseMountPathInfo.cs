@@ -307,7 +307,7 @@ namespace AppMsg {
     			case 9:
     				switch (fieldId) {
     					case 2193779:
-    						return new Fdef("volumeTypeFlags", PrimitiveType.k_int32, 2193779u, false, false);
+    						return new Fdef("volumeTypeFlags", PrimitiveType.k_int64, 2193779u, false, false);
     					case 3693799:
     						return new Fdef("partitionStyle", PrimitiveType.k_enum, 3693799u, false, true);
     				}
@@ -321,7 +321,7 @@ namespace AppMsg {
     		// This class's fields are appended after whatever the base class returns.
     		List<Fdef> flist = base.getAllFields();
 
-    		flist.Add(new Fdef("volumeTypeFlags", PrimitiveType.k_int32, 2193779u, false, false));
+    		flist.Add(new Fdef("volumeTypeFlags", PrimitiveType.k_int64, 2193779u, false, false));
     		flist.Add(new Fdef("freeSize", PrimitiveType.k_int64, 5133453u, false, false));
     		flist.Add(new Fdef("size", PrimitiveType.k_int64, 3530753u, false, false));
     		flist.Add(new Fdef("guid", PrimitiveType.k_string, 3184265u, false, false));
