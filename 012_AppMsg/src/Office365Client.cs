@@ -1411,7 +1411,7 @@ namespace AppMsg {
             fields.Add(new XmlManagedMsg.Fdef("itemsInIndex", XmlManagedMsg.PrimitiveType.Int64T, 5640909, false, false));
             fields.Add(new XmlManagedMsg.Fdef("isSyntexClient", XmlManagedMsg.PrimitiveType.BoolT, 5241684, false, false));
             fields.Add(new XmlManagedMsg.Fdef("subclientId", XmlManagedMsg.PrimitiveType.Int32T, 10794118, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.UInt32T, 2438726, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.Int64T, 2438726, false, false));
             fields.Add(new XmlManagedMsg.Fdef("orgName", XmlManagedMsg.PrimitiveType.StdStringT, 2919311, false, false));
             fields.Add(new XmlManagedMsg.Fdef("activeApplicationSize", XmlManagedMsg.PrimitiveType.Int64T, 11058571, false, false));
             fields.Add(new XmlManagedMsg.Fdef("activeNumberOfItems", XmlManagedMsg.PrimitiveType.Int64T, 10414906, false, false));
@@ -1509,7 +1509,7 @@ namespace AppMsg {
                         case 6143316:
                             return new XmlManagedMsg.Fdef("planName", XmlManagedMsg.PrimitiveType.StdStringT, 6143316, false, false);
                         case 2438726:
-                            return new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.UInt32T, 2438726, false, false);
+                            return new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.Int64T, 2438726, false, false);
                         case 10414906:
                             return new XmlManagedMsg.Fdef("activeNumberOfItems", XmlManagedMsg.PrimitiveType.Int64T, 10414906, false, false);
                         case 6778506:
@@ -1936,8 +1936,8 @@ namespace AppMsg {
                             planName = ((string)(fieldValue));
                             return;
                         case 2438726:
-                            // The box must hold a long here, even though the field definition
-                            // above lists this field as UInt32T.
+                            // The box must hold a long here, matching the Int64T field
+                            // definition above.
                             clientId = ((long)(fieldValue));
                             return;
                         case 10414906:
