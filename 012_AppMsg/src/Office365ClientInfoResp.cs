@@ -295,10 +295,10 @@ namespace AppMsg {
             switch (fieldId%10) {
                 case 3:
                     if (fieldId == 5022633) {
-                        return new XmlManagedMsg.Fdef("warningCode", XmlManagedMsg.PrimitiveType.UINT32, 5022633, false, false);
+                        return new XmlManagedMsg.Fdef("warningCode", XmlManagedMsg.PrimitiveType.INT32, 5022633, false, false);
                     }
                     if (fieldId == 10268693) {
-                        return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.UINT32, 10268693, false, false);
+                        return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.INT32, 10268693, false, false);
                     }
                     break;
                 case 7:
@@ -309,7 +309,7 @@ namespace AppMsg {
                         return new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.STRING, 12053727, false, false);
                     }
                     if (fieldId == 6447307) {
-                        return new XmlManagedMsg.Fdef("warningMessage", XmlManagedMsg.PrimitiveType.BYTES, 6447307, false, false);
+                        return new XmlManagedMsg.Fdef("warningMessage", XmlManagedMsg.PrimitiveType.STRING, 6447307, false, false);
                     }
                     break;
             }
@@ -322,10 +322,10 @@ namespace AppMsg {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> allFieldsList = base.getAllFields();
-            allFieldsList.Add(new XmlManagedMsg.Fdef("warningCode", XmlManagedMsg.PrimitiveType.UINT32, 5022633, false, false));
+            allFieldsList.Add(new XmlManagedMsg.Fdef("warningCode", XmlManagedMsg.PrimitiveType.INT32, 5022633, false, false));
             allFieldsList.Add(new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.STRING, 12053727, false, false));
-            allFieldsList.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.UINT32, 10268693, false, false));
-            allFieldsList.Add(new XmlManagedMsg.Fdef("warningMessage", XmlManagedMsg.PrimitiveType.BYTES, 6447307, false, false));
+            allFieldsList.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.INT32, 10268693, false, false));
+            allFieldsList.Add(new XmlManagedMsg.Fdef("warningMessage", XmlManagedMsg.PrimitiveType.STRING, 6447307, false, false));
             allFieldsList.Add(new XmlManagedMsg.Fdef("office365ClientInfo", XmlManagedMsg.PrimitiveType.MESSAGE, 5017007, false, false));
             return allFieldsList;
         }
