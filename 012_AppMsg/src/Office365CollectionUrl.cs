@@ -240,22 +240,22 @@ namespace AppMsg
         }
 
         /// <summary>
-        /// errorMessage is declared BYTES while warningMessage is TEXT, although both properties
-        /// are strings; the getAllFields entry must use the same type.
+        /// errorMessage and warningMessage are both declared TEXT, as both properties are
+        /// strings; the getAllFields entry must use the same type.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(Int32 fieldId)
         {
             switch (fieldId % 10)
             {
                 case 3:
-                    if (fieldId == 5022633) { return new XmlManagedMsg.Fdef("warningCode", XmlManagedMsg.PrimitiveType.UINT32, 5022633, false, false); }
-                    if (fieldId == 10268693) { return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.UINT32, 10268693, false, false); }
+                    if (fieldId == 5022633) { return new XmlManagedMsg.Fdef("warningCode", XmlManagedMsg.PrimitiveType.INT32, 5022633, false, false); }
+                    if (fieldId == 10268693) { return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.INT32, 10268693, false, false); }
                     break;
                 case 5:
                     if (fieldId == 831985) { return new XmlManagedMsg.Fdef("collectionUrl", XmlManagedMsg.PrimitiveType.TEXT, 831985, false, false); }
                     break;
                 case 7:
-                    if (fieldId == 12053727) { return new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.BYTES, 12053727, false, false); }
+                    if (fieldId == 12053727) { return new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.TEXT, 12053727, false, false); }
                     if (fieldId == 6447307) { return new XmlManagedMsg.Fdef("warningMessage", XmlManagedMsg.PrimitiveType.TEXT, 6447307, false, false); }
                     break;
             }
@@ -269,9 +269,9 @@ namespace AppMsg
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> l = base.getAllFields();
-            l.Add(new XmlManagedMsg.Fdef("warningCode", XmlManagedMsg.PrimitiveType.UINT32, 5022633, false, false));
-            l.Add(new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.BYTES, 12053727, false, false));
-            l.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.UINT32, 10268693, false, false));
+            l.Add(new XmlManagedMsg.Fdef("warningCode", XmlManagedMsg.PrimitiveType.INT32, 5022633, false, false));
+            l.Add(new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.TEXT, 12053727, false, false));
+            l.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.INT32, 10268693, false, false));
             l.Add(new XmlManagedMsg.Fdef("warningMessage", XmlManagedMsg.PrimitiveType.TEXT, 6447307, false, false));
             l.Add(new XmlManagedMsg.Fdef("collectionUrl", XmlManagedMsg.PrimitiveType.TEXT, 831985, false, false));
             return l;
