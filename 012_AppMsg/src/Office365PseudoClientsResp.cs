@@ -517,7 +517,7 @@ namespace AppMsg
           }
           else if (fieldId == 6447307)
           {
-            return new Fdef("warningMessage", XmlManagedMsg.PrimitiveType.Date, 6447307u, false, false);
+            return new Fdef("warningMessage", XmlManagedMsg.PrimitiveType.String, 6447307u, false, false);
           }
           break;
         case 8:
@@ -545,7 +545,7 @@ namespace AppMsg
       fieldDefs.Add(new Fdef("warningCode", XmlManagedMsg.PrimitiveType.Int32, 5022633u, false, false));
       fieldDefs.Add(new Fdef("errorMessage", XmlManagedMsg.PrimitiveType.String, 12053727u, false, false));
       fieldDefs.Add(new Fdef("errorCode", XmlManagedMsg.PrimitiveType.Int32, 10268693u, false, false));
-      fieldDefs.Add(new Fdef("warningMessage", XmlManagedMsg.PrimitiveType.Date, 6447307u, false, false));
+      fieldDefs.Add(new Fdef("warningMessage", XmlManagedMsg.PrimitiveType.String, 6447307u, false, false));
       fieldDefs.Add(new Fdef("pagingInfo", XmlManagedMsg.PrimitiveType.Class, 10111578u, false, false));
       fieldDefs.Add(new Fdef("o365Client", XmlManagedMsg.PrimitiveType.Class, 1819918u, true, false));
       return fieldDefs;
