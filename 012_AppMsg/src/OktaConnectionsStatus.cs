@@ -24,7 +24,7 @@ namespace AppMsg {
         private string warningMessageField;
         
         /// <summary>
-        /// Sent as an XML attribute; the generic layer describes it as DATE although it is stored
+        /// Sent as an XML attribute; the generic layer describes it as INT64, as it is stored
         /// as a long.
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
@@ -357,17 +357,16 @@ false, false);
                     }
                     if (fieldId == 6447307)
                     {
-                        // warningMessage is described as MAP_VS here while errorMessage, also a
-                        // string, is STRING; code that switches on this type treats the two
-                        // differently.
-                        return new XmlManagedMsg.Fdef("warningMessage", XmlManagedMsg.PrimitiveType.MAP_VS, 6447307,
+                        // warningMessage is described as STRING here, like errorMessage, which is
+                        // also a string.
+                        return new XmlManagedMsg.Fdef("warningMessage", XmlManagedMsg.PrimitiveType.STRING, 6447307,
 false, false);
                     }
                     break;
                 case 8:
                     if (fieldId == 2884108)
                     {
-                        return new XmlManagedMsg.Fdef("lastOktaAppsStatusUpdate", XmlManagedMsg.PrimitiveType.DATE, 2884108,
+                        return new XmlManagedMsg.Fdef("lastOktaAppsStatusUpdate", XmlManagedMsg.PrimitiveType.INT64, 2884108,
 false, false);
                     }
                     break;
@@ -381,7 +380,7 @@ false, false);
            // Fields are appended after the base class fields, and in a different order from the
            // properties, so callers should match by id, not by position.
            List<XmlManagedMsg.Fdef> allFields = base.getAllFields();
-		     allFields.Add(new XmlManagedMsg.Fdef("lastOktaAppsStatusUpdate", XmlManagedMsg.PrimitiveType.DATE, 2884108,
+		     allFields.Add(new XmlManagedMsg.Fdef("lastOktaAppsStatusUpdate", XmlManagedMsg.PrimitiveType.INT64, 2884108,
 false, false));
 allFields.Add(new XmlManagedMsg.Fdef("warningCode", XmlManagedMsg.PrimitiveType.INT, 5022633,
 false, false));
@@ -389,8 +388,8 @@ allFields.Add(new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType
 false, false));
 allFields.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.INT, 10268693,
 false, false));
-// Must agree with getFieldDef for the same id, including the MAP_VS type and both flags.
-allFields.Add(new XmlManagedMsg.Fdef("warningMessage", XmlManagedMsg.PrimitiveType.MAP_VS, 6447307,
+// Must agree with getFieldDef for the same id, including the STRING type and both flags.
+allFields.Add(new XmlManagedMsg.Fdef("warningMessage", XmlManagedMsg.PrimitiveType.STRING, 6447307,
 false, false));
 allFields.Add(new XmlManagedMsg.Fdef("oktaAppList", XmlManagedMsg.PrimitiveType.ARRAY, 1201366,
 false, false)); 
