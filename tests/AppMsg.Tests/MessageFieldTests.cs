@@ -41,5 +41,43 @@ namespace AppMsg.Tests
                 Assert.Equal(new[] { "us-east-1", "eu-west-1" }, back.regions);
             }
         }
+
+        [Fact]
+        public void Long_ids_and_sizes_go_to_xml_and_binary_and_back()
+        {
+            foreach (var back in XmlAndBinary(new RaldeTro.IXTETECClientInfo { CommCellId = 5000000000L, CopyId = 3000000000L }))
+            {
+                Assert.Equal(5000000000L, back.CommCellId);
+                Assert.Equal(3000000000L, back.CopyId);
+            }
+            foreach (var back in XmlAndBinary(new VirtualServerMsg.VMConfig { nMemorySizeInMb = 16384L }))
+            {
+                Assert.Equal(16384L, back.nMemorySizeInMb);
+            }
+            foreach (var back in XmlAndBinary(new GetJobResultsRequestV2 { jobId = 4294967297L }))
+            {
+                Assert.Equal(4294967297L, back.jobId);
+            }
+            foreach (var back in XmlAndBinary(new GetJobLogsResponse { errorCode = 70000L }))
+            {
+                Assert.Equal(70000L, back.errorCode);
+            }
+            foreach (var back in XmlAndBinary(new JobThreatIndicators { jobId = 4294967297L, commcellId = 42UL }))
+            {
+                Assert.Equal(4294967297L, back.jobId);
+                Assert.Equal(42UL, back.commcellId);
+            }
+            foreach (var back in XmlAndBinary(new SalesforceStats { syncDbSize = 5368709120L, records = 250000L, objects = 12, files = 3 }))
+            {
+                Assert.Equal(5368709120L, back.syncDbSize);
+                Assert.Equal(250000L, back.records);
+                Assert.Equal(12, back.objects);
+                Assert.Equal(3, back.files);
+            }
+            foreach (var back in XmlAndBinary(new OktaConnectionsStatus { lastOktaAppsStatusUpdate = 1700000000000L }))
+            {
+                Assert.Equal(1700000000000L, back.lastOktaAppsStatusUpdate);
+            }
+        }
     }
 }

@@ -406,12 +406,12 @@ namespace RaldeTro {
                         return new Fdef("backupSetGUID",PrimitiveType.PT_STRING,15257033,false,false);
                     }
                     if(fieldId == 14860393) {
-                        return new Fdef("CommCellId",PrimitiveType.PT_INT32,14860393,false,false);
+                        return new Fdef("CommCellId",PrimitiveType.PT_INT64,14860393,false,false);
                     }
                     break;
                 case 4:
                     if(fieldId == 10853264) {
-                        return new Fdef("CopyId",PrimitiveType.PT_INT32,10853264,false,false);
+                        return new Fdef("CopyId",PrimitiveType.PT_INT64,10853264,false,false);
                     }
                     if(fieldId == 15210574) {
                         return new Fdef("toTimeMillis",PrimitiveType.PT_INT64,15210574,false,false);
@@ -442,12 +442,12 @@ namespace RaldeTro {
             var retVal = base.getAllFields();
             retVal.Add(new Fdef("fromTimeMillis",PrimitiveType.PT_INT64,6140605,false,false));
             retVal.Add(new Fdef("backupSetGUID",PrimitiveType.PT_STRING,15257033,false,false));
-            retVal.Add(new Fdef("CopyId",PrimitiveType.PT_INT32,10853264,false,false));
+            retVal.Add(new Fdef("CopyId",PrimitiveType.PT_INT64,10853264,false,false));
             retVal.Add(new Fdef("toTimeMillis",PrimitiveType.PT_INT64,15210574,false,false));
             retVal.Add(new Fdef("appId",PrimitiveType.PT_UINT32,9142044,false,false));
             retVal.Add(new Fdef("GUID",PrimitiveType.PT_STRING,2199177,false,false));
             retVal.Add(new Fdef("maClientName",PrimitiveType.PT_STRING,13632938,false,false));
-            retVal.Add(new Fdef("CommCellId",PrimitiveType.PT_INT32,14860393,false,false));
+            retVal.Add(new Fdef("CommCellId",PrimitiveType.PT_INT64,14860393,false,false));
             return retVal;
         }
 
