@@ -274,7 +274,7 @@ namespace AppMsg
 				case 4:
 					if(fieldId == 4926244)
 					{
-						return new Fdef("resourcePoolSID", PrimitiveType.TYPE_SINT32, 4926244U, false, false);
+						return new Fdef("resourcePoolSID", PrimitiveType.TYPE_STRING, 4926244U, false, false);
 					}
 					break;
 				case 7:
@@ -301,7 +301,7 @@ namespace AppMsg
 			fl.Add(new Fdef("resourcePoolId", PrimitiveType.TYPE_INT32, 3405829U, false, false));
 			fl.Add(new Fdef("operation", PrimitiveType.TYPE_ENUM, 1758567U, false, true));
 			fl.Add(new Fdef("resourcePoolName", PrimitiveType.TYPE_STRING, 1594101U, false, false));
-			fl.Add(new Fdef("resourcePoolSID", PrimitiveType.TYPE_SINT32, 4926244U, false, false));
+			fl.Add(new Fdef("resourcePoolSID", PrimitiveType.TYPE_STRING, 4926244U, false, false));
 			return fl;
 		}
 		/// <summary>
