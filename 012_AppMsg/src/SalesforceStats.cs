@@ -390,7 +390,7 @@ namespace AppMsg
 				case 1:
 					if (fieldId == 13548151)
 					{
-						return new Fdef("files", PrimitiveType.LONG, 13548151, false, false);
+						return new Fdef("files", PrimitiveType.INT, 13548151, false, false);
 					}
 					break;
 				case 3:
@@ -402,25 +402,25 @@ namespace AppMsg
 				case 5:
 					if (fieldId == 2980655)
 					{
-						return new Fdef("metadata", PrimitiveType.LONG, 2980655, false, false);
+						return new Fdef("metadata", PrimitiveType.INT, 2980655, false, false);
 					}
 					break;
 				case 6:
 					if (fieldId == 8855106)
 					{
-						return new Fdef("records", PrimitiveType.DOUBLE, 8855106, false, false);
+						return new Fdef("records", PrimitiveType.LONG, 8855106, false, false);
 					}
 					else if (fieldId == 1295636)
 					{
-						return new Fdef("objects", PrimitiveType.LONG, 1295636, false, false);
+						return new Fdef("objects", PrimitiveType.INT, 1295636, false, false);
 					}
 					else if (fieldId == 11950106)
 					{
-						return new Fdef("syncDbSize", PrimitiveType.FLOAT, 11950106, false, false);
+						return new Fdef("syncDbSize", PrimitiveType.LONG, 11950106, false, false);
 					}
 					else if (fieldId == 5104336)
 					{
-						return new Fdef("totalFilesToBackup", PrimitiveType.LONG, 5104336, false, false);
+						return new Fdef("totalFilesToBackup", PrimitiveType.INT, 5104336, false, false);
 					}
 					break;
 			}
@@ -434,12 +434,12 @@ namespace AppMsg
 		public override List<Fdef> getAllFields()
 		{
 			List<Fdef> all = base.getAllFields();
-			all.Add(new Fdef("metadata", PrimitiveType.LONG, 2980655, false, false));
-			all.Add(new Fdef("records", PrimitiveType.DOUBLE, 8855106, false, false));
-			all.Add(new Fdef("objects", PrimitiveType.LONG, 1295636, false, false));
-			all.Add(new Fdef("files", PrimitiveType.LONG, 13548151, false, false));
-			all.Add(new Fdef("syncDbSize", PrimitiveType.FLOAT, 11950106, false, false));
-			all.Add(new Fdef("totalFilesToBackup", PrimitiveType.LONG, 5104336, false, false));
+			all.Add(new Fdef("metadata", PrimitiveType.INT, 2980655, false, false));
+			all.Add(new Fdef("records", PrimitiveType.LONG, 8855106, false, false));
+			all.Add(new Fdef("objects", PrimitiveType.INT, 1295636, false, false));
+			all.Add(new Fdef("files", PrimitiveType.INT, 13548151, false, false));
+			all.Add(new Fdef("syncDbSize", PrimitiveType.LONG, 11950106, false, false));
+			all.Add(new Fdef("totalFilesToBackup", PrimitiveType.INT, 5104336, false, false));
 			all.Add(new Fdef("apiCalls", PrimitiveType.OBJECT, 1484763, false, false));
 			return all;
 		}
