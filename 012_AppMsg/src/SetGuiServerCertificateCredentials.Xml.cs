@@ -183,7 +183,7 @@ namespace AppMsg
                              return new ProtoContract();
                          case AttributeEnum.ProtoClass:
                              return new ProtoClass(519480897);
-                         case AttributeEnum.serializable:
+                         case AttributeEnum.Serializable:
                              return new System.SerializableAttribute();
                          case AttributeEnum.XmlRoot:
                              return new System.Xml.Serialization.XmlRootAttribute("App_SetGuiServerCertificateCredentials") { Namespace = "", IsNullable = false };
