@@ -147,7 +147,7 @@ namespace AppMsg {
                         switch(attributeName) {
                             case XmlManagedMsg.AttributeEnum.XmlElementAttributeInitializer:
                                 return new System.Xml.Serialization.XmlElementAttribute() {Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
-                            case XmlManagedMsg.AttributeEnum.XmlElementAttributeInitializedByteArray:
+                            case XmlManagedMsg.AttributeEnum.ProtoMember:
                                 return new XmlManagedMsg.ProtoMember(12898824);
                             default:
                                 return null;
