@@ -202,7 +202,7 @@ namespace AppMsg {
                 case 0:
                     if ((fieldId == 10992050)) {
                         switch (attributeName) {
-                            case XmlManagedMsg.AttributeEnum.XmlTypeAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
+                            case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.LocaleMsgAttribute: return new LocaleMsgAttribute(){messageId=36315995L};
                             case XmlManagedMsg.AttributeEnum.ProtoMember: return new ProtoMember(10992050L);
 
