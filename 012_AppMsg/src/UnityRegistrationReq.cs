@@ -103,7 +103,7 @@ namespace AppMsg {
             switch (num) {
                 case 7:
                     if ((fieldId == 10599687)) {
-                        return new Fdef("registrationInfo", PrimitiveType.cdef, 10599687, false, false);
+                        return new Fdef("registrationInfo", PrimitiveType.CLASS, 10599687, false, false);
                     }
                     break;
             }
@@ -112,7 +112,7 @@ namespace AppMsg {
 
         public override System.Collections.Generic.List<Fdef> getAllFields() {
             System.Collections.Generic.List<Fdef> listOfFields = base.getAllFields();
-            listOfFields.Add(new Fdef("registrationInfo", PrimitiveType.cdef, 10599687, false, false));
+            listOfFields.Add(new Fdef("registrationInfo", PrimitiveType.CLASS, 10599687, false, false));
             return listOfFields;
         }
 
@@ -143,9 +143,9 @@ namespace AppMsg {
                     return new ProtoContract();
                 case AttributeEnum.ProtoClass:
                     return new ProtoClass(514690320);
-                case AttributeEnum.Serializable:
+                case AttributeEnum.SerializableAttribute:
                     return new System.SerializableAttribute();
-                case AttributeEnum.XmlRoot:
+                case AttributeEnum.XmlRootAttribute:
                     return new System.Xml.Serialization.XmlRootAttribute("App_UnityRegistrationReq") {
                         Namespace = "",
                         IsNullable = false
