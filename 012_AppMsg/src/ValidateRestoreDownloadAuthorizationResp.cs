@@ -299,7 +299,7 @@ namespace AppMsg {
                     break;
                 case 7:
                     if ((fieldId == 12053727)) {
-                        return new Fdef("errorMessage", PrimitiveType.Message, 12053727, false, false);
+                        return new Fdef("errorMessage", PrimitiveType.String, 12053727, false, false);
                     }
                     if ((fieldId == 6447307)) {
                         return new Fdef("warningMessage", PrimitiveType.String, 6447307, false, false);
@@ -317,7 +317,7 @@ namespace AppMsg {
             List<Fdef> res = base.getAllFields();
             res.Add(new Fdef("downloadPath", PrimitiveType.String, 1645773, false, false));
             res.Add(new Fdef("warningCode", PrimitiveType.Int32, 5022633, false, false));
-            res.Add(new Fdef("errorMessage", PrimitiveType.Message, 12053727, false, false));
+            res.Add(new Fdef("errorMessage", PrimitiveType.String, 12053727, false, false));
             res.Add(new Fdef("errorCode", PrimitiveType.Int32, 10268693, false, false));
             res.Add(new Fdef("warningMessage", PrimitiveType.String, 6447307, false, false));
             return res;
