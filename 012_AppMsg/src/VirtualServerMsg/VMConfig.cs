@@ -669,7 +669,7 @@ namespace VirtualServerMsg
 			case 4037388:
 				return new Fdef("strFirmware", (PrimitiveType.PRIMITIVE__STRING), 4037388, false, false);
 			case 14274922:
-				return new Fdef("nMemorySizeInMb", (PrimitiveType.PRIMITIVE__INT), 14274922, false, false);
+				return new Fdef("nMemorySizeInMb", (PrimitiveType.PRIMITIVE__LONG), 14274922, false, false);
 			case 1715529:
 				return new Fdef("bParaVirtual", (PrimitiveType.PRIMITIVE__BOOL), 1715529, false, false);
 			case 13249628:
@@ -716,7 +716,7 @@ namespace VirtualServerMsg
 			fvec.Add(new Fdef("strGuestOSName", (PrimitiveType.PRIMITIVE__STRING), 1680246, false, false));
 			fvec.Add(new Fdef("strNetworkId", (PrimitiveType.PRIMITIVE__STRING), 8935608, false, false));
 			fvec.Add(new Fdef("strFirmware", (PrimitiveType.PRIMITIVE__STRING), 4037388, false, false));
-			fvec.Add(new Fdef("nMemorySizeInMb", (PrimitiveType.PRIMITIVE__INT), 14274922, false, false));
+			fvec.Add(new Fdef("nMemorySizeInMb", (PrimitiveType.PRIMITIVE__LONG), 14274922, false, false));
 			fvec.Add(new Fdef("bParaVirtual", (PrimitiveType.PRIMITIVE__BOOL), 1715529, false, false));
 			fvec.Add(new Fdef("strName", (PrimitiveType.PRIMITIVE__STRING), 13249628, false, false));
 			fvec.Add(new Fdef("strSubnetId", (PrimitiveType.PRIMITIVE__STRING), 3164841, false, false));
