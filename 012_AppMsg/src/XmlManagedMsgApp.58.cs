@@ -651,7 +651,7 @@ namespace AppMsg {
                 return new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.TypeString, ((UInt32)(12053727)), false, false);
               }
               if ((fieldId == 6447307)) {
-                return new XmlManagedMsg.Fdef("warningMessage", XmlManagedMsg.PrimitiveType.TypeBytes, ((UInt32)(6447307)), false, false);
+                return new XmlManagedMsg.Fdef("warningMessage", XmlManagedMsg.PrimitiveType.TypeString, ((UInt32)(6447307)), false, false);
               }
               else {
                 break;
@@ -676,7 +676,7 @@ namespace AppMsg {
           ret.Add(new XmlManagedMsg.Fdef("warningCode", XmlManagedMsg.PrimitiveType.TypeUint32, ((UInt32)(5022633)), false, false));
           ret.Add(new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.TypeString, ((UInt32)(12053727)), false, false));
           ret.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.TypeUint32, ((UInt32)(10268693)), false, false));
-          ret.Add(new XmlManagedMsg.Fdef("warningMessage", XmlManagedMsg.PrimitiveType.TypeBytes, ((UInt32)(6447307)), false, false));
+          ret.Add(new XmlManagedMsg.Fdef("warningMessage", XmlManagedMsg.PrimitiveType.TypeString, ((UInt32)(6447307)), false, false));
           ret.Add(new XmlManagedMsg.Fdef("runbookInfo", XmlManagedMsg.PrimitiveType.TypeMessage, ((UInt32)(4683458)), false, false));
           return ret;
         }
