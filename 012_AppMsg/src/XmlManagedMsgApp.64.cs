@@ -544,7 +544,7 @@ namespace AppMsg {
                         return new Fdef("errorMessage", PrimitiveType.kStringType, 12053727u, false, false);
                     }
                     if (fieldId == 6447307) {
-                        return new Fdef("warningMessage", PrimitiveType.kEnumType, 6447307u, false, false);
+                        return new Fdef("warningMessage", PrimitiveType.kStringType, 6447307u, false, false);
                     }
                     break;
                 }
@@ -562,7 +562,7 @@ namespace AppMsg {
             result.Add(new Fdef("warningCode", PrimitiveType.kInt32Type, 5022633u, false, false));
             result.Add(new Fdef("errorMessage", PrimitiveType.kStringType, 12053727u, false, false));
             result.Add(new Fdef("errorCode", PrimitiveType.kInt32Type, 10268693u, false, false));
-            result.Add(new Fdef("warningMessage", PrimitiveType.kEnumType, 6447307u, false, false));
+            result.Add(new Fdef("warningMessage", PrimitiveType.kStringType, 6447307u, false, false));
             result.Add(new Fdef("subclients", PrimitiveType.kMessageType, 12795848u, true, false));
             return result;
         }
