@@ -218,9 +218,9 @@ namespace AppMsg {
 			switch ((fieldId % 10)) {
 				case 1:
 					if ((fieldId == 12367871)) {
-						// Regions is declared with PrimitiveType.Bytes and the list flag set, even
-						// though the property holds strings.
-						return new XmlManagedMsg.Fdef("regions", XmlManagedMsg.PrimitiveType.Bytes, 12367871, true, false);
+						// Regions is declared with PrimitiveType.String and the list flag set,
+						// matching the strings the property holds.
+						return new XmlManagedMsg.Fdef("regions", XmlManagedMsg.PrimitiveType.String, 12367871, true, false);
 					}
 					if ((fieldId == 83051)) {
 						return new XmlManagedMsg.Fdef("targetType", XmlManagedMsg.PrimitiveType.fEnum, 83051, false, true);
@@ -243,7 +243,7 @@ namespace AppMsg {
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> result = base.getAllFields();
 			result.Add(new XmlManagedMsg.Fdef("profileId", XmlManagedMsg.PrimitiveType.int32, 1232036, false, false));
 			result.Add(new XmlManagedMsg.Fdef("targetType", XmlManagedMsg.PrimitiveType.fEnum, 83051, false, true));
-			result.Add(new XmlManagedMsg.Fdef("regions", XmlManagedMsg.PrimitiveType.Bytes, 12367871, true, false));
+			result.Add(new XmlManagedMsg.Fdef("regions", XmlManagedMsg.PrimitiveType.String, 12367871, true, false));
 			return result;
 		}
 		
