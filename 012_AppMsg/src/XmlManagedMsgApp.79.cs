@@ -496,7 +496,7 @@ namespace AppMsg {
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef (int fieldId) {
             switch (fieldId) {
-                case 633272: return new XmlManagedMsg.Fdef ("jobId", XmlManagedMsg.PrimitiveType.UInt64, 633272, false, false);
+                case 633272: return new XmlManagedMsg.Fdef ("jobId", XmlManagedMsg.PrimitiveType.Int64, 633272, false, false);
                 case 4559238: return new XmlManagedMsg.Fdef ("jobResultsItemType", XmlManagedMsg.PrimitiveType.Union, 4559238, false, true);
                 case 3630227: return new XmlManagedMsg.Fdef ("offset", XmlManagedMsg.PrimitiveType.Int64, 3630227, false, false);
                 case 1611859: return new XmlManagedMsg.Fdef ("jobResultsType", XmlManagedMsg.PrimitiveType.Union, 1611859, false, true);
@@ -511,7 +511,7 @@ namespace AppMsg {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields () {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldList = base.getAllFields ();
-            fieldList.Add (new XmlManagedMsg.Fdef ("jobId", XmlManagedMsg.PrimitiveType.UInt64, 633272, false, false));
+            fieldList.Add (new XmlManagedMsg.Fdef ("jobId", XmlManagedMsg.PrimitiveType.Int64, 633272, false, false));
             fieldList.Add (new XmlManagedMsg.Fdef ("jobResultsItemType", XmlManagedMsg.PrimitiveType.Union, 4559238, false, true));
             fieldList.Add (new XmlManagedMsg.Fdef ("offset", XmlManagedMsg.PrimitiveType.Int64, 3630227, false, false));
             fieldList.Add (new XmlManagedMsg.Fdef ("jobResultsType", XmlManagedMsg.PrimitiveType.Union, 1611859, false, true));
