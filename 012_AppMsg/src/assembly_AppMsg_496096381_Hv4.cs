@@ -477,7 +477,7 @@ namespace AppMsg {
             switch (fieldId % 10) {
                 case 3: {
                     if (fieldId == 10268693) {
-                        return new Fdef(@"errorCode", global::XmlManagedMsg.PrimitiveType.SHORT, 10268693, false, false);
+                        return new Fdef(@"errorCode", global::XmlManagedMsg.PrimitiveType.LONG, 10268693, false, false);
                     }
                     if (fieldId == 2857543) {
                         return new Fdef(@"jobLog", global::XmlManagedMsg.PrimitiveType.STRING, 2857543, false, false);
@@ -497,7 +497,7 @@ namespace AppMsg {
         public override List<Fdef> getAllFields() {
             List<Fdef> lst = base.getAllFields();
             lst.Add(new Fdef(@"errorString", global::XmlManagedMsg.PrimitiveType.STRING, 13334585, false, false));
-            lst.Add(new Fdef(@"errorCode", global::XmlManagedMsg.PrimitiveType.SHORT, 10268693, false, false));
+            lst.Add(new Fdef(@"errorCode", global::XmlManagedMsg.PrimitiveType.LONG, 10268693, false, false));
             lst.Add(new Fdef(@"jobLog", global::XmlManagedMsg.PrimitiveType.STRING, 2857543, false, false));
             return lst;
         }
