@@ -58,20 +58,25 @@ namespace CvDotNetCoreStub
                 System.Net.HttpWebRequest req = System.Net.WebRequest.Create(serverURI) as System.Net.HttpWebRequest;
                 // HEAD asks only for headers, so no body is downloaded.
                 req.Method = "HEAD";
-                // The response is not disposed here.
-                System.Net.HttpWebResponse resp = req.GetResponse() as System.Net.HttpWebResponse;
-                // checkOnlyOKStatus is never read. A success status other than OK counts as
-                // unreachable, while error statuses other than 404 count as reachable.
-                return resp.StatusCode == System.Net.HttpStatusCode.OK;
+                // The response is disposed once its status has been read.
+                using (System.Net.HttpWebResponse resp = req.GetResponse() as System.Net.HttpWebResponse)
+                {
+                    // checkOnlyOKStatus is never read. A success status other than OK counts as
+                    // unreachable, while error statuses other than 404 count as reachable.
+                    return resp.StatusCode == System.Net.HttpStatusCode.OK;
+                }
             }
             catch (System.Net.WebException ex)
             {
                 if(ex != null && ex.Response != null)
                 {
-                    // Any response other than 404 indicates the server is reachable
-                    if(((int)((System.Net.HttpWebResponse)ex.Response).StatusCode) != 404)
+                    using (System.Net.WebResponse errorResp = ex.Response)
                     {
-                        return true;
+                        // Any response other than 404 indicates the server is reachable
+                        if(((int)((System.Net.HttpWebResponse)errorResp).StatusCode) != 404)
+                        {
+                            return true;
+                        }
                     }
                 }
             }
