@@ -36,6 +36,7 @@ namespace ManagedLogging
             set
             {
                 _logSourceName = value;
+                _eventLog.Source = value;
                 _eventLoggerInited = true;
             }
         }
