@@ -33,5 +33,77 @@ namespace ManagedLogging.Tests
                     Directory.Delete(dir, true);
             }
         }
+
+        [Fact]
+        public void RollOverWithPrune_LeavesTheLogOfAModuleWithALongerName()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "ManagedLoggingTests_" + Guid.NewGuid().ToString("N"));
+            try
+            {
+                var other = new ManagedLogger();
+                other.Initialize(dir, "ModX", "testcs", "11.0", LogLevel.LOG_INFO, 1, 5, true, false);
+                other.Log(LogLevel.LOG_ERROR, "other line");
+                other.Dispose();
+                File.SetLastWriteTime(Path.Combine(dir, "ModX.log"), DateTime.Now.AddMinutes(-1));
+                var logger = new ManagedLogger();
+                logger.Initialize(dir, "Mod", "testcs", "11.0", LogLevel.LOG_INFO, 1, 0, true, false);
+                logger.PruneOlderLogs = true;
+                logger.Log(LogLevel.LOG_ERROR, "rolled");
+                logger.Dispose();
+
+                Assert.Contains("other line", File.ReadAllText(Path.Combine(dir, "ModX.log")));
+            }
+            finally
+            {
+                if (Directory.Exists(dir))
+                    Directory.Delete(dir, true);
+            }
+        }
+
+        [Fact]
+        public void WriteLog_QueuedEntry_ShowsModuleBeforeFunction()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "ManagedLoggingTests_" + Guid.NewGuid().ToString("N"));
+            try
+            {
+                var logger = new ManagedLogger();
+                logger.Initialize(dir, "QueuedApp", "testcs", "11.0", LogLevel.LOG_INFO, 2, 5, true, false);
+                logger.WriteLog(new ManagedLogger.LogMessageInfo(logger, LogLevel.LOG_ERROR, "ModA", "FuncB", 7, null, "queued line", new object[0]));
+                logger.Dispose();
+
+                Assert.Contains("ModA FuncB - queued line", File.ReadAllText(Path.Combine(dir, "QueuedApp.log")));
+            }
+            finally
+            {
+                if (Directory.Exists(dir))
+                    Directory.Delete(dir, true);
+            }
+        }
+
+        [Fact]
+        public void ConsoleEcho_TextWithBracesAndNoArguments_IsWrittenAsIs()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "ManagedLoggingTests_" + Guid.NewGuid().ToString("N"));
+            TextWriter console = Console.Out;
+            var echo = new StringWriter();
+            try
+            {
+                var logger = new ManagedLogger();
+                logger.Initialize(dir, "ConsoleApp", "testcs", "11.0", LogLevel.LOG_INFO, 2, 5, true, false);
+                logger.EnableConsole(LogLevel.LOG_ERROR);
+                Console.SetOut(echo);
+                logger.Log(LogLevel.LOG_ERROR, "state {done}");
+                logger.Dispose();
+
+                Assert.Contains("state {done}", echo.ToString());
+                Assert.Contains("state {done}", File.ReadAllText(Path.Combine(dir, "ConsoleApp.log")));
+            }
+            finally
+            {
+                Console.SetOut(console);
+                if (Directory.Exists(dir))
+                    Directory.Delete(dir, true);
+            }
+        }
     }
 }

@@ -793,10 +793,11 @@ namespace ManagedLogging
             {
                 DirectoryInfo currentDir = new DirectoryInfo(_logFileDir);
                 var applicationName = Path.GetFileNameWithoutExtension(_applicationName);
-                // Matches every file starting with the application name, including the live .log,
-                // other modules whose names begin with the same text, and .gz copies. They are
+                // Matches this module's live .log, its rolled copies and its .gz copies. They are
                 // ordered oldest first by last write time.
-                FileInfo[] filesArrayNew = currentDir.GetFiles(applicationName + "*").OrderBy(p => p.LastWriteTime).ToArray();
+                FileInfo[] filesArrayNew = currentDir.GetFiles(applicationName + "*")
+                    .Where(p => IsOwnLogFile(p.Name, applicationName) || IsOwnLogFile(p.Name, _applicationName))
+                    .OrderBy(p => p.LastWriteTime).ToArray();
 
                 int noOfFiles = filesArrayNew.Length;
                 // For example, 5 matches with MaxLogFiles 3 deletes the two oldest. With 0, every
@@ -812,6 +813,19 @@ namespace ManagedLogging
             catch (Exception)
             {
             }
+        }
+
+        private static bool IsOwnLogFile(string fileName, string baseName)
+        {
+            if (string.IsNullOrEmpty(baseName)) return false;
+            if (string.Equals(fileName, baseName + ".log", StringComparison.OrdinalIgnoreCase)) return true;
+            string prefix = baseName + "_";
+            if (!fileName.StartsWith(prefix, StringComparison.OrdinalIgnoreCase)) return false;
+            string rest = fileName.Substring(prefix.Length);
+            if (rest.EndsWith(".log.gz", StringComparison.OrdinalIgnoreCase)) rest = rest.Substring(0, rest.Length - 7);
+            else if (rest.EndsWith(".log", StringComparison.OrdinalIgnoreCase)) rest = rest.Substring(0, rest.Length - 4);
+            else return false;
+            return rest.Length > 0 && rest.All(c => char.IsDigit(c) || c == '_');
         }
 
         internal void CompressLogFiles()
@@ -1079,7 +1093,7 @@ namespace ManagedLogging
         private string helperGetLogDirectory()
         {
             string logFolder = this.helperGetMainLogFolder();
-            if (!string.IsNullOrEmpty(this.folderExtension))
+            if (!string.IsNullOrEmpty(this.folderExtension) && !string.IsNullOrEmpty(logFolder))
             {
                 logFolder = Path.Combine(logFolder, folderExtension);
                 CreateFolderPath(logFolder);
@@ -1106,7 +1120,7 @@ namespace ManagedLogging
             if (!Directory.Exists(path))
             {
                 var parent = Path.GetDirectoryName(path);
-                if (!File.Exists(parent))
+                if (!string.IsNullOrEmpty(parent) && !Directory.Exists(parent))
                 {
                     CreateFolderPath(parent);
                 }
@@ -1166,6 +1180,10 @@ namespace ManagedLogging
                 // from the finalizer.
                 if (disposing)
                 {
+                    if (_refreshTimer != null)
+                    {
+                        _refreshTimer.Dispose();
+                    }
                     if (_fileStreamNoShare != null)
                     {
                         _fileStreamNoShare.Dispose();
