@@ -779,7 +779,7 @@ namespace ManagedLogging
 		/// </summary>
 		public void WriteLog(LogMessageInfo loginfo)
 		{
-			Log(loggerObj, loginfo.m_level, loginfo.m_functionName, loginfo.m_moduleName, loginfo.m_JobId,loginfo.m_ThreadId, loginfo.m_ProcessId, loginfo.m_addedtime, loginfo.m_formatString, loginfo.m_argList);
+			Log(loggerObj, loginfo.m_level, loginfo.m_moduleName, loginfo.m_functionName, loginfo.m_JobId,loginfo.m_ThreadId, loginfo.m_ProcessId, loginfo.m_addedtime, loginfo.m_formatString, loginfo.m_argList);
 		}
         ///Empty function name in order to add any data to logger without level information in case of Object Storage
         public void LogBatch(string message, bool ignoreNewLine)
@@ -824,7 +824,10 @@ namespace ManagedLogging
 			// EnableConsole (1 by default).
 			if (_console && (level <= _consoleLevel))
 			{
-				Console.WriteLine(formatString, argList);
+				if (argList != null && argList.Length > 0)
+					Console.WriteLine(formatString, argList);
+				else
+					Console.WriteLine(formatString);
 			}		
 		}
 
