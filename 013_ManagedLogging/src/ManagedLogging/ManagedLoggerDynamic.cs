@@ -154,6 +154,7 @@ namespace ManagedLogging
             {
                 if (disposing)
                 {
+                    (fileLogFactoryObject as IDisposable)?.Dispose();
                 }
 
                 _disposedValue = true;
