@@ -149,13 +149,31 @@ namespace ManagedLogging.csv
                     appName = DEFAULT_APPLICATION_NAME;
             }
 
-            if (!loggers.ContainsKey(appName))
+            CSVManagedLogger found;
+            lockObj.EnterReadLock();
+            try
             {
-                // Unknown names get a logger created on demand with the default instance name, and
-                // it does not become the default.
-                Initialize(appName, string.Empty, false);
+                if (loggers.TryGetValue(appName, out found))
+                    return found;
             }
-            return loggers[appName];
+            finally
+            {
+                lockObj.ExitReadLock();
+            }
+
+            // Unknown names get a logger created on demand with the default instance name, and
+            // it does not become the default.
+            Initialize(appName, string.Empty, false);
+
+            lockObj.EnterReadLock();
+            try
+            {
+                return loggers[appName];
+            }
+            finally
+            {
+                lockObj.ExitReadLock();
+            }
 
         }
 
