@@ -153,7 +153,11 @@ namespace ManagedLogging.csv
                     // Keeps the Solr key as the last column when the key was set before the
                     // headers.
                     if (!string.IsNullOrEmpty(solrPrimaryKey) && !headersField.Contains(solrPrimaryKey))
+                    {
                         headersField.Add(solrPrimaryKey);
+                        //Tag to add guid as last attribute of line during post
+                        addGuidToSolrPush = true;
+                    }
 
                     headerExists = true;
                     // Always built with a comma and forced quotes, whatever CsvDelimiter and
@@ -263,9 +267,8 @@ namespace ManagedLogging.csv
                 var headers = Headers;
                 if (!string.IsNullOrEmpty(value) && headers != null && headers.Any() && !headers.Contains(solrPrimaryKey))
                 {
-                    // The GUID flag is set only here, when the key is new to a header list that
-                    // already exists. The Headers setter adds the key column but leaves the flag
-                    // alone.
+                    // The GUID flag is set here, when the key is new to a header list that
+                    // already exists. The Headers setter also sets it when it adds the key column.
                     headers.Add(value);
                     Headers = headers;
                     //Tag to add guid as last attribute of line during post
@@ -357,8 +360,8 @@ namespace ManagedLogging.csv
             logLevel = level;
             fileSize = fileMaxSize;
             maxFileCount = fileMaxCount;
-            // With no registry key in this constructor, a refresh returns the defaults. So passing
-            // false makes the first write reset size, count and level to 10, 10 and 1.
+            // With no registry key in this constructor no refresh is made, so the size, count and
+            // level passed here are kept.
             this.ignoreRefresh = ignoreRefresh;
 
             // The directory is created before the file probe in createFileInfo, which needs the
@@ -501,7 +504,7 @@ namespace ManagedLogging.csv
             {
                 // Registry values are re-read at most once every 30 seconds. The refresh happens
                 // before the level test so that a changed debug level applies at once.
-                if (!ignoreRefresh  && (DateTime.Now - lastRefreshTime).TotalSeconds >= 30)
+                if (!ignoreRefresh  && regKey != null && (DateTime.Now - lastRefreshTime).TotalSeconds >= 30)
                     ResetLogParameters();
                 // no op if logging level is too low
                 if (logLevel < level) return;
@@ -520,7 +523,7 @@ namespace ManagedLogging.csv
                         {
                             // In FileShare.None mode the stream stays open between writes. It must
                             // be closed before the file is compressed, truncated or moved.
-                            if (this.accessMode == FileShare.None)
+                            if (this.accessMode == FileShare.None && fileStream != null)
                             {
                                 fileStream.Close();
                             }
@@ -549,7 +552,7 @@ namespace ManagedLogging.csv
                         {
                             //When the same log file is shared by several applications the stream is reopened on every write to avoid keeping it locked.
                             //Only with fileshare accessmode = None the stream stays open between writes.
-                            if (this.accessMode != FileShare.None)
+                            if (this.accessMode != FileShare.None || fileStream == null || fileStream.BaseStream == null || !fileStream.BaseStream.CanWrite)
                             {
                                 // In shared modes a new stream is opened for each write. That way
                                 // other processes can append between writes.
@@ -727,10 +730,9 @@ namespace ManagedLogging.csv
             {
                 var d = new DirectoryInfo(directory);
                 string searchText = Path.GetFileNameWithoutExtension(fileName);
-                // The pattern is the name stem plus "*". It matches the active file, the backups
-                // and any other file with the same stem, and all of them count. With 12 matches
-                // and a limit of 10, the two oldest by creation time are deleted.
-                var Files = d.GetFiles(searchText + "*").OrderBy(p => p.CreationTime).ToArray();
+                // Only this logger's backups, "<stem>_<ticks>.csv.gz", are matched and counted.
+                // With 12 matches and a limit of 10, the two oldest by creation time are deleted.
+                var Files = d.GetFiles(searchText + "_*.csv.gz").Where(p => p.Name.Substring(searchText.Length + 1, p.Name.Length - searchText.Length - 8).All(char.IsDigit)).OrderBy(p => p.CreationTime).ToArray();
                 int filesCount = Files.Length;
                 if (filesCount > maxFileCount)
                 {
@@ -743,8 +745,8 @@ namespace ManagedLogging.csv
         }
 
         /// <summary>
-        /// Renames "&lt;fileName&gt;.log" with a UTC stamp and trims old files. For fileName
-        /// "App.csv" the source is "App.csv.log" and the target is
+        /// Renames "&lt;fileName&gt;" with a UTC stamp and trims old files. For fileName
+        /// "App.csv" the source is "App.csv" and the target is
         /// "App.csv_&lt;yyyy&gt;_&lt;MM&gt;_&lt;dd&gt;_&lt;hh&gt;_&lt;mm&gt;_&lt;ss&gt;.log".
         /// </summary>
         internal void ReAdjustLogFiles()
@@ -760,16 +762,17 @@ namespace ManagedLogging.csv
             // If we weren't able to find an existing backup file to overwrite, use the last one in the series.
             if (!File.Exists(String.Format("{0}_{1}.log", fileToCompare, stampName)))
             {
-                if (File.Exists(String.Format("{0}.log", fileToCompare)))
+                if (File.Exists(fileToCompare))
                 {
-                    File.Move(String.Format("{0}.log", fileToCompare), String.Format("{0}_{1}.log", fileToCompare, stampName));
+                    File.Move(fileToCompare, String.Format("{0}_{1}.log", fileToCompare, stampName));
                 }
             }
             //When Unlimited logs are disabled , throw away Older files when file exceeds the limit
             if(!UnlimitedLogFiles)
             {
                 var d = new DirectoryInfo(logFiledir);
-                string searchText = Path.GetFileNameWithoutExtension(fileName) + "*";
+                // Only this logger's backups, "<fileName>_<stamp>.log", are matched and counted.
+                string searchText = fileName + "_*.log";
                 var Files = d.GetFiles( searchText).OrderBy(p => p.CreationTime).ToArray();
                 int filesCount = Files.Length;
                 if (filesCount > maxFileCount)
@@ -902,12 +905,12 @@ namespace ManagedLogging.csv
                         {
                             fileStream.Dispose();
                         }
-                    }
 
-                    // Disposing the queue joins its worker thread, so this can wait until the
-                    // queue has drained and gone idle.
-                    if (csvTask != null)
-                        csvTask.Dispose();
+                        // Disposing the queue joins its worker thread, so this can wait until the
+                        // queue has drained and gone idle.
+                        if (csvTask != null)
+                            csvTask.Dispose();
+                    }
                     isDisposed = true;
                 }
             }
@@ -915,7 +918,7 @@ namespace ManagedLogging.csv
 
         ~CSVManagedLogger()
         {
-            Dispose();
+            Dispose(false);
         }
     }
 
