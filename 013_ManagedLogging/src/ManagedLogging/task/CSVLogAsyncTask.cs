@@ -126,6 +126,14 @@ namespace ManagedLogging.task
                         if (Interlocked.Read(ref referenceCount) == 0 && !waitHandler.WaitOne(5000))
                         {
                             //Nothing to do if there no work after five seconds, dispose the thread off. Look startThread method too
+                            lock (lockObj)
+                            {
+                                if (tasksQ.Count > 0)
+                                {
+                                    continue;
+                                }
+                                workerThread = null;
+                            }
                             return;
                         } 
                     }
@@ -145,6 +153,10 @@ namespace ManagedLogging.task
             try
             {
                 doTask(task);
+            }
+            catch (Exception)
+            {
+                //Do nothing
             }
             finally
             {
@@ -194,7 +206,12 @@ namespace ManagedLogging.task
                     {
                         // Blocks until the worker returns, which happens only after five idle
                         // seconds with nothing queued.
-                        workerThread.Join();
+                        // Read once: the worker may clear the field when it goes idle.
+                        Thread worker = workerThread;
+                        if (worker != null)
+                        {
+                            worker.Join();
+                        }
                         waitHandler.Close();
                         customDispose();
                     }
