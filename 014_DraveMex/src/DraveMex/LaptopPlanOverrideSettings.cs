@@ -39,7 +39,7 @@ namespace DraveMex
         public bool isRPOSet
         {
             get { return RPOFieldSpecified; }
-            set { value = RPOFieldSpecified; }
+            set { RPOFieldSpecified = value; }
         }
 
         private PlanOverrideOptions backupContentField;
@@ -61,7 +61,7 @@ namespace DraveMex
         public bool isbackupContentSet
         {
             get { return backupContentFieldSpecified; }
-            set { value = backupContentFieldSpecified; }
+            set { backupContentFieldSpecified = value; }
         }
 
         /// <summary>
@@ -87,7 +87,7 @@ namespace DraveMex
         public bool isstoragePoolSet
         {
             get { return storagePoolFieldSpecified; }
-            set { value = storagePoolFieldSpecified; }
+            set { storagePoolFieldSpecified = value; }
         }
 
         /// <summary>
@@ -112,7 +112,7 @@ namespace DraveMex
         public bool isretentionSet
         {
             get { return retentionFieldSpecified; }
-            set { value = retentionFieldSpecified; }
+            set { retentionFieldSpecified = value; }
         }
 
         /// <summary>
