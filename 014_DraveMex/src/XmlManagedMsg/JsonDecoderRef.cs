@@ -170,7 +170,11 @@ namespace XmlManagedMsg
                 return Enum.Parse(type, this.reader.ReadEnum(), true);
             }
             else
+            {
+                // The value is still read so the reader stays aligned on the next token.
+                this.reader.Read<object>();
                 return null;
+            }
         }
     }
 }
