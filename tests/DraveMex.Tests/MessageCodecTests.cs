@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Text;
+using System.Threading.Tasks;
 using CommonMsg;
 using CvEntitiesMsg;
 using XmlManagedMsg;
@@ -213,6 +214,35 @@ namespace DraveMex.Tests
             // val-only elements as bare values.
             string plain = XMLToJson.Convert("<root a=\"x\"><item val=\"2\"/><item val=\"3\"/><name>n</name></root>");
             Assert.Equal("{\"@a\":\"x\",\"item\":[2,3],\"name\":\"n\"}", plain);
+        }
+
+        public class Bag
+        {
+            [List("String")]
+            public List<string> names { get; set; }
+            [List("Int16")]
+            public List<short> sizes { get; set; }
+            public string tail { get; set; }
+        }
+
+        private static T Within5s<T>(Func<T> run)
+        {
+            Task<T> task = Task.Run(run);
+            Assert.True(task.Wait(5000), "did not finish");
+            return task.Result;
+        }
+
+        [Fact]
+        public void Json_ref_codec_handles_null_and_unsupported_list_elements()
+        {
+            string json = JsonEncoderRef.Write(new Bag { names = new List<string> { "a", null, "b" }, tail = "t" });
+            Bag back = (Bag)JsonDecoderRef.ReadJson(json, new Bag());
+            Assert.Equal(new[] { "a", "b" }, back.names);
+            Assert.Equal("t", back.tail);
+
+            // No reader branch for short: the elements are skipped, the fields after them still read.
+            back = Within5s(() => (Bag)JsonDecoderRef.ReadJson("{\"sizes\":[1,2],\"tail\":\"t\"}", new Bag()));
+            Assert.Equal("t", back.tail);
         }
 
         private class Recorder : XMLTraverseHandler

@@ -99,8 +99,11 @@ namespace XmlManagedMsg
                         // reach EncodeRecur unless Util counts them as primitive.
                         bool cond = objVal.GetType().IsEnum;
 
-                        // Null list elements throw here.
-                        if (Util.isPrimitive(val.GetType()) | cond)
+                        // Null list elements are left out, as null properties are and as
+                        // XMLEncoderRef does, so the JSON still reads back with JsonDecoderRef.
+                        if (val == null)
+                            continue;
+                        else if (Util.isPrimitive(val.GetType()) | cond)
                             WritePrimitiveField(val, field);
                         else
                             EncodeRecur(val, skipPassword);
