@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Text;
 using System.Threading.Tasks;
+using System.Xml.Serialization;
 using CommonMsg;
 using CvEntitiesMsg;
 using XmlManagedMsg;
@@ -243,6 +244,27 @@ namespace DraveMex.Tests
             // No reader branch for short: the elements are skipped, the fields after them still read.
             back = Within5s(() => (Bag)JsonDecoderRef.ReadJson("{\"sizes\":[1,2],\"tail\":\"t\"}", new Bag()));
             Assert.Equal("t", back.tail);
+        }
+
+        public class Node
+        {
+            public string name { get; set; }
+            public List<Node> children { get; set; }
+            [XmlIgnore]
+            public Node parent { get; set; }
+        }
+
+        [Fact]
+        public void XMLEncoderRef_leaves_out_ignored_objects_and_writes_an_empty_password()
+        {
+            // A cycle through parent would overflow the stack; a plain copy shows it is written.
+            var leaf = new Node { name = "leaf", children = new List<Node>(), parent = new Node { name = "root" } };
+            string xml = XMLEncoderRef.encode(leaf);
+            Assert.Contains("leaf", xml);
+            Assert.DoesNotContain("root", xml);
+
+            string credentials = XMLEncoderRef.encode(new UserPassword { userName = "admin", password = new byte[0] });
+            Assert.Contains("admin", credentials);
         }
 
         private class Recorder : XMLTraverseHandler

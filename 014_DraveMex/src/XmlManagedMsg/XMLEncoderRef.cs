@@ -239,7 +239,7 @@ namespace XmlManagedMsg
                         {
                             foreach (PropertyInfo prop in messageClass.GetProperties())
                             {
-                                if (!Util.isPrimitive(prop))
+                                if (!Util.isPrimitive(prop) && !Attribute.IsDefined(prop, typeof(XmlIgnoreAttribute)))
                                 {
                                     write(prop.Name, getValue(prop, value_Renamed, format, skipPassword), builder, format, skipPassword);
                                 }
@@ -362,6 +362,7 @@ namespace XmlManagedMsg
         private static int getEncryptedPasswordType(string value)
         {
 
+            if (string.IsNullOrEmpty(value)) return -1;
             char policyType = value.ToString()[0];
 
             if (policyType == '1') return 3;
