@@ -1,7 +1,9 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using System.Text;
+using System.Threading;
 using System.Threading.Tasks;
 using System.Xml.Serialization;
 using CommonMsg;
@@ -265,6 +267,24 @@ namespace DraveMex.Tests
 
             string credentials = XMLEncoderRef.encode(new UserPassword { userName = "admin", password = new byte[0] });
             Assert.Contains("admin", credentials);
+        }
+
+        [Fact]
+        public void XMLToJson_Convert_keeps_number_text_and_steps_past_a_val_element_with_an_end_tag()
+        {
+            CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+            try
+            {
+                Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+                Assert.Equal("{\"a\":1.5,\"b\":\"1,5\"}", XMLToJson.Convert("<root><a>1.5</a><b>1,5</b></root>"));
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = culture;
+            }
+
+            string json = Within5s(() => XMLToJson.Convert("<root><item val=\"2\"></item><name>n</name></root>"));
+            Assert.Equal("{\"item\":2,\"name\":\"n\"}", json);
         }
 
         private class Recorder : XMLTraverseHandler

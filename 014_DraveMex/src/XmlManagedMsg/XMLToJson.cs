@@ -3,6 +3,7 @@ using System.Linq;
 using System.Text;
 using System.Xml;
 using System.Xml.Serialization;
+using System.Globalization;
 using System.IO;
 using System.Runtime.Serialization.Json;
 
@@ -225,7 +226,7 @@ namespace XmlManagedMsg
 
         /// <summary>
         /// Null or empty text becomes JSON null. Otherwise boolean parsing is tried first
-        /// (case-insensitive "true"/"false"), then double in the current culture; anything else is
+        /// (case-insensitive "true"/"false"), then double in the invariant culture; anything else is
         /// written as a string. So "1" is written as a number, not a boolean.
         /// </summary>
         private void WritePrimitiveField(string val)
@@ -242,7 +243,7 @@ namespace XmlManagedMsg
                 else
                 {
                     double resultDouble;
-                    if (Double.TryParse(val, out resultDouble))
+                    if (Double.TryParse(val, NumberStyles.Float, CultureInfo.InvariantCulture, out resultDouble))
                         this.writer.WriteValue(resultDouble);
                     else
                         this.writer.WriteValue(val);
@@ -270,6 +271,8 @@ namespace XmlManagedMsg
                         if (reader.AttributeCount == 1 && reader.Name.Equals("val"))
                         {
                             WritePrimitiveField(reader.Value);
+                            reader.MoveToElement();
+                            if (!current.IsEmpty) reader.ReadSubtree().Close();
 							return (jsonStr);
                         }
                         else
