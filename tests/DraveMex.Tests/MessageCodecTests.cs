@@ -5,6 +5,7 @@ using System.Linq;
 using System.Text;
 using System.Threading;
 using System.Threading.Tasks;
+using System.Xml;
 using System.Xml.Serialization;
 using CommonMsg;
 using CvEntitiesMsg;
@@ -285,6 +286,17 @@ namespace DraveMex.Tests
 
             string json = Within5s(() => XMLToJson.Convert("<root><item val=\"2\"></item><name>n</name></root>"));
             Assert.Equal("{\"item\":2,\"name\":\"n\"}", json);
+        }
+
+        [Fact]
+        public void XmlCharEntityHandler_writes_a_character_outside_the_basic_plane_as_one_reference()
+        {
+            string encoded = XmlCharEntityHandler.EncodeCharEntity("x\U0001F600\u00e9");
+            Assert.Equal("x&#x1F600;&#xE9;", encoded);
+
+            XmlDocument doc = new XmlDocument();
+            doc.LoadXml("<a b=\"" + encoded + "\"/>");
+            Assert.Equal("x\U0001F600\u00e9", doc.DocumentElement.GetAttribute("b"));
         }
 
         private class Recorder : XMLTraverseHandler

@@ -76,6 +76,10 @@ namespace XmlManagedMsg
     public static string EncodeCharEntity(string returnValue)
     {
       returnValue = returnValue.Replace("&", FormatCharEntity('&'));
+      for (int k = 0; k < returnValue.Length - 1; k++)
+        if (char.IsSurrogatePair(returnValue, k))
+          returnValue = returnValue.Replace(returnValue.Substring(k, 2),
+            String.Format("&#x{0};", char.ConvertToUtf32(returnValue, k).ToString("X")));
       IEnumerable<char> chars = returnValue.Where(c => isCharEntity(c) && (c!='&')).
         Select(c => c).Distinct();
 
