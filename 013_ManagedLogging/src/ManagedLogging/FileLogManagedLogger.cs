@@ -522,9 +522,7 @@ namespace ManagedLogging
         }
 
         /// <summary>
-        /// There is no registry key here. While RegistryLogging stays true, each refresh replaces
-        /// the given values with 5 MB, 1 file and level 1. The first refresh comes only after 30 s,
-        /// so setting RegistryLogging to false before then keeps them.
+        /// There is no registry key here, so no refresh is made and the given values are kept.
         /// </summary>
         internal FileLogManagedLogger(string logFileFolder, string applicationName, int logLevel, int maxLogFiles, int logFileSize, bool useAsync = true, bool shared = true)
         {
@@ -612,7 +610,7 @@ namespace ManagedLogging
             // Serialises the timer callback with ResetLogParameters.
             lock (_refreshLockObj)
             {
-                if (RegistryLogging)
+                if (RegistryLogging && _logLevelKey != null)
                 {
                     //log size is configurable instead of constant.
                     if ((DateTime.Now - _lastRefreshTime).TotalMilliseconds >= _refreshTimeInterval)
