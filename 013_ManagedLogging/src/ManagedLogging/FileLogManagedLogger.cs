@@ -429,7 +429,7 @@ namespace ManagedLogging
                     // try again now to create it.
                     if (foundIt)
                     {
-                        _myMutex = CvMutex.Create(false, _applicationName, out retVal, true);
+                        _myMutex = CvMutex.Create(true, _applicationName, out retVal, true);
 
                         if (!retVal)
                         {
