@@ -828,9 +828,8 @@ namespace ManagedLogging
 
         internal void CompressLogFiles()
         {
-            // Built from _applicationName, so it equals LogFilePath only when the name has no
-            // ".log". For example, "Foo" gives "Foo.log".
-            string sourceFile = this._logFileDir + Path.DirectorySeparatorChar + _applicationName + ".log";
+            // The live log, for example "Foo.log" for "Foo" and for "Foo.log".
+            string sourceFile = LogFilePath;
             string backUpDirPath = _logFileDir;
             string destinationFile;
 
@@ -879,7 +878,7 @@ namespace ManagedLogging
         {
             bool successfullyRenamed = false;
 
-            string sourceFile = _logFileDir + Path.DirectorySeparatorChar + _applicationName;
+            string sourceFile = _logFileDir + Path.DirectorySeparatorChar + Path.GetFileNameWithoutExtension(LogFileName);
             DateTime dt = DateTime.UtcNow;
             // UTC time to the second, giving names like "Foo_yyyy_MM_dd_HH_mm_ss.log".
             string appendString = String.Format("{0}_{1:00}_{2:00}_{3:00}_{4:00}_{5:00}", dt.Year, dt.Month, dt.Day, dt.Hour, dt.Minute, dt.Second);
