@@ -790,9 +790,9 @@ namespace ManagedLogging
             try
             {
                 DirectoryInfo currentDir = new DirectoryInfo(_logFileDir);
-                var applicationName = Path.GetFileNameWithoutExtension(_applicationName);
-                // Matches this module's live .log, its rolled copies and its .gz copies. They are
-                // ordered oldest first by last write time.
+                var applicationName = Path.GetFileNameWithoutExtension(LogFileName);
+                // Matches this module's rolled copies and its .gz copies, not the live .log. They
+                // are ordered oldest first by last write time.
                 FileInfo[] filesArrayNew = currentDir.GetFiles(applicationName + "*")
                     .Where(p => IsOwnLogFile(p.Name, applicationName) || IsOwnLogFile(p.Name, _applicationName))
                     .OrderBy(p => p.LastWriteTime).ToArray();
@@ -816,7 +816,6 @@ namespace ManagedLogging
         private static bool IsOwnLogFile(string fileName, string baseName)
         {
             if (string.IsNullOrEmpty(baseName)) return false;
-            if (string.Equals(fileName, baseName + ".log", StringComparison.OrdinalIgnoreCase)) return true;
             string prefix = baseName + "_";
             if (!fileName.StartsWith(prefix, StringComparison.OrdinalIgnoreCase)) return false;
             string rest = fileName.Substring(prefix.Length);
