@@ -42,9 +42,7 @@ namespace ManagedLogging
         }
 
         /// <summary>
-        /// The source is registered in the Application log only when it is set through the
-        /// LogSourceName property. The constructor alone never sets _eventLoggerInited, so this
-        /// check is false here.
+        /// A non-empty name enables writing and registers the source in the Application log.
         /// </summary>
         public EventLogManagedLogger(string logSourceName)
         {
@@ -53,6 +51,7 @@ namespace ManagedLogging
             {
                 _logSourceName = logSourceName;
                 _eventLog.Source = logSourceName;
+                _eventLoggerInited = true;
             }
             if (_eventLoggerInited)
             {
