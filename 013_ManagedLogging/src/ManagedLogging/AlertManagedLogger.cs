@@ -305,7 +305,10 @@ namespace ManagedLogging
             }
             if (_console && level <= _consoleLevel)
             {
-                Console.WriteLine(formatString, argList);
+                if (argList != null && argList.Length > 0)
+                    Console.WriteLine(formatString, argList);
+                else
+                    Console.WriteLine(formatString);
             }
         }        
 
