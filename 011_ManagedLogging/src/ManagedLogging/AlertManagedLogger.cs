@@ -340,7 +340,10 @@ namespace ManagedLogging
             if (_console && level <= _consoleLevel)
             {
                 // Only the formatted message is echoed, without job, module or function.
-                Console.WriteLine(formatString, argList);
+                if (argList != null && argList.Length > 0)
+                    Console.WriteLine(formatString, argList);
+                else
+                    Console.WriteLine(formatString);
             }
         }
  
