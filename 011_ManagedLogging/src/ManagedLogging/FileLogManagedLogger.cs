@@ -346,7 +346,8 @@ namespace ManagedLogging
 
         /// <summary>
         /// Any SystemException is swallowed, so a logging failure never reaches the caller. This
-        /// includes a FormatException from a bad format string, which drops the line.
+        /// includes a FormatException from a format string that does not match its arguments,
+        /// which drops the line. A text logged without arguments is written as it is.
         /// </summary>
         internal void LogModuleFunction(int level, string moduleName, string functionName, ulong jobId, string threadId, string proceesId, string addedtime, string formatString, params object[] argList)
         {
@@ -364,7 +365,7 @@ namespace ManagedLogging
                     string outputString;
                     outputString = string.Format(LOGLINEFORMAT, proceesId, threadId.ToString(),
                                                     addedtime, jobId == 0 ? DEFAULTSTRING : jobId.ToString(), moduleName, functionName,
-                                                    string.Format(formatString, argList));
+                                                    argList != null && argList.Length > 0 ? string.Format(formatString, argList) : formatString);
                     WriteToFileInternal(outputString, false);
 
                 }
