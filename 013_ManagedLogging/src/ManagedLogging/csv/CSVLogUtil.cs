@@ -45,9 +45,9 @@ namespace ManagedLogging.csv
             if (String.IsNullOrEmpty(applicationName))
                 applicationName = DEFAULT_APPLICATION_NAME;
 
-            // Checked without the lock first, then again under the write lock so only one logger
-            // is created per name. An existing name keeps its logger and its default status.
-            if (!loggers.ContainsKey(applicationName))
+            // Checked under the read lock first, then again under the write lock so only one
+            // logger is created per name. An existing name keeps its logger and its default status.
+            if (!HasLogger(applicationName))
             {
                 lockObj.EnterWriteLock();
                 try
@@ -77,7 +77,7 @@ namespace ManagedLogging.csv
             if (String.IsNullOrEmpty(appName))
                 appName = DEFAULT_APPLICATION_NAME;
 
-            if (!loggers.ContainsKey(appName))
+            if (!HasLogger(appName))
             {
                 lockObj.EnterWriteLock();
                 try
@@ -115,7 +115,7 @@ namespace ManagedLogging.csv
 
             applicationName = logger.Application;
 
-            if (!loggers.ContainsKey(applicationName))
+            if (!HasLogger(applicationName))
             {
                 lockObj.EnterWriteLock();
                 try
@@ -135,6 +135,14 @@ namespace ManagedLogging.csv
             // given one was not added.
             if (setDefault)
                 defaultApplicationName = applicationName;
+        }
+
+        // Read under the lock, as another thread may be adding a logger.
+        private bool HasLogger(string appName)
+        {
+            lockObj.EnterReadLock();
+            try { return loggers.ContainsKey(appName); }
+            finally { lockObj.ExitReadLock(); }
         }
 
         public CSVManagedLogger getLogger(string appName)
