@@ -972,8 +972,8 @@ namespace ManagedLogging
 namespace ManagedLogging.csv
 {
     /// <summary>
-    /// Loggers are keyed by application name. Lookups in getLogger take the read lock, and additions
-    /// take the write lock and check again.
+    /// Loggers are keyed by application name. Lookups take the read lock, and additions take the
+    /// write lock and check again.
     /// </summary>
     public class CSVLogUtil : IDisposable
     {
@@ -1020,7 +1020,7 @@ namespace ManagedLogging.csv
             if (string.IsNullOrEmpty(applicationName))
                 applicationName = DEFAULT_APPLICATION_NAME;
 
-            if (!loggers.ContainsKey(applicationName))
+            if (!HasLogger(applicationName))
             {
                 lockObj.EnterWriteLock();
                 try
@@ -1054,7 +1054,7 @@ namespace ManagedLogging.csv
             if (string.IsNullOrEmpty(appName))
                 appName = DEFAULT_APPLICATION_NAME;
 
-            if (!loggers.ContainsKey(appName))
+            if (!HasLogger(appName))
             {
                 lockObj.EnterWriteLock();
                 try
@@ -1087,7 +1087,7 @@ namespace ManagedLogging.csv
                 throw new Exception("Logger object is not valid. Either null or application name not set");
 
             appName = logger.Application;
-            if (!loggers.ContainsKey(appName))
+            if (!HasLogger(appName))
             {
 
                 lockObj.EnterWriteLock();
@@ -1109,6 +1109,14 @@ namespace ManagedLogging.csv
             // Unlike Initialize, this sets the default even when the name was already present.
             if (setDefault)
                 defaultApplicationName = appName;
+        }
+
+        // Read under the lock, as another thread may be adding a logger.
+        private bool HasLogger(string appName)
+        {
+            lockObj.EnterReadLock();
+            try { return loggers.ContainsKey(appName); }
+            finally { lockObj.ExitReadLock(); }
         }
 
         //Create a anonymous logger if it does not exist
