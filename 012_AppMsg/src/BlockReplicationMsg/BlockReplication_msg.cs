@@ -1161,9 +1161,9 @@ namespace BlockReplicationMsg {
           case 7:
             
             if (fieldId == 12053727) {
-              // errorMessage is described as BYTES, while errorMsg is STRING, even though both
-              // properties hold a string.
-              return new Fdef("errorMessage", PrimitiveType.BYTES, 12053727, false, false);
+              // errorMessage is described as STRING, like errorMsg, as both properties hold a
+              // string.
+              return new Fdef("errorMessage", PrimitiveType.STRING, 12053727, false, false);
             }
             
             break;
@@ -1182,7 +1182,7 @@ namespace BlockReplicationMsg {
         List<Fdef> res = base.getAllFields();
         res.Add(new Fdef("vmUUId", PrimitiveType.STRING, 8636178, false, false));
         res.Add(new Fdef("opType", PrimitiveType.ENUM, 12335291, false, true));
-        res.Add(new Fdef("errorMessage", PrimitiveType.BYTES, 12053727, false, false));
+        res.Add(new Fdef("errorMessage", PrimitiveType.STRING, 12053727, false, false));
         res.Add(new Fdef("errorCode", PrimitiveType.INT, 10268693, false, false));
         res.Add(new Fdef("errorMsg", PrimitiveType.STRING, 3588185, false, false));
         return res;
