@@ -1054,7 +1054,7 @@ using System;
 							break;
 						case  5: 
 							if (fieldId == 6053245) {
-								return new Fdef("sshUserPortNumber", PrimitiveType.INT, 6053245, false);
+								return new Fdef("sshUserPortNumber", PrimitiveType.STRING, 6053245, false);
 							}
 							if (fieldId == 11595545) {
 								return new Fdef("clientInfo", PrimitiveType.MESSAGE, 11595545, false);
@@ -1073,26 +1073,26 @@ using System;
 							break;
 						case  7: 
 							if (fieldId == 15333547) {
-								return new Fdef("ddbDirectory", PrimitiveType.INT, 15333547, false);
+								return new Fdef("ddbDirectory", PrimitiveType.STRING, 15333547, false);
 							}
 							break;
 						case  8: 
 							if (fieldId == 16070418) {
-								return new Fdef("installDirectory", PrimitiveType.INT, 16070418, false);
+								return new Fdef("installDirectory", PrimitiveType.STRING, 16070418, false);
 							}
 							break;
 						case  9: 
 							if (fieldId == 347619) {
-								return new Fdef("dataDirectory", PrimitiveType.INT, 347619, false);
+								return new Fdef("dataDirectory", PrimitiveType.STRING, 347619, false);
 							}
 							if (fieldId == 3151799) {
-								return new Fdef("webServer", PrimitiveType.INT, 3151799, false);
+								return new Fdef("webServer", PrimitiveType.STRING, 3151799, false);
 							}
 							if (fieldId == 12670189) {
 								return new Fdef("packages", PrimitiveType.MESSAGE, 12670189, true);
 							}
 							if (fieldId == 11206269) {
-								return new Fdef("indexCacheDirectory", PrimitiveType.INT, 11206269, false);
+								return new Fdef("indexCacheDirectory", PrimitiveType.STRING, 11206269, false);
 							}
 							break;
 					}
@@ -1106,17 +1106,17 @@ using System;
 				/// </summary>
 				public override List<Fdef> getAllFields() {
 					List<Fdef> allFields = base.getAllFields();
-					allFields.Add(new Fdef("sshUserPortNumber", PrimitiveType.INT, 6053245, false));
-					allFields.Add(new Fdef("ddbDirectory", PrimitiveType.INT, 15333547, false));
+					allFields.Add(new Fdef("sshUserPortNumber", PrimitiveType.STRING, 6053245, false));
+					allFields.Add(new Fdef("ddbDirectory", PrimitiveType.STRING, 15333547, false));
 					allFields.Add(new Fdef("useSSHKey", PrimitiveType.BOOL, 10026910, false));
-					allFields.Add(new Fdef("dataDirectory", PrimitiveType.INT, 347619, false));
-					allFields.Add(new Fdef("installDirectory", PrimitiveType.INT, 16070418, false));
+					allFields.Add(new Fdef("dataDirectory", PrimitiveType.STRING, 347619, false));
+					allFields.Add(new Fdef("installDirectory", PrimitiveType.STRING, 16070418, false));
 					allFields.Add(new Fdef("useSSHKeyPassphrase", PrimitiveType.BOOL, 5201992, false));
-					allFields.Add(new Fdef("webServer", PrimitiveType.INT, 3151799, false));
+					allFields.Add(new Fdef("webServer", PrimitiveType.STRING, 3151799, false));
 					allFields.Add(new Fdef("notifyUserOnJobCompletion", PrimitiveType.BOOL, 4900486, false));
 					allFields.Add(new Fdef("sshKeyFileContent", PrimitiveType.BYTES, 15267750, false));
 					allFields.Add(new Fdef("sshPortNumber", PrimitiveType.UINT, 8907602, false));
-					allFields.Add(new Fdef("indexCacheDirectory", PrimitiveType.INT, 11206269, false));
+					allFields.Add(new Fdef("indexCacheDirectory", PrimitiveType.STRING, 11206269, false));
 					allFields.Add(new Fdef("rebootClient", PrimitiveType.BOOL, 9226192, false));
 					allFields.Add(new Fdef("sshKeyFileLocation", PrimitiveType.STRING, 5653032, false));
 					allFields.Add(new Fdef("useSSHNCPortNumber", PrimitiveType.BOOL, 6194240, false));
