@@ -449,9 +449,9 @@ namespace AppMsg {
                 case 12053727:
                     return new Fdef("errorMessage", PrimitiveType.STRING, 12053727, false, false);
                 case 6447307:
-                    return new Fdef("warningMessage", PrimitiveType.BYTES, 6447307, false, false);
+                    return new Fdef("warningMessage", PrimitiveType.STRING, 6447307, false, false);
                 case 9493017:
-                    return new Fdef("commcellName", PrimitiveType.BYTES, 9493017, false, false);
+                    return new Fdef("commcellName", PrimitiveType.STRING, 9493017, false, false);
                 case 4084159:
                     return new Fdef("reports", PrimitiveType.MESSAGE, 4084159, false, false);
                 case 3964129:
@@ -471,8 +471,8 @@ namespace AppMsg {
             fields.Add(new Fdef("warningCode", PrimitiveType.UINT, 5022633, false, false));
             fields.Add(new Fdef("errorMessage", PrimitiveType.STRING, 12053727, false, false));
             fields.Add(new Fdef("errorCode", PrimitiveType.UINT, 10268693, false, false));
-            fields.Add(new Fdef("warningMessage", PrimitiveType.BYTES, 6447307, false, false));
-            fields.Add(new Fdef("commcellName", PrimitiveType.BYTES, 9493017, false, false));
+            fields.Add(new Fdef("warningMessage", PrimitiveType.STRING, 6447307, false, false));
+            fields.Add(new Fdef("commcellName", PrimitiveType.STRING, 9493017, false, false));
             fields.Add(new Fdef("reports", PrimitiveType.MESSAGE, 4084159, false, false));
             fields.Add(new Fdef("solutionSummary", PrimitiveType.MESSAGE, 14649325, false, false));
             fields.Add(new Fdef("commcellResponses", PrimitiveType.MESSAGE, 10591620, true, false));

@@ -181,6 +181,7 @@ namespace AppMsg.Tests
             var dag = BinaryRoundTrip(new DAGMemberServer { serverName = "exch-02", exchDBiDAInstalled = true, selectedForDAGClient = true });
             var exchange = BinaryRoundTrip(new AdminConsoleExchangeClientsResp { errorMessage = "denied", warningMessage = "partial" });
             var ag = BinaryRoundTrip(new GetAGReq { AG = "AG-Sales" });
+            var dashboard = BinaryRoundTrip(new GlobalActiveDirectoryDashboardResp { warningMessage = "stale", commcellName = "cs-east" });
 
             Assert.Equal("DC unreachable", audit.errorMessage);
             Assert.Equal("no such user", smtp.errorMessage);
@@ -191,6 +192,8 @@ namespace AppMsg.Tests
             Assert.Equal("denied", exchange.errorMessage);
             Assert.Equal("partial", exchange.warningMessage);
             Assert.Equal("AG-Sales", ag.AG);
+            Assert.Equal("stale", dashboard.warningMessage);
+            Assert.Equal("cs-east", dashboard.commcellName);
         }
 
         [Fact]
