@@ -232,9 +232,9 @@ namespace AppMsg {
                     break;
                 case 8:
                     if (fieldId==2459458) {
-                        // Described to the framework as Enum while the property carries the value
+                        // Described to the framework as String, as the property carries the value
                         // as a string. getAllFields must report the same type.
-                        return new XmlManagedMsg.Fdef(@"contentStoreType", XmlManagedMsg.PrimitiveType.Enum, 2459458, false, false);
+                        return new XmlManagedMsg.Fdef(@"contentStoreType", XmlManagedMsg.PrimitiveType.String, 2459458, false, false);
                     }
                     
                     break;
@@ -248,7 +248,7 @@ namespace AppMsg {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fl = base.getAllFields();
-            fl.Add(new XmlManagedMsg.Fdef("contentStoreType", XmlManagedMsg.PrimitiveType.Enum, 2459458, false, false));
+            fl.Add(new XmlManagedMsg.Fdef("contentStoreType", XmlManagedMsg.PrimitiveType.String, 2459458, false, false));
             fl.Add(new XmlManagedMsg.Fdef("clientToUse", XmlManagedMsg.PrimitiveType.Message, 535553, false, false));
             fl.Add(new XmlManagedMsg.Fdef("entity", XmlManagedMsg.PrimitiveType.Message, 10347491, false, false));
             return fl;

@@ -182,6 +182,7 @@ namespace AppMsg.Tests
             var exchange = BinaryRoundTrip(new AdminConsoleExchangeClientsResp { errorMessage = "denied", warningMessage = "partial" });
             var ag = BinaryRoundTrip(new GetAGReq { AG = "AG-Sales" });
             var dashboard = BinaryRoundTrip(new GlobalActiveDirectoryDashboardResp { warningMessage = "stale", commcellName = "cs-east" });
+            var edge = BinaryRoundTrip(new EdgeDriveAssocCheckReq { contentStoreType = "EDGE" });
 
             Assert.Equal("DC unreachable", audit.errorMessage);
             Assert.Equal("no such user", smtp.errorMessage);
@@ -194,6 +195,7 @@ namespace AppMsg.Tests
             Assert.Equal("AG-Sales", ag.AG);
             Assert.Equal("stale", dashboard.warningMessage);
             Assert.Equal("cs-east", dashboard.commcellName);
+            Assert.Equal("EDGE", edge.contentStoreType);
         }
 
         [Fact]
