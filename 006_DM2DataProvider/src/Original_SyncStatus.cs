@@ -73,9 +73,10 @@ namespace DM2DataProvider
                         {
                             // The "Original_" prefix makes this instance read and write its own
                             // properties file, separate from the one the base instance uses.
-                            syncStatus = new OriginalSyncStatus("Original_" + Utility.Source.SyncPropertyFile);
+                            OriginalSyncStatus status = new OriginalSyncStatus("Original_" + Utility.Source.SyncPropertyFile);
                             // Read the props file during startup and initialize the state
-                            (syncStatus as SyncStatus).ReadSyncProperties();
+                            (status as SyncStatus).ReadSyncProperties();
+                            syncStatus = status;
                         }
                     }
                 }
