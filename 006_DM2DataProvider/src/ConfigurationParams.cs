@@ -387,7 +387,10 @@ namespace DM2DataProvider
         {
             int maxlengthFiles = 5;
 
-            int.TryParse(conf.MaxLogFiles, NumberStyles.Integer, Utility.StandardCulture, out maxlengthFiles);
+            if (!int.TryParse(conf.MaxLogFiles, NumberStyles.Integer, Utility.StandardCulture, out maxlengthFiles))
+            {
+                maxlengthFiles = 5;
+            }
             return maxlengthFiles;
         }
 
