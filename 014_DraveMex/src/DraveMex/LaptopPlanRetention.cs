@@ -43,14 +43,14 @@ namespace DraveMex
             }
         }
         /// <summary>
-        /// Starts false, and only the deletedItemRetention setter raises it. getFieldValue returns
-        /// this flag so callers can skip fields never assigned.
+        /// Starts false; the deletedItemRetention setter raises it and isdeletedItemRetentionSet
+        /// writes it. getFieldValue returns this flag so callers can skip fields never assigned.
         /// </summary>
         private bool deletedItemRetentionFieldSpecified = false;
         public bool isdeletedItemRetentionSet
         {
             get { return deletedItemRetentionFieldSpecified; }
-            set { value = deletedItemRetentionFieldSpecified; }
+            set { deletedItemRetentionFieldSpecified = value; }
         }
 
         /// <summary>
@@ -81,7 +81,7 @@ namespace DraveMex
         public bool isfileVersionsSet
         {
             get { return fileVersionsFieldSpecified; }
-            set { value = fileVersionsFieldSpecified; }
+            set { fileVersionsFieldSpecified = value; }
         }
 
         /// <summary>
