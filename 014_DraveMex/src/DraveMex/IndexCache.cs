@@ -43,7 +43,7 @@ public class IndexCache : ProcessingInfoBase
     public bool ispathSet
     {
         get { return pathFieldSpecified; }
-        set { value = pathFieldSpecified; }
+        set { pathFieldSpecified = value; }
     }
     bool pathFieldSpecified = false;
 
@@ -65,7 +65,7 @@ public class IndexCache : ProcessingInfoBase
     public bool islogsCacheSet
     {
         get { return logsCacheFieldSpecified; }
-        set { value = logsCacheFieldSpecified; }
+        set { logsCacheFieldSpecified = value; }
     }
     bool logsCacheFieldSpecified = false;
 
