@@ -42,7 +42,7 @@ public class MediaAgent : ProcessingInfoBase {
     /// </summary>
     public bool isgeneralSet {
         get { return generalFieldSpecified; }
-        set { value = generalFieldSpecified; }
+        set { generalFieldSpecified = value; }
     }
     bool generalFieldSpecified = false;
 
@@ -61,7 +61,7 @@ public class MediaAgent : ProcessingInfoBase {
 
     public bool issecuritySet {
         get { return securityFieldSpecified; }
-        set { value = securityFieldSpecified; }
+        set { securityFieldSpecified = value; }
     }
     bool securityFieldSpecified = false;
 
@@ -79,7 +79,7 @@ public class MediaAgent : ProcessingInfoBase {
 
     public bool isindexCacheSet {
         get { return indexCacheFieldSpecified; }
-        set { value = indexCacheFieldSpecified; }
+        set { indexCacheFieldSpecified = value; }
     }
     bool indexCacheFieldSpecified = false;
 
@@ -97,7 +97,7 @@ public class MediaAgent : ProcessingInfoBase {
 
     public bool iscontrolSet {
         get { return controlFieldSpecified; }
-        set { value = controlFieldSpecified; }
+        set { controlFieldSpecified = value; }
     }
     bool controlFieldSpecified = false;
 
