@@ -45,7 +45,7 @@ namespace DraveMex
         public bool issendInviteSet
         {
             get { return sendInviteFieldSpecified; }
-            set { value = sendInviteFieldSpecified; }
+            set { sendInviteFieldSpecified = value; }
         }
 
         /// <summary>
@@ -75,7 +75,7 @@ namespace DraveMex
         public bool isnameSet
         {
             get { return nameFieldSpecified; }
-            set { value = nameFieldSpecified; }
+            set { nameFieldSpecified = value; }
         }
 
         /// <summary>
@@ -105,7 +105,7 @@ namespace DraveMex
         public bool isidSet
         {
             get { return idFieldSpecified; }
-            set { value = idFieldSpecified; }
+            set { idFieldSpecified = value; }
         }
 
         /// <summary>
@@ -135,7 +135,7 @@ namespace DraveMex
         public bool istypeSet
         {
             get { return typeFieldSpecified; }
-            set { value = typeFieldSpecified; }
+            set { typeFieldSpecified = value; }
         }
 
         /// <summary>
