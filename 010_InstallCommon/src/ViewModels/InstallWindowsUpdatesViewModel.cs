@@ -34,7 +34,7 @@ namespace InstallCommon.ViewModels
 
         public override bool ShowDialog(ExecuteStepDirection direction)
         {
-            if (InstallKey.InstallWindowsPatches)
+            if (base.ShowDialog(direction) && InstallKey.InstallWindowsPatches)
             {
                 // Records that the dialog was shown, before the background work starts.
                 InstallKey.bWindowsUpdatesDialogShown.Value = true;
