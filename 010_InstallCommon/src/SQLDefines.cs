@@ -204,7 +204,7 @@ END";
         /// <summary>
         /// SQL Query to get the file list of a backup
         /// </summary>
-        public const string RESTORE_FILE_LIST_ONLY = @"DECLARE @fileListTable table (
+        public const string RESTORE_FILE_LIST_ONLY = @"CREATE TABLE #fileListTable (
 LogicalName          nvarchar(128), 
 PhysicalName         nvarchar(260), 
 [Type]               char(1),       
@@ -227,8 +227,10 @@ IsReadOnl            bit,
 IsPresent            bit, 
 TDEThumbprint        varbinary(32) -- remove this column if using SQL 2005 
 ) 
-INSERT INTO @fileListTable exec('restore filelistonly from disk = ''{0}'' ') 
-SELECT * FROM @fileListTable";
+IF CAST(SERVERPROPERTY('ProductMajorVersion') AS int) >= 13 ALTER TABLE #fileListTable ADD SnapshotUrl nvarchar(360) 
+INSERT INTO #fileListTable exec('restore filelistonly from disk = ''{0}'' ') 
+SELECT * FROM #fileListTable 
+DROP TABLE #fileListTable";
 
         /// <summary>
         /// SQL Script to set Database to Simple recovery mode
