@@ -90,6 +90,15 @@ namespace InstallerBA.Classes
             int level,
             ref WKSTA_INFO_100 bufptr);
 
+        [DllImport("Netapi32.dll", CharSet = CharSet.Unicode, SetLastError = true)]
+        private static extern int NetWkstaGetInfo(
+            string servername,
+            int level,
+            out IntPtr bufptr);
+
+        [DllImport("Netapi32.dll", SetLastError = true)]
+        private static extern int NetApiBufferFree(IntPtr Buffer);
+
 
         [DllImport("Advapi32.dll", SetLastError = true, CharSet = CharSet.Unicode)]
         internal static extern bool LogonUser(
@@ -213,15 +222,17 @@ namespace InstallerBA.Classes
             // An empty string is returned on any failure, so callers cannot tell failure from no
             // domain.
             string domainName = "";
+            IntPtr buffer = IntPtr.Zero;
 
             try
             {
                 WKSTA_INFO_100 wkstaInfo = new WKSTA_INFO_100();
-                long retval = NetWkstaGetInfo(null, 100, ref wkstaInfo);
+                long retval = NetWkstaGetInfo(null, 100, out buffer);
 
                 switch (retval)
                 {
                     case NERR_SUCCESS:
+                        wkstaInfo = (WKSTA_INFO_100)Marshal.PtrToStructure(buffer, typeof(WKSTA_INFO_100));
                         domainName = wkstaInfo.lan_group;
                         break;
                     case ERROR_ACCESS_DENIED:
@@ -239,6 +250,11 @@ namespace InstallerBA.Classes
             catch (Exception ex)
             {
                 CommonUtils.LogWarning("Error occurred while querying domain: {0}", ex.Message);
+            }
+            finally
+            {
+                if (buffer != IntPtr.Zero)
+                    NetApiBufferFree(buffer);
             }
 
             return domainName;
@@ -259,10 +275,12 @@ namespace InstallerBA.Classes
             }
 
             string currentDomain = IPGlobalProperties.GetIPGlobalProperties().DomainName;
-            // A null machine domain falls through and counts as the same domain. Any other
-            // mismatch switches to new-credentials logon with the WINNT50 provider. The comparison
-            // is case-sensitive, so a domain that differs only in case is treated as foreign.
-            if (currentDomain != null && string.Compare(currentDomain, domainName) != 0)
+            string currentLanGroup = GetCurrentDomain();
+            // A null machine domain falls through and counts as the same domain. A name matching
+            // neither the DNS domain nor the NetBIOS domain switches to new-credentials logon with
+            // the WINNT50 provider. The comparison ignores case.
+            if (currentDomain != null && string.Compare(currentDomain, domainName, StringComparison.OrdinalIgnoreCase) != 0
+                && string.Compare(currentLanGroup, domainName, StringComparison.OrdinalIgnoreCase) != 0)
             {
                 CommonUtils.debug("Doing a cross domain validation.");
                 logonType = LOGON32_LOGON_NEW_CREDENTIALS;
