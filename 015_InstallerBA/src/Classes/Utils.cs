@@ -202,6 +202,9 @@ namespace InstallerBA.Classes
 
             //Get all packages that belong to this instance
             var subkeys = InstallCommon.Regkey.InstanceInstalledPackages.GetSubkeyList();
+
+            // With no package key there is nothing to reinstall, and that counts as a failure.
+            if (subkeys == null) return false;
             
             foreach (var subkey in subkeys)
             {
@@ -349,6 +352,16 @@ namespace InstallerBA.Classes
                 // GetActiveTcpConnections lists established connections only. A port that is
                 // merely listening is not in this list.
                 if (tcpi.LocalEndPoint.Port == port)
+                {
+                    isAvailable                             = false;
+                    break;
+                }
+            }
+
+            // Listening ports are checked separately.
+            foreach (var listener in ipGlobalProperties.GetActiveTcpListeners())
+            {
+                if (listener.Port == port)
                 {
                     isAvailable                             = false;
                     break;
