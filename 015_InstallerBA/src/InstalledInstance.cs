@@ -331,9 +331,8 @@ namespace InstallerBA
 
             if (Installed)
             {
-                // Read with an empty instance name, unlike the version lookup, which passes
-                // this.Name.
-                DefaultDesination = Regkey.InstanceBase.GetStringData("dGALAXYHOME", string.Empty, string.Empty, string.Empty, string.Empty);
+                // Read with this.Name, like the version lookup.
+                DefaultDesination = Regkey.InstanceBase.GetStringData("dGALAXYHOME", string.Empty, string.Empty, this.Name, string.Empty);
                 CommonUtils.Log("The instance is installed at [{0}]", DefaultDesination);
 
                 // An installed instance with no home directory is treated as a failed detection.
@@ -373,7 +372,7 @@ namespace InstallerBA
             // Set transaction details. For rollback.
             InstallKey.VersionBeingInstalled = Feature.Version.ToString();            
             // An empty media id is stored as 0.
-            InstallKey.TransactionIDBeingInstalled.Value = Convert.ToInt32(dvdSPTransactionId);
+            InstallKey.TransactionIDBeingInstalled.Value = string.IsNullOrEmpty(dvdSPTransactionId) ? 0 : Convert.ToInt32(dvdSPTransactionId);
 
             return true;
         }
