@@ -272,6 +272,7 @@ namespace InstallerBA.ViewModels
             }
             // The initial list always excludes non-GA releases, whatever IncludeCustomReleases
             // says.
+            m_CUList.Clear();
             m_CUList.AddRange(m_cumap.Where(a => this.installedCU <= a.Value.cuNum && a.Value.generalAvailability >= 1).OrderByDescending(s => s.Value.cuNum).Select(i => i.Key).ToList());
 
             if (m_CUList.Count == 0)
