@@ -207,8 +207,8 @@ namespace InstallerBA.ViewModels
         }
 
         /// <summary>
-        /// For silent installs the default is physical. Clients that are virtual, or have no client
-        /// props, are skipped, so the loop below never sets ClusterInstall to true.
+        /// For silent installs the default is physical. Clients that are not virtual, or have no client
+        /// props, are skipped, so only a virtual client sets ClusterInstall to true.
         /// </summary>
         public override bool ExecuteSilentInstall()
         {
@@ -232,7 +232,7 @@ namespace InstallerBA.ViewModels
             {
                 if (client.clientInfo == null || 
                     client.clientInfo.clientProps == null ||
-                    client.clientInfo.clientProps.IsVirtualClient)
+                    !client.clientInfo.clientProps.IsVirtualClient)
                     continue;
 
                 if (client.clientInfo.clientProps.IsVirtualClient)
