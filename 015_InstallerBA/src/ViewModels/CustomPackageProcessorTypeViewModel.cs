@@ -146,7 +146,7 @@ namespace InstallerBA.ViewModels
                 return (InstallKey.CustomPackageProcessorType == 1 /* WIN32 */ || InstallKey.CustomPackageProcessorType == 0 /* Both */);
             }
             // Switching one bit type on or off keeps the other one: for example, turning 32-bit
-            // off when both are set (0) leaves 64-bit (3), while turning it off from 3 or -1 gives
+            // off when both are set (0) leaves 64-bit (3), while turning it off from 1 gives
             // -1.
             set
             {
@@ -167,7 +167,7 @@ namespace InstallerBA.ViewModels
                     {
                         InstallKey.CustomPackageProcessorType = 3 /* WIN64 */;
                     }
-                    else
+                    else if (InstallKey.CustomPackageProcessorType == 1 /* WIN32 */)
                     {
                         InstallKey.CustomPackageProcessorType = -1 /* None */;
                     }
@@ -203,7 +203,7 @@ namespace InstallerBA.ViewModels
                     {
                         InstallKey.CustomPackageProcessorType = 1 /* WIN32 */;
                     }
-                    else
+                    else if (InstallKey.CustomPackageProcessorType == 3 /* WIN64 */)
                     {
                         InstallKey.CustomPackageProcessorType = -1 /* None */;
                     }
