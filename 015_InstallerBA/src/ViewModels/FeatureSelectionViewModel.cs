@@ -271,7 +271,7 @@ namespace InstallerBA.ViewModels
                 if (InstallKey.CreateCustomDVD || InstallKey.InstallThirdPartiesOnly && !InstallKey.IsPlayMode)
                 {
                     // we use package install type to build a custom DVD
-                    var arr = navigation.CommandArgus.PackageList.Split(new[] { ' ', ',', ';' });
+                    var arr = navigation.CommandArgus.PackageList.Split(new[] { ' ', ',', ';' }, StringSplitOptions.RemoveEmptyEntries);
                     foreach (var packageStr in arr)
                     {
                         int packageId;
@@ -603,7 +603,7 @@ namespace InstallerBA.ViewModels
 
             // Each notification passes the row itself as sender, but all rows share this item's
             // handler list, so the view model rebuilds once per event raised.
-            foreach (CheckedListFeature i in m_viewmode.FeatureList)
+            foreach (CheckedListFeature i in m_viewmode.FeatureList.ToList())
             {
                 PropertyChanged(i, new PropertyChangedEventArgs("IsEnabled"));
                 PropertyChanged(i, new PropertyChangedEventArgs("IsChecked"));
