@@ -779,7 +779,7 @@ namespace InstallerBA.ViewModels
                 return true;
             }
 
-            if (!OSInfo.ISMachineWorkstation)
+            if (OSInfo.ISMachineWorkstation)
             {
                 if (InstallKey.IsSilentInstallMode)
                 {
