@@ -178,12 +178,14 @@ namespace InstallerBA.ViewModels
         {
             if (e.Status == 0)
             {
-                // A failed orphan cleanup sends the user to the last view, but planning still goes
-                // ahead below.
+                // A failed orphan cleanup sends the user to the last view, and planning does not
+                // go ahead.
                 if (!Utils.RemoveOrphanedMSIs())
                 {
+                    navigation.AppExitCode = ExitCode.GenericFailure;
                     CommonUtils.LogError("Failed to remove orphaned MSIs.");
                     GotoLastView();
+                    return;
                 }
 
                 m_InstallerModel.PlanAction(LaunchAction.Install);
@@ -329,9 +331,9 @@ namespace InstallerBA.ViewModels
                     {
                         navigation.AppExitCode = ExitCode.GenericFailure;
                         CommonUtils.LogError("Failed to restore the registry for upgrade.");
-                        // Failure goes to the last view, but the method goes on and still returns
-                        // true.
+                        // Failure goes to the last view and the method returns false.
                         GotoLastView();
+                        return false;
                     }
                 }
 
@@ -729,9 +731,10 @@ namespace InstallerBA.ViewModels
             }
             catch (Exception ex)
             {
-                // An exception sets the failure code but does not call InvokeFinishInstall.
+                // An exception sets the failure code and finishes the install.
                 CommonUtils.Log("InstallUpdatesViewModel exception " + ex.ToString());
                 navigation.AppExitCode = ExitCode.GenericFailure;
+                InvokeFinishInstall();
             }
         }
 
