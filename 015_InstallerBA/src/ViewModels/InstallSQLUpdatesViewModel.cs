@@ -94,9 +94,9 @@ namespace InstallerBA.ViewModels
 
         public override void Background_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            // Error and Result are checked before Cancelled, so an exception result is reported as
-            // a failure even if the worker also cancelled.
-            if (e.Error != null || e.Result != null)
+            // Error and Result are checked before Cancelled. Result is only read when the worker
+            // did not cancel, since reading it on a cancelled worker throws.
+            if (e.Error != null || (!e.Cancelled && e.Result != null))
             {
                 StatusMessage = InstallLocale.Failed_Install_SQL_Updates;
                 BackgroundWorkExitCode = TaskExitCode.TaskFailed;
@@ -135,11 +135,10 @@ namespace InstallerBA.ViewModels
                 DoWorkEventArgs e = new DoWorkEventArgs(null);
                 e.Cancel = false;
                 // This runs the worker body synchronously on the calling thread, with no sender.
-                // Only Cancel is checked afterwards, so a caught exception stored in Result still
-                // returns true here.
+                // Cancel and a caught exception stored in Result are checked afterwards.
                 Background_DoWork(null, e);
 
-                if (e.Cancel)
+                if (e.Cancel || e.Result is Exception)
                     return false;
             }
             catch (Exception ex)
