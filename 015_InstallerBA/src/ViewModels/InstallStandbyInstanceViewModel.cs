@@ -92,9 +92,9 @@ namespace InstallerBA.ViewModels
             }
             catch (Exception ex)
             {
-                // An exception only logs; e.Cancel keeps whatever value it had, so a throw before
-                // any cancel still ends as success.
+                // An exception is logged and cancels the step.
                 CommonUtils.Log("Failed to install updates on other instance with exception {0}.", ex.Message);
+                e.Cancel = true;
             }
             if (!e.Cancel)
             {
