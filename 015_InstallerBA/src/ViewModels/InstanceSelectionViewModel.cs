@@ -341,11 +341,12 @@ namespace InstallerBA.ViewModels
         /// </summary>
         private bool SaveData()
         {
-            // Any earlier selection is replaced with a fresh generated name, so going Back and
-            // then Next again may produce a different new instance name.
+            // An empty selection or an existing instance name is replaced with a fresh generated
+            // name; a name not yet installed, such as one from the answer file, is kept.
             if (CreateNewInstance)
             {
-                m_SelectedInstance = CVlibs.GetNewInstance();
+                if (string.IsNullOrWhiteSpace(m_SelectedInstance) || AvailableInstances.Contains(m_SelectedInstance))
+                    m_SelectedInstance = CVlibs.GetNewInstance();
                 InstallKey.IsCreateNewInstance = true;
             }
             else
@@ -400,7 +401,8 @@ namespace InstallerBA.ViewModels
                     return false;
                 }
 
-                InstallKey.IsInstall32Base = navigation.AnserFile.installFlags.install32Base;
+                if (navigation.AnserFile.installFlags != null)
+                    InstallKey.IsInstall32Base = navigation.AnserFile.installFlags.install32Base;
 
                 m_SelectedInstance = navigation.AnserFile.Focus;
                 CommonUtils.Log("Instance name from input request: [{0}].", m_SelectedInstance);
