@@ -35,6 +35,11 @@ namespace InstallerBA.ViewModels
 
         protected override void NextButtonClick()
         {
+            if (!ValidateData())
+            {
+                return;
+            }
+
             InstallKey.bStopOracleServices.Value = IsChecked;
 
             base.NextButtonClick();
