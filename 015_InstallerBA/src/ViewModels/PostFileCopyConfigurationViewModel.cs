@@ -152,8 +152,8 @@ namespace InstallerBA.ViewModels
             {
                 CommonUtils.LogError("Failed to do pre-configuration with error {0}.", ex.Message);
             }
-            // An exception is logged but still reported as success, unlike a cancelled run.
-            return true;
+            // An exception is logged and reported as failure, like a cancelled run.
+            return false;
         }
 
         public override bool ShowDialog(ExecuteStepDirection direction)
