@@ -660,7 +660,7 @@ namespace InstallerBA.ViewModels
             Feature.StateFromReg();
             foreach (KeyValuePair<PackageId, Feature> pkg in Feature.AvailableFeatures)
             {
-                if (pkg.Value.IsSelected || pkg.Value.IsInstalled)
+                if ((pkg.Value.IsSelected || pkg.Value.IsInstalled) && !PlatformInfo.IsDatabasePackage((ulong)pkg.Key))
                 {
                     previousPkgList.Add(pkg.Key);
                 }
@@ -930,12 +930,14 @@ namespace InstallerBA.ViewModels
 
             //update transaction id
             InstallKey.VersionBeingInstalled = Feature.Version.ToString();
-            // The DVD transaction id is stored with Convert.ToInt32, so a value that is not a
-            // number or is too large for an int throws here. The comparison in
-            // CheckResumingVersion uses long.TryParse instead and falls back to 0 when parsing
+            // The DVD transaction id is stored with int.TryParse, so a value that is not a
+            // number or is too large for an int is stored as 0. The comparison in
+            // CheckResumingVersion uses long.TryParse and also falls back to 0 when parsing
             // fails.
             String currentSPTransactionId = CommonUtils.GetSPTransactionIdFromDvd();
-            InstallKey.TransactionIDBeingInstalled.Value = Convert.ToInt32(currentSPTransactionId);
+            int storedTransactionId = 0;
+            int.TryParse(currentSPTransactionId, out storedTransactionId);
+            InstallKey.TransactionIDBeingInstalled.Value = storedTransactionId;
 
             // The command line is saved last, so the registry reflects any repair flag set above.
             navigation.SaveCommandLineArgsToRegistry();
