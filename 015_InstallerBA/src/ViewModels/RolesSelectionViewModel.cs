@@ -127,9 +127,9 @@ namespace InstallerBA.ViewModels
                 {
                     CommonUtils.LogError("Roles list do not contain valid entries. Please try again with valid roles list.");
                     navigation.AppExitCode = ExitCode.ExitFatalError;
+                    navigation.ExitApplication(ExitCode.ExitFatalError, 0);
                     // An invalid preset sets the fatal exit code and returns before RolesList is
-                    // filled. The constructor still calls RolesList.First() afterwards, which
-                    // throws on the empty list.
+                    // filled. The constructor then stops before RolesList.First().
                     return;
                 }
                 else if (rolesGroupIDs.Count > 0)
@@ -271,6 +271,10 @@ namespace InstallerBA.ViewModels
             // The lists must exist before InitializeRolesGroupList fills RolesList. RolesList must
             // be non-empty before First(), which throws otherwise.
             InitializeRolesGroupList();
+            if (RolesList.Count == 0)
+            {
+                return;
+            }
             RefreshFeatureList();
             // Setting SelectedRolesGroup refreshes the feature list again, this time with a group
             // selected.
