@@ -420,7 +420,7 @@ namespace InstallerBA.ViewModels
             TrapDestinationText = SelectedTrapDestination;
             TrapDestinations.Remove(SelectedTrapDestination);
 
-            // When no destinations remain, the subkey is not rewritten, so the last removed value
+            // When no destinations remain, the subkey is recreated empty, so no removed value
             // stays in the registry.
             PopulateTrapDestinationRegistry();
         }
@@ -546,6 +546,8 @@ namespace InstallerBA.ViewModels
             }
             else
             {
+                AddSNMPTrap(SelectedCommunity, TrapList, true /*overwriteExistingTrap*/);
+                Regkey.Root.CreateKey("SYSTEM\\CurrentControlSet\\Services\\SNMP\\Parameters\\TrapConfiguration\\" + SelectedCommunity);
                 EnableEditTrap = false;
                 EnableRemoveTrap = false;
             }
