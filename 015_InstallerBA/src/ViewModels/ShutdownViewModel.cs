@@ -210,6 +210,10 @@ namespace InstallerBA.ViewModels
 				navigation.AppExitCode = ExitCode.REBOOT_REQUIRED_CLEANUP;
 				BackgroundWorkExitCode = TaskExitCode.REBOOT;
 			}
+			else if (e.Error != null)
+			{
+				BackgroundWorkExitCode = TaskExitCode.ERROR;
+			}
 			else if (!e.Cancelled)
 			{
 				BackgroundWorkExitCode = TaskExitCode.SUCCESS;
@@ -331,8 +335,8 @@ namespace InstallerBA.ViewModels
             {
                 CommonUtils.Log("Failed in Shutdown phase with error {0}", ex.Message);
             }
-            // An exception is logged but treated as success.
-            return true;
+            // An exception is logged and treated as a failure.
+            return false;
         }
         #endregion
     }
