@@ -110,8 +110,8 @@ namespace InstallerBA.ViewModels
         protected void DetectComplete(object sender, Microsoft.Tools.WindowsInstallerXml.Bootstrapper.DetectCompleteEventArgs e)
         {
             CommonUtils.debug("Completed detection : {0}", e.Status);
-            // A nonzero detect status stops the chain here: nothing is planned or applied, no exit
-            // code is set and GoNext is never called.
+            // A nonzero detect status stops the chain here: nothing is planned or applied, the exit
+            // code is set to GeneralError and the screen moves on.
             if (e.Status == 0)
             {
                 // Repair never plans a Burn action; the instance's packages are reinstalled
@@ -181,9 +181,6 @@ namespace InstallerBA.ViewModels
                             {
                                 CommonUtils.Log("Uninstallation of MSI packages failed!");
                                 BaseViewModel.navigation.AppExitCode = ExitCode.GeneralError;
-                                // On failure the screen moves on here, yet the Burn uninstall
-                                // below is still planned, so later events can run too.
-                                GoNext();
                             }
                         }
                     }
@@ -192,6 +189,11 @@ namespace InstallerBA.ViewModels
                     // failed.
                     m_InstallerModel.PlanAction(LaunchAction.Uninstall);
                 }
+            }
+            else
+            {
+                BaseViewModel.navigation.AppExitCode = ExitCode.GeneralError;
+                GoNext();
             }
         }
 
@@ -225,6 +227,7 @@ namespace InstallerBA.ViewModels
             if (e.Status != 0)
             {
                 BaseViewModel.navigation.AppExitCode = ExitCode.GeneralError;
+                GoNext();
             }
             else
             {
@@ -277,10 +280,9 @@ namespace InstallerBA.ViewModels
                 CommonUtils.LogError("UnInstallation failed.");
                 BaseViewModel.navigation.AppExitCode = ExitCode.GeneralError;
             }
-            else
+            else if (BaseViewModel.navigation.AppExitCode != ExitCode.GeneralError)
             {
-                // Success here overwrites any GeneralError set earlier by plan or package
-                // handlers.
+                // Success is recorded only if no earlier step set GeneralError.
                 BaseViewModel.navigation.AppExitCode = ExitCode.Success;
             }
 
@@ -313,8 +315,7 @@ namespace InstallerBA.ViewModels
             // ApplyComplete sets it.
             m_autoEvent = new AutoResetEvent(false);
             m_InstallerModel.BootstrapperApplication.Engine.Detect();
-            // Waits without a timeout; if detection fails no handler sets the event and this call
-            // never returns.
+            // Waits without a timeout until a handler sets the event.
             m_autoEvent.WaitOne();
             return (BaseViewModel.navigation.AppExitCode == ExitCode.Success);
         }
