@@ -26,9 +26,12 @@ namespace InstallerBA.Views
 
             // RaiseEvent throws when RoutedEvent is unset, so the copy keeps the original one.
             newEventArgs.RoutedEvent = e.RoutedEvent;
-            if (sender is ScrollViewer)
+            // A key from the scroller itself is not raised again (that would recurse); a key from
+            // another element is replayed on the view's scroller.
+            ScrollViewer scroller = Content as ScrollViewer;
+            if (sender is ScrollViewer || scroller == null)
                 return;
-            ((ScrollViewer)sender).RaiseEvent(newEventArgs);
+            scroller.RaiseEvent(newEventArgs);
             // Passes the inner result back so outer handlers know whether the key was consumed.
             e.Handled = newEventArgs.Handled;
         }
