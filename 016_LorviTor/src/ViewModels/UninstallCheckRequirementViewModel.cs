@@ -148,8 +148,10 @@ namespace LorviTor.ViewModels
             }
             catch (Exception e)
             {
-                // An exception is only logged, and the step still returns true.
+                // An exception is logged and fails the silent step.
                 CommonUtils.debug("Failed during requirement check with CommServe with exception: {0}.", e.Message);
+                CommonUtils.LogError("Failed to check uninstall requirements with CommServe.");
+                return false;
             }
             return true;
         }
