@@ -36,7 +36,8 @@ namespace LorviTor.ViewModels
             {
                 // The reboot exit code replaces OK, so the Finish and silent exits report that a
                 // reboot is needed.
-                navigation.AppExitCode = ExitCode.REBOOT_REQUIRED;
+                if (navigation.AppExitCode == ExitCode.OK)
+                    navigation.AppExitCode = ExitCode.REBOOT_REQUIRED;
                 ExitMessage += "\r\n\r\n" + InstallLocale.UninstallRebootMessage;
                 ShowRebootButton = Visibility.Visible;
             }
