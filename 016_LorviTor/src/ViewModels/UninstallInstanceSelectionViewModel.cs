@@ -195,7 +195,7 @@ namespace LorviTor.ViewModels
                     if (!string.IsNullOrWhiteSpace(prop) && !string.IsNullOrWhiteSpace(existBundleProviderKey))
                     {
                         // not the same bundle
-                        if (prop != existBundleProviderKey)
+                        if (string.Compare(prop, existBundleProviderKey, true) != 0)
                         {
                             string setupFile = string.Format(@"C:\ProgramData\Package Cache\{0}\Setup.exe", existBundleProviderKey);
                             if (File.Exists(setupFile))
