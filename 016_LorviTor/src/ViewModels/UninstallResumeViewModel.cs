@@ -112,6 +112,7 @@ namespace LorviTor.ViewModels
             else if (CleanUpInstall == true)
                 CommonUtils.LogDialogInput(DialogTitle, "Cleanup failed uninstall and start over");
 
+            SaveData();
             base.NextButtonClick();
         }
 
