@@ -45,8 +45,8 @@ namespace LorviTor.Views
                 return;
             }
 
-            // cast and bubble up to simpana scroller
-            ((ScrollViewer)sender).RaiseEvent(eUp);
+            // bubble up to simpana scroller
+            MyScrollViewer.RaiseEvent(eUp);
 
             // pass Handled information back to original handler.
             e.Handled = eUp.Handled;
