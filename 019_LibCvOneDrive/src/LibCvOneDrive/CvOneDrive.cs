@@ -745,6 +745,7 @@ namespace LibCvOneDrive
 
             // Up to 10 attempts. Only timeouts are retried, and any other error is rethrown on the
             // first occurrence.
+            object callbackGate = new object();
             int nTry = 10;
             do
             {
@@ -754,7 +755,9 @@ namespace LibCvOneDrive
                     // expires, Wait throws OperationCanceledException and the loop tries again.
                     using (CancellationTokenSource cts = new CancellationTokenSource(nDeltaTokenIncreaseTime))
                     {
-                        var task = Task.Run(() => getNotebookList(callback), cts.Token);
+                        CancellationToken token = cts.Token;
+                        cbGetNotebookList attemptCallback = callback == null ? null : new cbGetNotebookList(nb => { lock (callbackGate) { return token.IsCancellationRequested ? 0 : callback(nb); } });
+                        var task = Task.Run(() => getNotebookList(attemptCallback), cts.Token);
 
                         task.Wait(cts.Token);
                         bFlag = task.Result;
@@ -802,6 +805,7 @@ namespace LibCvOneDrive
             Logger.logMsg(METHODNAME,"");
 
             bFlag = false;
+            object callbackGate = new object();
             int nTry = 10;
             do
             {
@@ -809,7 +813,9 @@ namespace LibCvOneDrive
                 {
                     using (CancellationTokenSource cts = new CancellationTokenSource(nDeltaTokenIncreaseTime))
                     {
-                        var task = Task.Run(() => getSectionGroupList(callback), cts.Token);
+                        CancellationToken token = cts.Token;
+                        cbGetSectionGroupsList attemptCallback = callback == null ? null : new cbGetSectionGroupsList(sg => { lock (callbackGate) { return token.IsCancellationRequested ? 0 : callback(sg); } });
+                        var task = Task.Run(() => getSectionGroupList(attemptCallback), cts.Token);
 
                         task.Wait(cts.Token);
                         bFlag = task.Result;
@@ -838,7 +844,7 @@ namespace LibCvOneDrive
 
         /// <summary>
         /// Makes at most two attempts. An exception on the first attempt is retried. After the
-        /// second, the method still returns true, so exceptions never reach the caller.
+        /// second, the method returns false, and exceptions never reach the caller.
         /// </summary>
         public async Task<bool> getSectionGroupList(cbGetSectionGroupsList callback = null)
         {
@@ -846,7 +852,7 @@ namespace LibCvOneDrive
             {
                 try
                 {
-                    // Returns false only when the quit flag is set. Every other path returns true.
+                    // Returns false when the quit flag is set or both attempts fail. Every other path returns true.
                     if (m_client.bQuitFlagSet)
                     {
                         Logger.logMsg("-", 2, "* QuitFlag is set");
@@ -874,6 +880,7 @@ namespace LibCvOneDrive
                 catch (Exception e)
                 {                    
                     Logger.logMsg("getSectionGroupList", 2, "User: " + CurrentEnterpriseUserId + ": Regular exception " + e.ToString());
+                    if (iTry == 1) return false;
                     continue;
                 }
                 break;
