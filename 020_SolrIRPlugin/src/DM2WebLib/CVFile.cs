@@ -355,7 +355,7 @@ namespace DM2WebLib
                 if (!string.IsNullOrEmpty(fileInfo.FileName))
                 {
                     int fileExtIndPos = fileInfo.FileName.LastIndexOf('.');
-                    fileInfo.Extension = fileInfo.FileName.Substring(fileExtIndPos + 1);
+                    fileInfo.Extension = (fileExtIndPos >= 0) ? fileInfo.FileName.Substring(fileExtIndPos) : string.Empty;
                     int fileNamePos = fullPath.LastIndexOf(fileInfo.FileName, CvStringComparison.InvariantCultureIgnoreCase);
                     fileInfo.Directory = fullPath.Remove(fileNamePos).TrimEnd(Path.DirectorySeparatorChar);
                 }
@@ -386,8 +386,9 @@ namespace DM2WebLib
                   bool hasIllegalChars = false;
                   if (checkInvalidChar)
                   {
-                      Regex regex = new Regex("[" + Regex.Escape(new string(Path.GetInvalidFileNameChars())) + "]");
-                      hasIllegalChars = regex.IsMatch(fullPath);
+                      string invalidChars = new string(Path.GetInvalidFileNameChars()).Replace(Path.DirectorySeparatorChar.ToString(), string.Empty).Replace(Path.AltDirectorySeparatorChar.ToString(), string.Empty);
+                      Regex regex = new Regex("[" + Regex.Escape(invalidChars) + "]");
+                      hasIllegalChars = regex.IsMatch(fullPath.Substring(Path.GetPathRoot(fullPath).Length));
                   }
                   if (hasIllegalChars)
                   {
