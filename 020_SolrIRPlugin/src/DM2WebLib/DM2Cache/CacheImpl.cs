@@ -45,9 +45,12 @@ namespace DM2WebLib.DM2Cache
         public static Object Get(String key, String subkey)
         {
             Object retVal = null;
-            if (cache.ContainsKey(GetCacheKey(key, subkey)))
+            lock (cache)
             {
-                retVal = cache[GetCacheKey(key, subkey)];
+                if (cache.ContainsKey(GetCacheKey(key, subkey)))
+                {
+                    retVal = cache[GetCacheKey(key, subkey)];
+                }
             }
             return retVal;
         }
@@ -57,7 +60,10 @@ namespace DM2WebLib.DM2Cache
         /// </summary>
         public static void AddToCustomEntity(String key, Object data, String subkey)
         {
-            cache[GetCacheKey(key, subkey)] = data;
+            lock (cache)
+            {
+                cache[GetCacheKey(key, subkey)] = data;
+            }
         }
         public static void Add(String key, Object data, CacheEntity entity)
         {
@@ -91,7 +97,10 @@ namespace DM2WebLib.DM2Cache
         /// </summary>
         public static void AddWithExpiry(String key, Object value, CacheEntity cacheEntity)
         {
-            cache[GetCacheKey(key, cacheEntity.ToString())] = value;
+            lock (cache)
+            {
+                cache[GetCacheKey(key, cacheEntity.ToString())] = value;
+            }
         }
     }
 }
