@@ -14,8 +14,8 @@ using System.Web;
 namespace DM2WebLib
 {
     /// <summary>
-    /// The Today-based ranges are computed once, when the class is first used, and do not move if
-    /// the process runs past midnight.
+    /// The Today-based ranges are computed each time they are read, so they follow the current
+    /// date even if the process runs past midnight.
     /// </summary>
     public class DefaultFacetRange
     {
@@ -24,18 +24,18 @@ namespace DM2WebLib
         /// <summary>
         /// Yesterday, from 00:00:00 to 23:59:59.
         /// </summary>
-        public static DateTime[] MTM_RANGE1 = new DateTime[] { DateTime.Today.AddDays(-1) , DateTime.Today.AddSeconds(-1) };
+        public static DateTime[] MTM_RANGE1 => new DateTime[] { DateTime.Today.AddDays(-1) , DateTime.Today.AddSeconds(-1) };
         /// <summary>
         /// The last seven days, counting today, up to today at 23:59:59.
         /// </summary>
-        public static DateTime[] MTM_RANGE2 = new DateTime[] { DateTime.Today.Date.AddDays(-6), DateTime.Today.AddDays(1).AddSeconds(-1) };
-        public static DateTime[] MTM_RANGE3 = new DateTime[] { DateTime.Today.Date.AddDays(-29), DateTime.Today.AddDays(1).AddSeconds(-1) };
-        public static DateTime[] MTM_RANGE4 = new DateTime[] { DateTime.Today.AddDays(-364), DateTime.Today.AddDays(1).AddSeconds(-1) };
+        public static DateTime[] MTM_RANGE2 => new DateTime[] { DateTime.Today.Date.AddDays(-6), DateTime.Today.AddDays(1).AddSeconds(-1) };
+        public static DateTime[] MTM_RANGE3 => new DateTime[] { DateTime.Today.Date.AddDays(-29), DateTime.Today.AddDays(1).AddSeconds(-1) };
+        public static DateTime[] MTM_RANGE4 => new DateTime[] { DateTime.Today.AddDays(-364), DateTime.Today.AddDays(1).AddSeconds(-1) };
         /// <summary>
         /// From the Unix epoch to 23:59:59 of the day 365 days before today, ending where range 4
         /// begins.
         /// </summary>
-        public static DateTime[] MTM_RANGE5 = new DateTime[] { new DateTime(1970,1,1,0,0,0, DateTimeKind.Utc), DateTime.Today.AddDays(1).AddSeconds(-1).AddDays(-365) };
+        public static DateTime[] MTM_RANGE5 => new DateTime[] { new DateTime(1970,1,1,0,0,0, DateTimeKind.Utc), DateTime.Today.AddDays(1).AddSeconds(-1).AddDays(-365) };
 
         /// <summary>
         /// Adjacent size ranges share their boundary values. For example, 5242880 is both the end
