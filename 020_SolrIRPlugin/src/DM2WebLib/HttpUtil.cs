@@ -86,11 +86,12 @@ namespace DM2WebLib
                 logger.logException(functionName, we);
                 // An error status still delivers a response object; logging its status code tells
                 // a server that answers with an error apart from one that cannot be reached. This
-                // response is not closed here.
+                // response is closed once its status is logged.
                 if (we?.Response != null && we.Response is HttpWebResponse)
                 {
                     HttpWebResponse response = we.Response as HttpWebResponse;
                     logger.DebugLvl(functionName, (int)LOGLEVEL.VerboseNone, string.Format("Pinging status code: {0}, status description: [{1}]", response.StatusCode, response.StatusDescription));
+                    response.Close();
                 }
             }
             finally
