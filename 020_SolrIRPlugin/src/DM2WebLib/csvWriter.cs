@@ -264,6 +264,10 @@ namespace DM2WebLib
             {
                 processThread.Join();
             }
+            else if (currentWriter != null)
+            {
+                currentWriter.Close();
+            }
             LogUtil.getLogger().DebugLvl("ReportWriter:Close", 1, $"[{totalRecordsWritten}] records are written to file streams");
         }
 
@@ -430,14 +434,14 @@ namespace DM2WebLib
                 //so resulting o/p -> "ha""s"
                 if (str.Contains("\""))
                 {
-                    // Quotes are doubled following CSV rules. A value with a quote but no comma or
-                    // line break is not enclosed.
+                    // Quotes are doubled following CSV rules. A value with a quote is enclosed
+                    // below when enclosing is requested.
                     str = str.Replace("\"", "\"\"");
                 }
 
-                // Enclosing is needed only when a comma or line break would otherwise split the
-                // field or the row.
-                if (encloseInDoubleQuotes && specialChars.Any(s => str.Contains(s)))
+                // Enclosing is needed when a comma or line break would otherwise split the
+                // field or the row, or when the value holds quotes.
+                if (encloseInDoubleQuotes && (specialChars.Any(s => str.Contains(s)) || str.Contains("\"")))
                 {
                     str = "\"" + str + "\"";
                 }
