@@ -141,12 +141,12 @@ namespace DM2WebLib
         }
 
         /// <summary>
-        /// Always returns false and ignores defaultValue, unlike the other getters, which return
+        /// Returns defaultValue, like the other getters, which return
         /// their default.
         /// </summary>
         public static bool GetWebSearchServerRegistrySettingAsBoolean(string key, bool defaultValue)
         {
-            return false;
+            return defaultValue;
         }
 
 
