@@ -157,10 +157,10 @@ namespace Pelvevel.InfoRetrieval.Constants
             {
                 if (!String.IsNullOrEmpty(paramValue))
                 {
-                    // This assigns rather than compares. The method returns true when no mapping
-                    // exists and false when one is found, so "pdf" returns false with
+                    // This assigns rather than compares. The method returns true when a mapping
+                    // exists and false when none is found, so "pdf" returns true with
                     // "application/pdf".
-                    if (retval = !map.TryGetValue(paramValue, out paramValEquiv))
+                    if (!(retval = map.TryGetValue(paramValue, out paramValEquiv)))
                     {
                         // TryGetValue sets the out value to null on a miss. This line puts the
                         // input back.
