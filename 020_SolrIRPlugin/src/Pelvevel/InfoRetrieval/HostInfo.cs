@@ -26,6 +26,7 @@ namespace Pelvevel.InfoRetrieval
             this.ID = refHostInfo.ID;
             this.Host = refHostInfo.Host;
             this.Port = refHostInfo.Port;
+            this.PortOffset = refHostInfo.PortOffset;
             this.URL = refHostInfo.URL;
             this.BaseContext = refHostInfo.BaseContext;
             // An empty Context on the source leaves the copy's Context null.
