@@ -518,11 +518,11 @@ namespace Pelvevel.InfoRetrieval
 
             }
             ID = id;
+            facets = new HashSet<IRResultFacet>(new IRResultFacetComparer());
         }
 
         /// <summary>
-        /// This stays null until the first AddFacet or AddFacets call, and the lookups and
-        /// RemoveFacetByName throw while it is null.
+        /// The constructor creates this as an empty set.
         /// </summary>
         [DataMember]
         public ICollection<IRResultFacet> Facets
@@ -564,9 +564,9 @@ namespace Pelvevel.InfoRetrieval
         {
             if (!String.IsNullOrEmpty(paramName))
             {
-                // First throws InvalidOperationException when no facet matches, whereas the
-                // IRQueryRefinement lookups return null.
-                return facets.First((IRResultFacet facet) =>
+                // FirstOrDefault returns null when no facet matches, as the IRQueryRefinement
+                // lookups do.
+                return facets.FirstOrDefault((IRResultFacet facet) =>
                 {
                     return string.Compare(facet.Name, paramName) == 0;
                 });
@@ -594,7 +594,7 @@ namespace Pelvevel.InfoRetrieval
         {
             if (!String.IsNullOrEmpty(paramId))
             {
-                return facets.First((IRResultFacet facet) =>
+                return facets.FirstOrDefault((IRResultFacet facet) =>
                 {
 
                     return string.Compare(facet.ID, paramId) == 0;
@@ -607,7 +607,7 @@ namespace Pelvevel.InfoRetrieval
         {
             if (!String.IsNullOrEmpty(paramFriendlyName))
             {
-                return facets.First((IRResultFacet facet) =>
+                return facets.FirstOrDefault((IRResultFacet facet) =>
                 {
 
                     return string.Compare(facet.FriendlyName, paramFriendlyName) == 0;
