@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 
 namespace Pelvevel.InfoRetrieval
@@ -28,7 +29,7 @@ namespace Pelvevel.InfoRetrieval
         {
             if (null != op)
             {
-                return op.GetHashCode();
+                return string.IsNullOrEmpty(op.Field) ? 0 : StringComparer.CurrentCultureIgnoreCase.GetHashCode(op.Field);
             }
             else
             {
