@@ -9,7 +9,7 @@ namespace Pelvevel.InfoRetrieval.Search.Utils
         {
             if (lhs != null && rhs != null
                 && !string.IsNullOrEmpty(lhs.ID) && !string.IsNullOrEmpty(rhs.ID)
-                && string.IsNullOrEmpty(lhs.Name) && string.IsNullOrEmpty(rhs.Name))
+                && !string.IsNullOrEmpty(lhs.Name) && !string.IsNullOrEmpty(rhs.Name))
             {
                 return !(string.Compare(lhs.ID, rhs.ID, false) != 0 && string.Compare(lhs.Name, rhs.Name) != 0)
                        || string.Compare(lhs.friendlyName, rhs.friendlyName) == 0;
