@@ -134,9 +134,11 @@ namespace Pelvevel.InfoRetrieval.Utils
                 if (e.InnerException != null &&
                     e.InnerException.GetType() == typeof(SocketException))
                     throw new SocketException();
-                if (e.InnerException != null &&
+                if ((e is WebException &&
+                    e.Message.Equals(timeoutExceptMsg, StringComparison.CurrentCultureIgnoreCase)) ||
+                    (e.InnerException != null &&
                     e.InnerException.GetType() == typeof(WebException) &&
-                    e.InnerException.Message.Equals(timeoutExceptMsg, StringComparison.CurrentCultureIgnoreCase))
+                    e.InnerException.Message.Equals(timeoutExceptMsg, StringComparison.CurrentCultureIgnoreCase)))
                 {
                     string hostName = new Uri(url).Host;
                     throw new SearchServerTimeoutException(string.Empty, e, hostName);
