@@ -50,8 +50,10 @@ namespace Pelvevel.InfoRetrieval
             Modifiers.Add(mod);
         }
         
+        [DataMemberAttribute]
         public HashSet<Modifier> Modifiers { get; set; }
 
+        [DataMemberAttribute]
         public ValueDataType ValTyp;
         
     }
