@@ -381,8 +381,21 @@ namespace Pelvevel.Utils
             // A null string hashes to 0.
             int result = 0;
             if (obj != null)
-                result = obj.GetHashCode();
+                result = GetComparer().GetHashCode(obj);
             return result;
+        }
+
+        private StringComparer GetComparer()
+        {
+            switch (stringComparison)
+            {
+                case StringComparison.CurrentCulture: return StringComparer.CurrentCulture;
+                case StringComparison.CurrentCultureIgnoreCase: return StringComparer.CurrentCultureIgnoreCase;
+                case StringComparison.InvariantCulture: return StringComparer.InvariantCulture;
+                case StringComparison.InvariantCultureIgnoreCase: return StringComparer.InvariantCultureIgnoreCase;
+                case StringComparison.OrdinalIgnoreCase: return StringComparer.OrdinalIgnoreCase;
+                default: return StringComparer.Ordinal;
+            }
         }
     }
 }
