@@ -182,7 +182,7 @@ namespace Pelvevel.Utils
                 foreach (KeyValuePair<string, Container> kvp in map)
                 {
 
-                    if ((kvp.Value.LastUsedTimeStamp - e.SignalTime).Milliseconds >= (12 * 1000 * 100))
+                    if ((e.SignalTime - kvp.Value.LastUsedTimeStamp).TotalMilliseconds >= (12 * 1000 * 100))
                         lstToRemove.Add(kvp.Key);
                 }
             }
