@@ -121,7 +121,7 @@ namespace Pelvevel.Utils
             {
                 // The text before the first "||" is the candidate name: "owner1||M" gives
                 // "owner1".
-                output = input.Split(new string[] { "||" }, StringSplitOptions.RemoveEmptyEntries)[0];
+                output = input.Split(new string[] { "||" }, StringSplitOptions.RemoveEmptyEntries).FirstOrDefault();
                 // A blank candidate, or one holding "CN=" (matched case-sensitively here), falls
                 // back to the whole input. There the last "CN=" in any case wins: "CN=Owner
                 // One/OU=X" gives "Owner One".
