@@ -61,14 +61,14 @@ namespace SolrIRPlugin
             {
                 // With a reference, the filter text is not written inline, so the request must
                 // also carry a graphFilter parameter that holds it. Inline text is wrapped in
-                // double quotes as it is.
+                // double quotes, with backslashes and double quotes inside it escaped.
                 if (UseParameterReference)
                 {
                     queryBuilder.Append(" traversalFilter=$" + PARAM_REFERENCE_TRAVERSAL_FILTER);
                 }
                 else
                 {
-                    queryBuilder.Append(" traversalFilter=" + "\"" + TraversalFilter + "\"");
+                    queryBuilder.Append(" traversalFilter=" + "\"" + TraversalFilter.Replace("\\", "\\\\").Replace("\"", "\\\"") + "\"");
                 }
             }
             queryBuilder.Append("}");
