@@ -132,7 +132,7 @@ namespace SolrIRPlugin
         m_logger.DebugLvl("InsertFieldValue", 1, "Duplicate index-field found [{0}], field is [{1}]", indexField, field);
       }
       else
-        m_nameValues.Add(indexField, value.ToString());
+        m_nameValues.Add(indexField, value.ToUniversalTime().ToString("s") + "Z");
     }
 
     /// <summary>
