@@ -756,8 +756,8 @@ namespace SolrIRPlugin
         public virtual Stream Export(string queryString, uint pageSize, ulong offset, ExportResultsInput expInput)
         {
             Stream resultStream = null;
-            // For duplicate-file exports, stats requests are required. The summary flags use Add,
-            // which throws if either key is already present.
+            // For duplicate-file exports, stats requests are required. The summary flags overwrite
+            // any value already present for either key.
             if (expInput.exportType == CVExportSearchType.EXPORT_DUPLICATE_FILES_RESULTS)
             {
                 if (statsRequests == null || statsRequests.Count == 0)
@@ -766,8 +766,8 @@ namespace SolrIRPlugin
                 if (expInput.getSummary)
                 {
                     logger.DebugLvl("SolrQueryLayer:Export", 3, "Enabling Duplicate statistics for export handler");
-                    this.ExtendedSearchParameters.Add(Pelvevel.InfoRetrieval.Constants.ExtendedParams.EnableOverallStats.ToString(), new List<string>() { bool.FalseString });
-                    this.ExtendedSearchParameters.Add(Pelvevel.InfoRetrieval.Constants.ExtendedParams.EnableDuplicateFilesStats.ToString(), new List<string>() { bool.TrueString });
+                    this.ExtendedSearchParameters[Pelvevel.InfoRetrieval.Constants.ExtendedParams.EnableOverallStats.ToString()] = new List<string>() { bool.FalseString };
+                    this.ExtendedSearchParameters[Pelvevel.InfoRetrieval.Constants.ExtendedParams.EnableDuplicateFilesStats.ToString()] = new List<string>() { bool.TrueString };
                 }
                 this.EnableStatExport = expInput.detailedStatisticsExport;
             }

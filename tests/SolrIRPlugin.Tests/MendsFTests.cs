@@ -1,0 +1,46 @@
+using System.Collections.Generic;
+using System.Linq;
+using System.Web;
+using System.Xml.Linq;
+using DM2WebLib;
+using Pelvevel.InfoRetrieval;
+using Xunit;
+
+namespace SolrIRPlugin.Tests
+{
+    /// <summary>
+    /// Update documents, stats filters, export switches and facet filters of the query layers.
+    /// </summary>
+    public class MendsFTests : IClassFixture<SolrStandInFixture>
+    {
+        private readonly SolrStandInFixture _solr;
+
+        public MendsFTests(SolrStandInFixture solr)
+        {
+            _solr = solr;
+        }
+
+        private T Layer<T>(T layer, string core) where T : SolrQueryLayer
+        {
+            Assert.True(layer.Initialize(_solr.Hosts(core)));
+            return layer;
+        }
+
+        [Fact]
+        public void DuplicateFilesExportWithSummaryOverridesPresetStatsSwitches()
+        {
+            SolrQueryLayer layer = Layer(new SolrQueryLayerContentStore(), "mf_export");
+            layer.ExtendedSearchParameters["EnableOverallStats"] = new List<string> { bool.TrueString };
+            layer.AddStats(new databrowseMsg.StatsInfo
+            {
+                statsField = "SIZEINKB",
+                statsGroup = new List<CvEntitiesMsg.StatsGroup> { new CvEntitiesMsg.StatsGroup { groupName = "FOLDER" } }
+            });
+
+            // The export handler that writes the file is not in the tree and always throws.
+            Record.Exception(() => layer.Export("*:*", 10, 0, new ExportResultsInput { exportType = CVExportSearchType.EXPORT_DUPLICATE_FILES_RESULTS, getSummary = true }));
+
+            Assert.Equal(new List<string> { bool.FalseString }, layer.ExtendedSearchParameters["EnableOverallStats"]);
+        }
+    }
+}
