@@ -42,5 +42,15 @@ namespace SolrIRPlugin.Tests
 
             Assert.Equal(new List<string> { bool.FalseString }, layer.ExtendedSearchParameters["EnableOverallStats"]);
         }
+
+        [Fact]
+        public void RecursiveUpdateWithAQuotedConditionIsWellFormedXml()
+        {
+            SolrQueryLayer layer = Layer(new SolrQueryLayerContentStore(), "mf_update");
+
+            string doc = layer.BuildRecursiveUpdateQuery(new List<string>(), "folder:Inbox", "", "folder:\"Inbox\"", "", "", false, false);
+
+            Assert.Equal("folder:\"Inbox\"", XElement.Parse(doc).Element("updateQuery").Attribute("condition").Value);
+        }
     }
 }

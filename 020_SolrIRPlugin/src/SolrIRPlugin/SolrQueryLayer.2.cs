@@ -835,7 +835,7 @@ public partial class SolrQueryLayer: IQueryLayer
         if (!string.IsNullOrEmpty(updateCondition))
         {
             updateCondition = updateCondition.Trim(parenthesis);
-            updateQueryCondition = string.Format("<updateQuery condition=\"{0}\"/>", updateCondition);
+            updateQueryCondition = string.Format("<updateQuery condition=\"{0}\"/>", EscapeXMLSpecialCharacters(updateCondition));
         }
 
         string subQueryString = string.Empty;
