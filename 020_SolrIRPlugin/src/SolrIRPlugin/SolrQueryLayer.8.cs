@@ -227,7 +227,7 @@ namespace SolrIRPlugin
             else
             {
                 //if we do not find the specified key in indexprofilemap and the indexprofileMap.value contains the coming in key, then that is fine, solr may still have valid mapping for it i.e self mapping. Its very likely that indexName and solrName are same.
-                int logLevelToUse = indexProfileMap.Values.Contains(key) ? 10 : 2;
+                int logLevelToUse = indexProfileMap != null && indexProfileMap.Values.Contains(key) ? 10 : 2;
                 logger.DebugLvl("SolrQueryLayer::GetValueFromIndexProfileMap", logLevelToUse, JobId, "Could not find the field name:[{0}], this field will be used as specified in the input", key);
             }
             return retval;
