@@ -52,5 +52,26 @@ namespace SolrIRPlugin.Tests
 
             Assert.Equal("folder:\"Inbox\"", XElement.Parse(doc).Element("updateQuery").Attribute("condition").Value);
         }
+
+        [Fact]
+        public void EachStatsFieldGetsOnlyItsOwnFilters()
+        {
+            SolrQueryLayer layer = Layer(new SolrQueryLayerContentStore(), "mf_stats");
+            layer.AddStats(new databrowseMsg.StatsInfo
+            {
+                statsField = "SIZEINKB",
+                stringParameter = new List<databrowseMsg.StatsStringParameter> { new databrowseMsg.StatsStringParameter { displayName = "FOLDER", name = "Inbox" } }
+            });
+            layer.AddStats(new databrowseMsg.StatsInfo
+            {
+                statsField = "MODIFIEDTIME",
+                stringParameter = new List<databrowseMsg.StatsStringParameter> { new databrowseMsg.StatsStringParameter { displayName = "FOLDER", name = "Archive" } }
+            });
+
+            string url = HttpUtility.UrlDecode(layer.GetSearchUrl("*:*", 10, 0));
+
+            Assert.Equal(new[] { "f.szkb.stats.query=folder:Inbox" }, url.Split('&').Where(p => p.StartsWith("f.szkb.stats.query")));
+            Assert.Equal(new[] { "f.mtm.stats.query=folder:Archive" }, url.Split('&').Where(p => p.StartsWith("f.mtm.stats.query")));
+        }
     }
 }

@@ -281,12 +281,13 @@ namespace SolrIRPlugin
                     DM2SolrStats overAllStat = new DM2SolrStats();
                     queryBuilder.AddStats(overAllStat);
 
-                    // This list is shared by the whole loop, so each stat receives the filters of
-                    // every field handled before it as well as its own.
+                    // A new list is created for each field, so each stat receives only its own
+                    // filters.
                     var filterQueriesInList = new List<string>();
 
                     foreach (var field in statsRequests)
                     {
+                        filterQueriesInList = new List<string>();
                         List<StatsFacetRequestHolder> statsFacetRequestHolder = new List<StatsFacetRequestHolder>();
                         if (field.Value.statsFacet != null && field.Value.statsFacet.Count > 0)
                         {
