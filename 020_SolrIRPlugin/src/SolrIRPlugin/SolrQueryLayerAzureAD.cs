@@ -858,7 +858,7 @@ namespace SolrIRPlugin
                             }
                             break;
                         default:
-                            base.HandleExtraParameters(queryBuilder, extraParams);
+                            base.HandleExtraParameters(queryBuilder, new[] { extraParam });
                             continue;
                     }
                 }
