@@ -127,7 +127,7 @@ namespace SolrIRPlugin
                                             int separatorIndex = folderNamePath.IndexOf(@"\", foldersPath.Length + 1);
                                             if (separatorIndex < 0)
                                             {
-                                                separatorIndex = folderNamePath.IndexOf(@"//", foldersPath.Length + 1);
+                                                separatorIndex = folderNamePath.IndexOf("/", foldersPath.Length + 1);
                                             }
                                             if (separatorIndex >= 0)
                                             {
@@ -175,10 +175,10 @@ namespace SolrIRPlugin
                             {
                                 databrowseMsg.StringParameter folderFilterStringParam = (databrowseMsg.StringParameter)folderFilterObj;
                                 facetPrefix = folderFilterStringParam.name as string;
-                                // The level is the number of backslashes plus one, so "C:\data"
+                                // The level is the number of separators plus one, so "C:\data"
                                 // gives level 2, and each key is cut at the separator that follows
                                 // that many separators.
-                                folderLevel = facetPrefix.Count((f) => f == '\\') + 1;
+                                folderLevel = facetPrefix.Count((f) => f == (IsNonWindowsSystem ? '/' : '\\')) + 1;
                             }
                         }
 
