@@ -73,5 +73,17 @@ namespace SolrIRPlugin.Tests
             Assert.Equal(new[] { "f.szkb.stats.query=folder:Inbox" }, url.Split('&').Where(p => p.StartsWith("f.szkb.stats.query")));
             Assert.Equal(new[] { "f.mtm.stats.query=folder:Archive" }, url.Split('&').Where(p => p.StartsWith("f.mtm.stats.query")));
         }
+
+        [Fact]
+        public void CloudRecursiveUpdateKeepsTheQueryParenthesesBalanced()
+        {
+            SolrQueryLayer layer = Layer(new SolrQueryLayerEdgeCloud(), "mf_cloud");
+            string query = layer.BuildQuery("FOLDER", new List<string> { "Inbox", "team lunch" }, QueryOperator.OR);
+
+            string doc = layer.BuildRecursiveUpdateQuery(new List<string>(), query, "", "", "", "", false, false);
+
+            string graph = XElement.Parse(doc).Element("query").Value;
+            Assert.EndsWith("}" + query, graph);
+        }
     }
 }

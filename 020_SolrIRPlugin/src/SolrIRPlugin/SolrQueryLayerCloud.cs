@@ -98,9 +98,9 @@ namespace SolrIRPlugin
             // The values are concatenated without a separator, so each one must already be a
             // complete XML fragment.
             string update = string.Join("", values);
-            // All leading and trailing parentheses are removed. For example, "((a:1))" becomes
+            // Parentheses that enclose the whole query are removed. For example, "((a:1))" becomes
             // "a:1" before it is embedded in the graph query.
-            query = query.Trim('(', ')');
+            query = StripOuterParentheses(query);
             // The graph query walks from PARENT_GUID to CONTENTID, starting at documents matching
             // the query and filtered by subQuery.
             string graphQuery = this.BuildGraphQueryParameter(GetDefaultSolrFieldName("PARENT_GUID"), GetDefaultSolrFieldName("CONTENTID"), query, true, subQuery);
@@ -109,6 +109,36 @@ namespace SolrIRPlugin
             update = "<doc><query>" + graphQuery + "</query>" + update + "</doc>";
             logger.Error("SolrQueryLayerEdgeCloud:BuildRecursiveUpdateQuery", "Update query:" + update);
             return update;
+        }
+
+        /// <summary>
+        /// Removes outer parenthesis pairs only while they enclose the whole query.
+        /// </summary>
+        /// <param name="query">Query text.</param>
+        /// <returns>Query without enclosing parentheses.</returns>
+        private static string StripOuterParentheses(string query)
+        {
+            while (query.Length >= 2 && query[0] == '(' && query[query.Length - 1] == ')')
+            {
+                int depth = 0;
+                for (int i = 0; i < query.Length - 1; i++)
+                {
+                    if (query[i] == '(')
+                    {
+                        depth++;
+                    }
+                    else if (query[i] == ')')
+                    {
+                        depth--;
+                    }
+                    if (depth == 0)
+                    {
+                        return query;
+                    }
+                }
+                query = query.Substring(1, query.Length - 2);
+            }
+            return query;
         }
     }
     /// <summary>
