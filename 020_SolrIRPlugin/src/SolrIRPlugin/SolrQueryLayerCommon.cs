@@ -29,6 +29,7 @@ namespace SolrIRPlugin
         {
             if (extraParams != null)
             {
+                List<KeyValuePair<string, string>> otherParams = new List<KeyValuePair<string, string>>();
                 foreach (KeyValuePair<string, string> kvp in extraParams)
                 {
                     EdgeExtendedParams extendedParam = EdgeExtendedParams.None;
@@ -39,12 +40,15 @@ namespace SolrIRPlugin
                             SetRoutingKey(queryBuilder, kvp.Value);
                             break;
                         default:
-                            // Passes the whole collection to the base, once for each non-CloudKey
-                            // entry.
-                            base.HandleExtraParameters(queryBuilder, extraParams);
+                            // Non-CloudKey entries are gathered and passed to the base together.
+                            otherParams.Add(kvp);
                             break;
                     }
 
+                }
+                if (otherParams.Count > 0)
+                {
+                    base.HandleExtraParameters(queryBuilder, otherParams);
                 }
             }
         }
