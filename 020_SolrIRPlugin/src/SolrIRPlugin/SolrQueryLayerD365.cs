@@ -175,7 +175,7 @@ namespace SolrIRPlugin
                             queryBuilder.AddSearchParameter("updateRows", numVal.ToString());
                             break;
                         default:
-                            base.HandleExtraParameters(queryBuilder, extraParams);
+                            base.HandleExtraParameters(queryBuilder, new[] { param });
                             break;
                     }
                 }
