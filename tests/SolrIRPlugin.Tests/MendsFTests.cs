@@ -85,5 +85,16 @@ namespace SolrIRPlugin.Tests
             string graph = XElement.Parse(doc).Element("query").Value;
             Assert.EndsWith("}" + query, graph);
         }
+
+        [Fact]
+        public void QuotedPackageStatusFacetFiltersTheSearch()
+        {
+            SolrQueryLayer layer = Layer(new SolrQueryLayerDownloadCenter(), "mf_dc");
+            layer.AddFacet("PKG_STATUS", new databrowseMsg.StringParameter { name = "\"0\"" });
+
+            string url = HttpUtility.UrlDecode(layer.GetSearchUrl("*:*", 10, 0));
+
+            Assert.Contains("fq=(packagestatus:0 AND (validto:[NOW TO *]))", url);
+        }
     }
 }

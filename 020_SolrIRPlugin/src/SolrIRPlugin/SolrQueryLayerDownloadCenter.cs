@@ -786,10 +786,9 @@ namespace SolrIRPlugin
 
                 for (int i = 0; i < packages.Count; i++)
                 {
-                    // This throws if a package has null platforms, which happens when none of its
-                    // docs held a platform array. That exception ends response building in
-                    // CreateDCSearchResponse.
-                    for (int j = 0; j < packages[i].platforms.Count; j++)
+                    // A package has null platforms when none of its docs held a platform array.
+                    // Such a package adds no map IDs here.
+                    for (int j = 0; packages[i].platforms != null && j < packages[i].platforms.Count; j++)
                     {
                         // If a map ID repeats, the last package that holds it wins.
                         platformPackageMap[packages[i].platforms[j].pkgPlatformMapId] = packages[i];
@@ -1278,9 +1277,9 @@ namespace SolrIRPlugin
                                 isCustomProd = stringParam.custom;
                                 isProductSelected = stringParam.selected;
                                 // int.Parse throws on a non-numeric name, and nothing in this
-                                // method catches it. The value is not trimmed of quotes before
-                                // parsing, although it is trimmed when it is recorded below.
-                                stringBuf = BuildPackageStatusQuery((AppMsg.DCPackageStatus)int.Parse(pStatus));
+                                // method catches it. The value is trimmed of quotes before
+                                // parsing, as it is when it is recorded below.
+                                stringBuf = BuildPackageStatusQuery((AppMsg.DCPackageStatus)int.Parse(pStatus.Trim(new char[] { '"' })));
 
                                 AddToSelectedFacetList("PKG_STATUS", stringParam.name.Trim(new char[] { '"' }), isCustomProd, isProductSelected);
                             }
