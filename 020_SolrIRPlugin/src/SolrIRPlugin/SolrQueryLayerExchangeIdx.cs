@@ -67,6 +67,7 @@ namespace SolrIRPlugin
 			bool commit = false;
 			int maxVersions = -1;
 			int updateRows = 0;
+			List<KeyValuePair<string, string>> otherParams = new List<KeyValuePair<string, string>>();
             
             //Handle the extra params if any exists.
             if (extraParams != null)
@@ -115,11 +116,16 @@ namespace SolrIRPlugin
 							break;
                         default:
 							//Handle the common parameters.
-							base.HandleExtraParameters(queryBuilder, extraParams);
+							otherParams.Add(extraparam);
                             break;
                     }
                 }
 			} 
+
+			if (otherParams.Count > 0)
+			{
+				base.HandleExtraParameters(queryBuilder, otherParams);
+			}
 
 			// Added on every call, even when extraParams is null or empty.
 			queryBuilder.AddSearchParameter("disableAtomicCheck", true.ToString().ToLower());
