@@ -67,7 +67,7 @@ namespace SolrIRPlugin
 							break;
 						default:
 							 //Handle the common parameters.
-							base.HandleExtraParameters(queryBuilder, extraParams);
+							base.HandleExtraParameters(queryBuilder, new[] { extraparam });
 							break;
 					}
 				}
