@@ -295,6 +295,7 @@ namespace SolrIRPlugin.SolrResults
                     }
                     Dictionary<string, List<JSONFacetResponseField>> subFacets = new Dictionary<string, List<JSONFacetResponseField>>();
                     string name = string.Empty;
+                    count = 0; sum = 0; avg = 0; max = 0;
                     // This stays null when no nested buckets are found, replacing the empty
                     // dictionary the field would otherwise have. Readers must check for null.
                     Dictionary<string, string> facetResponses = null;
@@ -683,14 +684,14 @@ namespace SolrIRPlugin.SolrResults
                 if (!string.IsNullOrEmpty(value) && System.String.Compare(NaN, value) != 0)
                 {
                     result = double.Parse(value,
-                        NumberStyles.AllowExponent | NumberStyles.AllowDecimalPoint,
+                        NumberStyles.AllowExponent | NumberStyles.AllowDecimalPoint | NumberStyles.AllowLeadingSign,
                         new CultureInfo("en-US", false));
                 }
             }
             catch (Exception)
             {
                 if (!double.TryParse(value,
-                    NumberStyles.AllowExponent | NumberStyles.AllowDecimalPoint,
+                    NumberStyles.AllowExponent | NumberStyles.AllowDecimalPoint | NumberStyles.AllowLeadingSign,
                     CultureInfo.CurrentCulture,
                     out result))
                 {
