@@ -544,9 +544,9 @@ namespace SolrIRPlugin.Streaming
 
             // Set the facet properties - Bucket group
             facetStatStream.Buckets.Add(stat.Buckets[group].GroupBy);
-            // newSort is worked out here, but the bucket's own sort is what gets added below.
+            // newSort falls back to the bucket's own sort, and newSort is what gets added below.
             newSort = string.IsNullOrEmpty(newSort) ? stat.Buckets[group].Sort : newSort;
-            facetStatStream.BucketSorts.Add(stat.Buckets[group].Sort);
+            facetStatStream.BucketSorts.Add(newSort);
             // -1 places no limit on the number of buckets. Limits are applied afterwards by the
             // top stream.
             facetStatStream.BucketSizeLimit = -1;
@@ -1014,9 +1014,12 @@ namespace SolrIRPlugin.Streaming
             intersectStream.AddStream(sortedContentIdWithPostQueryFilter);
             intersectStream.AddStream(sortedContentIdStream);
 
-            // The final order falls back to the request's sorts. If there are no sorts,
-            // GetSortParam returns null.
-            var baseStream = new SortStream { SourceStream = intersectStream, SortBy = string.Join(",", GetSortParam()) };
+            // The final order falls back to the request's sorts. If there are no sorts, the
+            // intersection is returned as it is, in content id order.
+            List<string> sorts = GetSortParam();
+            if (sorts == null)
+                return intersectStream;
+            var baseStream = new SortStream { SourceStream = intersectStream, SortBy = string.Join(",", sorts) };
             return baseStream;
         }
 
@@ -1029,7 +1032,7 @@ namespace SolrIRPlugin.Streaming
             // Needs to set explicitly since highLevel api doesnt have it as a variable
             if (_groupInfo.GroupSortBy == null || _groupInfo.GroupSortBy.Count == 0)
             {
-                _groupInfo.GroupSortBy = GetSortParam();
+                _groupInfo.GroupSortBy = GetSortParam() ?? new List<string>();
             }
 
             logger.DebugLvl("CreateGroupStream", 5, string.Format("CreateGroupStream . Preparing SearchStream with pageSize [{0}]", this.Rows));
@@ -1047,6 +1050,7 @@ namespace SolrIRPlugin.Streaming
             if (!string.IsNullOrEmpty(additionalQueryFilter))
             {
                 // Any extra filter is added to the filter list of the search.
+                searchStat.FilterQueryString = searchStat.FilterQueryString ?? new List<string>();
                 searchStat.FilterQueryString.Add(additionalQueryFilter);
             }
             // If the sort args are already added to _groupInfo
