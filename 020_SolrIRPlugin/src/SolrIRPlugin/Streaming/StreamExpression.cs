@@ -460,12 +460,12 @@ namespace SolrIRPlugin.Streaming
         }
 
          /// <summary>
-         /// Commas, single quotes and backticks are escaped because they would otherwise break the
+         /// Commas, single quotes, double quotes and backticks are escaped because they would otherwise break the
          /// parameter syntax of the expression.
          /// </summary>
          protected string EscapeSpecialChars(string value)
         {
-            char[] tokensToEscape = new char[] { ',', '\'', '`' };
+            char[] tokensToEscape = new char[] { ',', '\'', '`', '"' };
             return StringUtil.EscapeSpecialChars(tokensToEscape, value);
         }
         
