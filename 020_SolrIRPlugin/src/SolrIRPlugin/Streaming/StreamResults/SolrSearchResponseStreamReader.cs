@@ -232,7 +232,7 @@ namespace SolrIRPlugin.Streaming.StreamResults
             // blocking. Cancellation also returns null.
             if (_cvsearchResp.IsCompleted || _endRead.IsCancellationRequested)
             {
-                if (_cvsearchResp.IsCompleted)
+                if (_cvsearchResp.IsCompleted && _readStatus != ReadStatus.Error)
                 {
                     _readStatus = ReadStatus.Completed;
                     _lastErrorMsg = "End of Stream reached";
