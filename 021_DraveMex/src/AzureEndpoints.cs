@@ -26,14 +26,14 @@ public	class AzureEndpoints : ProcessingInfoBase
 public string  storage
 	{
 	get { return this.storageField ; }
-	// Any assignment, including null, raises the flag, and nothing here clears it.
+	// Any assignment, including null, raises the flag; only isstorageSet can clear it.
 	set { this.storageField = value; storageFieldSpecified = true; }
 	}
 
 public bool isstorageSet
 	{
 	get { return this.storageFieldSpecified ; }
-	set { value = storageFieldSpecified ; }
+	set { this.storageFieldSpecified = value; }
 	}
 
 [XmlAttribute]
@@ -47,7 +47,7 @@ public string  activeDirectory
 public bool isactiveDirectorySet
 	{
 	get { return this.activeDirectoryFieldSpecified ; }
-	set { value = activeDirectoryFieldSpecified ; }
+	set { this.activeDirectoryFieldSpecified = value; }
 	}
 
 [XmlAttribute]
@@ -61,7 +61,7 @@ public string  resourceManager
 public bool isresourceManagerSet
 	{
 	get { return this.resourceManagerFieldSpecified ; }
-	set { value = resourceManagerFieldSpecified ; }
+	set { this.resourceManagerFieldSpecified = value; }
 	}
 
  	#region implemented abstract members of XmlManagedMessage
