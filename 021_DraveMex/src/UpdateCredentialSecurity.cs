@@ -34,7 +34,7 @@ public DraveMex.CredentialOwner owner
 public bool isownerSet
 	{
 	get { return this.ownerFieldSpecified ; }
-	set { value = ownerFieldSpecified ; }
+	set { ownerFieldSpecified = value ; }
 	}
 
 [XmlElement("associations", Form = XmlSchemaForm.Unqualified)]
@@ -49,7 +49,7 @@ public System.Collections.Generic.List<DraveMex.CredentialSecurityAssociations> 
 public bool isassociationsSet
 	{
 	get { return this.associationsFieldSpecified ; }
-	set { value = associationsFieldSpecified ; }
+	set { associationsFieldSpecified = value ; }
 	}
 
  	#region implemented abstract members of XmlManagedMessage
@@ -244,7 +244,7 @@ switch (attributeName) {
 	
 	
 	/// <summary>
-	/// Only the property setters raise these flags, and nothing in this class lowers them.
+	/// The property setters raise these flags, and the isownerSet and isassociationsSet setters can raise or lower them.
 	/// </summary>
 	private bool ownerFieldSpecified = false;
 	private bool associationsFieldSpecified = false;
