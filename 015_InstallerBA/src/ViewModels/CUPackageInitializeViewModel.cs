@@ -65,8 +65,9 @@ namespace InstallerBA.ViewModels
             {
                 BackgroundWorkExitCode = TaskExitCode.SUCCESSFUL;
             }
-            // Error occured
-            else if (e.Error != null || e.Result != null)
+            // Error occured. Result is only read when the worker did not cancel, since reading it
+            // on a cancelled worker throws.
+            else if (e.Error != null || (!e.Cancelled && e.Result != null))
             {
                 StatusMessage = String.Format("{0} {1}", InstallLocale.FailedInitializeCUList, String.Format(InstallLocale.InternetNotAvailableForDownload, "https://cloud.example/", "https://downloadcenter.example/"));
                 BackgroundWorkExitCode = TaskExitCode.DOWNLOAD_FAILURE;
