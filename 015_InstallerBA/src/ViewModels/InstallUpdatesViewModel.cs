@@ -113,8 +113,8 @@ namespace InstallerBA.ViewModels
                 catch (Exception ex)
                 {
                     CommonUtils.LogError("Failed to install updates with error: {0}.", ex.Message);
-                    // An exception here still returns true, so the silent install carries on.
-                    return true;
+                    // An exception is reported as failure, like a cancelled run.
+                    return false;
                 }
             }
         }
