@@ -470,7 +470,7 @@ namespace InstallerBA.ViewModels
             {
                 CommonUtils.Log("Failed to clean up previous install with exception: {0}", ex.Message);
             }
-            return true;
+            return false;
         }
 
         /// <summary>
