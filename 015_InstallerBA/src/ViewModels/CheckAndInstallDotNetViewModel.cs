@@ -70,10 +70,9 @@ namespace InstallerBA.ViewModels
             }
             catch (Exception ex)
             {
-                // An exception is logged but still reported as success, so a silent install
-                // carries on.
+                // An exception is logged and reported as failure, like a cancelled run.
                 CommonUtils.LogError("Failed to check and install dotnet 4 with error {0}.", ex.Message);
-                return true;
+                return false;
             }
         }
 
