@@ -279,6 +279,7 @@ namespace LibCvOneDrive
                 catch (Exception e)
                 {
                     Logger.logMsg("getNotebookList", 2, "User: " + CurrentEnterpriseUserId + ": Regular exception " + e.ToString());
+                    if (iTry == 1) return false;
                     continue;
                 }
                 break;
