@@ -4,6 +4,7 @@ using System.IO;
 using System.IO.Compression;
 using System.Linq;
 using System.Net.Http;
+using System.Threading;
 using LibCvOneDrive.Model;
 using Xunit;
 
@@ -284,6 +285,34 @@ namespace LibCvOneDrive.Tests
             File.WriteAllText(Path.Combine(dir, "users.csv"), upn + ",g1\n");
             new Trueup(ref drive, outputpath: dir, threadcount: 2, performcorrection: false).PerformTrueup(Path.Combine(dir, "users.csv")).Wait();
             Assert.Equal(new[] { "State,ItemId,Path", "Changed," + file.id + ",/a.txt" }, File.ReadAllLines(Path.Combine(Trueup.TrueUpDir, "g1.csv")));
+        }
+
+        [Fact]
+        public void ListAllOneNote_ReportsAFailedListing_AndATimedOutAttemptCallsBackAfterTheRetryNotBesideIt()
+        {
+            var drive = standIn.NewDrive(out string upn);
+            string msg = "";
+            drive.CreateSectionGroup(upn, drive.CreateNotebook(upn, "Work", ref msg), "Projects", ref msg);
+            var names = new List<string>();
+            Assert.True(drive.ListAllNotebooks(list => { names.AddRange(list.value.Select(n => n.displayName)); return 1; }));
+            Assert.True(drive.ListAllSectionGroups(list => { names.AddRange(list.value.Select(g => g.displayName)); return 1; }));
+            Assert.Equal(new[] { "Work", "Projects" }, names);
+
+            // The first call back outlasts the attempt's time, so the listing is tried again.
+            drive.nDeltaTokenIncreaseTime = 500;
+            int calls = 0, inside = 0, most = 0;
+            Assert.True(drive.ListAllSectionGroups(list =>
+            {
+                most = Math.Max(most, Interlocked.Increment(ref inside));
+                if (Interlocked.Increment(ref calls) == 1) Thread.Sleep(1500);
+                Interlocked.Decrement(ref inside);
+                return 1;
+            }));
+            Assert.Equal(1, most);
+
+            drive.ChangeEnterpriseUser("nobody@contoso.test");
+            Assert.False(drive.ListAllNotebooks());
+            Assert.False(drive.ListAllSectionGroups());
         }
     }
 }
