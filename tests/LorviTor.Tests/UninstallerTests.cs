@@ -158,6 +158,21 @@ namespace LorviTor.Tests
             Assert.False(Directory.Exists(tempLogFolder));
         }
 
+        [Fact]
+        public void CompletionPageReportsARebootOnlyForAnUninstallThatSucceeded()
+        {
+            UnInstallNavigation navigation = StartNavigation("/silent");
+            InstallKey.RebootAndResumeRequired = true;
+
+            navigation.AppExitCode = ExitCode.Failed;
+            new UninstallCompletionViewModel();
+            Assert.Equal(ExitCode.Failed, navigation.AppExitCode);
+
+            navigation.AppExitCode = ExitCode.OK;
+            new UninstallCompletionViewModel();
+            Assert.Equal(ExitCode.REBOOT_REQUIRED, navigation.AppExitCode);
+        }
+
         private static void WritePackage(string key, string state, string productCode)
         {
             using (RegistryKey package = Registry.LocalMachine.CreateSubKey(key))
