@@ -272,11 +272,8 @@ namespace LorviTor.ViewModels
             catch (Exception ex)
             {
                 CommonUtils.LogError("Failed to clean up previous install with error {0}.", ex.Message);
-
+                return false;
             }
-            // Reached only when DoWork throws, and DoWork catches its own exceptions; in that case
-            // this still reports success.
-            return true;
 
         }
         private bool BackupRegistry()
