@@ -55,10 +55,10 @@ namespace LorviTor.ViewModels
         protected override void RebootButtonClick()
         {
             CommonUtils.Log("User clicked [Reboot]");
-            // ForceReboot marks that the user asked for the reboot. The exit code then stays
-            // REBOOT_REQUIRED.
+            // ForceReboot marks that the user asked for the reboot. The exit code is the one set
+            // above: REBOOT_REQUIRED, or the failure code of a failed uninstall.
             InstallKey.ForceReboot = true;
-            navigation.ExitApplication(ExitCode.REBOOT_REQUIRED);
+            navigation.ExitApplication(navigation.AppExitCode);
         }
 
         public override bool ShowDialog(ExecuteStepDirection direction)
