@@ -127,9 +127,8 @@ namespace Pelvevel.InfoRetrieval
         {
             if (!String.IsNullOrEmpty(paramName))
             {
-                // First throws InvalidOperationException when no bin matches, so null comes back
-                // only for a null or empty name. The comparison is case-sensitive.
-                return bins.First((IRFacetBin bin) =>
+                // FirstOrDefault returns null when no bin matches. The comparison is case-sensitive.
+                return bins.FirstOrDefault((IRFacetBin bin) =>
                 {
                     return string.Compare(bin.Name, paramName) == 0;
 
@@ -141,7 +140,7 @@ namespace Pelvevel.InfoRetrieval
         {
             if (!String.IsNullOrEmpty(paramId))
             {
-                return bins.First((IRFacetBin bin) =>
+                return bins.FirstOrDefault((IRFacetBin bin) =>
                 {
                     return string.Compare(bin.ID, paramId) == 0;
 
@@ -153,7 +152,7 @@ namespace Pelvevel.InfoRetrieval
         {
             if (!String.IsNullOrEmpty(paramFriendlyName))
             {
-                return bins.First((IRFacetBin bin) =>
+                return bins.FirstOrDefault((IRFacetBin bin) =>
                 {
                     return string.Compare(bin.friendlyName, paramFriendlyName) == 0;
 
