@@ -107,7 +107,7 @@ namespace Pelvevel.InfoRetrieval.Search.Utils
             {
                 return GetHashCode();
             }
-            return obj.GetHashCode();
+            return string.IsNullOrEmpty(obj.Identifier) ? 0 : StringComparer.CurrentCulture.GetHashCode(obj.Identifier);
         }
     }
 
@@ -149,7 +149,7 @@ namespace Pelvevel.InfoRetrieval.Search.Utils
         {
             if (op != null)
             {
-                return op.GetHashCode();
+                return string.IsNullOrEmpty(op.ID) ? 0 : StringComparer.CurrentCulture.GetHashCode(op.ID);
             }
             return DateTime.UtcNow.ToString().GetHashCode();
         }
