@@ -19,10 +19,13 @@ namespace Pelvevel.InfoRetrieval
             this.ValTyp = valTyp;
         }
 
+        [DataMemberAttribute]
         public string Field { get; set; }
 
+        [DataMemberAttribute]
         public string Val { get; set; }
 
+        [DataMemberAttribute]
         public ValueDataType ValTyp;
     }
 }
