@@ -133,7 +133,7 @@ namespace Pelvevel.Utils
                     // as is.
                     if ((cnIndex > -1) && cnIndex < (input.Length - 3))
                     {
-                        output = input.Substring(cnIndex + 3).Split(new string[] { "/" }, StringSplitOptions.RemoveEmptyEntries)[0];
+                        output = input.Substring(cnIndex + 3).Split(new string[] { "/" }, StringSplitOptions.RemoveEmptyEntries).FirstOrDefault();
                     }
                 }
             }
