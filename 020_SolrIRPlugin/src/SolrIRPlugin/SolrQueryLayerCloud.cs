@@ -335,9 +335,9 @@ namespace SolrIRPlugin
                         queryBuilder.AddSearchParameter("cvUpdateHandlerOverride", param.Value);
                         break;
                     default:
-                        // Other keys go to SolrQueryLayerEdge, which receives the whole collection
-                        // and also adds disableAtomicCheck.
-                        base.HandleExtraParameters(queryBuilder, extraParams);
+                        // Other keys go to SolrQueryLayerEdge, one pair at a time; it also adds
+                        // disableAtomicCheck.
+                        base.HandleExtraParameters(queryBuilder, new[] { param });
                         break;
                 }
             }

@@ -179,10 +179,9 @@ namespace SolrIRPlugin
                         case Constants.EdgeExtendedParams.CursorMark:
                             queryBuilder.AddSearchParameter("cursorMark", param.Value);
                             break;
-                        // Keys not handled here go to the base implementation, which receives the
-                        // whole collection rather than the single pair.
+                        // Keys not handled here go to the base implementation, one pair at a time.
                         default:
-                            base.HandleExtraParameters(queryBuilder, extraParams);
+                            base.HandleExtraParameters(queryBuilder, new[] { param });
                             break;
                     }
                 }

@@ -56,9 +56,8 @@ namespace SolrIRPlugin
                             }
                             break;
                         default:
-                            // Passes the whole collection, not just this pair, so the base handles
-                            // every parameter again once for each unrecognised key.
-                            base.HandleExtraParameters(queryBuilder, extraParams);
+                            // Passes only this pair to the base.
+                            base.HandleExtraParameters(queryBuilder, new[] { kvp });
                             break;
                     }
 

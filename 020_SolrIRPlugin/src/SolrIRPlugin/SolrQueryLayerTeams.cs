@@ -336,7 +336,7 @@ namespace SolrIRPlugin
                             else { queryBuilder.AddSearchParameter("softCommit", true.ToString().ToLower()); };
                             break;
                         default:
-                            base.HandleExtraParameters(queryBuilder, extraParams);
+                            base.HandleExtraParameters(queryBuilder, new[] { param });
                             break;
                     }
                 }
