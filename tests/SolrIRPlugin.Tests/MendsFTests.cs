@@ -75,7 +75,7 @@ namespace SolrIRPlugin.Tests
         }
 
         [Fact]
-        public void CloudRecursiveUpdateKeepsTheQueryParenthesesBalanced()
+        public void RecursiveUpdatesKeepTheQueryParenthesesBalanced()
         {
             SolrQueryLayer layer = Layer(new SolrQueryLayerEdgeCloud(), "mf_cloud");
             string query = layer.BuildQuery("FOLDER", new List<string> { "Inbox", "team lunch" }, QueryOperator.OR);
@@ -84,6 +84,9 @@ namespace SolrIRPlugin.Tests
 
             string graph = XElement.Parse(doc).Element("query").Value;
             Assert.EndsWith("}" + query, graph);
+            // The base layer embeds the query without parentheses of its own.
+            doc = Layer(new SolrQueryLayerContentStore(), "mf_loop").BuildRecursiveUpdateQuery(new List<string>(), query, "", false, false);
+            Assert.Equal(query, "(" + XElement.Parse(doc).Element("loopDynamicQuery").Value + ")");
         }
 
         [Fact]

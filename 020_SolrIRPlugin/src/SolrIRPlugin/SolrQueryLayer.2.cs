@@ -826,15 +826,13 @@ public partial class SolrQueryLayer: IQueryLayer
         string valueString = string.Join(string.Empty, values);
 
         // Sanitize queries
-        var parenthesis = new char[] { '(', ')' };
-        // Only leading and trailing parentheses are stripped, so "(a) AND (b)" becomes "a) AND (b"
-        // and unbalanced input is passed on as is.
-        query = query.Trim(parenthesis);
+        // Only parentheses that enclose the whole query are stripped, so "(a) AND (b)" stays as is.
+        query = SolrQueryLayerEdgeCloud.StripOuterParentheses(query);
 
         string updateQueryCondition = string.Empty;
         if (!string.IsNullOrEmpty(updateCondition))
         {
-            updateCondition = updateCondition.Trim(parenthesis);
+            updateCondition = SolrQueryLayerEdgeCloud.StripOuterParentheses(updateCondition);
             updateQueryCondition = string.Format("<updateQuery condition=\"{0}\"/>", EscapeXMLSpecialCharacters(updateCondition));
         }
 

@@ -116,7 +116,7 @@ namespace SolrIRPlugin
         /// </summary>
         /// <param name="query">Query text.</param>
         /// <returns>Query without enclosing parentheses.</returns>
-        private static string StripOuterParentheses(string query)
+        internal static string StripOuterParentheses(string query)
         {
             while (query.Length >= 2 && query[0] == '(' && query[query.Length - 1] == ')')
             {

@@ -211,7 +211,7 @@ namespace SolrIRPlugin
 			#region Step 1
 
 			//All the replacing and append gymnastics only needed because the input query is of the kind (x y).
-			query = query.Trim(new char[] { '(', ')' });
+			query = SolrQueryLayerEdgeCloud.StripOuterParentheses(query);
 
 			string graphQueryString = 
 				this.BuildGraphQueryParameter(GetDefaultSolrFieldName(Constants.IndexItemProperties.PARENT_GUID), 
