@@ -247,15 +247,15 @@ namespace LorviTor.ViewModels
 
         /// <summary>
         /// Silent mode reads package ids split on spaces, commas or semicolons. Any token that is
-        /// not a number or not a known PackageId fails the whole step. Two separators in a row give
-        /// an empty token, which also fails.
+        /// not a number or not a known PackageId fails the whole step. Empty tokens, from two
+        /// separators in a row, are skipped.
         /// </summary>
         public override bool ExecuteSilentInstall()
         {
             try
             {
 
-                string[] packageArray = BaseViewModel.navigation.CommandArgus.PackageList.Split(' ', ',', ';');
+                string[] packageArray = BaseViewModel.navigation.CommandArgus.PackageList.Split(new[] { ' ', ',', ';' }, StringSplitOptions.RemoveEmptyEntries);
                 foreach (string pkg in packageArray)
                 {
                     int pkgId;
