@@ -15,7 +15,7 @@ namespace InstallerBA.Tests
     /// </summary>
     public class RemovalScreenTests : IDisposable
     {
-        private static readonly string s_root = Path.Combine(Path.GetTempPath(), "InstallerBAMendsB-" + Guid.NewGuid().ToString("N"));
+        private static readonly string s_root = Path.Combine(Path.GetTempPath(), "InstallerBARemoval-" + Guid.NewGuid().ToString("N"));
         private const string GalaxyKey = @"SOFTWARE\PelveVel Systems\Galaxy";
 
         static RemovalScreenTests()

@@ -12,9 +12,9 @@ namespace SolrIRPlugin.Tests
     /// Plain-input cases for the DM2WebLib helpers and the IR facet/comparer classes. The fixture
     /// sets the log these helpers write to.
     /// </summary>
-    public class MendsDTests : IClassFixture<SolrStandInFixture>
+    public class WebLibAndFacetTests : IClassFixture<SolrStandInFixture>
     {
-        public MendsDTests(SolrStandInFixture solr)
+        public WebLibAndFacetTests(SolrStandInFixture solr)
         {
         }
 

@@ -14,11 +14,11 @@ namespace SolrIRPlugin.Tests
     /// Plain-input cases for the query strings, stream expressions, parsing and serialization
     /// that the mends of issue 30 (group e) put right.
     /// </summary>
-    public class MendsETests : IClassFixture<SolrStandInFixture>
+    public class StreamingAndResultsTests : IClassFixture<SolrStandInFixture>
     {
         private readonly SolrStandInFixture _solr;
 
-        public MendsETests(SolrStandInFixture solr)
+        public StreamingAndResultsTests(SolrStandInFixture solr)
         {
             _solr = solr;
         }

@@ -11,11 +11,11 @@ namespace SolrIRPlugin.Tests
     /// <summary>
     /// Update documents, stats filters, export switches and facet filters of the query layers.
     /// </summary>
-    public class MendsFTests : IClassFixture<SolrStandInFixture>
+    public class QueryLayerTests : IClassFixture<SolrStandInFixture>
     {
         private readonly SolrStandInFixture _solr;
 
-        public MendsFTests(SolrStandInFixture solr)
+        public QueryLayerTests(SolrStandInFixture solr)
         {
             _solr = solr;
         }
