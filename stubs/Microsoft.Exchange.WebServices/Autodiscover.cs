@@ -1,5 +1,5 @@
 // Stand-in for part of the EWS Managed API (Microsoft.Exchange.WebServices.Autodiscover), which is not served:
-// only the types and members 007_Exchange calls, written from those callers. GetUserSettings sends the SOAP
+// only the types and members AutoDiscover calls, written from those callers. GetUserSettings sends the SOAP
 // Autodiscover GetUserSettings request to the addresses the user's SMTP domain gives (or to Url when set),
 // follows address redirections itself and hands URL redirections, once the validation callback allows them,
 // back to the caller. No SCP (Active Directory) or DNS SRV lookup is done.

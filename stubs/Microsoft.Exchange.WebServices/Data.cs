@@ -1,5 +1,5 @@
 // Stand-in for part of the EWS Managed API (Microsoft.Exchange.WebServices.Data), which is not served:
-// only the types and members 007_Exchange calls, written from those callers.
+// only the types and members AutoDiscover calls, written from those callers.
 using System;
 using System.Net;
 
