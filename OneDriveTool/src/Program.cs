@@ -216,17 +216,17 @@ namespace OneDriveTool
 
 					bool simulatefailure = false;
 					// Chunk size passed to the partial download is 1048576 bytes (1 MiB).
-					long singleupload = 1048576;
-					var peak = 0;  int tryCount = 3; ulong filedownloaded = 0;
-					for (peak= 0; peak < tryCount; peak++)
+					long chunkSize = 1048576;
+					var attempt = 0;  int tryCount = 3; ulong filedownloaded = 0;
+					for (attempt= 0; attempt < tryCount; attempt++)
 					{
-						Console.WriteLine("    Try: {0}, Size: {1}", peak, file.size);
+						Console.WriteLine("    Try: {0}, Size: {1}", attempt, file.size);
 
 						// A negative size is treated as 0 so the cast to ulong cannot wrap to a
 						// huge value.
 						ulong dlsz = (ulong)(file.size<0 ? 0 : file.size);
 						// We do partial download and it will continue download remaining part until file is complete
-						long partialDownloadSize = MyDrive.PartialDownloadForFileId(file.id, writepathplusfname, dlsz, simulatefailure, singleupload, file.name);
+						long partialDownloadSize = MyDrive.PartialDownloadForFileId(file.id, writepathplusfname, dlsz, simulatefailure, chunkSize, file.name);
 						// filedownloaded accumulates across tries, so a resumed download is
 						// complete when the running total reaches the file size, not when one call
 						// returns it all.

@@ -655,8 +655,8 @@ namespace Pelvevel.Exchange
                 _AutodiscoverService365.Url = null;
                 _AutodiscoverService365.WebProxy = null;
             }
-            int iI = 0;
-            while (iI < maxAttempts)
+            int attempt = 0;
+            while (attempt < maxAttempts)
             {
                 try
                 {
@@ -723,7 +723,7 @@ namespace Pelvevel.Exchange
                     found = true; // Our autodiscover server can serve mailbox user settings 
                     break;
                 }
-                iI++;
+                attempt++;
             }
 
             if (!found)
