@@ -47,8 +47,7 @@ namespace msclr.interop
 		/// </summary>
 		public unsafe UnmanagedUnicodeString(char** _to_object, string _from_object)
 		{
-			IntPtr mh_new_ptr_tmp = Marshal.StringToHGlobalUni(_from_object);
-			_ip = mh_new_ptr_tmp;
+			_ip = Marshal.StringToHGlobalUni(_from_object);
 			*_to_object = (char*)_ip.ToPointer();
 			GC.KeepAlive(this);
 		}
