@@ -172,7 +172,7 @@ namespace LibCvOneDrive
             }
             catch (Exception e)
             {
-                Logger.logMsg("GetSectionFileID", 1,"User: " + CurrentEnterpriseUserId + ": Failed to get the drive item. error " + e.ToString() + ", Stack " + e.StackTrace.ToString());
+                Logger.logMsg("GetSectionFileID", Logger.ERROR,"User: " + CurrentEnterpriseUserId + ": Failed to get the drive item. error " + e.ToString() + ", Stack " + e.StackTrace.ToString());
                 failReason = "Failed to get the drive item. Error : " + e.ToString();
                 return null;
             }
@@ -281,7 +281,7 @@ namespace LibCvOneDrive
 
             bool ret = generateBatchRequestAndGetResponse(ref batchRequests, generateGetSectionIdItem,
                 cbGetOneNoteSectionIdSuccessCallback.callback,
-                ref lstFailedItems, 20, this);
+                ref lstFailedItems, MaxBatchSize, this);
 
             DateTime endTime = DateTime.Now;
             TimeSpan elapsedTime = endTime - startTime;
@@ -372,7 +372,7 @@ namespace LibCvOneDrive
 
             bool ret = generateBatchRequestAndGetResponse(ref batchRequests, generateCreateSectionItem,
                 cbCreateOneNoteSectionSuccessCallback.callback,
-                ref lstFailedItems, 20, this);
+                ref lstFailedItems, MaxBatchSize, this);
 
             DateTime endTime = DateTime.Now;
             TimeSpan elapsedTime = endTime - startTime;
@@ -440,7 +440,7 @@ namespace LibCvOneDrive
 
             bool ret = generateBatchRequestAndGetResponse(ref batchRequests, generateDeleteContentsItem,
                 cbDeleteItemsSuccessCallback.callback,
-                ref lstFailedItems, 20, this);
+                ref lstFailedItems, MaxBatchSize, this);
 
             DateTime endTime = DateTime.Now;
             TimeSpan elapsedTime = endTime - startTime;

@@ -15,7 +15,7 @@ namespace LibCvOneDrive.Model.Exceptions
         /// </summary>
         public int RetryAfter { get; private set; }
         /// <param name="message">Error Message</param>
-        public RetryException(string message, int retryAfter = 10) : base(message)
+        public RetryException(string message, int retryAfter = _defaultRetryAfter) : base(message)
         {
             // A value of 10 is replaced by the registry setting, which falls back to 10. This
             // applies even when the caller passes 10 explicitly.
