@@ -229,7 +229,7 @@ namespace Pelvevel.Exchange
 
         public bool DiscoverByUserName(string userName)
         {
-            return DiscoverByUserName(userName, (string)null);
+            return DiscoverByUserName(userName, null);
         }
 
         public bool Discover(string smtpAddrOrLegacyDN, string autoDiscoverUrl)
@@ -916,12 +916,12 @@ namespace Pelvevel.Exchange
 
         private List<string> LookupAutoDiscoverUrlListFromAD()
         {
-            return LookupAutoDiscoverUrlListFromAD((string)null, (string)null, (string)null);
+            return LookupAutoDiscoverUrlListFromAD(null, null, null);
         }
 
         private List<string> LookupAutoDiscoverUrlListFromAD(string adName)
         {
-            return LookupAutoDiscoverUrlListFromAD(adName, (string)null, (string)null);
+            return LookupAutoDiscoverUrlListFromAD(adName, null, null);
         }
 
         private List<string> LookupAutoDiscoverUrlListFromAD(string adName, string userName, string password)

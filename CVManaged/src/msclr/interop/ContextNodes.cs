@@ -18,7 +18,7 @@ namespace msclr.interop
 
 		private unsafe void ReleaseBuffer()
 		{
-			NativeAllocator.DeleteArray((void*)_ptr);
+			NativeAllocator.DeleteArray(_ptr);
 			// Keeps this object reachable until the native release has returned.
 			GC.KeepAlive(this);
 		}
