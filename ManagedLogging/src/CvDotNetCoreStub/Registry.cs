@@ -89,26 +89,26 @@ namespace CvDotNetCoreStub
         /// </summary>
         public override string GetValue(string name)
         {
-            string pTempPath = null;
+            string value = null;
             object pobj = regKey.GetValue(name);
             if (pobj != null)
             {
-                pTempPath = pobj.ToString();
+                value = pobj.ToString();
             }
 
-            return pTempPath;
+            return value;
         }
 
         public override string GetValue(string name, string defaultValue)
         {
-            string pTempPath = null;
+            string value = null;
             object pobj = regKey.GetValue(name, defaultValue);
             if (pobj != null)
             {
-                pTempPath = pobj.ToString();
+                value = pobj.ToString();
             }
 
-            return pTempPath;
+            return value;
         }
     }
 }

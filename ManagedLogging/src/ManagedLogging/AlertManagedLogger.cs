@@ -177,7 +177,7 @@ namespace ManagedLogging
 
             // Reading the property forces the shared file logger into existence before the logger
             // is marked initialized.
-            FileLogManagedLogger F = FileLogFactoryObject;
+            FileLogManagedLogger fileLogger = FileLogFactoryObject;
             _initialized = true;
         }
 

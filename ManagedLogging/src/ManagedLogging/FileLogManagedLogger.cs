@@ -1007,15 +1007,15 @@ namespace ManagedLogging
             spacePad = (osVersionString.Length > spacePad) ? osVersionString.Length : spacePad;
             spacePad = (dateString.Length > spacePad) ? dateString.Length : spacePad;
 
-            int valueLength1 = machineName.Length;
-            valueLength1 = (moduleName.Length > valueLength1) ? moduleName.Length : valueLength1;
-            valueLength1 = (commServerName.Length > valueLength1) ? commServerName.Length : valueLength1;
-            valueLength1 = (productVersion.Length > valueLength1) ? productVersion.Length : valueLength1;
-            valueLength1 = (osVersion.Length > valueLength1) ? osVersion.Length : valueLength1;
-            valueLength1 = (date.Length > valueLength1) ? date.Length : valueLength1;
+            int maxValueLength = machineName.Length;
+            maxValueLength = (moduleName.Length > maxValueLength) ? moduleName.Length : maxValueLength;
+            maxValueLength = (commServerName.Length > maxValueLength) ? commServerName.Length : maxValueLength;
+            maxValueLength = (productVersion.Length > maxValueLength) ? productVersion.Length : maxValueLength;
+            maxValueLength = (osVersion.Length > maxValueLength) ? osVersion.Length : maxValueLength;
+            maxValueLength = (date.Length > maxValueLength) ? date.Length : maxValueLength;
 
             // For example, a longest value of 20 characters gives 20 + 16 + 20 = 56 asterisks.
-            int valueLength = valueLength1 + spacePad + 20;
+            int valueLength = maxValueLength + spacePad + 20;
 
             StringBuilder line = new StringBuilder();
 

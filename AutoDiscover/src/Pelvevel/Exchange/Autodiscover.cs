@@ -189,19 +189,19 @@ namespace Pelvevel.Exchange
             List<string> autoDiscoverUrlList = new List<string>();
 
             // Construct parameters
-            List<string> ems = null; // Exchange Managed Store
+            List<string> urlsFromAD = null;
             try
             {
                 // Get auto discover service url from AD
-                ems = LookupAutoDiscoverUrlListFromAD();
+                urlsFromAD = LookupAutoDiscoverUrlListFromAD();
             }
             catch (Exception ex)
             {
                 _Error.Code = "0";
                 _Error.Message = ex.Message;
             }
-            if (ems != null)
-                autoDiscoverUrlList.AddRange(ems);
+            if (urlsFromAD != null)
+                autoDiscoverUrlList.AddRange(urlsFromAD);
 
             string domain = smtpAddress.Substring(smtpAddress.IndexOf('@') + 1);
 

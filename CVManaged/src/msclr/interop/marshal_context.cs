@@ -26,13 +26,13 @@ namespace msclr.interop
 			{
 				return;
 			}
-			IDisposable _cast_tmp;
+			IDisposable disposable;
 			do
 			{
-				_cast_tmp = i.Current as IDisposable;
-				if (_cast_tmp != null)
+				disposable = i.Current as IDisposable;
+				if (disposable != null)
 				{
-					_cast_tmp.Dispose();
+					disposable.Dispose();
 				}
 			}
 			while (i.MoveNext());

@@ -695,7 +695,7 @@ namespace ManagedLogging.csv
             }
             // DateTime.Now.Ticks makes each backup name unique, for example "App_<ticks>.csv.gz"
             // for "App.csv".
-            string fileName1 = string.Format("{0}\\{1}_{2}.csv.gz", directory, Path.GetFileNameWithoutExtension(fileName), DateTime.Now.Ticks);
+            string compressedFileName = string.Format("{0}\\{1}_{2}.csv.gz", directory, Path.GetFileNameWithoutExtension(fileName), DateTime.Now.Ticks);
             if (File.Exists(fileToCompare))
             {
                 var fileToCompress = new FileInfo(fileToCompare);
@@ -705,7 +705,7 @@ namespace ManagedLogging.csv
                     // below.
                     if (((File.GetAttributes(fileToCompress.FullName) & FileAttributes.Hidden) != FileAttributes.Hidden) & fileToCompress.Extension != ".gz")
                     {
-                        using (FileStream destinationStream = File.Create(fileName1))
+                        using (FileStream destinationStream = File.Create(compressedFileName))
                         {
                             using (GZipStream compressionStream = new GZipStream(destinationStream,
                                 CompressionMode.Compress))
