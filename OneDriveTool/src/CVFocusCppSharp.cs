@@ -25,8 +25,7 @@ namespace OneDriveTool
             IntPtr namePtr = CVFocus_Win.getInstanceFocusForManaged();
             // Reads the returned pointer as a null-terminated ANSI string; a zero pointer gives
             // null.
-            string name = Marshal.PtrToStringAnsi(namePtr);
-            return name;
+            return Marshal.PtrToStringAnsi(namePtr);
         }
     }
 }

@@ -839,8 +839,7 @@ namespace ManagedLogging
 		/// <returns></returns>
 		public static string GetMethodName(string sClassName, string sMethodName)
 		{
-			string sMethod = string.Format("{0}.{1}",sClassName,sMethodName);
-			return sMethod;
+			return string.Format("{0}.{1}",sClassName,sMethodName);
 		}
 
         private bool _console = false;

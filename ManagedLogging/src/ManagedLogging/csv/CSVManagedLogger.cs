@@ -878,8 +878,7 @@ namespace ManagedLogging.csv
 
         private string DoMethod(string uri, string data, string contentType, string method, ref string exceptionMsg)
         {
-            string response = CvWebClient.SendRequest(uri, data, contentType, method, ref exceptionMsg);
-            return response;
+            return CvWebClient.SendRequest(uri, data, contentType, method, ref exceptionMsg);
         }
 
         /// <summary>

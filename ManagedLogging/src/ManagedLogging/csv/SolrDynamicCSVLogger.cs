@@ -216,8 +216,7 @@ namespace ManagedLogging.csv
         {
             if (regKey == null)
                 return string.Empty;
-            var returnValue =  (regKey.GetValue(keyName) ?? string.Empty).ToString();
-            return returnValue;
+            return (regKey.GetValue(keyName) ?? string.Empty).ToString();
         }
         private int helperGetInt(string keyValue, int defaultValue)
         {
