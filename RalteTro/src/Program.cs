@@ -106,13 +106,12 @@ namespace RalteTro
 
         public static object GetData(string name, string subkey, RegistryHive hKey = RegistryHive.LocalMachine)
         {
-            string key = subkey;
             RegistryKey regKey = RegistryKey.OpenBaseKey(hKey, m_RegistryView);
             if (null == regKey)
             {
                 return null;
             }
-            RegistryKey subKey = regKey.OpenSubKey(key);
+            RegistryKey subKey = regKey.OpenSubKey(subkey);
             if (null == subKey)
             {
                 return null;
