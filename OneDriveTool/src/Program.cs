@@ -735,7 +735,7 @@ namespace OneDriveTool
 			string subclientid = "";
 
 			// webserver
-			string urlEncodingType = "";
+			string trueupOutputPath = "";
 
 			string strHelp = "Usage: \r\n\r\n" +
 				"*  Parameters\r\n" +
@@ -875,7 +875,7 @@ namespace OneDriveTool
 					case "-webserver":
 						// The "-webserver" value is reused as the true-up output path, and
 						// "-subclientid" as its thread count.
-						urlEncodingType = args[i + 1];
+						trueupOutputPath = args[i + 1];
 						break;
 					case "-region":
 						switch (args[i + 1].ToLower())
@@ -962,7 +962,7 @@ namespace OneDriveTool
 					var performcorrection = choice == "CONFIRM FOR ALL";
 					// Convert.ToInt32 of an empty subclientid throws FormatException, so
 					// "-subclientid" is required for "-trueup".
-					var trueup = new Trueup(ref MyDrive, outputpath: urlEncodingType, threadcount : Convert.ToInt32(subclientid), performcorrection: performcorrection);
+					var trueup = new Trueup(ref MyDrive, outputpath: trueupOutputPath, threadcount : Convert.ToInt32(subclientid), performcorrection: performcorrection);
 					if (string.IsNullOrEmpty(userName))
 					{
 						// Without "-user", the true-up runs from userPath. With "-user", it runs
