@@ -66,7 +66,7 @@ namespace XmlManagedMsg
             switch (propertyType)
             {
                 case PrimitiveType.int_:
-                    return (int)0;
+                    return 0;
                 case PrimitiveType.uint_:
                     return (uint)0;
                 case PrimitiveType.long_:

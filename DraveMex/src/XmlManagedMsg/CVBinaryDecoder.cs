@@ -100,13 +100,13 @@ namespace XmlManagedMsg
 
         private long readFixed64()
         {
-            return ((long)readRawByte() & 0xFFL) | (((long)readRawByte() & 0xFFL) << 8)
-            | (((long)readRawByte() & 0xFFL) << 16)
-            | (((long)readRawByte() & 0xFFL) << 24)
-            | (((long)readRawByte() & 0xFFL) << 32)
-            | (((long)readRawByte() & 0xFFL) << 40)
-            | (((long)readRawByte() & 0xFFL) << 48)
-            | (((long)readRawByte() & 0xFFL) << 56);
+            return (readRawByte() & 0xFFL) | ((readRawByte() & 0xFFL) << 8)
+            | ((readRawByte() & 0xFFL) << 16)
+            | ((readRawByte() & 0xFFL) << 24)
+            | ((readRawByte() & 0xFFL) << 32)
+            | ((readRawByte() & 0xFFL) << 40)
+            | ((readRawByte() & 0xFFL) << 48)
+            | ((readRawByte() & 0xFFL) << 56);
         }
 
         public void skip(int size)
@@ -199,11 +199,11 @@ namespace XmlManagedMsg
                     }
                 case PrimitiveType.longlong_:
                     {
-                        return (long)readFixed64();
+                        return readFixed64();
                     }
                 case PrimitiveType.cv_time64_t_:
                     {
-                        return (long)readFixed64();
+                        return readFixed64();
                     }
                 case PrimitiveType.float_:
                     {
@@ -211,7 +211,7 @@ namespace XmlManagedMsg
                     }
                 case PrimitiveType.double_:
                     {
-                        return BitConverter.Int64BitsToDouble((long)readFixed64());
+                        return BitConverter.Int64BitsToDouble(readFixed64());
                     }
                 case PrimitiveType.bstring_:
                     {
@@ -314,7 +314,7 @@ namespace XmlManagedMsg
         {
             if (msgObject == null || field == null) return;
 
-            PrimitiveType fieldType = (PrimitiveType)field.PrimitiveType;
+            PrimitiveType fieldType = field.PrimitiveType;
             if (fieldType == PrimitiveType.unknown_)
             {
                 switch (dataEncodingType)
@@ -401,8 +401,8 @@ namespace XmlManagedMsg
                     return;
                 }
 
-                PrimitiveType expectedKeyType = (PrimitiveType)field.PrimitiveType;
-                PrimitiveType expectedValueType = (PrimitiveType)field.MapValueType;
+                PrimitiveType expectedKeyType = field.PrimitiveType;
+                PrimitiveType expectedValueType = field.MapValueType;
 
                 if (
                        (mapKeyEncoding != BinaryEncodingSelector.getEncodingForType(expectedKeyType)) ||

@@ -55,7 +55,7 @@ namespace XmlManagedMsg
         /// </param>
         protected void writeRawBytes(byte[] bytes)
         {
-            serializeBuffer.Write(bytes, 0, (int)bytes.Length);
+            serializeBuffer.Write(bytes, 0, bytes.Length);
         }
         protected void writeRawBytes(byte[] bytes, int size)
         {
@@ -158,7 +158,7 @@ namespace XmlManagedMsg
         private void writeString(String value)
         {
             byte[] bytesOfData = Encoding.UTF8.GetBytes(value);
-            writeKeyOrSize(BinaryEncodingType.VARINT, (int)bytesOfData.Length);
+            writeKeyOrSize(BinaryEncodingType.VARINT, bytesOfData.Length);
             writeRawBytes(bytesOfData);
         }
 
@@ -232,7 +232,7 @@ namespace XmlManagedMsg
                     {
                         string valueInString = System.Convert.ToBase64String((byte[])value);
                         byte[] bytesOfData = Encoding.ASCII.GetBytes(valueInString);
-                        writeKeyOrSize(BinaryEncodingType.VARINT, (int)bytesOfData.Length);
+                        writeKeyOrSize(BinaryEncodingType.VARINT, bytesOfData.Length);
                         writeRawBytes(bytesOfData);
                         break;
                     }

@@ -38,7 +38,7 @@ namespace XmlManagedMsg
 
     public static string encodeForLogging(String inputXML)
     {
-      return encodeForLogging(XMLDecoder.ReadXml(inputXML, (Object)null));
+      return encodeForLogging(XMLDecoder.ReadXml(inputXML, null));
     }
 
 		public static string encodeForLogging(Object value) {

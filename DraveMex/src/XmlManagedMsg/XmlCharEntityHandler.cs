@@ -51,7 +51,7 @@ namespace XmlManagedMsg
     private static String FormatCharEntity(char c)
     {
       String formattedString;
-      int i = (int)c;
+      int i = c;
       if (c == '&')
         formattedString = "&amp;";
       else if (c == '<')
