@@ -45,8 +45,7 @@ namespace XmlManagedMsg
         public CVBinaryDecoder createBinaryStream()
         {
             uint size = readKeyOrSize(BinaryEncodingType.VARINT);
-            CVBinaryDecoder bst = new CVBinaryDecoder(readRawBytes(size), 0, (int)size);
-            return bst;
+            return new CVBinaryDecoder(readRawBytes(size), 0, (int)size);
         }
         /// <summary>
         /// Decodes a zigzag encoded number.
@@ -221,8 +220,7 @@ namespace XmlManagedMsg
                         if (size2 == 0) return "";
                         byte[] bytes_ = readRawBytes(size2);
                         string s = Encoding.ASCII.GetString(bytes_);
-                        byte[] b = Convert.FromBase64String(s);
-                        return b;
+                        return Convert.FromBase64String(s);
                     }
                 case PrimitiveType.pstring_:
                     {

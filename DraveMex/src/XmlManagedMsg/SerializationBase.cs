@@ -48,8 +48,7 @@ namespace XmlManagedMsg
 
         public virtual System.Collections.Generic.List<Fdef> getFieldsForClass(object msgObject)
         {
-            var fields = ((CSMessageBase)msgObject).getAllFields();
-            return fields;
+            return ((CSMessageBase)msgObject).getAllFields();
         }
 
         /// <summary>
@@ -143,8 +142,7 @@ namespace XmlManagedMsg
         {
             int i = c;
             // Each invalid character becomes "|#XX!" in hex. For example, char 1 becomes "|#01!".
-            string value = string.Format("|#{0}!", i.ToString("X2"));
-            return value;
+            return string.Format("|#{0}!", i.ToString("X2"));
         }
 
         /// <summary>

@@ -218,7 +218,6 @@ namespace XmlManagedMsg
                                                 value_RenamedIn = encoding.GetString((byte[])value_RenamedIn);
                                                 value_RenamedIn = Convert.ToBase64String((byte[])value_RenamedIn);
                                             }
-                                            char[] buffer = new char[1]; ;
                                             string value = value_RenamedIn.ToString();
                                             if (value_RenamedIn is String || value_RenamedIn is byte[])
                                                 value_RenamedIn = EncodeInvalidXMLChar(value);

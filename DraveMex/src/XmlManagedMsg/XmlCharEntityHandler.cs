@@ -14,7 +14,6 @@ namespace XmlManagedMsg
     /// <returns>if c is bad char that will need converted</returns>
     private static bool isCharEntity(char c)
     {
-      int i = (int)c;
       return !((c <= 128 && c != '&' && c != '<' && c != '>' && c != '\'' && c != '\"') && (c < 0 || c > 15));
     }
     /// <summary>
@@ -24,7 +23,6 @@ namespace XmlManagedMsg
     /// <returns>if c is unicode character</returns>
     private static bool isUnicode(char c)
     {
-      int i = (int)c;
       return (c >128);
 
     }
