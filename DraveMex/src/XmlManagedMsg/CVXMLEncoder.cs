@@ -68,7 +68,7 @@ namespace XmlManagedMsg
         public void writeValue(CSMessageBase parentObject, Fdef field, object value, UtilClass.FieldTypeToWrite mapFieldTypeToWrite = UtilClass.FieldTypeToWrite.UNKNOWN)
         {
             string name = "";
-            string value_Renamed = "";
+            string text = "";
             PrimitiveType primitiveType = field.PrimitiveType;
             if (field.isList)
                 name = "val";
@@ -89,20 +89,20 @@ namespace XmlManagedMsg
                     // integer value. With formatting they are written as "true"/"false" and the
                     // enum member name.
                     if (!formatting)
-                        value_Renamed = ((bool)value) ? "1" : "0";
+                        text = ((bool)value) ? "1" : "0";
                     else
-                        value_Renamed = ((bool)value) ? "true" : "false";
+                        text = ((bool)value) ? "true" : "false";
                     break;
 
                 case PrimitiveType.enum_:
                     if (!formatting)
-                        value_Renamed = ((int)value).ToString();
+                        text = ((int)value).ToString();
                     else
-                        value_Renamed = Enum.GetName(value.GetType(), value);
+                        text = Enum.GetName(value.GetType(), value);
                     break;
 
                 case PrimitiveType.bstring_:
-                    value_Renamed = EncodeInvalidXMLChar(Convert.ToBase64String(value as byte[]));
+                    text = EncodeInvalidXMLChar(Convert.ToBase64String(value as byte[]));
                     break;
 
                 case PrimitiveType.pstring_:
@@ -117,7 +117,7 @@ namespace XmlManagedMsg
                         encryptionTypeDetected = (int)defaultEncryptionType;
                     }
                     
-                    value_Renamed = EncodeInvalidXMLChar(EncryptPString(value as byte[], encryptionTypeDetected));
+                    text = EncodeInvalidXMLChar(EncryptPString(value as byte[], encryptionTypeDetected));
                     break;
 
                 // CDATA goes straight to its own element and returns here, so attribute mode never
@@ -130,7 +130,7 @@ namespace XmlManagedMsg
 
                 case PrimitiveType.string_:
                 case PrimitiveType.wstring_:
-                    value_Renamed = EncodeInvalidXMLChar(value as string);
+                    text = EncodeInvalidXMLChar(value as string);
                     break;
 
                 // A map entry arrives as a DictionaryEntry. The key is written using the field's
@@ -156,11 +156,11 @@ namespace XmlManagedMsg
                     break;
 
                 case PrimitiveType.float_:
-                    value_Renamed = ((float)value).ToString(CultureInfo.InvariantCulture);
+                    text = ((float)value).ToString(CultureInfo.InvariantCulture);
                     break;
 
                 case PrimitiveType.double_:
-                    value_Renamed = ((double)value).ToString(CultureInfo.InvariantCulture);
+                    text = ((double)value).ToString(CultureInfo.InvariantCulture);
                     break;
 
                 default:
@@ -168,15 +168,15 @@ namespace XmlManagedMsg
                     // carries the matching attribute. Otherwise ToString is used, which depends on
                     // the current culture.
                     if (formatting && parentObject.getFieldAttribute((int)field.HashId, AttributeEnum.XDateAttribute) != null)
-                        value_Renamed = Util.getXDate(value);
+                        text = Util.getXDate(value);
                     else if (formatting && parentObject.getFieldAttribute((int)field.HashId, AttributeEnum.CVTimeAttribute) != null)
-                        value_Renamed = Util.getCVTimeforXML(value);
+                        text = Util.getCVTimeforXML(value);
                     else
-                        value_Renamed = value.ToString();
+                        text = value.ToString();
                     break;
             }
 
-            writeFieldValue(name, value_Renamed, field);
+            writeFieldValue(name, text, field);
         }
 
         /// <summary>
@@ -184,25 +184,25 @@ namespace XmlManagedMsg
         /// XmlWriter does not escape the ampersands a second time. Everything else goes through the
         /// normal escaping write.
         /// </summary>
-        private void writeFieldValue(string name, string value_Renamed, Fdef field)
+        private void writeFieldValue(string name, string text, Fdef field)
         {
             bool isUnicodeString = false;
             if (field.PrimitiveType == PrimitiveType.string_ || field.PrimitiveType == PrimitiveType.wstring_ || field.PrimitiveType == PrimitiveType.pstring_)
             {
-                isUnicodeString = XmlCharEntityHandler.isUnicodeString(value_Renamed);
+                isUnicodeString = XmlCharEntityHandler.isUnicodeString(text);
                 if (isUnicodeString)
                 {
-                    value_Renamed = XmlCharEntityHandler.EncodeCharEntity(value_Renamed);
+                    text = XmlCharEntityHandler.EncodeCharEntity(text);
                     if (elementBasedFormat)
                     {
                         xmlwriter.WriteStartElement(name);
-                        xmlwriter.WriteRaw(value_Renamed);
+                        xmlwriter.WriteRaw(text);
                         xmlwriter.WriteEndElement();
                     }
                     else
                     {
                         xmlwriter.WriteStartAttribute(null, name, null);
-                        xmlwriter.WriteRaw(value_Renamed);
+                        xmlwriter.WriteRaw(text);
                         xmlwriter.WriteEndAttribute();
                     }
                     
@@ -213,11 +213,11 @@ namespace XmlManagedMsg
             if (elementBasedFormat)
             {
                 xmlwriter.WriteStartElement(name);
-                xmlwriter.WriteString(value_Renamed);
+                xmlwriter.WriteString(text);
                 xmlwriter.WriteEndElement();
             }
             else
-                xmlwriter.WriteAttributeString(name, value_Renamed);
+                xmlwriter.WriteAttributeString(name, text);
         }
 
         public void SetElementBasedFormatProperty(bool val)

@@ -23,18 +23,18 @@ namespace XmlManagedMsg
         /// instance's write directly.
         /// </summary>
         private bool isIndent = true;
-        public static string encode(Object value_Renamed)
+        public static string encode(Object value)
         {
-            return encode(value_Renamed, false);
+            return encode(value, false);
         }
 
         /// <summary>
         /// Writes only the empty root element for the object's message name, e.g. "&lt;Name /&gt;",
         /// with no XML declaration and no fields.
         /// </summary>
-        public static string encodeRoot(Object value_Renamed)
+        public static string encodeRoot(Object value)
         {
-            string rootelement = Util.getMessageName(Util.getEncodeClass(value_Renamed));
+            string rootelement = Util.getMessageName(Util.getEncodeClass(value));
 
             StringWriter sw = new StringWriter();
             XmlWriterSettings settings = new XmlWriterSettings();
@@ -49,23 +49,23 @@ namespace XmlManagedMsg
             return sw.ToString();
 
         }
-        public static string encode(Object value_Renamed, Boolean format, Boolean skipPassword)
+        public static string encode(Object value, Boolean format, Boolean skipPassword)
         {
-            return new XMLEncoderRef().write(value_Renamed, format, skipPassword);
+            return new XMLEncoderRef().write(value, format, skipPassword);
         }
 
-        public static string encode(Object value_Renamed, Boolean format)
+        public static string encode(Object value, Boolean format)
         {
-            return new XMLEncoderRef().write(value_Renamed, format, false);
+            return new XMLEncoderRef().write(value, format, false);
         }
         /// <summary>
         /// Omits the XML declaration; use the four-argument overload to keep it.
         /// </summary>
-        public string write(Object value_Renamed, Boolean format, Boolean skipPasword)
+        public string write(Object value, Boolean format, Boolean skipPasword)
         {
-            return write(value_Renamed, format, skipPasword, true);
+            return write(value, format, skipPasword, true);
         }
-        public string write(Object value_Renamed, Boolean format, Boolean skipPasword, bool omitXmlDeclaration)
+        public string write(Object value, Boolean format, Boolean skipPasword, bool omitXmlDeclaration)
         {
             StringWriter sw = new StringWriter();
             XmlWriterSettings settings = new XmlWriterSettings()
@@ -77,7 +77,7 @@ namespace XmlManagedMsg
 
             XmlWriter writer = XmlWriter.Create(sw, settings);
             if(writer!=null)writer.WriteStartDocument();
-            write(Util.getMessageName(Util.getEncodeClass(value_Renamed)), value_Renamed, writer, format, skipPasword);
+            write(Util.getMessageName(Util.getEncodeClass(value)), value, writer, format, skipPasword);
             if (writer != null) writer.WriteEndDocument();
             if (writer != null) writer.Flush();
             return sw.ToString();
@@ -88,11 +88,11 @@ namespace XmlManagedMsg
         /// attribute on the currently open element, so that element must still be open with no
         /// content written yet.
         /// </summary>
-        public static void writeFieldValue(string name, Object value_RenamedIn, XmlWriter builder, bool format = false)
+        public static void writeFieldValue(string name, Object fieldValue, XmlWriter builder, bool format = false)
         {
             Boolean isUniCode = false;
-            string value = value_RenamedIn.ToString();
-            if (value_RenamedIn is String)
+            string value = fieldValue.ToString();
+            if (fieldValue is String)
             {
                 isUniCode = XmlCharEntityHandler.isUnicodeString(value);
                 // Strings with characters needing entities are converted by XmlCharEntityHandler
@@ -134,15 +134,15 @@ namespace XmlManagedMsg
         /// under the same name, so a list of three items gives three sibling elements and no
         /// wrapper.
         /// </summary>
-        private static void write(string element, Object value_Renamed, XmlWriter builder, Boolean format, Boolean skipPassword)
+        private static void write(string element, Object value, XmlWriter builder, Boolean format, Boolean skipPassword)
         {
-            if (value_Renamed != null)
+            if (value != null)
             {
-                if (value_Renamed is IList)
+                if (value is IList)
                 {
-                    foreach (Object val_Renamed in ((IList)value_Renamed))
+                    foreach (Object item in ((IList)value))
                     {
-                        write(element, val_Renamed, builder, format, skipPassword);
+                        write(element, item, builder, format, skipPassword);
                     }
                 }
                 else
@@ -151,39 +151,39 @@ namespace XmlManagedMsg
                     // A primitive at this level, such as a list item, is wrapped as an element
                     // carrying its value in a single "val" attribute. Booleans become 1 or 0 and
                     // enums their int value.
-                    if (Util.isPrimitive(value_Renamed.GetType()))
+                    if (Util.isPrimitive(value.GetType()))
                     {
-                        if (value_Renamed is Boolean)
+                        if (value is Boolean)
                         {
-                            value_Renamed = ((Boolean)value_Renamed) ? 1 : 0;
+                            value = ((Boolean)value) ? 1 : 0;
                         }
-                        else if (value_Renamed.GetType().IsEnum)
+                        else if (value.GetType().IsEnum)
                         {
-                            value_Renamed = (int)value_Renamed;
+                            value = (int)value;
                         }
 
-                        if (value_Renamed is byte[])
+                        if (value is byte[])
                         {
                             UTF8Encoding encoding = new UTF8Encoding();
-                            value_Renamed = encoding.GetString((byte[])value_Renamed);
-                            value_Renamed = Convert.ToBase64String((byte[])value_Renamed);
+                            value = encoding.GetString((byte[])value);
+                            value = Convert.ToBase64String((byte[])value);
                         }
 
-                        if (value_Renamed is String || value_Renamed is byte[])
+                        if (value is String || value is byte[])
                         {
                             // Strings pass through EncodeInvalidXMLChar so characters not allowed
                             // in XML are replaced before writing.
-                            writeFieldValue("val", EncodeInvalidXMLChar(value_Renamed.ToString()), builder, false);
+                            writeFieldValue("val", EncodeInvalidXMLChar(value.ToString()), builder, false);
                         }
                         else
-                            builder.WriteAttributeString("val", value_Renamed.ToString());
+                            builder.WriteAttributeString("val", value.ToString());
                         builder.WriteEndElement();
                     }
 
                     else
                     {
                         Boolean pointerExists = false;
-                        Type messageClass = value_Renamed.GetType();
+                        Type messageClass = value.GetType();
                         // First pass writes only primitive properties. XmlWriter requires
                         // attributes before any child content, so nested objects are deferred to
                         // the second pass below.
@@ -199,29 +199,29 @@ namespace XmlManagedMsg
                                 {
                                     // Properties reported as not set are omitted entirely rather
                                     // than written empty.
-                                    if (Util.isPropertySet(prop, value_Renamed, messageClass))
+                                    if (Util.isPropertySet(prop, value, messageClass))
                                     {
-                                        Object value_RenamedIn = getValue(prop, value_Renamed, format, skipPassword);
-                                        if (value_RenamedIn != null)
+                                        Object propertyValue = getValue(prop, value, format, skipPassword);
+                                        if (propertyValue != null)
                                         {
                                             // With skipPassword set, getValue returns byte arrays
                                             // unconverted, so every byte-array property is dropped
                                             // here, not only those marked as passwords.
-                                            if (value_RenamedIn is byte[] && skipPassword)
+                                            if (propertyValue is byte[] && skipPassword)
                                             {
                                                 continue;
                                             }
 
-                                            if (value_RenamedIn is byte[])
+                                            if (propertyValue is byte[])
                                             {
                                                 UTF8Encoding encoding = new UTF8Encoding();
-                                                value_RenamedIn = encoding.GetString((byte[])value_RenamedIn);
-                                                value_RenamedIn = Convert.ToBase64String((byte[])value_RenamedIn);
+                                                propertyValue = encoding.GetString((byte[])propertyValue);
+                                                propertyValue = Convert.ToBase64String((byte[])propertyValue);
                                             }
-                                            string value = value_RenamedIn.ToString();
-                                            if (value_RenamedIn is String || value_RenamedIn is byte[])
-                                                value_RenamedIn = EncodeInvalidXMLChar(value);
-                                            writeFieldValue(prop.Name, value_RenamedIn, builder, format);
+                                            string text = propertyValue.ToString();
+                                            if (propertyValue is String || propertyValue is byte[])
+                                                propertyValue = EncodeInvalidXMLChar(text);
+                                            writeFieldValue(prop.Name, propertyValue, builder, format);
                                         }
                                     }
                                 }
@@ -240,7 +240,7 @@ namespace XmlManagedMsg
                             {
                                 if (!Util.isPrimitive(prop) && !Attribute.IsDefined(prop, typeof(XmlIgnoreAttribute)))
                                 {
-                                    write(prop.Name, getValue(prop, value_Renamed, format, skipPassword), builder, format, skipPassword);
+                                    write(prop.Name, getValue(prop, value, format, skipPassword), builder, format, skipPassword);
                                 }
                             }
                         }
@@ -255,61 +255,61 @@ namespace XmlManagedMsg
         /// Booleans become 1 or 0 only when format is off. Enums become their name when format is
         /// on and their int value otherwise.
         /// </summary>
-        private static Object getValue(PropertyInfo field, Object value_Renamed, Boolean format, Boolean skipPassword)
+        private static Object getValue(PropertyInfo field, Object instance, Boolean format, Boolean skipPassword)
         {
-            if (value_Renamed == null)
+            if (instance == null)
             {
                 return null;
             }
             else
             {
-                Object value_RenamedIn = field.GetValue(value_Renamed, null);
+                Object fieldValue = field.GetValue(instance, null);
                 if (Attribute.IsDefined(field, typeof(BitwiseAttribute)))
                 {
-                    return Util.getBitwiseValue(value_RenamedIn, format);
+                    return Util.getBitwiseValue(fieldValue, format);
                 }
                 else
                 {
-                    if (value_RenamedIn is Boolean)
+                    if (fieldValue is Boolean)
                     {
                         if (!format)
                         {
-                            value_RenamedIn = (Boolean)value_RenamedIn ? 1 : 0;
+                            fieldValue = (Boolean)fieldValue ? 1 : 0;
                         }
                     }
-                    if (value_RenamedIn != null && value_RenamedIn.GetType().IsEnum)
+                    if (fieldValue != null && fieldValue.GetType().IsEnum)
                     {
                         if (format)
                         {
-                            return value_RenamedIn.ToString();
+                            return fieldValue.ToString();
                         }
-                        else return (int)value_RenamedIn;
+                        else return (int)fieldValue;
                     }
                     // Byte arrays are written as Base64. For a field marked [Password], a single
                     // character whose code comes from getEncryptedPasswordType is prepended. For
                     // example, decoded text starting with '1' gets the character with code 3 in
                     // front of the Base64 text.
-                    if (value_RenamedIn is byte[] && !skipPassword)
+                    if (fieldValue is byte[] && !skipPassword)
                     {
                         UTF8Encoding encoding = new UTF8Encoding();
-                        string value_RenamedIn_encoded = encoding.GetString((byte[])value_RenamedIn);
+                        string encoded = encoding.GetString((byte[])fieldValue);
                         int password_type = -1;
                         if (Attribute.IsDefined(field, typeof(PasswordAttribute)))
-                            password_type = getEncryptedPasswordType(value_RenamedIn_encoded);
+                            password_type = getEncryptedPasswordType(encoded);
 
-                        value_RenamedIn_encoded = Convert.ToBase64String((byte[])value_RenamedIn);
+                        encoded = Convert.ToBase64String((byte[])fieldValue);
                         if (password_type != -1)
                         {
                             char[] buffer = new char[1];
                             buffer[0] = (char)password_type;
-                            string value_Renamed_buff = new string(buffer);
-                            value_RenamedIn_encoded = value_RenamedIn_encoded.Insert(0, value_Renamed_buff);
+                            string typeTag = new string(buffer);
+                            encoded = encoded.Insert(0, typeTag);
                         }
-                        return EncodeInvalidXMLChar(value_RenamedIn_encoded);
+                        return EncodeInvalidXMLChar(encoded);
                     }
 
 
-                    return value_RenamedIn;
+                    return fieldValue;
                 }
             }
         }
