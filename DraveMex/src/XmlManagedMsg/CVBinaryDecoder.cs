@@ -214,12 +214,12 @@ namespace XmlManagedMsg
                     }
                 case PrimitiveType.bstring_:
                     {
-                        uint size2 = readKeyOrSize(sizeEncodingType);
-                        if (size2 > serializeBuffer.Length - serializeBuffer.Position)
-                            throw new Exception(string.Format("Invalid string length {0} for field type bstring", size2));
-                        if (size2 == 0) return "";
-                        byte[] bytes_ = readRawBytes(size2);
-                        string s = Encoding.ASCII.GetString(bytes_);
+                        uint size = readKeyOrSize(sizeEncodingType);
+                        if (size > serializeBuffer.Length - serializeBuffer.Position)
+                            throw new Exception(string.Format("Invalid string length {0} for field type bstring", size));
+                        if (size == 0) return "";
+                        byte[] bytes = readRawBytes(size);
+                        string s = Encoding.ASCII.GetString(bytes);
                         return Convert.FromBase64String(s);
                     }
                 case PrimitiveType.pstring_:

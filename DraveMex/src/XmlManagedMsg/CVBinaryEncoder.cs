@@ -350,14 +350,14 @@ namespace XmlManagedMsg
             else if (field.isMap)
             {
                 writeKeyOrSize(keyEncodingType, key);
-                CVBinaryEncoder bsts = new CVBinaryEncoder();
-                CVBinaryEncoder bstk = new CVBinaryEncoder();
+                CVBinaryEncoder valueTypeStream = new CVBinaryEncoder();
+                CVBinaryEncoder keyTypeStream = new CVBinaryEncoder();
                 CVBinaryEncoder bst = new CVBinaryEncoder();
             
                 PrimitiveType keyType = field.PrimitiveType;
                 PrimitiveType valType = field.MapValueType;
-                bstk.writeKeyOrSize(BinaryEncodingType.VARINT,(int)BinaryEncodingSelector.getEncodingForType(keyType));
-                bsts.writeKeyOrSize(BinaryEncodingType.VARINT, (int)BinaryEncodingSelector.getEncodingForType(valType));
+                keyTypeStream.writeKeyOrSize(BinaryEncodingType.VARINT,(int)BinaryEncodingSelector.getEncodingForType(keyType));
+                valueTypeStream.writeKeyOrSize(BinaryEncodingType.VARINT, (int)BinaryEncodingSelector.getEncodingForType(valType));
                 switch (keyType)
                 {
                     case PrimitiveType.longlong_:     // In python/c# long type is integer, where as its long in c++
@@ -429,10 +429,10 @@ namespace XmlManagedMsg
                         break;
                 }
             
-                int bufferSize = (int)(bstk.serializeBuffer.Position + bsts.serializeBuffer.Position+bst.serializeBuffer.Position);
+                int bufferSize = (int)(keyTypeStream.serializeBuffer.Position + valueTypeStream.serializeBuffer.Position+bst.serializeBuffer.Position);
                 writeKeyOrSize(BinaryEncodingType.VARINT, bufferSize);
-                writeRawBytes(bstk.serializeBuffer.GetBuffer(), (int)bstk.serializeBuffer.Position);
-                writeRawBytes(bsts.serializeBuffer.GetBuffer(), (int)bsts.serializeBuffer.Position);
+                writeRawBytes(keyTypeStream.serializeBuffer.GetBuffer(), (int)keyTypeStream.serializeBuffer.Position);
+                writeRawBytes(valueTypeStream.serializeBuffer.GetBuffer(), (int)valueTypeStream.serializeBuffer.Position);
                 writeRawBytes(bst.serializeBuffer.GetBuffer(), (int)bst.serializeBuffer.Position);
             }
             else

@@ -39,15 +39,15 @@ namespace XmlManagedMsg
         /// </summary>
         public static object ReadJson(string jsonStr, object target,JsonReaderOptions options = JsonReaderOptions.None)
         {
-            JsonDecoderRef ref2 = new JsonDecoderRef(jsonStr,options);
-            target = ref2.Decode(target);
+            JsonDecoderRef decoder = new JsonDecoderRef(jsonStr,options);
+            target = decoder.Decode(target);
             return target;
         }
 
         public static object ReadJson(TextReader jsonText, object target,JsonReaderOptions options = JsonReaderOptions.None)
         {
-            JsonDecoderRef ref2 = new JsonDecoderRef(jsonText, options);
-            target = ref2.Decode(target);
+            JsonDecoderRef decoder = new JsonDecoderRef(jsonText, options);
+            target = decoder.Decode(target);
             return target;
         }
 
@@ -94,8 +94,8 @@ namespace XmlManagedMsg
                         // that type must have a parameterless constructor.
                         if (items == null)
                         {
-                            IList list2 = (IList) Activator.CreateInstance(propertyType);
-                            property.SetValue(target, list2, null);
+                            IList newList = (IList) Activator.CreateInstance(propertyType);
+                            property.SetValue(target, newList, null);
                             // The list is read back through the property so items go into whatever
                             // instance the setter kept.
                             items = (IList) property.GetValue(target, null);

@@ -53,14 +53,14 @@ namespace XmlManagedMsg
 
             Type type = objectVal.GetType();
             PropertyInfo[] fields = type.GetProperties();
-            object objVal;
+            object propertyValue;
             foreach (PropertyInfo field in fields)
             {
-                objVal = null;
-                objVal = field.GetValue(objectVal, null);
+                propertyValue = null;
+                propertyValue = field.GetValue(objectVal, null);
                 // Null properties are left out entirely, so a decoder keeps whatever default the
                 // target already has.
-                if (objVal == null) 
+                if (propertyValue == null) 
                 {
                     continue;
                 }
@@ -73,7 +73,7 @@ namespace XmlManagedMsg
 
                 // Only byte arrays marked with PasswordAttribute are dropped for logging; other
                 // byte arrays are still written.
-                if (objVal is byte[] && skipPassword)
+                if (propertyValue is byte[] && skipPassword)
                 {
                     if (Attribute.IsDefined(field, typeof(PasswordAttribute)))
                     {
@@ -82,22 +82,22 @@ namespace XmlManagedMsg
                 }
 
                 writer.WriteName(field.Name);
-                if (objVal is byte[])
+                if (propertyValue is byte[])
                 {
                     bool isPassword = Attribute.IsDefined(field, typeof(PasswordAttribute));
                     // The isPassword flag is passed on, so arrays without the attribute also go
                     // through this call.
-                    writer.WriteValue(EncryptionUtils.EncryptPassword((byte[])objVal, isPassword));
+                    writer.WriteValue(EncryptionUtils.EncryptPassword((byte[])propertyValue, isPassword));
                     continue;
                 }
-                else if (objVal is IList)
+                else if (propertyValue is IList)
                 {
                     writer.StartArrayScope();
-                    foreach (var val in (IList)objVal)
+                    foreach (var val in (IList)propertyValue)
                     {
                         // This tests the list's own type, not the element's, so enum elements
                         // reach EncodeRecur unless Util counts them as primitive.
-                        bool cond = objVal.GetType().IsEnum;
+                        bool cond = propertyValue.GetType().IsEnum;
 
                         // Null list elements are left out, as null properties are and as
                         // XMLEncoderRef does, so the JSON still reads back with JsonDecoderRef.
@@ -113,13 +113,13 @@ namespace XmlManagedMsg
                 }
                 else
                 {
-                    bool cond = objVal.GetType().IsEnum;
+                    bool cond = propertyValue.GetType().IsEnum;
                     // Nested objects recurse with the same skipPassword setting, so passwords are
                     // removed at every depth.
                     if (Util.isPrimitive(field) | cond)
-                        WritePrimitiveField(objVal, field);
+                        WritePrimitiveField(propertyValue, field);
                     else
-                        EncodeRecur(objVal, skipPassword);
+                        EncodeRecur(propertyValue, skipPassword);
                 }
                 
             }

@@ -84,22 +84,22 @@ namespace XmlManagedMsg
             List<Fdef> fields = getFieldsForClass(msgObject);
             
             
-            object field_;
+            object fieldValue;
             foreach (Fdef field in fields)
             {
-                field_ = null;
+                fieldValue = null;
                 // Fields that have no value or a null value are left out of the output.
-                if (!((CSMessageBase)msgObject).getFieldValue((int)field.HashId, ref field_))
+                if (!((CSMessageBase)msgObject).getFieldValue((int)field.HashId, ref fieldValue))
                 {
                     continue;
                 }
 
-                if (field_ == null)
+                if (fieldValue == null)
                 {
                     continue;
                 }
 
-                writeFieldInfo((CSMessageBase)msgObject, field, field_);
+                writeFieldInfo((CSMessageBase)msgObject, field, fieldValue);
             }
 
         }

@@ -187,10 +187,10 @@ namespace XmlManagedMsg
             UTF8Encoding encoding = new UTF8Encoding();
 
             // encode as a byte array
-            byte[] getString = encoding.GetBytes(xml);
+            byte[] xmlBytes = encoding.GetBytes(xml);
 
             // write byte array to stream
-            MemoryStream stream = new MemoryStream(getString);
+            MemoryStream stream = new MemoryStream(xmlBytes);
 
             // instantiate XmlReader object to use the stream
 
