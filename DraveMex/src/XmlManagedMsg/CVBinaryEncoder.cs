@@ -451,7 +451,7 @@ namespace XmlManagedMsg
                     if (cType == PrimitiveType.pstring_)
                     {
                         encryptionType = EncryptionUtils.getFieldEncryptionType(parentObject, field);
-                        if (encryptionType == 0 && defaultEncryptionType != 0)
+                        if (encryptionType == 0 && defaultEncryptionType != PasswordEncryptType.UNKNOWN)
                         {
                             encryptionType = (int)defaultEncryptionType;
                         }                       
