@@ -25,7 +25,7 @@ namespace XmlManagedMsg
         internal static string maskSensitiveFieldsProperty = "MaskSensitiveFields";
         private bool maskSensitiveFields = false;
 
-        public delegate bool hideField(CSMessageBase jsonObj, Fdef field);
+        public delegate bool hideField(CSMessageBase parentObject, Fdef field);
         public CVXMLEncoder(): base()
         {
             writer = new StringWriter();
