@@ -29,11 +29,11 @@ namespace XmlManagedMsg
     /// <summary>
     /// verify string contains unicode characters
     /// </summary>
-    /// <param name="returnValue">string to check</param>
-    /// <returns>if returnValue is unicode string</returns>
-    public static bool isUnicodeString(string returnValue)
+    /// <param name="value">string to check</param>
+    /// <returns>if value is unicode string</returns>
+    public static bool isUnicodeString(string value)
     {
-      IEnumerable<char> chars = returnValue.Where(c => isUnicode(c)).Select(c => c);
+      IEnumerable<char> chars = value.Where(c => isUnicode(c)).Select(c => c);
 
       if (chars.Count() > 0)
         return true;
