@@ -329,7 +329,6 @@ namespace XmlManagedMsg
                 }
                 else if (encType == BinaryEncodingType.VARSIZE)
                 {
-                    CVBinaryEncoder bst = new CVBinaryEncoder();
                     foreach (string listValue in (IList)fieldObject)
                     {
                         writeKeyOrSize(BinaryEncodingType.FIXED32, key);
