@@ -225,24 +225,20 @@ namespace DM2DataProvider
         protected override bool GetFolderData(ref BrowseData folderInfo,
             string user, string root, string delegateName = "")
         {
-            bool retval = false;
             folderInfo = folderInfo ?? new BrowseData(); // Create a new object if null. The db will be appended to this object.
             // Get all the folders for this user or delegates
             Dictionary<string, int> result = CacheController.GetFolders(delegateName);
             // Fill the FolderList object with tree structure of the folders
-            retval = Utility.FillBrowseData(ref folderInfo, result, root, delegateName);
-            return retval;
+            return Utility.FillBrowseData(ref folderInfo, result, root, delegateName);
         }
 
         protected override bool GetDelegatedFolders(ref BrowseData folderInfo, string user)
         {
-            bool retval = false;
             folderInfo = folderInfo ?? new BrowseData(); // Create a new object if null. The db will be appended to this object.
             // Get all the delegates
             Dictionary<string, int> result = CacheController.GetDelegates();
             // Fill the folderInfo with the info
-            retval = Utility.GetDelegatedBrowseData(result, ref folderInfo);
-            return retval;
+            return Utility.GetDelegatedBrowseData(result, ref folderInfo);
         }
 
         protected override BannerPageLocalCacheStatus PopulateStatusGroup()

@@ -645,8 +645,7 @@ namespace SolrIRPlugin
                 }
             }
 
-            Tuple<ImportIndexOpType, ulong> retVal = Tuple.Create(opType, jobId);
-            return retVal;
+            return Tuple.Create(opType, jobId);
         }
 
         /// <summary>

@@ -473,11 +473,10 @@ namespace SolrIRPlugin.SolrResults
         {
             // Facet groups are appended in the order fields, dates, ranges, queries. Calling this
             // again adds duplicates, because the list is never cleared.
-            XmlNode tmpxn = xn;
-            XmlNode xnFacetFields = tmpxn.SelectSingleNode(XPATH_FACETRESULTS_FIELDS);
-            XmlNode xnFacetDates = tmpxn.SelectSingleNode(XPATH_FACETRESULTS_DATES);
-            XmlNode xnFacetRanges = tmpxn.SelectSingleNode(XPATH_FACETRESULTS_RANGES);
-            XmlNode xnFacetQueries = tmpxn.SelectSingleNode(XPATH_FACETRESULTS_QUERIES);
+            XmlNode xnFacetFields = xn.SelectSingleNode(XPATH_FACETRESULTS_FIELDS);
+            XmlNode xnFacetDates = xn.SelectSingleNode(XPATH_FACETRESULTS_DATES);
+            XmlNode xnFacetRanges = xn.SelectSingleNode(XPATH_FACETRESULTS_RANGES);
+            XmlNode xnFacetQueries = xn.SelectSingleNode(XPATH_FACETRESULTS_QUERIES);
             if (xnFacetFields != null && xnFacetFields.HasChildNodes)
             {
                 _facetresults.AddRange(CreateFacetList(xnFacetFields, DM2SolrFacetType.TEXT));
