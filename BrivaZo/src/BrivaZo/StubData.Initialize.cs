@@ -34,38 +34,38 @@ namespace BrivaZo
             var cvItem = CVItem.GetCVItem(ins);
             if (cvItem == null) 
                 return true;
-            StubData p_Stuff = cvItem.mail_item.GetCacheData<StubData>();
+            StubData cachedStubData = cvItem.mail_item.GetCacheData<StubData>();
 
             // A message that is not stubbed, or is flagged stubbed but has no attachments, is
             // reset to unstubbed with preview context and written back. No request goes to the
             // archive service.
-            if (p_Stuff != null && (!p_Stuff.stubbed || (p_Stuff.stubbed && cvItem.mail_item.Attachments.Count == 0)))
+            if (cachedStubData != null && (!cachedStubData.stubbed || (cachedStubData.stubbed && cvItem.mail_item.Attachments.Count == 0)))
             {
-                p_Stuff.entry_id = cvItem.mail_item.EntryID;
-                p_Stuff.store_guid = cvItem.mail_item.Parent.StoreID;
-                p_Stuff.stubbed = false;
-                p_Stuff.context = "preview";
+                cachedStubData.entry_id = cvItem.mail_item.EntryID;
+                cachedStubData.store_guid = cvItem.mail_item.Parent.StoreID;
+                cachedStubData.stubbed = false;
+                cachedStubData.context = "preview";
 
-                cvItem.mail_item.SetCacheData<StubData>(p_Stuff);
+                cvItem.mail_item.SetCacheData<StubData>(cachedStubData);
 
                 return true;
             }
 
-            if (p_Stuff == null)
+            if (cachedStubData == null)
                 return true;
 
             List < StubMessage > l_msg_list = new List<CVStubPreview.StubMessage>();
 
             // The stub request goes out only until it is marked sent, and the status query only
             // until a reply is marked received.
-            if (!p_Stuff.preview_req_sent)
+            if (!cachedStubData.preview_req_sent)
             {
-                l_msg_list.Add(new CVStubPreview.StubMessage(new string[] { p_Stuff.store_guid, p_Stuff.entry_id, null, null, CVStubPreview.StubMessage.MSGTYPE_GETSTUB, null }, MSGDATAFMT.STUBREQUEST));
+                l_msg_list.Add(new CVStubPreview.StubMessage(new string[] { cachedStubData.store_guid, cachedStubData.entry_id, null, null, CVStubPreview.StubMessage.MSGTYPE_GETSTUB, null }, MSGDATAFMT.STUBREQUEST));
             }
 
-            if (!p_Stuff.preview_req_received)
+            if (!cachedStubData.preview_req_received)
             {
-                l_msg_list.Add(new StubMessage(new string[] { p_Stuff.store_guid, p_Stuff.entry_id, null, null, StubMessage.MSGTYPE_STATUSQUERY }, MSGDATAFMT.STUBREQUEST));
+                l_msg_list.Add(new StubMessage(new string[] { cachedStubData.store_guid, cachedStubData.entry_id, null, null, StubMessage.MSGTYPE_STATUSQUERY }, MSGDATAFMT.STUBREQUEST));
             }
 
             if (l_msg_list.Count > 0)
