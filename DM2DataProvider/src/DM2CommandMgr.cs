@@ -255,7 +255,7 @@ namespace DM2DataProvider
             switch (currentCmdMode)
             {
                 case CmdMode.Poll:
-                    interval = DM2DataProvider.ConfigParams.GetCommandPollInterval() * 60000;
+                    interval = DM2DataProvider.ConfigParams.GetCommandPollInterval() * Constants.min_to_ms;
                     break;
                 case CmdMode.RTC:
                     interval = -1;

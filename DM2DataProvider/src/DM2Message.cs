@@ -1010,7 +1010,7 @@ namespace DM2DataProvider
                             message = new DM2OriginalMessage();
                             break;
                         default:
-                            bool openOriginalMessage = messageInfo.appType == 137 && ConfigParams.GetCacheType() == CacheType.LITE
+                            bool openOriginalMessage = messageInfo.appType == Constants.CV_APPTYPE_EXCHANGE_ONEPASS && ConfigParams.GetCacheType() == CacheType.LITE
 
                             && messageInfo.appSpecific.eMail.mbxPropertyType != 10
                               && messageInfo.appSpecific.eMail.mbxPropertyType != 5

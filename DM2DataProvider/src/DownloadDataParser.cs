@@ -88,7 +88,7 @@ namespace DM2DataProvider
                 try
                 {
                     //LITEMODE - to handle target path with more than 248 chars
-                    string downloadFilePath = fileName.Length < 248 ? fileName : Path.Combine(Path.GetTempPath(), message.MessageID + ".xml");
+                    string downloadFilePath = fileName.Length < Constants.MAX_FILE_DOWNLOAD_PATH_LENGTH ? fileName : Path.Combine(Path.GetTempPath(), message.MessageID + ".xml");
 
                     string url = uRLBuilder.ToString();
                     Logger.LogFunction(ManagedLogging.ManagedLogger.Modules.DataProvider, methodName, "Recall Url:" + url);
