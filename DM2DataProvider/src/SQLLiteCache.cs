@@ -611,9 +611,8 @@ namespace DM2DataProvider
 
                     if (rs1 != null && rs1.Rows != null)
                     {
-                        var rs = rs1;
                         {
-                            var columnFolderDict = rs
+                            var columnFolderDict = rs1
                                     .AsEnumerable()
                                     .ToDictionary<DataRow, string, int>(r => r.Field<string>("folder"),
                                                                         r => Convert.ToInt32(r.Field<long>(total)));
