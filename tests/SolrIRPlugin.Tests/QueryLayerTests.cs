@@ -29,7 +29,7 @@ namespace SolrIRPlugin.Tests
         [Fact]
         public void DuplicateFilesExportWithSummaryOverridesPresetStatsSwitches()
         {
-            SolrQueryLayer layer = Layer(new SolrQueryLayerContentStore(), "mf_export");
+            SolrQueryLayer layer = Layer(new SolrQueryLayerContentStore(), "export_stats");
             layer.ExtendedSearchParameters["EnableOverallStats"] = new List<string> { bool.TrueString };
             layer.AddStats(new databrowseMsg.StatsInfo
             {
@@ -46,7 +46,7 @@ namespace SolrIRPlugin.Tests
         [Fact]
         public void RecursiveUpdateWithAQuotedConditionIsWellFormedXml()
         {
-            SolrQueryLayer layer = Layer(new SolrQueryLayerContentStore(), "mf_update");
+            SolrQueryLayer layer = Layer(new SolrQueryLayerContentStore(), "update_quoted");
 
             string doc = layer.BuildRecursiveUpdateQuery(new List<string>(), "folder:Inbox", "", "folder:\"Inbox\"", "", "", false, false);
 
@@ -56,7 +56,7 @@ namespace SolrIRPlugin.Tests
         [Fact]
         public void EachStatsFieldGetsOnlyItsOwnFilters()
         {
-            SolrQueryLayer layer = Layer(new SolrQueryLayerContentStore(), "mf_stats");
+            SolrQueryLayer layer = Layer(new SolrQueryLayerContentStore(), "stats_filters");
             layer.AddStats(new databrowseMsg.StatsInfo
             {
                 statsField = "SIZEINKB",
@@ -77,7 +77,7 @@ namespace SolrIRPlugin.Tests
         [Fact]
         public void RecursiveUpdatesKeepTheQueryParenthesesBalanced()
         {
-            SolrQueryLayer layer = Layer(new SolrQueryLayerEdgeCloud(), "mf_cloud");
+            SolrQueryLayer layer = Layer(new SolrQueryLayerEdgeCloud(), "update_cloud");
             string query = layer.BuildQuery("FOLDER", new List<string> { "Inbox", "team lunch" }, QueryOperator.OR);
 
             string doc = layer.BuildRecursiveUpdateQuery(new List<string>(), query, "", "", "", "", false, false);
@@ -85,14 +85,14 @@ namespace SolrIRPlugin.Tests
             string graph = XElement.Parse(doc).Element("query").Value;
             Assert.EndsWith("}" + query, graph);
             // The base layer embeds the query without parentheses of its own.
-            doc = Layer(new SolrQueryLayerContentStore(), "mf_loop").BuildRecursiveUpdateQuery(new List<string>(), query, "", false, false);
+            doc = Layer(new SolrQueryLayerContentStore(), "update_loop").BuildRecursiveUpdateQuery(new List<string>(), query, "", false, false);
             Assert.Equal(query, "(" + XElement.Parse(doc).Element("loopDynamicQuery").Value + ")");
         }
 
         [Fact]
         public void QuotedPackageStatusFacetFiltersTheSearch()
         {
-            SolrQueryLayer layer = Layer(new SolrQueryLayerDownloadCenter(), "mf_dc");
+            SolrQueryLayer layer = Layer(new SolrQueryLayerDownloadCenter(), "package_status");
             layer.AddFacet("PKG_STATUS", new databrowseMsg.StringParameter { name = "\"0\"" });
 
             string url = HttpUtility.UrlDecode(layer.GetSearchUrl("*:*", 10, 0));

@@ -11,8 +11,7 @@ using Xunit;
 namespace SolrIRPlugin.Tests
 {
     /// <summary>
-    /// Plain-input cases for the query strings, stream expressions, parsing and serialization
-    /// that the mends of issue 30 (group e) put right.
+    /// Plain-input cases for the query strings, stream expressions, parsing and serialization.
     /// </summary>
     public class StreamingAndResultsTests : IClassFixture<SolrStandInFixture>
     {
@@ -33,7 +32,7 @@ namespace SolrIRPlugin.Tests
         [Fact]
         public void QuotesInsideQuotedValuesAreEscaped()
         {
-            SolrQueryLayer layer = Layer("mends_e");
+            SolrQueryLayer layer = Layer("streaming");
             string graph = layer.BuildGraphQueryParameter("PARENT_GUID", "CONTENTID", "folder:Inbox", true, "folder:\"Sent Items\"");
 
             IStreamLayer search = layer.CreateStream(StreamExpressionTypes.SEARCH);
@@ -48,14 +47,14 @@ namespace SolrIRPlugin.Tests
         [Fact]
         public void GroupedStreamWithPostFilterAndNoSortBuilds()
         {
-            SolrQueryLayer layer = Layer("mends_e");
+            SolrQueryLayer layer = Layer("streaming");
             layer.Fields = new List<string> { "EMAIL_SUBJECT" };
             layer.GroupingParameter = new Dictionary<string, string> { { "GROUP_RESULTS_BY", "EMAIL_SUBJECT" } };
             layer.BuildPostQueryFilter("FOLDER", new List<string> { "Archive" }, QueryOperator.OR);
 
             string expr = layer.GetStream("conv:budget", 10, 0).GetExpression();
 
-            Assert.StartsWith("expr=select( intersect( sort( search(mends_e ,", expr);
+            Assert.StartsWith("expr=select( intersect( sort( search(streaming ,", expr);
             Assert.Contains("fq=\"folder%3aArchive\",fq=\"{!collapse field=conv sort=''}\"", expr);
         }
 
@@ -92,7 +91,7 @@ namespace SolrIRPlugin.Tests
         [Fact]
         public void StreamErrorIsNotReportedAsTheEndOfStream()
         {
-            SolrQueryLayer layer = Layer("mends_e_stream");
+            SolrQueryLayer layer = Layer("streaming_error");
             layer.Fields = new List<string> { "EMAIL_SUBJECT" };
 
             var reader = (SolrSearchResponseStreamReader)layer.Execute(SearchType.STREAM, "nosuchfield:x", 10, 0);

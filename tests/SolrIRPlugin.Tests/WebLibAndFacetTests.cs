@@ -21,7 +21,7 @@ namespace SolrIRPlugin.Tests
         [Fact]
         public void FileInfoGivesTheDottedExtensionForAnOrdinaryPath()
         {
-            string dir = Path.Combine(Path.GetTempPath(), "mendsd");
+            string dir = Path.Combine(Path.GetTempPath(), "weblib_fileinfo");
 
             Assert.Equal(".txt", CVFile.GetFileInfo(Path.Combine(dir, "b.txt"), true, true).Extension);
             Assert.Equal(string.Empty, CVFile.GetFileInfo(Path.Combine(dir, "README"), true, true).Extension);
@@ -30,7 +30,7 @@ namespace SolrIRPlugin.Tests
         [Fact]
         public void CsvWriterQuotesFieldsWithQuotesAndFlushesDirectWrites()
         {
-            string dir = Path.Combine(Path.GetTempPath(), "mendsd_csv");
+            string dir = Path.Combine(Path.GetTempPath(), "weblib_csv");
             Directory.CreateDirectory(dir);
             csvWriter writer = new csvWriter(dir, "r");
 
