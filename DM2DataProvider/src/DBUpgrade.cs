@@ -116,7 +116,7 @@ using DM2WebLib; using System; using System.Collections.Generic; using System.Da
                                                                         "ELSE convIndex END) ";
                                 _sqliteCommand.Parameters.AddWithValue(delegateId_Param, delegateId);
                                 _sqliteCommand.Parameters.AddWithValue(mbxPropertyType_Param, mbxPropertyType);
-                                _sqliteCommand.Parameters.AddWithValue(convIndex_Length, 44);
+                                _sqliteCommand.Parameters.AddWithValue(convIndex_Length, Constants.CONVERSATION_ID_LENGTH);
                                 _sqliteCommand.Parameters.AddWithValue(conv_NewGuid, Guid.NewGuid().ToString());
                                 _sqliteCommand.Parameters.AddWithValue(delegateId_Str, delegateId.ToString());
                                 _sqliteCommand.ExecuteNonQuery();

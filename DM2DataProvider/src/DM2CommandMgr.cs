@@ -461,7 +461,7 @@ namespace DM2DataProvider
             // wait for 30 secs before querying for GetCommands, as we will need to identify the earliest command
             // after disconnect.
             latestGetCommandsSuccess = false; // we want to defer the processing to RTC if the GetCommands API is queued
-            int waitTime = getCommands_after_server_reconnect * 1000; // In Milliseconds
+            int waitTime = getCommands_after_server_reconnect * Constants.sec_to_ms; // In Milliseconds
             if (getCommandsTimer == null)
             {
                 // One-shot timer: dueTime is 30000 ms and period is Infinite. It is reused across

@@ -2377,7 +2377,7 @@ namespace DM2DataProvider
                                     // Only the first 44 characters of a pushed conversation index
                                     // become the conversation id. Replies share that prefix, so
                                     // they group with their thread.
-                                    pushedConvId = valueStr.Substring(0, Math.Min(44, valueStr.Length));
+                                    pushedConvId = valueStr.Substring(0, Math.Min(Constants.CONVERSATION_ID_LENGTH, valueStr.Length));
                                     builder.AppendFormat(@"'{0}'", ProcessStr(new StringBuilder(valueStr)));
 
                                 }
