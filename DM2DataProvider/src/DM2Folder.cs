@@ -100,7 +100,7 @@ namespace DM2DataProvider
                     // folder under an encoded name.
                     if (this != searchfolderobj)
                     {
-                        result = ((DM2Folder)searchfolderobj).GetMessageObject(messageId);
+                        result = searchfolderobj.GetMessageObject(messageId);
                     }
                 }
             }

@@ -75,7 +75,7 @@ namespace DM2DataProvider
                             // properties file, separate from the one the base instance uses.
                             OriginalSyncStatus status = new OriginalSyncStatus("Original_" + Utility.Source.SyncPropertyFile);
                             // Read the props file during startup and initialize the state
-                            (status as SyncStatus).ReadSyncProperties();
+                            status.ReadSyncProperties();
                             syncStatus = status;
                         }
                     }

@@ -207,7 +207,7 @@ namespace DM2DataProvider
                 throw new Exception(string.Format("Sync command {0} failed to execute", cmd));
             }
 
-            Utility.Logger.LogFunction((int)(LogLevel.eDBGLEVEL_DEBUG), "PipeServer:WaitForResponse", 0,
+            Utility.Logger.LogFunction(LogLevel.eDBGLEVEL_DEBUG, "PipeServer:WaitForResponse", 0,
                 $"Received response from sync process for command [{cmd}] ");
 
             return resp;

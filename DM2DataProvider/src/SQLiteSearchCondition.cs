@@ -99,7 +99,7 @@ namespace DM2DataProvider
                 query = BuildDBQuery(subQueries, ConvertToCvQueryOperator(queryOp));
                 SqlCommand.CommandText = SqlCommand.CommandText + " " + query;
 
-                Logger.LogFunction((int)LogLevel.eDBGLEVEL_DEBUG, "LiteSearchCondition::GetQueryString", 0, "sql command: [" + SqlCommand.CommandText + "]");
+                Logger.LogFunction(LogLevel.eDBGLEVEL_DEBUG, "LiteSearchCondition::GetQueryString", 0, "sql command: [" + SqlCommand.CommandText + "]");
             }
             else
             {
@@ -480,7 +480,7 @@ namespace DM2DataProvider
                 }
             }
 
-            Logger.LogFunction((int)(LogLevel.eDBGLEVEL_INFO), "SQLiteSearchCondition:BuildDBRangeQuery", 0, "Query string:{0}", result);
+            Logger.LogFunction(LogLevel.eDBGLEVEL_INFO, "SQLiteSearchCondition:BuildDBRangeQuery", 0, "Query string:{0}", result);
             return result;
         }
 

@@ -261,7 +261,7 @@ namespace DM2DataProvider
                 var numRequested = docs.Count(d => string.IsNullOrEmpty(Utility.GetJsonValue(d, "summary_html")));
                 cancelSyncToken.ThrowIfCancellationRequested();
                 waitForNextSync = false;
-                CVSearchReq searchReq = BuildSearchReq(0, (int)numRequested, "CONTENTID", "ASCENDING", isDelegate);
+                CVSearchReq searchReq = BuildSearchReq(0, numRequested, "CONTENTID", "ASCENDING", isDelegate);
                 searchReq.advSearchGrp.commonFilter = new List<CVSearchGroup>();
                 foreach (var doc in docs)
                 {
@@ -306,7 +306,7 @@ namespace DM2DataProvider
                                 if (prop.Name != "CONTENTID")
                                 {
                                     Logger.LogFunction(MethodBase.GetCurrentMethod().DeclaringType.Name + ":" + MethodBase.GetCurrentMethod().Name, 0, "Adding property {0} to doc", prop.Name);
-                                    ((JContainer)doc).Add(prop);
+                                    doc.Add(prop);
                                 }
                             }
                         }

@@ -645,7 +645,7 @@ namespace DM2DataProvider
         public static string ReadSyncTimeField(GResultItem item, string field)
         {
             var property = item.customProperties?.nameValues?.FirstOrDefault(p => string.Equals(p.name, field, StringComparison.OrdinalIgnoreCase));
-            return property != null ? property.value : SyncTimeInfoUtil.ParseTime((long)item.modifiedTime).TimeStr;
+            return property != null ? property.value : SyncTimeInfoUtil.ParseTime(item.modifiedTime).TimeStr;
         }
 
         #endregion

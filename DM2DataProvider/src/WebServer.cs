@@ -709,7 +709,7 @@ namespace DM2DataProvider
             }
             else
             {
-                if ((ulong)totalBytes != 0)
+                if (totalBytes != 0)
                 {
                     var freeSpacePercentage = System.Math.Round((double)(freeSpace * 100) / totalBytes);
                     percent = freeSpacePercentage;

@@ -56,7 +56,7 @@ namespace org.apache.solr.SolrSharp.Configuration
             if (type == null)
                 return e;
             string message = "Unable to reach the Solr server " + _solrUrl + ": " + e.Message;
-            return (Exception)Activator.CreateInstance(type, message, (Exception)e, new Uri(_solrUrl).Host);
+            return (Exception)Activator.CreateInstance(type, message, e, new Uri(_solrUrl).Host);
         }
 
         /// <summary>

@@ -105,7 +105,7 @@ namespace BrivaZo
             {
                 // GetSelectedMailItem already logs and swallows its own errors; this catch handles
                 // failures in the stub check, and any failure hides the button.
-                mailItem = GetSelectedMailItem(control.Context) as MailItem;
+                mailItem = GetSelectedMailItem(control.Context);
 
                 if (mailItem != null)
                 {
@@ -143,7 +143,7 @@ namespace BrivaZo
 
             try
             {
-                mailItem = GetSelectedMailItem(control.Context) as MailItem;
+                mailItem = GetSelectedMailItem(control.Context);
 
                 if (mailItem != null)
                 {
@@ -427,7 +427,7 @@ namespace BrivaZo
 
             try
             {
-                mailItem = GetSelectedMailItem(control.Context) as MailItem;
+                mailItem = GetSelectedMailItem(control.Context);
 
                 if (mailItem != null)
                 {

@@ -94,7 +94,7 @@ namespace DM2WebLib
 
                 for (int i = 0; i < path.Length; i++)
                 {
-                   int pathChar = (int) path[i];
+                   int pathChar = path[i];
                    if (invalidChars.Contains(pathChar))
                    {
                         return true;

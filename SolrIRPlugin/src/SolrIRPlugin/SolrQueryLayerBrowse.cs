@@ -174,7 +174,7 @@ namespace SolrIRPlugin
                             if (folderFilterObj.GetType() == typeof(databrowseMsg.StringParameter))
                             {
                                 databrowseMsg.StringParameter folderFilterStringParam = (databrowseMsg.StringParameter)folderFilterObj;
-                                facetPrefix = folderFilterStringParam.name as string;
+                                facetPrefix = folderFilterStringParam.name;
                                 // The level is the number of separators plus one, so "C:\data"
                                 // gives level 2, and each key is cut at the separator that follows
                                 // that many separators.
@@ -369,7 +369,7 @@ namespace SolrIRPlugin
                         if (facets[clientName] != null && facets[clientName].Count > 0)
                         {
                             var myString = (databrowseMsg.StringParameter)facets[clientName][0];
-                            filefolderFacet.Prefix = (string)myString.name;
+                            filefolderFacet.Prefix = myString.name;
                         }
                     }
 

@@ -214,7 +214,7 @@ namespace SolrIRPlugin
                 {
                     proccessingInfo = new GProcessingInfo()
                     {
-                        totalHits = (long)solrResults.Rows
+                        totalHits = solrResults.Rows
                     }
                 };
                 return response;
