@@ -161,7 +161,7 @@ namespace DM2DataProvider
                 DM2DataProvider.NotificationInstance.UpdateResync();
             }
             int retryCount = 0;
-            bool expn = false;
+            bool recreated = false;
             string reason = null;
             // Up to three attempts are made. On success the counter is pushed past the limit to
             // end the loop, and the flag records that an attempt succeeded.
@@ -171,7 +171,7 @@ namespace DM2DataProvider
                 {
                     Utility.RecreateLocalCache(DM2DataProvider.ConfigParams.GetCacheDirectory());
                     retryCount = maxRetry + 1;
-                    expn = true;
+                    recreated = true;
                 }
                 catch (Exception e)
                 {
@@ -180,7 +180,7 @@ namespace DM2DataProvider
                 }
             }
             // Only the message of the last failure is rethrown after every attempt has failed.
-            if(!expn){ throw new Exception(reason);}
+            if(!recreated){ throw new Exception(reason);}
         }
     }
 

@@ -1084,15 +1084,15 @@ namespace SolrIRPlugin.Streaming
 
             if (_graphInput != null)
             {
-                bool isFirstInnerCorp = true;
-                GraphStream outerCorp = null;
+                bool isInnermostGraph = true;
+                GraphStream previousGraph = null;
 
                 // The linked graph inputs are walked from the outside in. Each new graph stream
                 // wraps the one built before it, so the first input ends up innermost.
                 do
                 {
-                    outerCorp = graphStreamsBase;
-                    if (isFirstInnerCorp)
+                    previousGraph = graphStreamsBase;
+                    if (isInnermostGraph)
                     {
                         // Only the first graph gets a source. A SEARCH type seeds it with a search
                         // stream, and GRAPH starts it empty.
@@ -1121,8 +1121,8 @@ namespace SolrIRPlugin.Streaming
                     else
                     {
                         graphStreamsBase = new GraphStream();
-                        if (outerCorp != null)
-                            graphStreamsBase.AddStream(outerCorp);
+                        if (previousGraph != null)
+                            graphStreamsBase.AddStream(previousGraph);
                     }
 
                     graphStreamsBase.Collection = _graphInput.collection;
@@ -1136,7 +1136,7 @@ namespace SolrIRPlugin.Streaming
                     // This moves _graphInput down the chain. Once the loop finishes it is null, so
                     // a second call builds no graph.
                     _graphInput = _graphInput.internalGraph;
-                    isFirstInnerCorp = false;
+                    isInnermostGraph = false;
 
                 } while (_graphInput != null);
             }
@@ -1166,8 +1166,8 @@ namespace SolrIRPlugin.Streaming
                 var sortFields = Sorts.Select(s => s.SortField);
                 // Sort fields are appended to fl only if not already present, because the streams
                 // can only sort on fields they return.
-                var newFichFields = sortFields.Except(Fl);
-                Fl.AddRange(newFichFields);
+                var newSortFields = sortFields.Except(Fl);
+                Fl.AddRange(newSortFields);
             }
 
             return Fl;
