@@ -1842,11 +1842,11 @@ namespace InstallCommon
             }
         }
 
-        private bool go;
+        private bool m_bEnabled;
         public bool IsEnabled
         {
-            get { return go; }
-            set { go = value; }
+            get { return m_bEnabled; }
+            set { m_bEnabled = value; }
         }
 
 

@@ -8,11 +8,11 @@ namespace InstallCommon.ViewModels
     /// </summary>
     public class ClientAuthenticationInfoViewModel : UserPasswordViewModel
     {
-        bool hv;
+        bool m_EnablePassword;
         public bool EnablePassword
         {
-            get { return hv; }
-            set { hv = value; }
+            get { return m_EnablePassword; }
+            set { m_EnablePassword = value; }
         }
 
         public ClientAuthenticationInfoViewModel()

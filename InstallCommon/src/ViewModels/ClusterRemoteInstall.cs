@@ -123,8 +123,8 @@ namespace InstallCommon.ViewModels
             else
             {
                 StatusText = InstallLocale.RemoteClusterNodeCheckRegistryService;
-                bool b1 = IsRemoteServiceRunning("RemoteRegistry");
-                if (!b1)
+                bool registryServiceRunning = IsRemoteServiceRunning("RemoteRegistry");
+                if (!registryServiceRunning)
                 {
                     StatusText = InstallLocale.CheckRemoteRegistryFailed;
                     LogWarning(StatusText);
