@@ -92,7 +92,7 @@ namespace InstallCommon
 
 
         /// <summary>
-        /// Add instance to list incase new instance are added later as mentoned in the bug # 8211
+        /// Add instance to list incase new instance are added later.
         /// </summary>
         public static bool AddInstance(string instance)
         {

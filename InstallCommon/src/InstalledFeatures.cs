@@ -135,7 +135,7 @@ namespace InstallCommon
         public static bool IsStandaloneCommCellConsoleSelected()
         {
             //Standalone commcell console
-            //9.693_1_bug25280753_win64 plugin based setup
+            //plugin based setup
             if (InstallKey.IsGalaxyUpgrade &&
                 ExtensionsPackageId.ToFeature(PackageId.CommCellConsole).IsInstalled
                 && !ExtensionsPackageId.ToFeature(PackageId.WindowsFileSystemiDataAgentCore).IsInstalled)

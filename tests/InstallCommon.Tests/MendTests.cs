@@ -12,14 +12,14 @@ using Xunit;
 namespace InstallCommon.Tests
 {
     /// <summary>
-    /// Cases for faults of issue 28, each on plain input.
+    /// Cases for faults of the install helpers, each on plain input.
     /// </summary>
     [Collection("install")]
-    public class MendTests
+    public class HelperCaseTests
     {
         private readonly InstallFixture m_fixture;
 
-        public MendTests(InstallFixture fixture)
+        public HelperCaseTests(InstallFixture fixture)
         {
             m_fixture = fixture;
         }
