@@ -3013,8 +3013,7 @@ namespace InstallCommon
                     var files = Directory.GetFiles(updateFolder + @"\Config");
                     foreach (var f in files)
                     {
-                        var t = f;
-                        var n = Path.GetFileName(t);
+                        var n = Path.GetFileName(f);
                         lFiles.Add(Path.Combine(@"Config", n));
                     }
                 }
@@ -3022,8 +3021,7 @@ namespace InstallCommon
                 // Add files to return list
                 foreach (var f in lFiles)
                 {
-                    var t = f;
-                    rFiles.Add(Path.Combine("Updates", updateID, t));
+                    rFiles.Add(Path.Combine("Updates", updateID, f));
                 }
             }
 
@@ -3033,8 +3031,7 @@ namespace InstallCommon
                 var files = Directory.GetFiles(looseupdatefolder);
                 foreach (var f in files)
                 {
-                    var t = f;
-                    var n = Path.GetFileName(t);
+                    var n = Path.GetFileName(f);
                     rFiles.Add(n);
                 }
             }

@@ -228,8 +228,7 @@ namespace InstallCommon.Features
             string databseDestination = GetDbFolder();
 
             // unzip the Database files into the target directory.
-            bool success1 = CommonUtils.UnZip(sourceFile, databseDestination);
-            return success1;
+            return CommonUtils.UnZip(sourceFile, databseDestination);
         }
 
         public Boolean CreateDatabase()

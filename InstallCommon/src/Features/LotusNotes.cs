@@ -41,13 +41,11 @@ namespace InstallCommon.Features
         
             // The same result is written to both InstallKey and the static fields.
             // UpdateLotusNotesINI reads the InstallKey copies, not the statics.
-            bool temp = domino50;
-            InstallKey.IsLotusDomino50Installed = temp;
-            m_Domino50Installed = temp;
+            InstallKey.IsLotusDomino50Installed = domino50;
+            m_Domino50Installed = domino50;
 
-            temp = domino60;
-            InstallKey.IsLotusDomino60Installed = temp;
-            m_Domino60Installed = temp;
+            InstallKey.IsLotusDomino60Installed = domino60;
+            m_Domino60Installed = domino60;
 
             m_RegistryInitialized = true; //...this state is set only first time state changes
         }
