@@ -3761,18 +3761,18 @@ namespace InstallCommon
             if (Environment.Is64BitOperatingSystem && b32BitInstance)
             {
                 InstallKey.IsRunning32BitInstallOn64BitMachine = true;
-                InstallKey.Processor = 1L;
+                InstallKey.Processor = Processor.X86;
             }
             else
             {
                 InstallKey.IsRunning32BitInstallOn64BitMachine = false;
                 if (Environment.Is64BitOperatingSystem)
                 {
-                    InstallKey.Processor = 3L;
+                    InstallKey.Processor = Processor.I64;
                 }
                 else
                 {
-                    InstallKey.Processor = 1L;
+                    InstallKey.Processor = Processor.X86;
                 }
             }
             if (Feature.CurrentProcess != InstallKey.Processor)
@@ -4632,7 +4632,7 @@ namespace InstallCommon
         /// </returns>
         public static bool GenerateProcessModuleInfo(string outFile, string binDir = "")
         {
-            var cmd = InstallKey.Processor == 3L ? Source.fGenProcessModuleInfo : Source.fGenProcessModuleInfo32;
+            var cmd = InstallKey.Processor == Processor.I64 ? Source.fGenProcessModuleInfo : Source.fGenProcessModuleInfo32;
 
             string arguments;
 

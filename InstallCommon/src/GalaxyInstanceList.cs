@@ -102,7 +102,7 @@ namespace InstallCommon
             {
                 // Bitness of the added instance follows InstallKey.Processor, where 1 marks it as
                 // 32-bit.
-                m_AvailableInstancesList.Add(instance, InstallKey.Processor == 1 ? true : false);
+                m_AvailableInstancesList.Add(instance, InstallKey.Processor == Processor.X86 ? true : false);
                 return true;
             }
             return false;

@@ -799,7 +799,7 @@ namespace InstallCommon
         {
             get
             {
-                if(InstallKey.Processor == 1) // 32 bit
+                if(InstallKey.Processor == Processor.X86) // 32 bit
                 {
                     return this.WithView(RegistryView.Registry32);
                 }
