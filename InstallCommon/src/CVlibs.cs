@@ -931,7 +931,7 @@ namespace InstallCommon
         /// <returns></returns>
         public static bool CreateDM2WebSite()
         {
-            int newWebSitePort = GetNextAvailableConsolesPort(81); // search from port 81
+            int newWebSitePort = GetNextAvailableConsolesPort(InstallDefines.CV_DEFAULT_WEB_PORT); // search from port 81
 
             if (IsDM2WebSiteExist())
             {
@@ -946,13 +946,13 @@ namespace InstallCommon
             }
             else
             {
-                if ((newWebSitePort != 81) && IsPortUsedBySite(81, "Default Web Site"))
+                if ((newWebSitePort != InstallDefines.CV_DEFAULT_WEB_PORT) && IsPortUsedBySite(InstallDefines.CV_DEFAULT_WEB_PORT, "Default Web Site"))
                 {
                     int port = GetNextAvailablePort(82);
-                    if (SetNewPortForWebsite("Default Web Site", port, 81))
+                    if (SetNewPortForWebsite("Default Web Site", port, InstallDefines.CV_DEFAULT_WEB_PORT))
                     {
                         CommonUtils.Log("Shifting Default Web Site to port [{0}] and setting port 81 for Consoles.", port);
-                        newWebSitePort = 81; //Set Port 81 for DM2, as we shifted Default Web Site to port 82.
+                        newWebSitePort = InstallDefines.CV_DEFAULT_WEB_PORT; //Set Port 81 for DM2, as we shifted Default Web Site to port 82.
                     }
                 }
 

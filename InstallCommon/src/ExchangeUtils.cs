@@ -180,7 +180,7 @@ namespace InstallCommon
 
                 // Exchange 2000 server version (6.0.XXXX)
                 if (
-                    (lExchangeVersion >= 60) && (lExchangeVersion < 65)
+                    (lExchangeVersion >= EXCHANGE_START_VERSION_2K) && (lExchangeVersion < EXCHANGE_START_VERSION_TITANIUM)
                     )
                 {
                     CommonUtils.Log("Exchange 2000 is installed but not supported.");
@@ -190,7 +190,7 @@ namespace InstallCommon
 
                 // The range 65 to 79 is Exchange 2003. Both the 2003 and the Titanium flags are
                 // set, and no later check runs.
-                if ((lExchangeVersion >= 65) && (lExchangeVersion < 80))
+                if ((lExchangeVersion >= EXCHANGE_START_VERSION_TITANIUM) && (lExchangeVersion < EXCHANGE_START_VERSION_E12))
                 {
                     bExTitanium = true;
                     bEx2K3 = true;
@@ -212,7 +212,7 @@ namespace InstallCommon
 
                 // Exchange E12 server version (8.0.XXXX)
                 if (
-                    (lExchangeVersion >= 80) && (lExchangeVersion < 140)
+                    (lExchangeVersion >= EXCHANGE_START_VERSION_E12) && (lExchangeVersion < EXCHANGE_START_VERSION_E14)
                     )
                 {
                     bExE12 = true;
@@ -222,7 +222,7 @@ namespace InstallCommon
                 }
 
                 // E14 = 14XX
-                if (!(lExchangeVersion < 140))
+                if (!(lExchangeVersion < EXCHANGE_START_VERSION_E14))
                 {
                     bExE14 = true;
                     bExTitanium = true;
@@ -240,7 +240,7 @@ namespace InstallCommon
                 sMsiProductValue = sMsiProductMajor + sMsiProductMinlong;
                 lExchangeVersion = long.Parse(sMsiProductValue);
                 //E14 = 14XX
-                if (!(lExchangeVersion < 140))
+                if (!(lExchangeVersion < EXCHANGE_START_VERSION_E14))
                 {
                     bExE14 = true;
                     bExTitanium = true;
@@ -260,7 +260,7 @@ namespace InstallCommon
                 lExchangeVersion = long.Parse(sMsiProductValue);
                 // The E16 test must come before the E15 test, because 151 also satisfies the 150
                 // check.
-                if (!(lExchangeVersion < 151))
+                if (!(lExchangeVersion < EXCHANGE_START_VERSION_E16))
                 {
                     // Each newer version also sets the Titanium flag, so code that tests only
                     // Titanium still sees a supported Exchange.
@@ -269,7 +269,7 @@ namespace InstallCommon
                     CommonUtils.Log("Exchange E16 installed.  Titanium set to true also");
                     return true;
                 }
-                if (!(lExchangeVersion < 150))
+                if (!(lExchangeVersion < EXCHANGE_START_VERSION_E15))
                 {
                     bExE15 = true;
                     bExTitanium = true;

@@ -73,7 +73,7 @@ namespace InstallCommon
                 exitCode = ExitCode.Failed;
                 return false;
             }
-            if (code == 3010)
+            if (code == InstallDefines.REBOOT_EXIT_CODE)
             {
                 exitCode = ExitCode.Reboot;
                 return false;

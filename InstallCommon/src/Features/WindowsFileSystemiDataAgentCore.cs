@@ -394,7 +394,7 @@ namespace InstallCommon.Features
 
             // Exit code 200 from the register tool means a reboot is needed. Here it also requests
             // a resume after the reboot.
-            if (ret == 200)
+            if (ret == InstallDefines.CVEXPPLUGIN_ERRCODE_REBOOTREQUIRED)
             {
                 CommonUtils.Log("UnregisterExplorerPlugin require system reboot");
                 CommonUtils.SetRebootAndResumeRequiredFlag("Unregistration of Explorer Plugin");
@@ -430,7 +430,7 @@ namespace InstallCommon.Features
                 return false;
             }
 
-            if (ret == 200)
+            if (ret == InstallDefines.CVEXPPLUGIN_ERRCODE_REBOOTREQUIRED)
             {
                 CommonUtils.Log("DisableExplorerPlugin require system reboot");
                 CommonUtils.SetRebootAndResumeRequiredFlag("Disabling of Explorer Plugin");
@@ -466,7 +466,7 @@ namespace InstallCommon.Features
 
             // At this point a reboot is deferred to the end of setup rather than being a
             // reboot-and-resume.
-            if (ret == 200)
+            if (ret == InstallDefines.CVEXPPLUGIN_ERRCODE_REBOOTREQUIRED)
             {
                 CommonUtils.Log("CBFS driver requires to reboot setup");
                 CommonUtils.SetRebootRequiredAtEndFlag(string.Format("Install/Update of driver: [{0}]", "CBFS"));
