@@ -394,7 +394,7 @@ namespace InstallCommon {
 				m_IsExit = true;
 				// In silent mode ShowLastDialog is called directly even from a worker thread.
 				if (!navigation.SilentModel && Dispatcher.CurrentDispatcher != navigation.MainDispatcher) {
-					navigation.MainDispatcher.Invoke((Action)(() => navigation.ShowLastDialog()));
+					navigation.MainDispatcher.Invoke(() => navigation.ShowLastDialog());
 				}
 				else
 					navigation.ShowLastDialog();

@@ -285,7 +285,7 @@ namespace InstallCommon
                 return false;
             }
 
-            string versionName = (string)Regkey.Root.GetStringData("CurrentVersion", "SOFTWARE\\JavaSoft\\Java Runtime Environment", "", "", "");
+            string versionName = Regkey.Root.GetStringData("CurrentVersion", "SOFTWARE\\JavaSoft\\Java Runtime Environment", "", "", "");
             if (!string.IsNullOrEmpty(versionName))
                 szJavaHome = Regkey.Root.GetStringData("JavaHome", @"SOFTWARE\JavaSoft\Java Runtime Environment\" + versionName, "", "", "");
 
@@ -3698,7 +3698,7 @@ namespace InstallCommon
             string JREHome = "";
 
             //Find New JRE
-            string versionName = (string)Regkey.Root.GetStringData("CurrentVersion", "SOFTWARE\\JavaSoft\\Java Runtime Environment", "", "", "");
+            string versionName = Regkey.Root.GetStringData("CurrentVersion", "SOFTWARE\\JavaSoft\\Java Runtime Environment", "", "", "");
             if (!string.IsNullOrEmpty(versionName))
                 JREHome = Regkey.Root.GetStringData("JavaHome", @"SOFTWARE\JavaSoft\Java Runtime Environment\" + versionName, "", "", "");
 
@@ -4773,7 +4773,7 @@ namespace InstallCommon
                 string JREHome = "";
 
                 //Find New JRE
-                string versionName = (string)Regkey.Root.GetStringData("CurrentVersion", "SOFTWARE\\JavaSoft\\Java Runtime Environment", "", "", "");
+                string versionName = Regkey.Root.GetStringData("CurrentVersion", "SOFTWARE\\JavaSoft\\Java Runtime Environment", "", "", "");
                 if (!string.IsNullOrEmpty(versionName))
                     JREHome = Regkey.Root.GetStringData("JavaHome", @"SOFTWARE\JavaSoft\Java Runtime Environment\" + versionName, "", "", "");
 
@@ -5145,10 +5145,10 @@ namespace InstallCommon
                 if (iFeature.IsSelected || iFeature.IsUserSelected)
                 {
                     string PlatformName = String.Format("Platform{0}", iCounter++);
-                    Regkey.InstallSelectedFeatures.SetValue(PlatformName, (long)iFeature.PackageID, "", "", "");
+                    Regkey.InstallSelectedFeatures.SetValue(PlatformName, iFeature.PackageID, "", "", "");
                 }
             }
-            Regkey.InstallSelectedFeatures.SetValue("TotalPlatforms", (long)iCounter, "", "", "");
+            Regkey.InstallSelectedFeatures.SetValue("TotalPlatforms", iCounter, "", "", "");
             return true;
         }
 
@@ -5514,7 +5514,7 @@ namespace InstallCommon
         /// </summary>
         public static bool AddAuthenticatedUserRightsToRegistry()
         {
-            return AddRightsToRegistryForUserAccount(InstanceRegistryRoot + (string)InstallKey.InstallInstance);
+            return AddRightsToRegistryForUserAccount(InstanceRegistryRoot + InstallKey.InstallInstance);
         }
 
         /// <summary>
@@ -5562,7 +5562,7 @@ namespace InstallCommon
         {
             try
             {
-                using (RegistryKey key = Registry.CurrentUser.OpenSubKey(InstanceRegistryRoot + (string)InstallKey.InstallInstance, true))
+                using (RegistryKey key = Registry.CurrentUser.OpenSubKey(InstanceRegistryRoot + InstallKey.InstallInstance, true))
                 {
                     if (key != null && key.GetValue("computerName") != null)
                         key.DeleteValue("computerName");
@@ -5661,7 +5661,7 @@ namespace InstallCommon
         {
             foreach (string instance in GalaxyInstanceList.GetAvailableInstancesList())
             {
-                if (instance == (string)InstallKey.InstallInstance)
+                if (instance == InstallKey.InstallInstance)
                     continue;
                 if (GalaxyKey.InstalledPackages.IsKeyExist(((int)packageId).ToString(), instance))
                     return instance;
@@ -5905,7 +5905,7 @@ namespace InstallCommon
                 return true;
             }
             int exitCode;
-            return CommonUtils.LaunchAppWait(tool, "-instance \"" + (string)InstallKey.InstallInstance + "\"", out exitCode) && exitCode == 0;
+            return CommonUtils.LaunchAppWait(tool, "-instance \"" + InstallKey.InstallInstance + "\"", out exitCode) && exitCode == 0;
         }
 
         /// <summary>

@@ -78,13 +78,13 @@ namespace InstallCommon
             {
                 Version version;
                 string text = key.GetStringData(m_Name, "", "");
-                value = Version.TryParse(text, out version) ? version : (object)defaultvalue;
+                value = Version.TryParse(text, out version) ? version : defaultvalue;
             }
             else if (type.IsEnum)
             {
                 bool bsucceed;
                 long number = key.GetLongData(m_Name, out bsucceed, "", Convert.ToInt64(defaultvalue));
-                value = bsucceed ? Enum.ToObject(type, number) : (object)defaultvalue;
+                value = bsucceed ? Enum.ToObject(type, number) : defaultvalue;
             }
             else
                 value = Convert.ChangeType(key.GetLongData(m_Name, "", Convert.ToInt64(defaultvalue)), type);

@@ -160,7 +160,7 @@ namespace InstallCommon
         {
             // Integers are stored widened to long, which GetPercentage reads back with
             // GetLongData.
-            return Regkey.Root.SetValue(sName, (long)value, UpdateKey);
+            return Regkey.Root.SetValue(sName, value, UpdateKey);
         }
 
         public static bool SetInstallMonitoringReg(string sName, string value)

@@ -68,7 +68,7 @@ namespace InstallCommon
                     var childReturn = TryFindChild<T>(child);
                     if (childReturn != null)
                     {
-                        return ((T)childReturn);
+                        return childReturn;
                     }
                 }
             }

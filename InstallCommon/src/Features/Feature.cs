@@ -274,7 +274,7 @@ namespace InstallCommon.Features
         public string InstallConditionName {
             get {
                 // Example: package 83 on binary set 1 gives "InstallCondition_83_1".
-                return "InstallCondition_" + PackageID + "_" + (long)m_process;
+                return "InstallCondition_" + PackageID + "_" + m_process;
             }
         }
 

@@ -188,7 +188,7 @@ namespace InstallCommon.Features
             }
 
             //...create folder for xml datafile
-            string folder = System.IO.Path.Combine((StringRegValue)GalaxyKeyValue.dJOBRESULTSDIR,
+            string folder = System.IO.Path.Combine(GalaxyKeyValue.dJOBRESULTSDIR,
                                 MiscPaths.dOldCVJobresultIDataAgent, m_HomeDir);
             try
             {

@@ -143,7 +143,7 @@ namespace InstallCommon.Features
             FileCacheServer x = new FileCacheServer();
             // The registry value is cast through long to int; a value above int range would not
             // fit.
-            x.webSitePort = (int)(long)(RegValue<LongRegValue, long>)GalaxyKeyValue.nIISPORT;
+            x.webSitePort = (int)(long)GalaxyKeyValue.nIISPORT;
             x.webAlias = "WebServerLiteApp";
             clientsComposition.components.fileCacheServer = x;
         }
