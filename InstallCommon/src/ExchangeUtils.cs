@@ -201,13 +201,13 @@ namespace InstallCommon
 
             string sMsiProductValue = "";
             string sMsiProductMajor = regExchangeSetup.GetStringData("MsiProductMajor");
-            string sMsiProductMinlong = regExchangeSetup.GetStringData("MsiProductMinor");
+            string sMsiProductMinor = regExchangeSetup.GetStringData("MsiProductMinor");
             if (!(string.IsNullOrEmpty(sMsiProductMajor)) && 
-                !(string.IsNullOrEmpty(sMsiProductMinlong)))
+                !(string.IsNullOrEmpty(sMsiProductMinor)))
             {
                 // Major and minor are joined as text before parsing. For example, "8" and "0" give
                 // 80 (E12), "14" and "0" give 140, and "15" and "1" give 151.
-                sMsiProductValue = sMsiProductMajor + sMsiProductMinlong;
+                sMsiProductValue = sMsiProductMajor + sMsiProductMinor;
                 lExchangeVersion = long.Parse(sMsiProductValue);
 
                 // Exchange E12 server version (8.0.XXXX)
@@ -233,11 +233,11 @@ namespace InstallCommon
 
             //Check if Ex 2010 betas are installed...
             sMsiProductMajor = Regkey.Root.GetStringData("MsiProductMajor", REG_EXCHANGE_14_SETUP);
-            sMsiProductMinlong = Regkey.Root.GetStringData("MsiProductMinor", REG_EXCHANGE_14_SETUP);
+            sMsiProductMinor = Regkey.Root.GetStringData("MsiProductMinor", REG_EXCHANGE_14_SETUP);
             if (!(string.IsNullOrEmpty(sMsiProductMajor)) &&
-                !(string.IsNullOrEmpty(sMsiProductMinlong)))
+                !(string.IsNullOrEmpty(sMsiProductMinor)))
             {
-                sMsiProductValue = sMsiProductMajor + sMsiProductMinlong;
+                sMsiProductValue = sMsiProductMajor + sMsiProductMinor;
                 lExchangeVersion = long.Parse(sMsiProductValue);
                 //E14 = 14XX
                 if (!(lExchangeVersion < EXCHANGE_START_VERSION_E14))
@@ -251,12 +251,12 @@ namespace InstallCommon
 
             //Then check for Exchange 2013 Setup
             sMsiProductMajor = Regkey.Root.GetStringData("MsiProductMajor", REG_EXCHANGE_15_SETUP);
-            sMsiProductMinlong = Regkey.Root.GetStringData("MsiProductMinor", REG_EXCHANGE_15_SETUP);
+            sMsiProductMinor = Regkey.Root.GetStringData("MsiProductMinor", REG_EXCHANGE_15_SETUP);
             // Only the major value is required here. A missing minor adds nothing to the string,
             // so a major of "15" alone parses as 15, which matches neither branch below.
             if (!(string.IsNullOrEmpty(sMsiProductMajor)))
             {
-                sMsiProductValue = sMsiProductMajor + sMsiProductMinlong;
+                sMsiProductValue = sMsiProductMajor + sMsiProductMinor;
                 lExchangeVersion = long.Parse(sMsiProductValue);
                 // The E16 test must come before the E15 test, because 151 also satisfies the 150
                 // check.

@@ -359,15 +359,15 @@ namespace InstallCommon
                     return false;
                 }                                
 
-                int count2 = 0;
+                int pollCount = 0;
                 // The loop polls every 100 ms and gives up after 200 tries, so it waits about 20
                 // seconds for a queued task to start.
                 while (GetResult() == SCHED_S_TASK_QUEUED)
                 {
                     debug("The Task Scheduler service has asked the task");
                     System.Threading.Thread.Sleep(100);
-                    count2++;
-                    if (count2 > 200)
+                    pollCount++;
+                    if (pollCount > 200)
                     {
                         LogError("remote task cannot be started");
                         return false;
