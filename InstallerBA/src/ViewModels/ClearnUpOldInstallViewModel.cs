@@ -585,18 +585,18 @@ namespace InstallerBA.ViewModels
                 }
 
                 CommonUtils.Log(InstallCommon.Resources.InstallLocale.ClearnUpOldInstall_UninstallProduct, uninstallPackageName);
-                int exishCode = CommonUtils.UnInstallProduct(productCodeGUID);
+                int exitCode = CommonUtils.UnInstallProduct(productCodeGUID);
                 // 3010 is the Windows Installer code for success with a reboot required. Other
                 // nonzero codes are logged, and the loop continues.
-                if (exishCode == 3010)
+                if (exitCode == 3010)
                 {
                     m_rebootrequired = true;
                     CommonUtils.Log("Reboot is required for {0}.", uninstallPackageName);
                     CommonUtils.SetRebootAndResumeRequiredFlag(string.Format("MSI cleanup of: [{0}]", uninstallPackageName));
                 }
-                else if (exishCode != 0)
+                else if (exitCode != 0)
                 {
-                    CommonUtils.LogWarning("Could not uninstall {0} with error {1}.", uninstallPackageName, exishCode);
+                    CommonUtils.LogWarning("Could not uninstall {0} with error {1}.", uninstallPackageName, exitCode);
                     // Continue to remove other packages
                 }
                 CommonUtils.Log("{0} is uninstalled.", uninstallPackageName);

@@ -531,7 +531,7 @@ namespace InstallerBA.ViewModels
             m_InstallerModel.HostName = InstallKey.sHOSTNAME;
             m_InstallerModel.SelectedOEMId = InstallKey.OEMId.ToString();
 
-            string lotusNotesClientDirectory = string.Empty;
+            string owaDirectory = string.Empty;
 
             bool isServerInstalled;
             bool isCASInstalled;
@@ -559,23 +559,23 @@ namespace InstallerBA.ViewModels
 
             if (InstallKey.IsInstalledExchangeE15)
             {
-                lotusNotesClientDirectory = Path.Combine(m_InstallerModel.InstallDirectory, "Exchange2007OWA");
+                owaDirectory = Path.Combine(m_InstallerModel.InstallDirectory, "Exchange2007OWA");
             }
             else
             {
 
                 // The first registry location is tried, then the v14 one. If neither gives a path,
                 // a folder under the install directory is used.
-                lotusNotesClientDirectory = (string)Regkey.Root.GetStringData("MsiInstallPath", "SOFTWARE\\Microsoft\\Exchange\\Setup");
-                if (string.IsNullOrEmpty(lotusNotesClientDirectory))
+                owaDirectory = (string)Regkey.Root.GetStringData("MsiInstallPath", "SOFTWARE\\Microsoft\\Exchange\\Setup");
+                if (string.IsNullOrEmpty(owaDirectory))
                 {
-                    lotusNotesClientDirectory = (string)Regkey.Root.GetStringData("MsiInstallPath", "SOFTWARE\\Microsoft\\ExchangeServer\\v14\\Setup");
+                    owaDirectory = (string)Regkey.Root.GetStringData("MsiInstallPath", "SOFTWARE\\Microsoft\\ExchangeServer\\v14\\Setup");
                 }
 
-                if (string.IsNullOrEmpty(lotusNotesClientDirectory))
-                    lotusNotesClientDirectory = Path.Combine(m_InstallerModel.InstallDirectory, "Exchange2007OWA");
+                if (string.IsNullOrEmpty(owaDirectory))
+                    owaDirectory = Path.Combine(m_InstallerModel.InstallDirectory, "Exchange2007OWA");
                 else
-                    lotusNotesClientDirectory = Path.Combine(lotusNotesClientDirectory, "ClientAccess\\OWA");
+                    owaDirectory = Path.Combine(owaDirectory, "ClientAccess\\OWA");
             }
 
             // Give preference to the Domino Server Install Path value.
@@ -604,7 +604,7 @@ namespace InstallerBA.ViewModels
             m_InstallerModel.SetBurnVariable("INSTALLDIR2_351", Path.Combine(m_InstallerModel.InstallDirectory, "Base", "GxDB2Dir"));
             m_InstallerModel.SetBurnVariable("INSTALLDIR2_157", Path.Combine(m_InstallerModel.InstallDirectory, "ExchangeOWAImgPath"));
             m_InstallerModel.SetBurnVariable("INSTALLDIR2_158", Path.Combine(m_InstallerModel.InstallDirectory, "ExchangeOWAImgPath"));
-            m_InstallerModel.SetBurnVariable("INSTALLDIR2_160", lotusNotesClientDirectory);
+            m_InstallerModel.SetBurnVariable("INSTALLDIR2_160", owaDirectory);
             m_InstallerModel.SetBurnVariable("INSTALLDIR2_356", Path.Combine(m_InstallerModel.InstallDirectory, "SybaseASELib"));
             
             // here we want to know where is lotus installed.

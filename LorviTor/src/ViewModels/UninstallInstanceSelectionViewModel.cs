@@ -289,16 +289,16 @@ namespace LorviTor.ViewModels
             {
                 string state = Regkey.InstanceInstalledPackages.GetStringData("sInstallState", feature.PackageID.ToString(), "", SelectedInstance, "");
 
-                bool state2 = false;
+                bool installedOnOtherInstance = false;
                 foreach (string instance in AvailableInstances)
                 {
                     if (instance == SelectedInstance)
                         continue;
 
-                    string state3 = Regkey.InstanceInstalledPackages.GetStringData("sInstallState", feature.PackageID.ToString(), "", instance, "");
-                    if (state3 == "Installed")
+                    string otherInstanceState = Regkey.InstanceInstalledPackages.GetStringData("sInstallState", feature.PackageID.ToString(), "", instance, "");
+                    if (otherInstanceState == "Installed")
                     {
-                        state2 = true;
+                        installedOnOtherInstance = true;
                         break;
                     }
                 }
@@ -312,7 +312,7 @@ namespace LorviTor.ViewModels
                     feature.IsInstalled = false;
                 }
 
-                feature.IsInstalledOnAnyOtherInstance = state2;
+                feature.IsInstalledOnAnyOtherInstance = installedOnOtherInstance;
             }
 
             Feature.StateToReg();
