@@ -443,7 +443,7 @@ namespace ConfigureClientTool.ViewModels
             // written only for other install types.
             if (InstallKey.InstallType != InstallTypeEnum.CustomPackage)
 
-                if (!DoSomeOperation()) return false;
+                if (!SaveCommServeNames()) return false;
 
             var message = String.Format("CommServe Host Name: {0} ", CommServeHostName);
             CommonUtils.LogDialogInput(DialogTitle, message);
@@ -452,7 +452,7 @@ namespace ConfigureClientTool.ViewModels
         }
 
 
-        public bool DoSomeOperation()
+        public bool SaveCommServeNames()
         {
             // Each name is written only when its field is shown. In replay mode the client name is
             // always written, and a failed write stops the wizard with an error.

@@ -491,7 +491,7 @@ namespace ConfigureClientTool.ViewModels
             }
             // Registry writes happen only after every check has passed. A failed check returns
             // false and leaves the registry untouched.
-            return bRet ? DoSomeOperation() : bRet;
+            return bRet ? SaveClientNames() : bRet;
         }
 
         private bool SetPhysicalClientRegistryKeys()
@@ -520,7 +520,7 @@ namespace ConfigureClientTool.ViewModels
         /// Control point for operating on the data, called by the OK button in GUI mode, and constructor
         /// </summary>
         /// <returns></returns>
-        private bool DoSomeOperation()
+        private bool SaveClientNames()
         {
             StatusMessage = "";
 
