@@ -25,9 +25,9 @@ namespace ConfigureClientTool.ViewModels
         const string newline = "\r\n";
         const string doubleNewline = "\r\n\r\n";
 
-        const int AuxCopyPackageId = 20;
+        const int CommServePackageId = 20;
         const int ComplianceSearchPackageId = 255;
-        const int CommServePackageId = 701;
+        const int CommCellConsolePackageId = 701;
         const int CommandCenterPackageId = 726;
         const int MetricsPackageId = 727;
         const long ExpressOEMId = 16;
@@ -140,7 +140,7 @@ namespace ConfigureClientTool.ViewModels
             }
 
             // Add information about dr path if it's an express install
-            if (InstalledFeatures.IsThisPackageSelected(AuxCopyPackageId) && InstallKey.OEMId == ExpressOEMId)
+            if (InstalledFeatures.IsThisPackageSelected(CommServePackageId) && InstallKey.OEMId == ExpressOEMId)
             {
                 this.CompletedMessage = this.CompletedMessage + "\n" + string.Format(Resources.InstallLocale.DRPathForExpressOEM, InstallKey.ERPath);
             }
@@ -358,13 +358,13 @@ namespace ConfigureClientTool.ViewModels
                 }
             }
 
-            // A console is launched only if Command Center or CommServe was selected in this run.
+            // A console is launched only if Command Center or the CommCell Console was selected in this run.
             // Otherwise nothing is opened.
             if (type == ConsoleType.ACCESSCONSOLE && InstalledFeatures.IsThisPackageSelected(CommandCenterPackageId))
             {
                 CVlibs.LaunchAdminConsole();
             }
-            else if (InstalledFeatures.IsThisPackageSelected(CommServePackageId))
+            else if (InstalledFeatures.IsThisPackageSelected(CommCellConsolePackageId))
             {
                 CVlibs.LaunchGUI();
             }
