@@ -152,7 +152,7 @@ namespace ConfigureClientTool.ViewModels
                         this.StatusMessage = InstallLocale.PerformMainUpgradeForAll;
                         if (!CVlibs.PerformMainUpgrade())
                         {
-                            // Bug#47886: Need to mark install as SUB JOB failed [ main upgrade failed ]
+                            // Need to mark install as SUB JOB failed [ main upgrade failed ]
                             this.StatusMessage = InstallLocale.FailedMainUpgradeForAll;
                             CommonUtils.LogError("Failed Main Upgrade phase for the databases.");
                             break;
@@ -404,7 +404,7 @@ namespace ConfigureClientTool.ViewModels
                         this.StatusMessage = InstallLocale.ConfiguringDBPostInstallForAll;
                         if (!CVlibs.PerformPostUpgrade())
                         {
-                            //Bug#47886: Need to mark install as SUB JOB failed [ post install configuration failed ]
+                            //Need to mark install as SUB JOB failed [ post install configuration failed ]
                             this.StatusMessage = InstallLocale.FailedConfiguringDBPostInstallForAll;
                             // The extra message is appended to the status text in the failure
                             // tail, and its wording depends on whether this run is DB maintenance.

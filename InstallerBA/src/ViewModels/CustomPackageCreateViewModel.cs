@@ -637,7 +637,6 @@ namespace InstallerBA.ViewModels
             if (Feature.IsAnyDBPackageSelected())
             {
                 // add this softly so it get unisntalled if DB package in database is not there.
-                // Issue #215156_19
                 Feature.AvailableFeatures[PackageId.DatabaseUpgrade].IsRequired = true;
                 Feature.AvailableFeatures[PackageId.DatabaseUpgrade].SelectStateToReg();
                 CommonUtils.Log("Adding Databaseupgrade package as dependency to Commserver. " +

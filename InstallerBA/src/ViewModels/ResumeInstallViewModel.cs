@@ -589,7 +589,7 @@ namespace InstallerBA.ViewModels
             {
                 bool isSilentInstallMode = navigation.CommandArgus.IsSilentInstallMode;
 
-                // no install type registry, that could be a subset removal until bug 13183 is fixed
+                // no install type registry, that could be a subset removal
                 if (navigation.GetStepStatus("ClearnUpOldInstallViewModel", null) == State.Notstart && CleanupInstallKeysFirst)
                 {
                     CommonUtils.Log("ClearnUpOldInstall is not started. Previous install registry will be deleted");
@@ -603,7 +603,7 @@ namespace InstallerBA.ViewModels
                     return true;
                 }
 
-                //Bug #17336. If a failed Galaxy install has pkgs only selected, and a later attempt is made to do a new Galaxy install, cleanup the previous failure state.
+                //If a failed Galaxy install has pkgs only selected, and a later attempt is made to do a new Galaxy install, cleanup the previous failure state.
                 if (BaseViewModel.navigation.AnserFile != null && (string.Equals(m_sCurrentInstallInstanceName, InstallKey.InstallInstance, StringComparison.OrdinalIgnoreCase) && InstallKey.IsCreateNewInstance && BaseViewModel.navigation.AnserFile.JobID > 0))
                 {
                     CommonUtils.Log("Previous Fresh installation of packages is complete but the Galaxy installer registry is not removed. Removing the Galaxy Installer registry");
