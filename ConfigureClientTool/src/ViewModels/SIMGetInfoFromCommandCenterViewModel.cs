@@ -106,23 +106,23 @@ namespace ConfigureClientTool.ViewModels
                 StatusMessage = string.Empty;
                 ShowAnimatedGIF = Visibility.Collapsed;
 
-                switch (exitCode)
+                switch ((ConnectToCCViaURLExitCode)exitCode)
                 {
-                    case -1000:
-                    case 1000:
+                    case ConnectToCCViaURLExitCode.INVALID_URL_CREDENTIALS:
+                    case ConnectToCCViaURLExitCode.INVALID_URL_AUTHCODE:
                         ShowMessage(Resources.InstallLocale.InvalidURL, MessageWinResult.OK, MessageWinResult.OK, false);
                         nStepBack = 2;
                         break;
-                    case -1:
+                    case ConnectToCCViaURLExitCode.FEATURE_NOT_SUPPORTED:
                         ShowMessage(Resources.InstallLocale.SIMGetInfoFromCommandCenterViewModel_NotSupported, MessageWinResult.OK, MessageWinResult.OK, false);
                         nStepBack = 2;
                         break;
-                    case 1:
-                    case 1116:
+                    case ConnectToCCViaURLExitCode.INVALID_AUTHCODE:
+                    case ConnectToCCViaURLExitCode.INVALID_CREDENTIALS:
                         ShowMessage(Resources.InstallLocale.InvalidCredAuth, MessageWinResult.OK, MessageWinResult.OK, false);
                         nStepBack = 1;
                         break;
-                    case 1133:
+                    case ConnectToCCViaURLExitCode.TFA_CHECK_EMAIL:
                         ShowMessage(Resources.InstallLocale.TFAEnabledOnCommserve, MessageWinResult.OK, MessageWinResult.OK, false);
                         nStepBack = 1;
                         break;

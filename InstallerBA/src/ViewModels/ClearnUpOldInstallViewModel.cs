@@ -588,7 +588,7 @@ namespace InstallerBA.ViewModels
                 int exitCode = CommonUtils.UnInstallProduct(productCodeGUID);
                 // 3010 is the Windows Installer code for success with a reboot required. Other
                 // nonzero codes are logged, and the loop continues.
-                if (exitCode == 3010)
+                if (exitCode == InstallDefines.REBOOT_EXIT_CODE)
                 {
                     m_rebootrequired = true;
                     CommonUtils.Log("Reboot is required for {0}.", uninstallPackageName);

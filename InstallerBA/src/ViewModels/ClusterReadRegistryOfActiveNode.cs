@@ -332,7 +332,7 @@ namespace InstallerBA.ViewModels
                 RegistryView access_mode = RegistryView.Registry64;
                 // A Processor value of 1 selects the 32-bit registry view; any other value opens
                 // the 64-bit view.
-                if (InstallKey.Processor == 1L)
+                if (InstallKey.Processor == Processor.X86)
                 {
                     access_mode = RegistryView.Registry32;
                 }

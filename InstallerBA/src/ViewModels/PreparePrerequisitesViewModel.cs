@@ -26,7 +26,7 @@ namespace InstallerBA.ViewModels
             ThirdPartyPackage pkg;
 
             //Save the input in data store
-            if (InstallKey.Processor == 1)
+            if (InstallKey.Processor == Processor.X86)
             {
                 pkg = ThirdPartyPackage.GetPackage("VCRedist_2017_14_win32"); //Version 17
                 m_InstallerModel.SetBurnVariable(pkg.InstallConditionName, "yes");

@@ -346,7 +346,7 @@ namespace LorviTor.ViewModels
                     var status = CommonUtils.UnInstallProduct(productCode);
                     // 3010 is the Windows Installer code for success with a reboot needed. The
                     // product counts as removed, and the completion page offers a reboot.
-                    if (status == 3010) // reboot required
+                    if (status == InstallDefines.REBOOT_EXIT_CODE) // reboot required
                     {
                         CommonUtils.Log("Reboot is required for  {0}.", productName);
                         CommonUtils.SetRebootRequiredAtEndFlag(string.Format("MSI cleanup of: [{0}]", productName));                        
