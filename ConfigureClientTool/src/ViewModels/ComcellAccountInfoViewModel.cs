@@ -102,7 +102,7 @@ namespace ConfigureClientTool.ViewModels
             {
                 return false;
             }
-            else if (!(InstallKey.OEMId != 16 && InstallKey.OEMId != 113 && InstallKey.OEMId != 106) || InstallKey.OEMId == 118)
+            else if (!(InstallKey.OEMId != InstallDefines.OEM_CVEXPRESS_ID && InstallKey.OEMId != 113 && InstallKey.OEMId != 106) || InstallKey.OEMId == 118)
             {
                 return false;
             }

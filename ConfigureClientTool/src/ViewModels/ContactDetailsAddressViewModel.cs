@@ -188,7 +188,7 @@ namespace ConfigureClientTool.ViewModels
                 return false;
             }
 
-            if (InstallKey.OEMId == 16
+            if (InstallKey.OEMId == InstallDefines.OEM_CVEXPRESS_ID
                 || InstallKey.OEMId == 113
                 || InstallKey.OEMId == 106)
                 return true;

@@ -158,7 +158,7 @@ namespace ConfigureClientTool.ViewModels
 
             // This is the same OEM condition that hides the CommCell account page, so exactly one
             // of the two pages can appear for an OEM id.
-            if (!(InstallKey.OEMId != 16 && InstallKey.OEMId != 113 && InstallKey.OEMId != 106) || InstallKey.OEMId == 118)
+            if (!(InstallKey.OEMId != InstallDefines.OEM_CVEXPRESS_ID && InstallKey.OEMId != 113 && InstallKey.OEMId != 106) || InstallKey.OEMId == 118)
             {
                 return true;
             }

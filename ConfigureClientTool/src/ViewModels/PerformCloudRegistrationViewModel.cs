@@ -107,7 +107,7 @@ namespace ConfigureClientTool.ViewModels
 
             // OEM IDs 16, 113, 106 and 118 get the contact address page and skip this one; the
             // contact page's ShowDialog makes the opposite choice.
-            if ((InstallKey.OEMId == 16)
+            if ((InstallKey.OEMId == InstallDefines.OEM_CVEXPRESS_ID)
                 || (InstallKey.OEMId == 113)
                 || (InstallKey.OEMId == 106))
                 return false;
