@@ -71,7 +71,7 @@ namespace LorviTor.Tests
             Assert.True(navigation.CommandArgus.IsSilentInstallMode);
             Assert.True((bool)InstallKey.IsSilentInstallMode);
             Assert.Equal("{5A1C}", navigation.CommandArgus.WixBundleProviderKey);
-            Assert.Equal(42L, (long)navigation.CommandArgus.nJobID);
+            Assert.Equal(42L, navigation.CommandArgus.nJobID);
             Assert.Equal("Instance002", navigation.CommandArgus.InstanceName);
             Assert.Equal("702,1", navigation.CommandArgus.PackageList);
         }

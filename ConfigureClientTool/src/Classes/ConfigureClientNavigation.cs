@@ -260,16 +260,16 @@ namespace ConfigureClientTool.Classes
 
             // These globals must be set after parsing and before any step runs, because later
             // steps read them from InstallKey.
-            InstallKey.IsSilentInstallMode = ((CommandLine)m_CommandLine).IsSilentInstallMode;
+            InstallKey.IsSilentInstallMode = m_CommandLine.IsSilentInstallMode;
             // CRITICAL : Important step
-            InstallKey.ResumeConfigTool.Value = ((CommandLine)m_CommandLine).ResumeConfigTool;
+            InstallKey.ResumeConfigTool.Value = m_CommandLine.ResumeConfigTool;
 
             // The logger job id is set here so that later log lines carry it.
             CommonUtils.setJobId((UInt64)(long)InstallKey.JobId);
 
             // An organization auth code overrides the answer file's decoupled install flag. This
             // must run after InitAnswerFile has loaded that flag.
-            if (((CommandLine)m_CommandLine).IsPlayMode && InstallKey.OrganizationAuthCode.IsValueExist())
+            if (m_CommandLine.IsPlayMode && InstallKey.OrganizationAuthCode.IsValueExist())
             {
                 CommonUtils.Log("Organization auth code is set. Ignoring decoupled install flag from answer file.");
                 AnserFile.installFlags.decoupledInstall = false;

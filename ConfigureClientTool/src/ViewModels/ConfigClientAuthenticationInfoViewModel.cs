@@ -290,7 +290,7 @@ namespace ConfigureClientTool.ViewModels
                 {
                     Object[] objArray = (Object[])parameters;
                     TextBox userNameTextBox = objArray[1] as TextBox;
-                    UserName = userNameTextBox.Text as string;         
+                    UserName = userNameTextBox.Text;         
 
                 }
                 InstallKey.nClientAuthMode.Value = 0;
@@ -315,7 +315,7 @@ namespace ConfigureClientTool.ViewModels
                 {
                     Object[] objArray = (Object[])parameters;
                     TextBox userNameTextBox = objArray[2] as TextBox;
-                    UserName = userNameTextBox.Text as string;
+                    UserName = userNameTextBox.Text;
                 }
                 // A button click always starts a new sign-on, even after one has finished. The
                 // mode is committed only on the callback with null parameters once the login is

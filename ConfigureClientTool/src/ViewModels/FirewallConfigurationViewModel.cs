@@ -165,7 +165,7 @@ namespace ConfigureClientTool.ViewModels
                 }
                 // The connection type is written only when configuring the firewall; otherwise the
                 // previous registry value remains.
-                Regkey.InstallData.SetValue("nFirewallConnectionType", (long)connectionType, "", "", "");
+                Regkey.InstallData.SetValue("nFirewallConnectionType", connectionType, "", "", "");
             }
             else
             {
@@ -274,7 +274,7 @@ namespace ConfigureClientTool.ViewModels
                     if (Regkey.InstallData.GetLongData("nFirewallConnectionType", "", -1L, "", "") < 0)
                     {
                         int connectionType = InstallCommon.BaseViewModel.navigation.AnserFile.installFlags.firewallInstall.firewallConnectionType;
-                        Regkey.InstallData.SetValue("nFirewallConnectionType", (long)connectionType, "", "", "");
+                        Regkey.InstallData.SetValue("nFirewallConnectionType", connectionType, "", "", "");
                         Regkey.InstallData.SetValue("bShowFirewallConfigDialogs", true, "", "", "");
                         CommonUtils.Log("{0} is set to {1} by XML file", "nFirewallConnectionType", connectionType);
                     }
@@ -317,7 +317,7 @@ namespace ConfigureClientTool.ViewModels
                             && Regkey.InstallData.GetLongData("nHTTPPortNumber", "", -1L, "", "") < 0)
                         {
                             regData = InstallCommon.BaseViewModel.navigation.AnserFile.installFlags.firewallInstall.portNumber;
-                            Regkey.InstallData.SetValue("nHTTPPortNumber", (long)regData, "", "", "");
+                            Regkey.InstallData.SetValue("nHTTPPortNumber", regData, "", "", "");
                             CommonUtils.Log("{0} is set to {1} by XML file", "nHTTPPortNumber", regData);
                         }
                     }
@@ -352,7 +352,7 @@ namespace ConfigureClientTool.ViewModels
                                     if (InstallCommon.BaseViewModel.navigation.AnserFile.installFlags.firewallInstall.httpProxyPortNumber > 0)
                                     {
                                         regData = InstallCommon.BaseViewModel.navigation.AnserFile.installFlags.firewallInstall.httpProxyPortNumber;
-                                        Regkey.InstallData.SetValue("nHTTPProxyPortNumber", (long)regData, "", "", "");
+                                        Regkey.InstallData.SetValue("nHTTPProxyPortNumber", regData, "", "", "");
                                         CommonUtils.Log("{0} is set to {1} by XML file", "nHTTPProxyPortNumber", regData);
                                     }
                                 }

@@ -233,7 +233,7 @@ namespace ConfigureClientTool.ViewModels
                     }
                     userAnswer = "Installing as client cannot reach Commserve. Skipping hostname validations";
                     Regkey.InstallData.SetValue("nFirewallConnectionType", 1L);
-                    Regkey.InstallData.SetValue("nHTTPPortNumber", (long)portNumber);
+                    Regkey.InstallData.SetValue("nHTTPPortNumber", portNumber);
                 }
                 else if (CommonUtils.IsValidURLSyntax(ServerHostName))
                 {
@@ -526,7 +526,7 @@ namespace ConfigureClientTool.ViewModels
             }
 
             hostname = proxyinfo[0];
-            if (proxyinfo.Length > 1 && (string)proxyinfo[1] != null)
+            if (proxyinfo.Length > 1 && proxyinfo[1] != null)
             {
                 if (!Int32.TryParse(proxyinfo[1], out portnumber))
                 {
@@ -625,7 +625,7 @@ namespace ConfigureClientTool.ViewModels
 
         private void UpdateRegFromAnswerFile(string keyName, int numValue)
         {
-            Regkey.InstallData.SetValue(keyName, (long)numValue); 
+            Regkey.InstallData.SetValue(keyName, numValue); 
             CommonUtils.Log("{0} is set to {1} by XML file", keyName, numValue);
         }
         #endregion

@@ -101,7 +101,7 @@ namespace ConfigureClientTool.ViewModels
             if (ExplicitProxy)
             {
                 Regkey.InstallData.SetValue("szHTTPProxyHostName", ProxyHost.Trim());
-                Regkey.InstallData.SetValue("nHTTPProxyPortNumber", (long)Int32.Parse(ProxyPort.Trim()));
+                Regkey.InstallData.SetValue("nHTTPProxyPortNumber", Int32.Parse(ProxyPort.Trim()));
             }
             CommonUtils.LogDialogInput(DialogTitle, String.Format("ProxySettingType: {0}, ProxyHost: {1}, ProxyPort: {2}", type, ProxyHost, ProxyPort));
             base.NextButtonClick();

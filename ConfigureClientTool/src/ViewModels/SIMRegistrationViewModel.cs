@@ -106,25 +106,25 @@ namespace ConfigureClientTool.ViewModels
                         if (InstallKey.SimErrorForWindowsSQLPatches.Value == (long)WindowsPatchInstallStatus.InstallAndReboot ||
                             InstallKey.SimErrorForWindowsSQLPatches.Value == (long)WindowsPatchInstallStatus.ReInstallAndReboot)
                         {
-                            GalaxyKeyValue.PushJobStatusCode.Value = (long)Convert.ToInt32(JMInstallStatus.PushJobCode_WindowsSQLPatches_PartialPass);
+                            GalaxyKeyValue.PushJobStatusCode.Value = Convert.ToInt32(JMInstallStatus.PushJobCode_WindowsSQLPatches_PartialPass);
                         }
                         else if (InstallKey.SimErrorForWindowsSQLPatches.Value == (long)WindowsPatchInstallStatus.InstallFailed ||
                             InstallKey.SimErrorForWindowsSQLPatches.Value == (long)WindowsPatchInstallStatus.NoUpdateToInstall)
                         {
-                            GalaxyKeyValue.PushJobStatusCode.Value = (long)Convert.ToInt32(JMInstallStatus.PushJobCode_WindowsSQLPatches_Fail);
+                            GalaxyKeyValue.PushJobStatusCode.Value = Convert.ToInt32(JMInstallStatus.PushJobCode_WindowsSQLPatches_Fail);
                         }
                         else if (InstallKey.SimErrorForWindowsSQLPatches.Value == (long)WindowsPatchInstallStatus.UnsupportedOS ||
                             InstallKey.SimErrorForWindowsSQLPatches.Value == (long)WindowsPatchInstallStatus.UnsupportedOSVersion)
                         {
-                            GalaxyKeyValue.PushJobStatusCode.Value = (long)Convert.ToInt32(JMInstallStatus.PushJobCode_WindowsSQLPatches_Unsupported);
+                            GalaxyKeyValue.PushJobStatusCode.Value = Convert.ToInt32(JMInstallStatus.PushJobCode_WindowsSQLPatches_Unsupported);
                         }
                         else if (InstallKey.bSQLUpdatesInstalled)
                         {
-                            GalaxyKeyValue.PushJobStatusCode.Value = (long)Convert.ToInt32(JMInstallStatus.PushJobCode_CS_UpgradeSuccess);
+                            GalaxyKeyValue.PushJobStatusCode.Value = Convert.ToInt32(JMInstallStatus.PushJobCode_CS_UpgradeSuccess);
                         }
                         else
                         {
-                            GalaxyKeyValue.PushJobStatusCode.Value = (long)Convert.ToInt32(JMInstallStatus.PushJobCode_CS_UpgradeFailed);
+                            GalaxyKeyValue.PushJobStatusCode.Value = Convert.ToInt32(JMInstallStatus.PushJobCode_CS_UpgradeFailed);
                         }
                     }
 

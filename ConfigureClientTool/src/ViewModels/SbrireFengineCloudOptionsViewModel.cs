@@ -240,7 +240,7 @@ namespace ConfigureClientTool.ViewModels
             else
             {
                 // get the previous joingrid selection from registry if available
-                nCloudOption = (int)InstallKey.FASTCloudOptions.Value;
+                nCloudOption = InstallKey.FASTCloudOptions.Value;
 
 
             }

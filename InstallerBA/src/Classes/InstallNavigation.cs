@@ -25,7 +25,7 @@ namespace InstallerBA.Classes
             m_CommandLine = new CommandLineSwitches(false);
         }
 
-        private CommandLineSwitches Switches { get { return (CommandLineSwitches)m_CommandLine; } }
+        private CommandLineSwitches Switches { get { return m_CommandLine; } }
 
         /// <summary>
         /// Every step is offered whatever packages are selected (OTHERS); the screen's ShowDialog

@@ -225,7 +225,7 @@ namespace InstallerBA.ViewModels
                 acuinfo.friendlyName = s[1];
                 acuinfo.transactionId = long.TryParse(s[0], out transId) ? transId : 0; 
                 acuinfo.cuNum = int.TryParse(s[2], out int number) ? number : 0;                
-                acuinfo.creationTimeStamp = long.TryParse(s[3], out timestamp) ? timestamp : (long)0;
+                acuinfo.creationTimeStamp = long.TryParse(s[3], out timestamp) ? timestamp : 0;
                 // If the delay is missing or cannot be parsed, it defaults to 21 days.
                 acuinfo.delayDays = double.TryParse(s[4], out delayDays) ? delayDays : 21;
                 acuinfo.displayName = acuinfo.cuNum.ToString();

@@ -205,7 +205,7 @@ namespace InstallerBA.ViewModels
                 m_installedPackageonActivenode = "";
                 foreach (string subKey in subKeys)
                 {
-                    StringRegValue subKeyValue = (StringRegValue)GalaxyKeyValue.sInstallState.WithRemoteBasekey(baseKey).WithSubKey(subKey);
+                    StringRegValue subKeyValue = GalaxyKeyValue.sInstallState.WithRemoteBasekey(baseKey).WithSubKey(subKey);
                     if (string.Compare((string)subKeyValue, "Installed", true) == 0)
                     {
                         Feature feature = null;
@@ -273,7 +273,7 @@ namespace InstallerBA.ViewModels
             try
             {
                 errorMsg = "";
-                StringRegValue galaxyHome = (StringRegValue)GalaxyKeyValue.dGALAXYHOME.WithRemoteBasekey(baseKey);
+                StringRegValue galaxyHome = GalaxyKeyValue.dGALAXYHOME.WithRemoteBasekey(baseKey);
 
                 // When the active node has no home path, validation is skipped and only the host
                 // name and client name are copied.

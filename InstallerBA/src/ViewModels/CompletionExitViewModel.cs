@@ -311,7 +311,7 @@ namespace InstallerBA.ViewModels
                         String strCustomPackageDestination = (string)InstallCommon.InstallKey.CustomPackageDestination;
                         if (InstallCommon.InstallKey.IsBootstrapMode)
                         {
-                            ExitMessage = (string)InstallCommon.Resources.InstallLocale.DownloadCompleted;
+                            ExitMessage = InstallCommon.Resources.InstallLocale.DownloadCompleted;
                             CommonUtils.Log(ExitMessage);
 
                             ExitMessage = ExitMessage + Environment.NewLine + Environment.NewLine + InstallCommon.Resources.InstallLocale.Download_FilesCopiedAt + strCustomPackageDestination;
@@ -401,7 +401,7 @@ namespace InstallerBA.ViewModels
 
                             if (InstallCommon.InstallKey.IsRepairOrReinstallMode)
                             {
-                                ExitMessage = (string)InstallCommon.Resources.InstallLocale.CompletionExit_RepairCompleted;
+                                ExitMessage = InstallCommon.Resources.InstallLocale.CompletionExit_RepairCompleted;
                             }
                             else if ((InstallCommon.InstallKey.IsReleaseUpgrade ||
                                       InstallCommon.InstallKey.IsBuildUpgrade))
@@ -409,7 +409,7 @@ namespace InstallerBA.ViewModels
 
                             else
                                 ExitMessage =
-                                (string)InstallCommon.Resources.InstallLocale.CompletionExit_InstallationCompleted;
+                                InstallCommon.Resources.InstallLocale.CompletionExit_InstallationCompleted;
 
                             EnableRegister = true;
 
@@ -459,18 +459,18 @@ namespace InstallerBA.ViewModels
                     {
                         // Failed
                         if (Global.Mode == InstallerMode.Uninstall)
-                            ExitMessage = (string)InstallCommon.Resources.InstallLocale.CompletionExit_UnInstallationFailed;
+                            ExitMessage = InstallCommon.Resources.InstallLocale.CompletionExit_UnInstallationFailed;
                         else if (InstallCommon.BaseViewModel.navigation.AppExitCode == ExitCode.RebootAndResumeRequired)
-                            ExitMessage = (string)InstallCommon.Resources.InstallLocale.InstallComplete_RebootAndResumeRequired;
+                            ExitMessage = InstallCommon.Resources.InstallLocale.InstallComplete_RebootAndResumeRequired;
                         else if (InstallCommon.InstallKey.IsGalaxyUpgrade)
                         {
                             if (InstallCommon.InstallKey.IsServicePackUpgrade)
                             {
-                                ExitMessage = (string)InstallCommon.Resources.InstallLocale.CompletionExit_UpdateFailed;
+                                ExitMessage = InstallCommon.Resources.InstallLocale.CompletionExit_UpdateFailed;
                             }
                             else
                             {
-                                ExitMessage = (string)InstallCommon.Resources.InstallLocale.CompletionExit_UpgradeFailed;
+                                ExitMessage = InstallCommon.Resources.InstallLocale.CompletionExit_UpgradeFailed;
                             }
                         }
                         else

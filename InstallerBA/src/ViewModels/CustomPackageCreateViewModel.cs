@@ -92,7 +92,7 @@ namespace InstallerBA.ViewModels
         /// </summary>
         private void HidenCurrentWindow()
         {
-            navigation.MainDispatcher.Invoke(new Action(() => ((Window)navigation.MainWindow).Hide()));
+            navigation.MainDispatcher.Invoke(new Action(() => navigation.MainWindow.Hide()));
         }
 
         private void ShownCurrentWindow()
@@ -100,8 +100,8 @@ namespace InstallerBA.ViewModels
             navigation.MainDispatcher.Invoke(new Action(
                 () =>
                 {
-                    ((Window)navigation.MainWindow).Show();
-                    ((Window)navigation.MainWindow).Activate();
+                    navigation.MainWindow.Show();
+                    navigation.MainWindow.Activate();
                 }));
         }
 
@@ -1340,7 +1340,7 @@ namespace InstallerBA.ViewModels
 
                     foreach (var item in Feature.UserSelectedFeatures())
                     {
-                        Feature feature = (Feature)item;
+                        Feature feature = item;
                         selectFeatures += (string.IsNullOrEmpty(selectFeatures) ? "" : ",") + feature.DisplayName;
                     }
 
@@ -1359,7 +1359,7 @@ namespace InstallerBA.ViewModels
 
                     foreach (var item in Feature.RequiredFeatures())
                     {
-                        Feature feature = (Feature)item;
+                        Feature feature = item;
                         RequiredFeatures += (string.IsNullOrEmpty(RequiredFeatures) ? "" : ",") + feature.DisplayName;
                     }
 

@@ -566,10 +566,10 @@ namespace InstallerBA.ViewModels
 
                 // The first registry location is tried, then the v14 one. If neither gives a path,
                 // a folder under the install directory is used.
-                owaDirectory = (string)Regkey.Root.GetStringData("MsiInstallPath", "SOFTWARE\\Microsoft\\Exchange\\Setup");
+                owaDirectory = Regkey.Root.GetStringData("MsiInstallPath", "SOFTWARE\\Microsoft\\Exchange\\Setup");
                 if (string.IsNullOrEmpty(owaDirectory))
                 {
-                    owaDirectory = (string)Regkey.Root.GetStringData("MsiInstallPath", "SOFTWARE\\Microsoft\\ExchangeServer\\v14\\Setup");
+                    owaDirectory = Regkey.Root.GetStringData("MsiInstallPath", "SOFTWARE\\Microsoft\\ExchangeServer\\v14\\Setup");
                 }
 
                 if (string.IsNullOrEmpty(owaDirectory))
@@ -631,7 +631,7 @@ namespace InstallerBA.ViewModels
             // This will reset the OEMId for new installations AND overtake any inheritance from upgrades.
             if (!Feature.AvailableFeatures[PackageId.CommServe].IsSelected && !InstalledFeatures.IsStandaloneCommCellConsoleSelected())
             {
-                oemWrapper.SwitchOEMProperties((long)GalaxyKeyValue.nCurrentOEMId.Value);
+                oemWrapper.SwitchOEMProperties(GalaxyKeyValue.nCurrentOEMId.Value);
                 CommonUtils.Log("Switch OEM id to: {0}", GalaxyKeyValue.nCurrentOEMId);
             }
             

@@ -46,7 +46,7 @@ namespace InstallerBA.ViewModels
         folderSelectDialog.InitialDirectory = LooseUpdatesPath;
       }
 
-      if (folderSelectDialog.ShowDialog(new WindowInteropHelper((Window)navigation.MainWindow).Handle))
+      if (folderSelectDialog.ShowDialog(new WindowInteropHelper(navigation.MainWindow).Handle))
       {
         LooseUpdatesPath = folderSelectDialog.FileName;
       }

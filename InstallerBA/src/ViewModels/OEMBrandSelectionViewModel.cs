@@ -160,8 +160,8 @@ namespace InstallerBA.ViewModels
                     oemid = navigation.AnserFile.clientComposition.First<ClientsComposition>().components.commserve.oemInfo.OEMId;
                     CommonUtils.Log("OEM ID from xml: [{0}].", oemid);
                 }
-                InstallKey.OEMId = (long)oemid;
-                base.OEM.SwitchOEMProperties((long)oemid);
+                InstallKey.OEMId = oemid;
+                base.OEM.SwitchOEMProperties(oemid);
             }
             catch (Exception ex)
             {

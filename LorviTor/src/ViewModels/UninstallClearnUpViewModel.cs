@@ -71,7 +71,7 @@ namespace LorviTor.ViewModels
                 // Stopping services is not checkpointed and runs on every pass, so a resumed run
                 // stops whatever an earlier run restarted.
                 if (!ServiceUtils.StopAllGalaxyService(
-                    InstallKey.InstallInstance, InstallKey.GalaxyMachineName, (ITaskUI)this, false, null))
+                    InstallKey.InstallInstance, InstallKey.GalaxyMachineName, this, false, null))
                 {
                     CommonUtils.Log("One or more Services Failed to stop, Killing Processe's and proceeding.");
                 }
@@ -175,12 +175,12 @@ namespace LorviTor.ViewModels
                         if (ExtensionsPackageId.ToFeature(PackageId.ExtensionPackage).IsSelected || InstallKey.IsUninstallAll)
                         {
                             ServiceUtils.RemoveAllGalaxyServiceClusterResource(
-                                InstallKey.InstallInstance, InstallKey.ClientName, (ITaskUI)this, false, true);
+                                InstallKey.InstallInstance, InstallKey.ClientName, this, false, true);
                         }
                         else
                         {
                             ServiceUtils.RemoveAllGalaxyServiceClusterResource(
-                                InstallKey.InstallInstance, InstallKey.ClientName, (ITaskUI)this, true, true);
+                                InstallKey.InstallInstance, InstallKey.ClientName, this, true, true);
                         }
                         progress[step_RemoveAllGalaxyServiceClusterResource] = true;
                     }
