@@ -606,15 +606,13 @@ namespace ConfigureClientTool.ViewModels
 
         private string GenerateServerInfo(string hostname, int portnum)
         {
-            string tempMszServerName = string.Empty;
             string serverFormat = IPv4ServerFormat;
             // Any colon in the host is treated as IPv6 and gets brackets, so "fe80::1" with port
             // 8403 becomes "[fe80::1]:8403;".
             if (hostname.Contains(":"))
                 serverFormat = IPv6ServerFormat;
 
-            tempMszServerName = String.Format(serverFormat, hostname, portnum);
-            return tempMszServerName;
+            return String.Format(serverFormat, hostname, portnum);
         }
 
         private void UpdateRegFromAnswerFile(string keyName, string charValue)

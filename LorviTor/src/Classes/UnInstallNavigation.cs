@@ -176,8 +176,7 @@ namespace LorviTor.Classes
         /// </summary>
         public override bool InitializeFrame()
         {
-            bool retVal = base.InitializeFrame();
-            return retVal;
+            return base.InitializeFrame();
         }
 
         /// <summary>
