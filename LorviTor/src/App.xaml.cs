@@ -48,7 +48,7 @@ namespace LorviTor
 
             if(bShowError)
             {
-                MessageBoxResult retVal = InstallCommon.CommonUtils.ShowSimpleMessage(message);
+                InstallCommon.CommonUtils.ShowSimpleMessage(message);
                 // Shutdown does not end this method, so the return is required.
                 Current.Shutdown(100);
                 return;
