@@ -52,7 +52,7 @@ namespace InstallerBA.ViewModels
                 if (InstallKey.IsCreateNewInstance)
                 {
                     SystemInfo sys = new SystemInfo();
-                    if (sys.BinarySetId == 3 && InstallKey.bAllow32BitInstallOn64Bit)
+                    if (sys.BinarySetId == Processor.I64 && InstallKey.bAllow32BitInstallOn64Bit)
                     {
                         ValidationError = InstallCommon.Resources.InstallLocale.Install32Instance;
                     }
