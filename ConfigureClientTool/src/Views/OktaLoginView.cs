@@ -63,17 +63,17 @@ namespace ConfigureClientTool.Views
         {
             string pattern = @"token=";
             int index, start, end;
-            string magic = e.Uri.AbsoluteUri;
+            string address = e.Uri.AbsoluteUri;
 
             // The address is decoded first so the scheme check and token search match encoded
             // characters too.
-            magic = HttpUtility.UrlDecode(magic);
+            address = HttpUtility.UrlDecode(address);
 
             // Only this custom scheme redirect ends the sign-in; every other navigation proceeds
             // as normal.
-            if (magic.Contains("pelveveledge://samlresponse/?"))
+            if (address.Contains("pelveveledge://samlresponse/?"))
             {
-                index = magic.IndexOf(pattern);
+                index = address.IndexOf(pattern);
                 if (index < 0)
                 {
                     this.DialogResult = false;
@@ -82,12 +82,12 @@ namespace ConfigureClientTool.Views
                 }
                 start = index + pattern.Length;
                 // end is the token length, counted from start, up to the next ampersand.
-                end = magic.Substring(start).IndexOf("&");
+                end = address.Substring(start).IndexOf("&");
                 // With no later parameter, the token runs to the end of the address; for example,
                 // length 50 and start 40 give end 10.
                 if (end < 0)
-                    end = magic.Length - start;
-                szToken = magic.Substring(start, end);
+                    end = address.Length - start;
+                szToken = address.Substring(start, end);
                 // Setting DialogResult closes a window shown with ShowDialog and returns true to
                 // the caller, which can then read mToken.
                 this.DialogResult = true;
