@@ -193,14 +193,14 @@ namespace ConfigureClientTool.Tests
                 Feature.SetFeaturesForConfigClient();
                 List<string> run = StepsRun(navigation);
                 Assert.Contains("ConfigureClientTool.ViewModels.ExchangeServerNameViewModel", run);
-                Assert.DoesNotContain(BrivaZo._ViewModelName, run);
+                Assert.DoesNotContain(LotusNotesDBInstanceViewModel._ViewModelName, run);
 
                 // Then the Lotus Notes database agent (201) in its place.
                 Regkey.InstallFeature.SetValue("bUserSelected", false, "160");
                 Regkey.InstallFeature.SetValue("bUserSelected", true, "201");
                 Feature.SetFeaturesForConfigClient();
                 run = StepsRun(navigation);
-                Assert.Contains(BrivaZo._ViewModelName, run);
+                Assert.Contains(LotusNotesDBInstanceViewModel._ViewModelName, run);
                 Assert.DoesNotContain("ConfigureClientTool.ViewModels.ExchangeServerNameViewModel", run);
             }
             finally

@@ -84,7 +84,7 @@ namespace ConfigureClientTool.Classes
             // Get Lotus Notes server name
             new InstallStep(LotusNotesServerNameViewModel._ViewModelName, "LotusNotesServerNameViewModel", new Int32[]{204}, InstallationType.CSInstallation | InstallationType.NonAdminClientUsingClientRemote | InstallationType.AgentInteractive | InstallationType.AgentUsingClientRemote),
             // Lotus Notes workspace database instance
-            new InstallStep(BrivaZo._ViewModelName,"LotusNotesDBInstanceViewModel", new Int32[]{201}, InstallationType.CSInstallation | InstallationType.NonAdminClientUsingClientRemote),
+            new InstallStep(LotusNotesDBInstanceViewModel._ViewModelName,"LotusNotesDBInstanceViewModel", new Int32[]{201}, InstallationType.CSInstallation | InstallationType.NonAdminClientUsingClientRemote),
             // Lotus Notes documents database instance
             new InstallStep(LotusNotesDocInstanceViewModel._ViewModelName, "LotusNotesDocInstanceViewModel", new Int32[]{202}, InstallationType.CSInstallation | InstallationType.NonAdminClientUsingClientRemote),
             // Lotus Notes Archiver database instance

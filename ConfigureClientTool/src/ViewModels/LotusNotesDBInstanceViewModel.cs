@@ -7,12 +7,12 @@ namespace ConfigureClientTool.ViewModels
     /// Lotus Notes database instances (package 201): the step picks the Domino partitions the database agent protects.
     /// The partition check writes the available-instance file (lnDBAvailableInstance.txt) that the lists are read from.
     /// </summary>
-    public class BrivaZo : LotusNotesInstanceViewModel
+    public class LotusNotesDBInstanceViewModel : LotusNotesInstanceViewModel
     {
         /// <summary>Type name the step list hands to ConfigureClientNavigation.GetViewModel.</summary>
-        public static readonly string _ViewModelName = typeof(BrivaZo).FullName;
+        public static readonly string _ViewModelName = typeof(LotusNotesDBInstanceViewModel).FullName;
 
-        public BrivaZo()
+        public LotusNotesDBInstanceViewModel()
         {
             DialogTitle = InstallLocale.LotusNotesDB_DialogTitle;
             m_PlatformId = PackageId.LotusNotesDatabaseiDataAgent;
