@@ -1,5 +1,5 @@
-// The start of the sync program CvContentStoreSync, whose Main isn't in the tree. The provider (006's SyncExe) starts it as
-// "CvContentStoreSync -port <local server port>"; all the rest is 006's own: PipeClient connects to the pipe named after
+// The start of the sync program CvContentStoreSync, whose Main isn't in the tree. The provider (DM2DataProvider's SyncExe) starts it as
+// "CvContentStoreSync -port <local server port>"; all the rest is DM2DataProvider's own: PipeClient connects to the pipe named after
 // this process and runs each command the provider sends (refresh, start and stop sync, preview sync, keep-alive, ...).
 using DM2DataProvider;
 using System;

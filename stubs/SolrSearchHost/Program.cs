@@ -1,4 +1,4 @@
-// Stand-in for the search service that loads SolrIRPlugin's query layers (not in the tree; 006 only builds query
+// Stand-in for the search service that loads SolrIRPlugin's query layers (not in the tree; DM2DataProvider only builds query
 // strings with a layer). It does the service's part and no more: sets the layers' logger, creates a content-store
 // layer, initialises it on the Solr core given, inserts the documents of a JSON file and commits, searches, asks a
 // facet on one field, deletes by a query and commits, and prints what came back.

@@ -3,7 +3,7 @@ using Xunit;
 
 public class CVPasswordManagedTests
 {
-	// The job 010's ClientProperties.GetClientPassInfo relies on: encryptStrong(clear, ref encrypted)
+	// The job InstallCommon's ClientProperties.GetClientPassInfo relies on: encryptStrong(clear, ref encrypted)
 	// gives an encrypted value that a password object loaded with it matches against the clear text.
 	[Fact]
 	public void EncryptStrong_GivesValueThatComparesBackToTheClearText()

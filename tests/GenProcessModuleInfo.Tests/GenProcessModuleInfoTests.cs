@@ -30,7 +30,7 @@ namespace GenProcessModuleInfo.Tests
                     Assert.True(tool.ExitCode == 0, output);
                 }
 
-                // Read as 010's CVlibs.GetProcessesLoadingBinaries does.
+                // Read as InstallCommon's CVlibs.GetProcessesLoadingBinaries does.
                 XElement processes = XElement.Load(outFile);
                 XElement sleep = processes.Descendants("Process")
                     .Single(p => (string)p.Attribute("ID") == sleeper.Id.ToString());
