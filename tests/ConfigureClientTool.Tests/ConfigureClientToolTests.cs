@@ -356,6 +356,67 @@ namespace ConfigureClientTool.Tests
         }
 
         [Fact]
+        public void IsPackageMSIInstalled_IsTrueForAnInstalledPackage_AndFalseForOneNotInstalled()
+        {
+            try
+            {
+                GalaxyKeyValue.sInstallState.WithSubKey("1").Value = "Installed";
+                Assert.True(ConfigureClientTool.Classes.Util.IsPackageMSIInstalled("1"));
+                GalaxyKeyValue.sInstallState.WithSubKey("1").Value = "Not Installed";
+                Assert.False(ConfigureClientTool.Classes.Util.IsPackageMSIInstalled("1"));
+            }
+            finally
+            {
+                GalaxyKeyValue.sInstallState.WithSubKey("1").DeleteValue();
+            }
+        }
+
+        [Fact]
+        public void ContactDetailsAddress_CustomInstall_ChecksAndSavesTheAddress()
+        {
+            InstallKey.InstallType.Value = InstallTypeEnum.CUSTOM;
+            try
+            {
+                BaseViewModel step = (BaseViewModel)Activator.CreateInstance(typeof(ClientTakeOverViewModel).Assembly.GetType("ConfigureClientTool.ViewModels.ContactDetailsAddressViewModel"), true);
+                Func<bool> validateAndSave = () => (bool)step.GetType().GetMethod("ValidateAndSaveData").Invoke(step, null);
+                step.GetType().GetProperty("Country").SetValue(step, "France");
+                Assert.False(validateAndSave());
+
+                foreach (string field in new[] { "Address1", "Address2", "City", "State", "Zip" })
+                    step.GetType().GetProperty(field).SetValue(step, field + "1");
+                Assert.True(validateAndSave());
+                Assert.Equal("France", (string)InstallKey.szCountry);
+                Assert.Equal("City1", (string)InstallKey.szCity);
+            }
+            finally
+            {
+                InstallKey.InstallType.DeleteValue();
+                foreach (InstallKeyValue<string> value in new[] { InstallKey.szCountry, InstallKey.szAddress1, InstallKey.szAddress2, InstallKey.szCity, InstallKey.szState, InstallKey.szZip })
+                    value.DeleteValue();
+            }
+        }
+
+        [Fact]
+        public void WebServerInfo_ShowsTheDialog_WhenTheFeatureTableHasNoWebServer()
+        {
+            ConfigureClientNavigation navigation = new ConfigureClientNavigation(Startup("cvshortcut"));
+            Assert.True(navigation.ParseCommandline(), m_fixture.Log.ToString());
+            BaseViewModel.Init(navigation);
+            Assert.True(Feature.Initialize(ConfigureClientTool.Classes.Util.CreateConfigureFeature), m_fixture.Log.ToString());
+            Feature webServer = Feature.AvailableFeatures[PackageId.WebServer];
+            Feature.AvailableFeatures.Remove(PackageId.WebServer);
+            try
+            {
+                BaseViewModel step = (BaseViewModel)Activator.CreateInstance(typeof(ClientTakeOverViewModel).Assembly.GetType("ConfigureClientTool.ViewModels.WebServerInfoViewModel"), true);
+                Assert.True(step.ShowDialog(ExecuteStepDirection.Forward), m_fixture.Log.ToString());
+            }
+            finally
+            {
+                Feature.AvailableFeatures[PackageId.WebServer] = webServer;
+            }
+        }
+
+        [Fact]
         public void ConfigureQSnapDefaultVolume_WithoutAnNtfsDrive_IsCreated_AndItsSilentRunFails()
         {
             // This machine has no NTFS drive, and no volume is stored.

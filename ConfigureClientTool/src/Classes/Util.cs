@@ -14,14 +14,14 @@ namespace ConfigureClientTool.Classes
         }
 
         /// <summary>
-        /// Returns true only when the stored state is exactly "Not Installed"; a missing value
+        /// Returns true only when the stored state is exactly "Installed"; a missing value
         /// returns false.
         /// </summary>
         public static bool IsPackageMSIInstalled(string sSIMPackageId)
         {
             // read the package Msi State from the registry
             string packageMsiState = (string)(GalaxyKeyValue.sInstallState.WithSubKey(sSIMPackageId));
-            if (packageMsiState == null || packageMsiState != "Not Installed")
+            if (packageMsiState == null || packageMsiState != "Installed")
                 return false;
             else
                 return true;

@@ -206,8 +206,8 @@ namespace ConfigureClientTool.ViewModels
         {
             ValidationError = "";
 
-            // Custom installs skip validation and saving entirely and always pass.
-            if (InstallKey.InstallType == InstallTypeEnum.CUSTOM)
+            // Refresh installs skip validation and saving entirely and always pass.
+            if (InstallKey.InstallType == InstallTypeEnum.REFRESH_MODE)
                 return true;
 
             // Address2 is the only optional field; any other field that is null, empty or

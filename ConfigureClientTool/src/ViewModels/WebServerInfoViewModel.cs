@@ -132,9 +132,7 @@ namespace ConfigureClientTool.ViewModels
         /// </summary>
         public override bool ShowDialog(ExecuteStepDirection direction)
         {
-            // The IsInstalled check indexes the feature table without ContainsKey, so it throws if
-            // WEBSERVER is missing and not selected.
-            if ((InstallCommon.Features.Feature.AvailableFeatures.ContainsKey(PackageId.WebServer) && InstallCommon.Features.Feature.AvailableFeatures[PackageId.WebServer].IsSelected) || InstallCommon.Features.Feature.AvailableFeatures[PackageId.WebServer].IsInstalled)
+            if (InstallCommon.Features.Feature.AvailableFeatures.ContainsKey(PackageId.WebServer) && (InstallCommon.Features.Feature.AvailableFeatures[PackageId.WebServer].IsSelected || InstallCommon.Features.Feature.AvailableFeatures[PackageId.WebServer].IsInstalled))
             {
                 CommonUtils.Log("Web Server is selected/installed for this instance. Skip WebServerInfo dialog");
 
