@@ -225,6 +225,22 @@ namespace BrivaZo.Tests
             scenario => scenario.WriteHookFile(new XElement("AcceptAllCertificates", "1"), new XElement("ShowBCC", "1")));
         }
 
+        [Fact]
+        public void AcceptingAllCertificatesReachesOnlyTheMessageDownload()
+        {
+            InOutlook((scenario, outlook, start) =>
+            {
+                scenario.AddStub("cert-1", "Quarterly report", "guid-kept");
+                start();
+                OutlookMail stub = scenario.Mail(outlook, "cert-1");
+                outlook.Explorer.Select(stub);
+
+                Assert.True(stub.Open());
+                Assert.Null(System.Net.ServicePointManager.ServerCertificateValidationCallback);
+            },
+            scenario => scenario.WriteHookFile(new XElement("AcceptAllCertificates", "1")));
+        }
+
         [Theory]
         [InlineData("YWI", "ab")]
         [InlineData("YWM", "ac")]

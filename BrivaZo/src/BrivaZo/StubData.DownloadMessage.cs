@@ -10,6 +10,7 @@ using DalleVik;
 using System.Windows.Forms;
 using Outlook = Microsoft.Office.Interop.Outlook;
 using System.Net;
+using System.Net.Security;
 using System.Runtime.Caching;
 
 namespace BrivaZo
@@ -81,14 +82,15 @@ namespace BrivaZo
 
                 ServicePointManager.SecurityProtocol |= (SecurityProtocolType)Tls11 | (SecurityProtocolType)Tls12;
 
+                RemoteCertificateValidationCallback certificateValidation;
                 if (Globals.ThisAddIn.AcceptAllCertificates)
-                    ServicePointManager.ServerCertificateValidationCallback =
+                    certificateValidation =
                               (sender, certificate, chain, sslPolicyErrors) => true;
                 else
-                    ServicePointManager.ServerCertificateValidationCallback = null;
+                    certificateValidation = null;
 
 
-                WebClient webClient = new WebClient();
+                WebClient webClient = new MessageWebClient(certificateValidation);
 
                 try
                 {
@@ -151,6 +153,27 @@ namespace BrivaZo
                 _downloadProgress.DialogResult = DialogResult.OK;
             }
             _downloadProgress.Close();
+        }
+
+        // Checks the server certificate of its own requests only (null: the ordinary check),
+        // so accepting all certificates does not reach the rest of the process.
+        class MessageWebClient : WebClient
+        {
+            readonly RemoteCertificateValidationCallback certificateValidation;
+
+            public MessageWebClient(RemoteCertificateValidationCallback certificateValidation)
+            {
+                this.certificateValidation = certificateValidation;
+            }
+
+            protected override WebRequest GetWebRequest(Uri address)
+            {
+                WebRequest request = base.GetWebRequest(address);
+                HttpWebRequest httpRequest = request as HttpWebRequest;
+                if (httpRequest != null)
+                    httpRequest.ServerCertificateValidationCallback = certificateValidation;
+                return request;
+            }
         }
     }
 }
