@@ -179,11 +179,7 @@ namespace InstallCommon
             return true;
         }
 
-        /// <summary>
-        /// volumeGUID is a by-value parameter, so whatever is assigned to it here never reaches the
-        /// caller; only the returned bool is visible.
-        /// </summary>
-        public static bool GetFormattedVolumeGUID(string inputGUID, string volumeGUID)
+        public static bool GetFormattedVolumeGUID(string inputGUID, ref string volumeGUID)
         {
             //replace volume pattern    
             string volume = @"\??\";
@@ -211,8 +207,8 @@ namespace InstallCommon
             // path starting with that prefix and then "C:". The string must be at least six
             // characters long, or Substring throws.
             string szDrive = inputGUID.Substring(volume.Length, 2);
-            // Doubling the drive gives, for example, "C:C:\" for "C:".
-            szDrive = szDrive + szDrive + @"\";
+            // The mount point is the drive's root, for example "C:\" for "C:".
+            szDrive = szDrive + @"\";
 
             return GetVolumeGUIDForDrive(szDrive, ref volumeGUID);
         }

@@ -240,13 +240,14 @@ namespace InstallCommon
                 return false;
             }
 
-            // The plain-text password is passed on the command line. The redirections "2>&1 >>
-            // log" only apply if the launcher runs the command through a shell.
+            // The plain-text password is passed on the command line, quoted as one argument, and
+            // the arguments are kept out of the log. The redirections "2>&1 >> log" only apply if
+            // the launcher runs the command through a shell.
             string postgre_param = String.Format("\"{0}\" \"{1}\" postgres {2} {3} \"{4}\"  2>&1 >> \"{5}\"",
-                         PostgreSQLPath, PostgreSQLData, PostgreSQLAccess, port, apacheDir, PostgreSQLLog);
+                         PostgreSQLPath, PostgreSQLData, CommonUtils.QuoteArgument(PostgreSQLAccess), port, apacheDir, PostgreSQLLog);
             int ExitCode;
             if (!CommonUtils.LaunchAppWait(postgre_installer,
-                            postgre_param, out ExitCode))
+                            postgre_param, out ExitCode, bSuppressArgsInLog: true))
             {
                 CommonUtils.LogError("Failed to launch {0}.", postgre_installer);
                 return false;

@@ -232,8 +232,6 @@ namespace InstallCommon
         }
         public bool IsValueExist()
         {
-                // Checks existence using the name, subkey, instance and machine, while DeleteValue
-                // below passes only the name.
                 return CurrentRegKey.IsValueExist(m_Name, m_SubKey, m_InstanceName, m_MachineName);
         }
 
@@ -243,7 +241,7 @@ namespace InstallCommon
             if (!IsValueExist())
                 return true;
 
-            return CurrentRegKey.DeleteValue(m_Name);
+            return CurrentRegKey.DeleteValue(m_Name, m_SubKey, m_InstanceName, m_MachineName);
         }
 
         public override string ToString()

@@ -241,9 +241,18 @@ namespace InstallCommon
         /// <summary>
         /// Runs a program, waits for it and returns what it printed.
         /// </summary>
-        public static bool LaunchAppWaitAndOutput(string app, string args, out int exitCode, out string stdOutput, out string stdError, string stdInput = null, string workingDirectory = null, int timeoutSeconds = 0)
+        public static bool LaunchAppWaitAndOutput(string app, string args, out int exitCode, out string stdOutput, out string stdError, string stdInput = null, string workingDirectory = null, int timeoutSeconds = 0, bool bSuppressArgsInLog = false)
         {
-            return Run(app, args, stdInput, false, workingDirectory, timeoutSeconds, out exitCode, out stdOutput, out stdError);
+            return Run(app, args, stdInput, bSuppressArgsInLog, workingDirectory, timeoutSeconds, out exitCode, out stdOutput, out stdError);
+        }
+
+        /// <summary>
+        /// Quotes a value as one program argument: embedded quotes and the backslashes before
+        /// them or before the closing quote are escaped.
+        /// </summary>
+        public static string QuoteArgument(string arg)
+        {
+            return "\"" + Regex.Replace(Regex.Replace(arg ?? "", @"(\\*)""", @"$1$1\"""), @"(\\+)\z", "$1$1") + "\"";
         }
 
         private static bool Run(string app, string args, string stdInput, bool bSuppressArgsInLog, string workingDir, int timeoutSeconds, out int exitCode, out string stdout, out string stderr)

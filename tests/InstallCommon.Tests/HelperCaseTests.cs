@@ -178,6 +178,38 @@ namespace InstallCommon.Tests
         }
 
         [Fact]
+        public void RegValue_DeleteValue_DeletesTheValueInItsSubkeyAndNotTheSameNameAbove()
+        {
+            InstanceStringRegValue value = new InstanceStringRegValue("sDeleteCase", "Base");
+            Assert.True(Regkey.CurrentInstance.SetValue("sDeleteCase", "instance"));
+            value.Value = "base";
+
+            Assert.True(value.DeleteValue());
+            Assert.False(value.IsValueExist());
+            Assert.Equal("instance", Regkey.CurrentInstance.GetStringData("sDeleteCase"));
+        }
+
+        [Fact]
+        public void CommonUtils_QuotedValuesReachTheProgramAsOneArgumentEach()
+        {
+            string[] values = { @"DOMAIN\user name", "pass word", "say \"hi\"", @"ends\" };
+            int exitCode;
+            string stdout, stderr;
+            Assert.True(CommonUtils.LaunchAppWaitAndOutput("printf", "\"[%s]\\n\" " + string.Join(" ", values.Select(CommonUtils.QuoteArgument)),
+                                                           out exitCode, out stdout, out stderr, bSuppressArgsInLog: true));
+            Assert.Equal(values.Select(v => "[" + v + "]"), stdout.Split('\n'));
+            Assert.DoesNotContain("pass word", m_fixture.Log.ToString());
+        }
+
+        [Fact]
+        public void DriverUtils_GetFormattedVolumeGUID_GivesBackAVolumeAlreadyInGuidForm()
+        {
+            string volumeGUID = null;
+            Assert.True(DriverUtils.GetFormattedVolumeGUID(@"\??\Volume{0a1b2c3d-4e5f-6071-8293-a4b5c6d7e8f9}\", ref volumeGUID));
+            Assert.Equal(@"\??\Volume{0a1b2c3d-4e5f-6071-8293-a4b5c6d7e8f9}\", volumeGUID);
+        }
+
+        [Fact]
         public void UpdateInfo_ReadsAFileWithABlankLineAndASectionHeader()
         {
             string ini = Path.Combine(InstallFixture.Root, "update.ini");

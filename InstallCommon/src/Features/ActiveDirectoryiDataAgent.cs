@@ -71,14 +71,15 @@ namespace InstallCommon.Features
             // The port option is added only for an instance; -1 means the default directory port.
             string port = nPort != -1 ? string.Format("-port {0}", nPort) : string.Empty;
             // The plain password is on the command line and is also passed to the launcher as a
-            // separate argument.
-            string cmdargs = string.Format(@"{0}\{1} {2} -adam -setschema {3} {4}", sDomain, sUser, sPassword, v, port);
+            // separate argument. The account and the password are quoted as one argument each, and
+            // the arguments are kept out of the log.
+            string cmdargs = string.Format(@"{0} {1} -adam -setschema {2} {3}", CommonUtils.QuoteArgument(sDomain + @"\" + sUser), CommonUtils.QuoteArgument(sPassword), v, port);
 
 
             int ExitCode;
             string sStdOut, sStdError;
             // A launch failure and a nonzero exit code are handled alike.
-            if (!CommonUtils.LaunchAppWaitAndOutput(Target.fADLDAPTool, cmdargs, out ExitCode, out sStdOut, out sStdError, sPassword) || ExitCode != 0)
+            if (!CommonUtils.LaunchAppWaitAndOutput(Target.fADLDAPTool, cmdargs, out ExitCode, out sStdOut, out sStdError, sPassword, bSuppressArgsInLog: true) || ExitCode != 0)
             {
                 //If AD LDAP tool fails, log error messages of stdout in a log file
                 try
