@@ -86,6 +86,13 @@ namespace DraveMex.Tests
         }
 
         [Fact]
+        public void ReadXml_without_a_target_makes_only_the_message_its_root_names()
+        {
+            AssertScript((Script)XMLDecoderRef.ReadXml(XMLEncoder.encode(NewScript()), null));
+            Assert.Null(XMLDecoderRef.ReadXml("<System.Text.StringBuilder />", null));
+        }
+
+        [Fact]
         public void Xml_encode_roots_a_message_whose_namespace_names_no_Msg_by_its_XmlRoot()
         {
             var token = new DraveMex.AccessTokenListProp

@@ -71,7 +71,10 @@ namespace XmlManagedMsg
 			MoveToNextNode(reader);
 			if (rootObject == null)
 			{
-				// Dynamically get object based on xml tag and namespace
+				// Dynamically get object based on xml tag and namespace; only a message name,
+				// <project>_<message>, selects a class.
+				if (!reader.Name.Contains("_"))
+					return null;
 				if (string.IsNullOrEmpty(messageNamePostfix)) 
 					messageNamePostfix = "Msg."; 
 				else if (!messageNamePostfix.EndsWith(".")) 
