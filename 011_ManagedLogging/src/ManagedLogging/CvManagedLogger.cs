@@ -576,7 +576,7 @@ namespace ManagedLogging
             if (loggerObj != null)
             {
                 loggerObj.MaxLogFiles = maxLogFiles;
-                loggerObj.DefaultLogFileSize = maxLogFilesDefault;
+                loggerObj.DefaultMaxLogFiles = maxLogFilesDefault;
                 loggerObj.LogFileSize = logFileSize;
                 loggerObj.DefaultLogFileSize = logFileSizeDefault;
             }
