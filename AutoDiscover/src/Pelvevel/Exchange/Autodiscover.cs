@@ -136,7 +136,7 @@ namespace Pelvevel.Exchange
             try
             {
                 // Get auto discover service url from AD
-                autoDiscoverUrlList = LookupAutoDiscoverUrlListFromAD();
+                autoDiscoverUrlList = LookupAutoDiscoverUrlListFromAD(adServer);
             }
             catch (Exception ex)
             {
