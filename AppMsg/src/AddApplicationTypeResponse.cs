@@ -115,7 +115,7 @@ namespace AppMsg {
             int i = (fieldId % 10);
             if ((i == 4)) {
                 if ((fieldId == 12898824)) {
-                    return new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.String, 12898824, false, false);
+                    return new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.Message, 12898824, false, false);
                 }
             }
             return base.getFieldDef(fieldId);
@@ -123,7 +123,7 @@ namespace AppMsg {
         
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> z = base.getAllFields();
-            z.Add(new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.String, 12898824, false, false));
+            z.Add(new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.Message, 12898824, false, false));
             return z;
         }
         

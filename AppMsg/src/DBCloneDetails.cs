@@ -292,9 +292,9 @@ namespace AppMsg
 				{
 					if ((fieldId == 14835631))
 					{
-						// Instance and IdName fields are reported as CHARARRAY in the field
+						// Instance and IdName fields are reported as CLASS in the field
 						// definitions. Only cloneJobId is reported as INTEGER.
-						return new global::XmlManagedMsg.Fdef("cloneStatus", global::XmlManagedMsg.PrimitiveType.CHARARRAY, 14835631, false, false);
+						return new global::XmlManagedMsg.Fdef("cloneStatus", global::XmlManagedMsg.PrimitiveType.CLASS, 14835631, false, false);
 					}
 					break;
 				}
@@ -302,7 +302,7 @@ namespace AppMsg
 				{
 					if ((fieldId == 3230022))
 					{
-						return new global::XmlManagedMsg.Fdef("targetInstance", global::XmlManagedMsg.PrimitiveType.CHARARRAY, 3230022, false, false);
+						return new global::XmlManagedMsg.Fdef("targetInstance", global::XmlManagedMsg.PrimitiveType.CLASS, 3230022, false, false);
 					}
 					break;
 				}
@@ -318,7 +318,7 @@ namespace AppMsg
 				{
 					if ((fieldId == 13702608))
 					{
-						return new global::XmlManagedMsg.Fdef("sourceInstance", global::XmlManagedMsg.PrimitiveType.CHARARRAY, 13702608, false, false);
+						return new global::XmlManagedMsg.Fdef("sourceInstance", global::XmlManagedMsg.PrimitiveType.CLASS, 13702608, false, false);
 					}
 					break;
 				}
@@ -332,9 +332,9 @@ namespace AppMsg
 			// not the order of the property declarations.
 			global::System.Collections.Generic.List<global::XmlManagedMsg.Fdef> fdefs = base.getAllFields();
 			fdefs.Add(new global::XmlManagedMsg.Fdef("cloneJobId", global::XmlManagedMsg.PrimitiveType.INTEGER, 7712347, false, false));
-			fdefs.Add(new global::XmlManagedMsg.Fdef("sourceInstance", global::XmlManagedMsg.PrimitiveType.CHARARRAY, 13702608, false, false));
-			fdefs.Add(new global::XmlManagedMsg.Fdef("targetInstance", global::XmlManagedMsg.PrimitiveType.CHARARRAY, 3230022, false, false));
-			fdefs.Add(new global::XmlManagedMsg.Fdef("cloneStatus", global::XmlManagedMsg.PrimitiveType.CHARARRAY, 14835631, false, false));
+			fdefs.Add(new global::XmlManagedMsg.Fdef("sourceInstance", global::XmlManagedMsg.PrimitiveType.CLASS, 13702608, false, false));
+			fdefs.Add(new global::XmlManagedMsg.Fdef("targetInstance", global::XmlManagedMsg.PrimitiveType.CLASS, 3230022, false, false));
+			fdefs.Add(new global::XmlManagedMsg.Fdef("cloneStatus", global::XmlManagedMsg.PrimitiveType.CLASS, 14835631, false, false));
 			return fdefs;
 		}
 		

@@ -205,7 +205,7 @@ namespace AppMsg
                 // the class name.
                 case AttributeEnum.StoredProcedureAttribute :
                     StoredProcedureAttribute storedProcedure = new StoredProcedureAttribute();
-                    storedProcedure.name = "GetStartedEntitiesProc";
+                    storedProcedure.name = "GetAssociatedEntitiesProc";
                     return storedProcedure;
             }
             return null;

@@ -196,12 +196,12 @@ namespace AppMsg
 						{
 								case 0:
 										if (fieldId == 2491780L)
-												return new Fdef("associatedUsersOrUserGroups", PrimitiveType.Enum, 2491780U, false, false);
+												return new Fdef("associatedUsersOrUserGroups", PrimitiveType.Class, 2491780U, false, false);
 										else
 										break;
 								case 3:
 										if (fieldId == 13840483L)
-												return new Fdef("deassociatedUsersOrUserGroups", PrimitiveType.Enum, 13840483U, false, false);
+												return new Fdef("deassociatedUsersOrUserGroups", PrimitiveType.Class, 13840483U, false, false);
 										else
 										break;
 						}
@@ -211,8 +211,8 @@ namespace AppMsg
 				public override List<Fdef> getAllFields()
 				{
 						var fdefList = base.getAllFields();
-						fdefList.Add(new Fdef("deassociatedUsersOrUserGroups", PrimitiveType.Enum, 13840483U, false, false));
-						fdefList.Add(new Fdef("associatedUsersOrUserGroups", PrimitiveType.Enum, 2491780U, false, false));
+						fdefList.Add(new Fdef("deassociatedUsersOrUserGroups", PrimitiveType.Class, 13840483U, false, false));
+						fdefList.Add(new Fdef("associatedUsersOrUserGroups", PrimitiveType.Class, 2491780U, false, false));
 						return fdefList;
 				}
 

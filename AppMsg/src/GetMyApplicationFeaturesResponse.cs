@@ -196,7 +196,7 @@ namespace AppMsg {
                         {
 							// Must stay identical to the entry added in getAllFields, since the
 							// two are written separately.
-							return new Fdef("myApplications", PrimitiveType.BYTE, 320751, false, false);}
+							return new Fdef("myApplications", PrimitiveType.MESSAGE, 320751, false, false);}
 					}
 					break;
 			}
@@ -210,7 +210,7 @@ namespace AppMsg {
 		public override System.Collections.Generic.List<Fdef> getAllFields() {
 			System.Collections.Generic.List<Fdef> thisClassList = base.getAllFields();
 			// Appended after all ancestor fields.
-			thisClassList.Add(new Fdef("myApplications", PrimitiveType.BYTE, 320751, false, false));
+			thisClassList.Add(new Fdef("myApplications", PrimitiveType.MESSAGE, 320751, false, false));
 			return thisClassList;
 		}
 		

@@ -214,12 +214,12 @@ namespace AppMsg
 										// Keep it in step with getElementInstance and the List
 										// attribute.
 										if (fieldId == 15319412L)
-												return new Fdef("userGroup", PrimitiveType.Enum, 15319412U, true, false);
+												return new Fdef("userGroup", PrimitiveType.Class, 15319412U, true, false);
 										else
 										break;
 								case 6:
 										if (fieldId == 10915336L)
-												return new Fdef("users", PrimitiveType.Enum, 10915336U, true, false);
+												return new Fdef("users", PrimitiveType.Class, 10915336U, true, false);
 										else
 										break;
 						}
@@ -229,8 +229,8 @@ namespace AppMsg
 				public override List<Fdef> getAllFields()
 				{
 						var fdefList = base.getAllFields();
-						fdefList.Add(new Fdef("userGroup", PrimitiveType.Enum, 15319412U, true, false));
-						fdefList.Add(new Fdef("users", PrimitiveType.Enum, 10915336U, true, false));
+						fdefList.Add(new Fdef("userGroup", PrimitiveType.Class, 15319412U, true, false));
+						fdefList.Add(new Fdef("users", PrimitiveType.Class, 10915336U, true, false));
 						return fdefList;
 				}
 

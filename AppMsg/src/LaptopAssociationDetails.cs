@@ -292,19 +292,19 @@ namespace AppMsg
 						{
 								case 4:
 										if (fieldId == 4728564L)
-												return new Fdef("region", PrimitiveType.Enum, 4728564U, false, false);
+												return new Fdef("region", PrimitiveType.Class, 4728564U, false, false);
 										else
 										break;
 								case 7:
 										if (fieldId == 3599307L)
-												return new Fdef("user", PrimitiveType.Enum, 3599307U, false, false);
+												return new Fdef("user", PrimitiveType.Class, 3599307U, false, false);
 										if (fieldId == 3443497L)
-												return new Fdef("plan", PrimitiveType.Enum, 3443497U, false, false);
+												return new Fdef("plan", PrimitiveType.Class, 3443497U, false, false);
 										else
 										break;
 								case 9:
 										if (fieldId == 1242059L)
-												return new Fdef("client", PrimitiveType.Enum, 1242059U, false, false);
+												return new Fdef("client", PrimitiveType.Class, 1242059U, false, false);
 										else
 										break;
 						}
@@ -316,10 +316,10 @@ namespace AppMsg
 						// This class's fields are appended after the base fields, in declaration
 						// order.
 						var fdefList = base.getAllFields();
-						fdefList.Add(new Fdef("client", PrimitiveType.Enum, 1242059U, false, false));
-						fdefList.Add(new Fdef("region", PrimitiveType.Enum, 4728564U, false, false));
-						fdefList.Add(new Fdef("user", PrimitiveType.Enum, 3599307U, false, false));
-						fdefList.Add(new Fdef("plan", PrimitiveType.Enum, 3443497U, false, false));
+						fdefList.Add(new Fdef("client", PrimitiveType.Class, 1242059U, false, false));
+						fdefList.Add(new Fdef("region", PrimitiveType.Class, 4728564U, false, false));
+						fdefList.Add(new Fdef("user", PrimitiveType.Class, 3599307U, false, false));
+						fdefList.Add(new Fdef("plan", PrimitiveType.Class, 3443497U, false, false));
 						return fdefList;
 				}
 

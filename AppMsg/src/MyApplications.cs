@@ -269,7 +269,7 @@ namespace AppMsg {
                         {
 							// Must stay identical to the entry added in getAllFields, since the
 							// two are written separately.
-							return new Fdef("myApplication", PrimitiveType.BYTE, 13540356, true, false);}
+							return new Fdef("myApplication", PrimitiveType.MESSAGE, 13540356, true, false);}
 					}
 					break;
 			}
@@ -285,7 +285,7 @@ namespace AppMsg {
 			// here.
 			System.Collections.Generic.List<Fdef> thisClassList = base.getAllFields();
 			thisClassList.Add(new Fdef("display", PrimitiveType.BOOL, 10819778, false, false));
-			thisClassList.Add(new Fdef("myApplication", PrimitiveType.BYTE, 13540356, true, false));
+			thisClassList.Add(new Fdef("myApplication", PrimitiveType.MESSAGE, 13540356, true, false));
 			return thisClassList;
 		}
 		

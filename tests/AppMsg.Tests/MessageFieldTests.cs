@@ -43,6 +43,57 @@ namespace AppMsg.Tests
         }
 
         [Fact]
+        public void Message_fields_of_requests_and_responses_go_to_xml_and_binary_and_back()
+        {
+            foreach (var back in XmlAndBinary(new AddApplicationTypeResponse { error = new GenericResp { errorCode = 7, errorMessage = "Type exists" } }))
+            {
+                Assert.Equal(7, back.error.errorCode);
+                Assert.Equal("Type exists", back.error.errorMessage);
+            }
+            var clone = new DBCloneDetails
+            {
+                sourceInstance = new CvEntitiesMsg.InstanceEntity { instanceName = "ORCL" },
+                targetInstance = new CvEntitiesMsg.InstanceEntity { instanceName = "ORCLDEV" },
+                cloneStatus = new IdName { id = 2, name = "Running" },
+                cloneJobId = 311
+            };
+            foreach (var back in XmlAndBinary(clone))
+            {
+                Assert.Equal("ORCL", back.sourceInstance.instanceName);
+                Assert.Equal("ORCLDEV", back.targetInstance.instanceName);
+                Assert.Equal("Running", back.cloneStatus.name);
+                Assert.Equal(311, back.cloneJobId);
+            }
+            var migration = new GetLaptopsForMigrationReq
+            {
+                associatedUsersOrUserGroups = new LaptopActivatedByUserOrUserGroupReq { users = new List<CvEntitiesMsg.UserEntity> { new CvEntitiesMsg.UserEntity { userName = "alice" } } },
+                deassociatedUsersOrUserGroups = new LaptopActivatedByUserOrUserGroupReq { userGroup = new List<CvEntitiesMsg.UserGroupEntity> { new CvEntitiesMsg.UserGroupEntity { userGroupName = "Sales" } } }
+            };
+            foreach (var back in XmlAndBinary(migration))
+            {
+                Assert.Equal("alice", Assert.Single(back.associatedUsersOrUserGroups.users).userName);
+                Assert.Equal("Sales", Assert.Single(back.deassociatedUsersOrUserGroups.userGroup).userGroupName);
+            }
+            foreach (var back in XmlAndBinary(new LaptopAssociationDetails { client = new CvEntitiesMsg.ClientEntity { clientName = "laptop-7" } }))
+            {
+                Assert.Equal("laptop-7", back.client.clientName);
+            }
+            var features = new GetMyApplicationFeaturesResponse { myApplications = new MyApplications { display = true, myApplication = new List<MyApplicationInfo> { new MyApplicationInfo { label = "Reports" } } } };
+            foreach (var back in XmlAndBinary(features))
+            {
+                Assert.True(back.myApplications.display);
+                Assert.Equal("Reports", Assert.Single(back.myApplications.myApplication).label);
+            }
+        }
+
+        [Fact]
+        public void Procedure_message_names_its_own_stored_procedure()
+        {
+            var procedure = (StoredProcedureAttribute)new GetAssociatedEntitiesProc().getClassAttribute(AttributeEnum.StoredProcedureAttribute);
+            Assert.Equal("GetAssociatedEntitiesProc", procedure.name);
+        }
+
+        [Fact]
         public void Long_ids_and_sizes_go_to_xml_and_binary_and_back()
         {
             foreach (var back in XmlAndBinary(new RaldeTro.IXTETECClientInfo { CommCellId = 5000000000L, CopyId = 3000000000L }))
