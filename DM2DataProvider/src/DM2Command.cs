@@ -493,6 +493,8 @@ namespace DM2DataProvider
                     if (String.IsNullOrEmpty(hashFromServer) || !hashFromServer.Equals(hash)) throw new Exception("Checksum calculation fails. Hash generated from installer doesnt match hash from server");
                 }
 
+                // The file's signature must hold over its contents; a copied signature block does not.
+                if (Native.VerifyFileSignature(InstallUtils.NewAddinDownloadedPath) != 0) throw new Exception("Downloaded exe/msi signature does not match its contents");
                 System.Security.Cryptography.X509Certificates.X509Certificate cert = System.Security.Cryptography.X509Certificates.X509Certificate.CreateFromSignedFile(InstallUtils.NewAddinDownloadedPath);
                 System.Security.Cryptography.X509Certificates.X509Certificate2 x1 = new System.Security.Cryptography.X509Certificates.X509Certificate2(cert.Handle);
                 // The chain of the signing certificate must validate. The signer's simple name

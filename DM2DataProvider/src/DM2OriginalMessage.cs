@@ -337,7 +337,7 @@ namespace DM2DataProvider
                             // The decompressed RTF bytes are decoded with the code page of a new
                             // Message object.
                             string rtfContent = new Message().MessageCodePage.GetString(rtfDecompressBody);
-                            value = System.Net.WebUtility.HtmlDecode(RtfToHtmlConverter.ConvertRtfToHtml(rtfContent));
+                            value = RtfToHtmlConverter.ConvertRtfToHtml(rtfContent);
                         }
                         else
                         {
@@ -348,7 +348,7 @@ namespace DM2DataProvider
                                 value = propBag.Get(PropertyTags.Body);
                                 if (!string.IsNullOrWhiteSpace(value))
                                 {
-                                    value = "<pre>" + value + "</pre>";
+                                    value = "<pre>" + System.Net.WebUtility.HtmlEncode(value) + "</pre>";
                                 }
                             }
                         }

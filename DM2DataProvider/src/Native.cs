@@ -5,7 +5,7 @@ using System.Text;
 namespace DM2DataProvider
 {
     /// <summary>
-    /// Win32 calls the provider makes (windows, memory, disk, tokens) and the store provider's profile merge.
+    /// Win32 calls the provider makes (windows, memory, disk, tokens, file signatures) and the store provider's profile merge.
     /// </summary>
     internal static class Native
     {
@@ -50,6 +50,55 @@ namespace DM2DataProvider
             public MEMORYSTATUSEX()
             {
                 dwLength = (uint)Marshal.SizeOf(typeof(MEMORYSTATUSEX));
+            }
+        }
+
+        [StructLayout(LayoutKind.Sequential, CharSet = CharSet.Unicode)]
+        public class WINTRUST_FILE_INFO
+        {
+            public uint cbStruct = (uint)Marshal.SizeOf(typeof(WINTRUST_FILE_INFO));
+            public string pcwszFilePath;
+            public IntPtr hFile = IntPtr.Zero;
+            public IntPtr pgKnownSubject = IntPtr.Zero;
+        }
+
+        [StructLayout(LayoutKind.Sequential, CharSet = CharSet.Unicode)]
+        public class WINTRUST_DATA
+        {
+            public uint cbStruct = (uint)Marshal.SizeOf(typeof(WINTRUST_DATA));
+            public IntPtr pPolicyCallbackData = IntPtr.Zero;
+            public IntPtr pSIPClientData = IntPtr.Zero;
+            public uint dwUIChoice = 2;          // WTD_UI_NONE
+            public uint fdwRevocationChecks = 0; // WTD_REVOKE_NONE: revocation is left to the caller's chain check
+            public uint dwUnionChoice = 1;       // WTD_CHOICE_FILE
+            public IntPtr pFile;
+            public uint dwStateAction = 0;       // WTD_STATEACTION_IGNORE
+            public IntPtr hWVTStateData = IntPtr.Zero;
+            public string pwszURLReference = null;
+            public uint dwProvFlags = 0;
+            public uint dwUIContext = 0;
+        }
+
+        private static readonly Guid WINTRUST_ACTION_GENERIC_VERIFY_V2 = new Guid("00AAC56B-CD44-11d0-8CC2-00C04FC295EE");
+
+        [DllImport("wintrust.dll", CharSet = CharSet.Unicode)]
+        private static extern int WinVerifyTrust(IntPtr hwnd, [MarshalAs(UnmanagedType.LPStruct)] Guid pgActionID, WINTRUST_DATA pWVTData);
+
+        /// <summary>
+        /// Verifies a file's Authenticode signature over its contents; 0 when the signature is valid.
+        /// </summary>
+        public static int VerifyFileSignature(string filePath)
+        {
+            IntPtr pFile = Marshal.AllocHGlobal(Marshal.SizeOf(typeof(WINTRUST_FILE_INFO)));
+            Marshal.StructureToPtr(new WINTRUST_FILE_INFO { pcwszFilePath = filePath }, pFile, false);
+            try
+            {
+                return WinVerifyTrust(IntPtr.Zero, WINTRUST_ACTION_GENERIC_VERIFY_V2, new WINTRUST_DATA { pFile = pFile });
+            }
+            finally
+            {
+                Marshal.DestroyStructure(pFile, typeof(WINTRUST_FILE_INFO));
+                Marshal.FreeHGlobal(pFile);
             }
         }
 

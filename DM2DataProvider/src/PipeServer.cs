@@ -122,6 +122,8 @@ namespace DM2DataProvider
             if (this.pipeServer == null)
             {
                 this.pipeName = pipe;
+                // A new pipe has no wait for its client yet, so Connect must start one.
+                this.clientConnectionInitiated = false;
                 // Byte mode: each request is one BinaryFormatter graph, which marks its own end, and Mono
                 // refuses message mode.
                 this.pipeServer = new NamedPipeServerStream(this.pipeName, PipeDirection.InOut, -1, PipeTransmissionMode.Byte, PipeOptions.Asynchronous);

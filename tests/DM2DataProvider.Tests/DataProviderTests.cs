@@ -210,6 +210,37 @@ namespace DM2DataProvider.Tests
         }
 
         [Fact]
+        public void PipeServer_SyncProgramRestartedWithANewProcessId_GetsTheNextCommand()
+        {
+            string programDir = Path.GetDirectoryName(typeof(ServerFixture).Assembly.Location)
+                .Replace(Path.Combine("tests", "DM2DataProvider.Tests"), Path.Combine("stubs", "CvContentStoreSync"));
+            Environment.SetEnvironmentVariable("PATH", programDir + Path.PathSeparator + Environment.GetEnvironmentVariable("PATH"));
+            var pipe = new PipeServer();
+            MethodInfo execute = typeof(PipeServer).GetMethod("ExecuteSyncCmd", BindingFlags.NonPublic | BindingFlags.Instance);
+            Func<object> portChanged = () => execute.Invoke(pipe, new object[] { SyncCmd.PortChanged, 8766u });
+            int first = 0, second = 0;
+            try
+            {
+                SyncExe.Kill();
+                Assert.True(SyncExe.Start(ref first));
+                Assert.NotNull(portChanged());
+
+                // The sync program ends and another one starts, without the provider resetting its pipe.
+                SyncExe.Kill();
+                Assert.True(SyncExe.Start(ref second));
+                Assert.NotEqual(first, second);
+                // The first command after the restart meets the old, broken pipe and is lost.
+                portChanged();
+                Assert.NotNull(portChanged());
+            }
+            finally
+            {
+                SyncExe.Kill();
+                pipe.ResetConnection();
+            }
+        }
+
+        [Fact]
         public void OriginalMessage_FromTheServer_IsParsedIntoItsProperties()
         {
             fixture.WriteUserConfig("False");
@@ -235,6 +266,32 @@ namespace DM2DataProvider.Tests
             condition.SetSubject("Budget");
             var found = provider.GetFolderObject("Inbox", ServerFixture.User).Search(0, 10, "Inbox", ServerFixture.User, condition, false);
             Assert.Equal(new[] { "Budget 2027 draft" }, found.Select(m => m.GetSubject()));
+        }
+
+        [Fact]
+        public void OriginalMessage_MailTextThatLooksLikeMarkup_StaysTextInTheBody()
+        {
+            fixture.WriteUserConfig("False");
+            LogOn();
+            DataSource.Recreate();
+            // The downloaded copies: one with an RTF body (kept uncompressed, "MELA"), one with a plain-text body.
+            byte[] rtf = System.Text.Encoding.ASCII.GetBytes(@"{\rtf1\ansi Use <b>bold</b> & more}");
+            byte[] stored = BitConverter.GetBytes(rtf.Length + 12).Concat(BitConverter.GetBytes(rtf.Length))
+                .Concat(BitConverter.GetBytes(0x414c454d)).Concat(new byte[4]).Concat(rtf).ToArray();
+            var bodies = new Dictionary<string, Tuple<PropertyTags, byte[]>>
+            {
+                { "rtf-text", Tuple.Create(PropertyTags.BodyRTF, stored) },
+                { "plain-text", Tuple.Create(PropertyTags.Body, System.Text.Encoding.UTF8.GetBytes("Use <b>bold</b> & more")) }
+            };
+            foreach (var body in bodies)
+            {
+                File.WriteAllText(new PropertyPaths(body.Key).TemporaryLocation, string.Format(
+                    "<message><properties><property tag=\"{0}\"><value>{1}</value></property></properties></message>",
+                    (uint)body.Value.Item1, Convert.ToBase64String(body.Value.Item2)));
+                string html = new DM2OriginalMessage { MessageID = body.Key, TurboGUID = body.Key, AppID = 1 }.GetBody(false);
+
+                Assert.Contains("Use &lt;b&gt;bold&lt;/b&gt; &amp; more", html);
+            }
         }
 
         private class Preview : DM2Message
