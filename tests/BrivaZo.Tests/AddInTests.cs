@@ -241,6 +241,22 @@ namespace BrivaZo.Tests
             scenario => scenario.WriteHookFile(new XElement("AcceptAllCertificates", "1")));
         }
 
+        [Fact]
+        public void ExecuteCommandReturnsWhenTheToolWritesMuchOutput()
+        {
+            InOutlook((scenario, outlook, start) =>
+            {
+                ThisAddIn addIn = (ThisAddIn)start().AddIn;
+
+                // A megabyte of output, more than the pipe holds.
+                System.Threading.Tasks.Task<bool> executed = System.Threading.Tasks.Task.Run(() =>
+                    addIn.ExecuteCommand("-c \"head -c 1000000 /dev/zero\"", string.Empty, "/bin/sh"));
+
+                Assert.True(executed.Wait(TimeSpan.FromSeconds(60)));
+                Assert.True(executed.Result);
+            });
+        }
+
         [Theory]
         [InlineData("YWI", "ab")]
         [InlineData("YWM", "ac")]

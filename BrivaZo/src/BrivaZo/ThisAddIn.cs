@@ -506,6 +506,7 @@ namespace BrivaZo
                 System.Diagnostics.Process p = new System.Diagnostics.Process();
                 p.StartInfo = procStartInfo;
                 p.Start();
+                p.StandardOutput.ReadToEnd();
                 p.WaitForExit();
                 // Only exit code 0 counts as success. A start failure is logged and reported as
                 // false.
