@@ -98,5 +98,27 @@ namespace InstallerBA.Tests
 
             Assert.Equal(new[] { "12", "10" }, step.CUList);
         }
+
+        [Fact]
+        public void SavedTrapDestinationsAreListedByAddress()
+        {
+            const string traps = @"SYSTEM\CurrentControlSet\Services\SNMP\Parameters\TrapConfiguration";
+            Registry.LocalMachine.DeleteSubKeyTree(traps, false);
+            using (RegistryKey community = Registry.LocalMachine.CreateSubKey(traps + @"\public"))
+            {
+                community.SetValue("1", "10.0.0.5");
+            }
+            try
+            {
+                BaseViewModel step = Step("SNMPTrapConfigurationViewModel");
+
+                Assert.Equal(new[] { "10.0.0.5" },
+                    (IEnumerable<string>)step.GetType().GetProperty("TrapDestinations").GetValue(step));
+            }
+            finally
+            {
+                Registry.LocalMachine.DeleteSubKeyTree(traps, false);
+            }
+        }
     }
 }

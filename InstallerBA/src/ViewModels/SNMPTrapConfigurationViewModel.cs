@@ -268,7 +268,7 @@ namespace InstallerBA.ViewModels
 
         /// <summary>
         /// Clears the list first, so on false the caller gets an empty list, not stale entries.
-        /// Only value names are read, not the value data.
+        /// Each destination is the data of a value under the community's subkey.
         /// </summary>
         private bool GetTrapDestinationList(String community, ref ObservableCollection<string> TrapDestinationList)
         {
@@ -286,7 +286,7 @@ namespace InstallerBA.ViewModels
 
             foreach (string s in trapDestinations)
             {
-                TrapDestinationList.Add(s);
+                TrapDestinationList.Add(Regkey.Root.GetStringData(s, KeyPath));
             }
 
             return true;
