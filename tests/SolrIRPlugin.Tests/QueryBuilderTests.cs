@@ -35,6 +35,15 @@ namespace SolrIRPlugin.Tests
         }
 
         [Fact]
+        public void AQueryTermWritesTheSameTextEachTime()
+        {
+            var term = new DM2QueryParameter("conv", "team lunch", true);
+
+            Assert.Equal("conv:(+team +lunch)", term.ToString());
+            Assert.Equal("conv:(+team +lunch)", term.ToString());
+        }
+
+        [Fact]
         public void EscapingProtectsQuerySyntaxCharacters()
         {
             SolrQueryLayer layer = Layer();

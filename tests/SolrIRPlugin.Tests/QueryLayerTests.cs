@@ -89,6 +89,19 @@ namespace SolrIRPlugin.Tests
             Assert.Equal(query, "(" + XElement.Parse(doc).Element("loopDynamicQuery").Value + ")");
         }
 
+        private class MergeLayer : SolrQueryLayerContentStore
+        {
+            public string Convert(string value) => ConvertMergeFormattedString(value);
+        }
+
+        [Fact]
+        public void MergeOverrideMapsItsFieldsWhenTextFollowsTheLastBrace()
+        {
+            MergeLayer layer = Layer(new MergeLayer(), "merge_override");
+
+            Assert.Equal("{conv} from {folder} (copy)", layer.Convert("{EMAIL_SUBJECT} from {FOLDER} (copy)"));
+        }
+
         [Fact]
         public void QuotedPackageStatusFacetFiltersTheSearch()
         {

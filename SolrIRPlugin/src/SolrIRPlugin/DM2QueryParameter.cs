@@ -22,22 +22,22 @@ namespace SolrIRPlugin
         /// <returns>string</returns>
         public override string ToString()
         {
+            string value = Value;
             // A value in double quotes is passed through whole, as a phrase.
-            bool isphrase = (Value.StartsWith("\"") && Value.EndsWith("\""));
-            bool isfilter = (Value.Contains(" OR ") || Value.Contains(" AND ") || Value.Contains(" NOT ")) || (Value.StartsWith("NOT "));
+            bool isphrase = (value.StartsWith("\"") && value.EndsWith("\""));
+            bool isfilter = (value.Contains(" OR ") || value.Contains(" AND ") || value.Contains(" NOT ")) || (value.StartsWith("NOT "));
             // An unquoted value with spaces and no AND, OR or NOT makes every word required, so
-            // "red car" becomes "(+red +car)". ToString writes back into Value, so a second call
-            // wraps the text again.
-            if ((!isphrase) && (Value.Contains(" ")))
+            // "red car" becomes "(+red +car)". Value itself is left as given.
+            if ((!isphrase) && (value.Contains(" ")))
             {
                 if (!isfilter)
                 {
-                    Value = "+" + this.Value.Replace(" ", " +");
+                    value = "+" + value.Replace(" ", " +");
                 }
-                Value = '(' + Value + ')';
+                value = '(' + value + ')';
             }
 
-            return "" + Field + ":" + Value;
+            return "" + Field + ":" + value;
         }
         private string LuceneEscape(string s)
         {

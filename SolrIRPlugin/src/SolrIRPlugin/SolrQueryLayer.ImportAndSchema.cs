@@ -485,7 +485,7 @@ namespace SolrIRPlugin
         {
             // Replaces each client attribute inside {} with its server field name and keeps the
             // braces. For example, "{a} {b}" gives "{A} {B}" when a maps to A and b maps to B. The
-            // loop stops once offset reaches the last character.
+            // loop stops once offset reaches the last character or no '{' follows it.
             int offset = 0;
             try
             {
@@ -493,11 +493,11 @@ namespace SolrIRPlugin
                 Dictionary<string, string> dict = new Dictionary<string, string>();
                 do
                 {
-                    // When there is no '{', this returns -1, and the next IndexOf call throws. The
-                    // catch then returns the input unchanged. Any failure inside the loop also
-                    // leaves the value unchanged, because the replacing happens only after the
-                    // loop.
+                    // Any failure inside the loop leaves the value unchanged, because the
+                    // replacing happens only after the loop.
                     int idxStart = value.IndexOf('{', offset);
+                    if (idxStart < 0)
+                        break;
                     // Advance to closing '}' .
                     int idxEnd = value.IndexOf('}', idxStart);
                     // Record the interesting substring: client attribute in {}
