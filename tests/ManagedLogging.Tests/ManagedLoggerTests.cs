@@ -1,12 +1,69 @@
 using System;
 using System.IO;
 using ManagedLogging;
+using Microsoft.Win32;
 using Xunit;
 
 namespace ManagedLogging.Tests
 {
     public class ManagedLoggerTests
     {
+        /// <summary>
+        /// The registry-based Initialize reads Galaxy\&lt;Focus&gt; keys; they go to a Mono registry of
+        /// this class's own (MONO_REGISTRY_PATH is read at the first registry access).
+        /// </summary>
+        private static readonly string RegistryDir = Path.Combine(Path.GetTempPath(), "ManagedLoggingTests_registry_" + Guid.NewGuid().ToString("N"));
+
+        static ManagedLoggerTests()
+        {
+            Environment.SetEnvironmentVariable("MONO_REGISTRY_PATH", RegistryDir);
+        }
+
+        private class DynamicLogger : ManagedLoggerDynamic
+        {
+            public void Write(string text) { LogInternal(LogLevel.LOG_ERROR, "ModA", "FuncB", 0, text); }
+        }
+
+        [Fact]
+        public void DynamicLogInternal_AfterReinitialize_WritesToTheNewApplicationLog()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "ManagedLoggingTests_" + Guid.NewGuid().ToString("N"));
+            string focus = "Focus" + Guid.NewGuid().ToString("N");
+            string root = @"SOFTWARE\PelveVel Systems\Galaxy\" + focus;
+            using (RegistryKey key = Registry.LocalMachine.CreateSubKey(root + @"\CommServe"))
+            {
+                key.SetValue("sCSCLIENTNAME", "cs");
+                key.SetValue("sCSHOSTNAME", "cshost");
+            }
+            using (RegistryKey key = Registry.LocalMachine.CreateSubKey(root + @"\Base"))
+                key.SetValue("sVERSION", "11.0");
+            using (RegistryKey key = Registry.LocalMachine.CreateSubKey(root + @"\EventManager"))
+                key.SetValue("sDISABLEASYNC", "true");
+            try
+            {
+                string first = "DynA" + Guid.NewGuid().ToString("N");
+                string second = "DynB" + Guid.NewGuid().ToString("N");
+                var logger = new DynamicLogger();
+                logger.Focus = focus;
+                logger.Initialize(first, 2, 5, dir);
+                logger.Write("first line");
+                logger.Initialize(second, 2, 5, dir);
+                logger.Write("second line");
+                logger.Dispose();
+
+                Assert.Contains("second line", File.ReadAllText(Path.Combine(dir, second + ".log")));
+                Assert.DoesNotContain("second line", File.ReadAllText(Path.Combine(dir, first + ".log")));
+            }
+            finally
+            {
+                Registry.LocalMachine.DeleteSubKeyTree(root, false);
+                if (Directory.Exists(RegistryDir))
+                    Directory.Delete(RegistryDir, true);
+                if (Directory.Exists(dir))
+                    Directory.Delete(dir, true);
+            }
+        }
+
         [Fact]
         public void FilePathInitialize_WritesOnlyLinesAtOrUnderTheLevel()
         {

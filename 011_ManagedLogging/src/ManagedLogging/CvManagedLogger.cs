@@ -896,7 +896,8 @@ namespace ManagedLogging
 
 
     /// <summary>
-    /// Uses its own file logger and its own initialized flag alongside the base class.
+    /// Uses its own initialized flag alongside the base class, and logs through the base class's
+    /// file logger.
     /// </summary>
     public class ManagedLoggerDynamic : ManagedLogger
     {
@@ -924,7 +925,7 @@ namespace ManagedLogging
             // Messages are dropped until Initialize has completed.
             if (initialized)
             {
-                FileLogFactoryObject.LogModuleFunction(level, moduleName, functionName, jobId, formatString, argList); //calling internal logger
+                LogModuleFunction(level, moduleName, functionName, jobId, formatString, argList);
             }
         }
 

@@ -49,11 +49,11 @@ namespace ManagedLogging
             string formatString,
             params object[] argList)
         {
-            // Writes through the lazily created object above, not the one built by
-            // base.Initialize, and does nothing until Initialize has succeeded.
+            // Writes through the logger built by the last base.Initialize, and does nothing
+            // until Initialize has succeeded.
             if (initialized)
             {
-                FileLogFactoryObject.LogModuleFunction(level, moduleName, functionName, jobId, 
+                LogModuleFunction(level, moduleName, functionName, jobId, 
                     formatString,
                     argList);
             }
