@@ -28,8 +28,7 @@ namespace AppMsg
         private bool serviceTypeFieldSpecified = false;
         
         /// <summary>
-        /// Holds a 64-bit value, but the field definition reports the type as UINT32, so the two
-        /// descriptions of this field do not match.
+        /// Holds a 64-bit value, and the field definition reports the type as INT64 to match.
         /// </summary>
         private long refTimeField;
 
@@ -378,7 +377,7 @@ namespace AppMsg
                 case 8:
                     if (fieldId == (global::System.UInt32) 10812928)
                     {
-                        return new XmlManagedMsg.Fdef("refTime", global::XmlManagedMsg.PrimitiveType.UINT32, (global::System.UInt32) 10812928, false, false);
+                        return new XmlManagedMsg.Fdef("refTime", global::XmlManagedMsg.PrimitiveType.INT64, (global::System.UInt32) 10812928, false, false);
                     }
                     if (fieldId == (global::System.UInt32) 16314078)
                     {
@@ -399,7 +398,7 @@ namespace AppMsg
         {
             var result = base.getAllFields();
             result.Add(new XmlManagedMsg.Fdef("serviceType", global::XmlManagedMsg.PrimitiveType.STRING, (global::System.UInt32) 1009551, false, false));
-            result.Add(new XmlManagedMsg.Fdef("refTime", global::XmlManagedMsg.PrimitiveType.UINT32, (global::System.UInt32) 10812928, false, false));
+            result.Add(new XmlManagedMsg.Fdef("refTime", global::XmlManagedMsg.PrimitiveType.INT64, (global::System.UInt32) 10812928, false, false));
             result.Add(new XmlManagedMsg.Fdef("projectPath", global::XmlManagedMsg.PrimitiveType.STRING, (global::System.UInt32) 16314078, false, false));
             result.Add(new XmlManagedMsg.Fdef("serviceEntity", global::XmlManagedMsg.PrimitiveType.STRING, (global::System.UInt32) 10615544, false, false));
             result.Add(new XmlManagedMsg.Fdef("projectID", global::XmlManagedMsg.PrimitiveType.STRING, (global::System.UInt32) 11137524, false, false));

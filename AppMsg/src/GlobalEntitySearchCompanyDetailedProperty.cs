@@ -135,7 +135,7 @@ namespace AppMsg {
                 case 8:
                     switch (fieldId) {
                         case 6076578:
-                            return new Fdef("providers", PrimitiveType.STRING, 6076578, false, false);
+                            return new Fdef("providers", PrimitiveType.CLASS, 6076578, false, false);
                     }
                     break;
             }
@@ -145,7 +145,7 @@ namespace AppMsg {
         public override List<Fdef> getAllFields() {
             // The base class's fields come first and providers is appended last.
             List<Fdef> fieldDef = base.getAllFields();
-            fieldDef.Add(new Fdef("providers", PrimitiveType.STRING, 6076578, false, false));
+            fieldDef.Add(new Fdef("providers", PrimitiveType.CLASS, 6076578, false, false));
             return fieldDef;
         }
         

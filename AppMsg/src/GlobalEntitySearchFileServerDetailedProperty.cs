@@ -136,7 +136,7 @@ namespace AppMsg {
                 case 6:
                     switch (fieldId) {
                         case 3693406:
-                            return new Fdef("clientProperties", PrimitiveType.STRING, 3693406, false, false);
+                            return new Fdef("clientProperties", PrimitiveType.CLASS, 3693406, false, false);
                     }
                     break;
             }
@@ -146,7 +146,7 @@ namespace AppMsg {
         public override List<Fdef> getAllFields() {
             // The base class's fields come first and clientProperties is appended last.
             List<Fdef> fieldDef = base.getAllFields();
-            fieldDef.Add(new Fdef("clientProperties", PrimitiveType.STRING, 3693406, false, false));
+            fieldDef.Add(new Fdef("clientProperties", PrimitiveType.CLASS, 3693406, false, false));
             return fieldDef;
         }
         

@@ -135,7 +135,7 @@ namespace AppMsg {
                 case 2:
                     switch (fieldId) {
                         case 7536402:
-                            return new Fdef("mediaAgents", PrimitiveType.STRING, 7536402, false, false);
+                            return new Fdef("mediaAgents", PrimitiveType.CLASS, 7536402, false, false);
                     }
                     break;
             }
@@ -145,7 +145,7 @@ namespace AppMsg {
         public override List<Fdef> getAllFields() {
             // The base class's fields come first and mediaAgents is appended last.
             List<Fdef> fieldDef = base.getAllFields();
-            fieldDef.Add(new Fdef("mediaAgents", PrimitiveType.STRING, 7536402, false, false));
+            fieldDef.Add(new Fdef("mediaAgents", PrimitiveType.CLASS, 7536402, false, false));
             return fieldDef;
         }
         

@@ -149,7 +149,7 @@ namespace AppMsg {
 				if (fieldId == 11998273)
 				{
 					// This definition must stay identical to the one added in getAllFields.
-					return new XmlManagedMsg.Fdef("response", XmlManagedMsg.PrimitiveType.Enum, 11998273, false, false);
+					return new XmlManagedMsg.Fdef("response", XmlManagedMsg.PrimitiveType.Class, 11998273, false, false);
 				}
 				break; 
 		}
@@ -160,7 +160,7 @@ namespace AppMsg {
 	{
 		List<XmlManagedMsg.Fdef> resultList = base.getAllFields();
 		// The own field comes after the fields of the base.
-		resultList.Add(new XmlManagedMsg.Fdef("response", XmlManagedMsg.PrimitiveType.Enum, 11998273, false, false));
+		resultList.Add(new XmlManagedMsg.Fdef("response", XmlManagedMsg.PrimitiveType.Class, 11998273, false, false));
 		return resultList;
 	}
 

@@ -84,6 +84,27 @@ namespace AppMsg.Tests
                 Assert.True(back.myApplications.display);
                 Assert.Equal("Reports", Assert.Single(back.myApplications.myApplication).label);
             }
+            foreach (var back in XmlAndBinary(new SetDistributedSystemClientGroupInfoResp { response = new GenericResp { errorCode = 3, errorMessage = "Group not found" } }))
+            {
+                Assert.Equal(3, back.response.errorCode);
+                Assert.Equal("Group not found", back.response.errorMessage);
+            }
+            foreach (var back in XmlAndBinary(new GlobalEntitySearchCompanyDetailedProperty { providers = new UMDSProvider() }))
+            {
+                Assert.NotNull(back.providers);
+            }
+            foreach (var back in XmlAndBinary(new GlobalEntitySearchFileServerDetailedProperty { clientProperties = new ClientInfo { primaryClient = new CvEntitiesMsg.ClientEntity { clientName = "fs1" } } }))
+            {
+                Assert.Equal("fs1", back.clientProperties.primaryClient.clientName);
+            }
+            foreach (var back in XmlAndBinary(new GlobalEntitySearchSharePointDetailedProperty { clientProperties = new ClientInfo { primaryClient = new CvEntitiesMsg.ClientEntity { clientName = "sp1" } } }))
+            {
+                Assert.Equal("sp1", back.clientProperties.primaryClient.clientName);
+            }
+            foreach (var back in XmlAndBinary(new GlobalEntitySearchMediaAgentDetailedProperty { mediaAgents = new MediaAgentInfo { description = "Primary MA" } }))
+            {
+                Assert.Equal("Primary MA", back.mediaAgents.description);
+            }
         }
 
         [Fact]
@@ -128,6 +149,15 @@ namespace AppMsg.Tests
             foreach (var back in XmlAndBinary(new OktaConnectionsStatus { lastOktaAppsStatusUpdate = 1700000000000L }))
             {
                 Assert.Equal(1700000000000L, back.lastOktaAppsStatusUpdate);
+            }
+            foreach (var back in XmlAndBinary(new GitServiceRefTime { refTime = 1700000000000L }))
+            {
+                Assert.Equal(1700000000000L, back.refTime);
+            }
+            foreach (var back in XmlAndBinary(new VirtualServerMsg.vmChildDisk { lastErrorCode = 70000UL, backupFlags = 5UL }))
+            {
+                Assert.Equal(70000UL, back.lastErrorCode);
+                Assert.Equal(5UL, back.backupFlags);
             }
         }
     }

@@ -729,13 +729,13 @@ public bool nCurrSizeInBytesFieldSpecified = false;
             }
             if (fieldId == 11060767L)
             {
-                // lastErrorCode and backupFlags are described as UINT32 here and in getAllFields,
-                // while the properties are ulong and getFieldValue boxes a ulong.
-                return new Fdef("lastErrorCode",PrimitiveType.UINT32,11060767,false,false);
+                // lastErrorCode and backupFlags are described as UINT64 here and in getAllFields,
+                // as the properties are ulong and getFieldValue boxes a ulong.
+                return new Fdef("lastErrorCode",PrimitiveType.UINT64,11060767,false,false);
             }
             if (fieldId == 5886437L)
             {
-                return new Fdef("backupFlags",PrimitiveType.UINT32,5886437,false,false);
+                return new Fdef("backupFlags",PrimitiveType.UINT64,5886437,false,false);
             }
         }
         break;
@@ -780,7 +780,7 @@ f = base.getAllFields();
 
         f.Add (new Fdef("nMaxSizeInBytes",PrimitiveType.INT64,14157583,false,false));
 
-        f.Add (new Fdef("lastErrorCode",PrimitiveType.UINT32,11060767,false,false));
+        f.Add (new Fdef("lastErrorCode",PrimitiveType.UINT64,11060767,false,false));
 
         f.Add (new Fdef("strDiskGuid",PrimitiveType.STRING,16671511,false,false));
 
@@ -790,7 +790,7 @@ f = base.getAllFields();
 
         f.Add (new Fdef("bInActiveChain",PrimitiveType.BOOL,13147060,false,false));
 
-        f.Add (new Fdef("backupFlags",PrimitiveType.UINT32,5886437,false,false));
+        f.Add (new Fdef("backupFlags",PrimitiveType.UINT64,5886437,false,false));
 
         f.Add (new Fdef("nCurrSizeInBytes",PrimitiveType.INT64,14390053,false,false));
         return f;
