@@ -88,6 +88,19 @@ namespace LorviTor.Tests
         }
 
         [Fact]
+        public void SilentPushResumeOfAGalaxyUpgradeGoesOnForTheStoredJobsInstance()
+        {
+            // An unfinished session of job 5 on Instance001, resumed by the pushed job 7 of the upgrade.
+            InstallKey.InstallInstance = "Instance001";
+            InstallKey.JobId = 5L;
+            InstallKey.IsGalaxyUpgrade = true;
+            InstallKey.SetStepStatus("FeatureSelectionViewModel", "Complete");
+            UnInstallNavigation navigation = new UnInstallNavigation(null);
+
+            Assert.True(navigation.ParseCommandLine(new[] { "/silent", "/jobid", "7", "/instance", "Instance001" }));
+        }
+
+        [Fact]
         public void OptionPageMarksThePackagesOfAnUnfinishedUninstallAsPartiallyInstalled()
         {
             InstallKey.InstallInstance = "Instance001";

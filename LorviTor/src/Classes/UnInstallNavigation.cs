@@ -64,7 +64,7 @@ namespace LorviTor.Classes
             // Read before parsing; the resume check below compares it with the pushed job id.
             long currentJobId = InstallKey.JobId;
             long pushInstallJobId = 0;
-            string jobInstanceInStore = string.Empty;
+            string jobInstanceInStore = InstallKey.InstallInstance;
 
             PreviousInstallSessionDetected = CommonUtils.IsPreviousInstallSessionDetected();
 
@@ -141,7 +141,7 @@ namespace LorviTor.Classes
                 // pushed id.
                 if (pushInstallJobId == currentJobId ||
                     (currentJobId > 0 && 
-                    (string.Compare(InstallKey.InstallInstance, jobInstanceInStore, true) == 0) && 
+                    (string.Compare(m_CommandLine.InstanceName, jobInstanceInStore, true) == 0) && 
                     InstallKey.IsGalaxyUpgrade))
                 {
                     CommonUtils.Log("Executing in silent resume mode for push install.");
