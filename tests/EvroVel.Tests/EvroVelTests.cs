@@ -316,6 +316,19 @@ namespace EvroVel.Tests
             Assert.Equal(roles.Select(id => ((int)id).ToString()).OrderBy(s => s),
                          packages.Select(p => (string)p.Attribute("packageId")).OrderBy(s => s));
             Assert.All(packages, p => Assert.Equal("1", (string)p.Attribute("consumeLic")));
+
+            // Run on another instance, the request names that instance's client.
+            GalaxyKeyValue.sPhysicalNodeName.WithInstance("Instance002").Value = "client2";
+            InstallKey.InstallInstance = "Instance002";
+            try
+            {
+                Assert.True(RMUtils.GenerateSIMInput(), m_fixture.Log.ToString());
+                Assert.Equal("client2", (string)XElement.Load(Source.fSIMRolesManagerInput).Element("reqList").Element("client").Attribute("clientName"));
+            }
+            finally
+            {
+                InstallKey.InstallInstance = "Instance001";
+            }
         }
     }
 }

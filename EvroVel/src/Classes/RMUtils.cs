@@ -48,7 +48,7 @@ namespace EvroVel.Classes
                     writer.WriteStartElement("reqList");
 
                     writer.WriteStartElement("client");
-                    writer.WriteAttributeString("clientName", CommonUtils.GetClientName("Instance001"));
+                    writer.WriteAttributeString("clientName", CommonUtils.GetClientName(InstallKey.InstallInstance));
                     writer.WriteEndElement();
 
                     Feature.UserSelectedFeatures().ForEach(i =>
