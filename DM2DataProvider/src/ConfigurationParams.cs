@@ -615,7 +615,10 @@ namespace DM2DataProvider
         {
             bool showStubsOnly = true;
 
-            bool.TryParse(conf.ShowStubsOnly, out showStubsOnly);
+            if (!bool.TryParse(conf.ShowStubsOnly, out showStubsOnly))
+            {
+                showStubsOnly = true;
+            }
 
             return showStubsOnly;
         }
@@ -624,7 +627,10 @@ namespace DM2DataProvider
         {
             bool showDelegatedEmail = true;
 
-            bool.TryParse(conf.ShowDelegatedEmail, out showDelegatedEmail);
+            if (!bool.TryParse(conf.ShowDelegatedEmail, out showDelegatedEmail))
+            {
+                showDelegatedEmail = true;
+            }
 
             return showDelegatedEmail;
         }

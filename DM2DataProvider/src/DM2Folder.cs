@@ -635,9 +635,9 @@ namespace DM2DataProvider
 
             if (Utility.Source.NeedSearchReq(condition))
             {
-                // The cast assumes a CVSearchReq; in lite mode a metadata search yields a
-                // LiteSearchReq and this cast throws.
-                var req = (CVSearchReq)BuildSearchReq(folder, condition, 0, 0, enableConverstationView);
+                // In lite mode a metadata search yields a LiteSearchReq, which the source answers
+                // from the cache, as DoSearch does.
+                var req = BuildSearchReq(folder, condition, 0, 0, enableConverstationView);
                 index = Utility.Source.FindRow(lookup, op, req, false);
             }
             else

@@ -47,7 +47,7 @@ namespace DM2DataProvider
         /* Searches for a message(s) with the given criteria, returns a list of message objects */
         public abstract CVSearchResp DoSearch(object searchReq, bool checkConnectivity, bool getFakeDoc = false);
         /* Searches for rows lesss that before the time specified for FowardSync and more than the time specified for Backsync */
-        public abstract int FindRow(ISearchCondition lookupCondition, int op, CVSearchReq searchReq, bool checkConnectivity);
+        public abstract int FindRow(ISearchCondition lookupCondition, int op, object searchReq, bool checkConnectivity);
 
         /* Populates the group status items */
         protected abstract BannerPageLocalCacheStatus PopulateStatusGroup();

@@ -111,10 +111,10 @@ namespace DM2DataProvider
             return DoWebSearch((CVSearchReq)searchReq, checkConnectivity, getFakeDoc);
         }
 
-        public override int FindRow(ISearchCondition lookupCondition, int op, CVSearchReq searchReq, bool checkConnectivity)
+        public override int FindRow(ISearchCondition lookupCondition, int op, object searchReq, bool checkConnectivity)
         {
             string docId = ((SearchCondition)lookupCondition).GetDocumentId();
-            var items = DoWebSearch(searchReq, checkConnectivity)?.searchResult?.resultItem;
+            var items = DoWebSearch((CVSearchReq)searchReq, checkConnectivity)?.searchResult?.resultItem;
             return items == null ? -1 : items.FindIndex(i => i.documentId == docId);
         }
 

@@ -184,12 +184,14 @@ namespace DM2DataProvider
         }
 
         /// <summary>
-        /// A search the cache can't answer runs on the server; the row is the looked-up message's place in its results.
+        /// A metadata search runs on the cache, over all its rows (a count of 0 there gives the total alone), and any
+        /// other on the server; the row is the looked-up message's place in its results.
         /// </summary>
-        public override int FindRow(ISearchCondition lookupCondition, int op, CVSearchReq searchReq, bool checkConnectivity)
+        public override int FindRow(ISearchCondition lookupCondition, int op, object searchReq, bool checkConnectivity)
         {
             string docId = ((SearchCondition)lookupCondition).GetDocumentId();
-            var items = DoWebSearch(searchReq, checkConnectivity)?.searchResult?.resultItem;
+            if (searchReq is LiteSearchReq liteSearch) liteSearch.Count = int.MaxValue;
+            var items = DoSearch(searchReq, checkConnectivity)?.searchResult?.resultItem;
             return items == null ? -1 : items.FindIndex(i => i.documentId == docId);
         }
 

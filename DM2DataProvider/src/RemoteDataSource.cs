@@ -75,10 +75,10 @@ namespace DM2DataProvider
         /// <summary>
         /// The looked-up message's place among the request's results, or -1.
         /// </summary>
-        public override int FindRow(ISearchCondition lookupCondition, int op, CVSearchReq searchReq, bool checkConnectivity)
+        public override int FindRow(ISearchCondition lookupCondition, int op, object searchReq, bool checkConnectivity)
         {
             string docId = ((SearchCondition)lookupCondition).GetDocumentId();
-            var items = DoWebSearch(searchReq, checkConnectivity)?.searchResult?.resultItem;
+            var items = DoWebSearch((CVSearchReq)searchReq, checkConnectivity)?.searchResult?.resultItem;
             return items == null ? -1 : items.FindIndex(i => i.documentId == docId);
         }
 

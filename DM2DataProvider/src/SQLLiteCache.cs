@@ -822,7 +822,7 @@ namespace DM2DataProvider
 
                 var sortInfo = SQLiteSearchCondition.GetDBFieldName(req.SortField, true);
 
-                var sortDesc = req.SortDirection == SortDir.Asc ? "ASC" : "DESC";
+                var sortDesc = req.SortDirection == SortDir.Ascending ? "ASC" : "DESC";
                 var sortingLimit = $" ORDER BY {sortInfo.Item1} {sortDesc}" +
                                      $" LIMIT {req.Start}, {req.Count} ";
 

@@ -122,6 +122,61 @@ namespace DM2DataProvider.Tests
         }
 
         [Fact]
+        public void FolderFindRow_WithAMetadataCondition_GivesTheRowOfTheCachedMail()
+        {
+            fixture.WriteUserConfig("True");
+            LogOn();
+            DataSource.Recreate();
+            FillCache();
+            var provider = new DM2DataProvider();
+            ISearchCondition toAlice = provider.CreateSearchCondition();
+            toAlice.SetTo("alice");
+            ISearchCondition lookup = provider.CreateSearchCondition();
+            lookup.SetId("m1");
+
+            // Newest first: Lunch on Friday? (m2), then Budget 2027 draft (m1).
+            Assert.Equal(1, provider.GetFolderObject("Inbox", ServerFixture.User).FindRow(lookup, 0, "Inbox", toAlice, false));
+        }
+
+        [Fact]
+        public void FolderSearch_SortedOldestFirst_ListsTheCachedMailsOldestFirst()
+        {
+            fixture.WriteUserConfig("True");
+            LogOn();
+            DataSource.Recreate();
+            FillCache();
+            var provider = new DM2DataProvider();
+            ISearchCondition toAlice = provider.CreateSearchCondition();
+            toAlice.SetTo("alice");
+            IDM2Folder folder = provider.GetFolderObject("Inbox", ServerFixture.User);
+            folder.SetSortingParameter((int)FieldName.Time, "Ascending");
+            try
+            {
+                var found = folder.Search(0, 10, "Inbox", ServerFixture.User, toAlice, false);
+
+                Assert.Equal(new[] { "Budget 2027 draft", "Lunch on Friday?" }, found.Select(m => m.GetSubject()));
+            }
+            finally
+            {
+                folder.SetSortingParameter((int)FieldName.Time, "Descending");
+            }
+        }
+
+        [Fact]
+        public void ShowStubsOnlyAndShowDelegatedEmail_MissingOrNotABoolean_KeepTheirDefaultTrue()
+        {
+            foreach (string value in new[] { null, "yes" })
+            {
+                var config = new ConfigurationParams(new Configuration { ShowStubsOnly = value, ShowDelegatedEmail = value }, false);
+                Assert.True(config.ShowStubsOnly());
+                Assert.True(config.ShowDelegatedEmail());
+            }
+            var template = new ConfigurationParams(new Configuration { ShowStubsOnly = "False", ShowDelegatedEmail = "False" }, false);
+            Assert.False(template.ShowStubsOnly());
+            Assert.False(template.ShowDelegatedEmail());
+        }
+
+        [Fact]
         public void SyncedItems_FillTheCache_FolderTree_PagedSortedCountedFoundDeleted()
         {
             fixture.WriteUserConfig("True");
