@@ -211,6 +211,22 @@ namespace BrivaZo.Tests
         }
 
         [Fact]
+        public void StartupKeepsOutlookOfItsOwnVersionFromDisablingTheAddIn()
+        {
+            const string policy = @"Software\Policies\Microsoft\Office\16.0\Outlook";
+            InOutlook((scenario, outlook, start) =>
+            {
+                start();
+                using (RegistryKey key = Registry.CurrentUser.OpenSubKey(policy + @"\Resiliency\DoNotDisableAddinList"))
+                {
+                    Assert.Equal(6, key?.GetValue("BrivaZo"));
+                }
+                Registry.CurrentUser.DeleteSubKeyTree(policy, false);
+            },
+            scenario => Registry.CurrentUser.CreateSubKey(policy).Close());
+        }
+
+        [Fact]
         public void SettingsComeFromTheConfigurationMessageAndTheHookFile()
         {
             InOutlook((scenario, outlook, start) =>

@@ -753,7 +753,7 @@ namespace BrivaZo
                 return;
             }
 
-            const string versionKeyPath = @"Software\Policies\Microsoft\Office\15.0\Outlook";
+            string versionKeyPath = string.Format(@"Software\Policies\Microsoft\Office\{0}.0\Outlook", outlookMajorVersion);
 
             try
             {
