@@ -85,14 +85,13 @@ namespace InstallCommon
 
 
        /// <summary>
-       /// The state is read from the instance's InstalledPackages key; machineName does not appear
-       /// in that path, so every machine of an instance gets the same answer.
+       /// The state is read from the machine's Install key, where the package id names the value.
        /// </summary>
        public static bool IsPlatformInstalledOnThisMachineOfThisInstance(string installKey, string machineName, string instanceName)
        {
            string packageInstallState = "Not Installed";
-           string RegKeyInstalledPackages = string.Format(@"SOFTWARE\PelveVel Systems\Galaxy\{0}\InstalledPackages\{1}", instanceName, installKey);
-           packageInstallState = Regkey.Root.GetStringData(RegKeyInstalledPackages, "sInstallState", "", "", "");
+           string RegKeyInstalledPackages = string.Format(@"SOFTWARE\PelveVel Systems\Galaxy\{0}\Machines\{1}\Install", instanceName, machineName);
+           packageInstallState = Regkey.Root.GetStringData(installKey, RegKeyInstalledPackages, "", "", "");
            // Only the exact, case-sensitive text "Installed" counts; any other or empty value
            // means not installed.
            if (packageInstallState == "Installed") return true;
@@ -118,7 +117,7 @@ namespace InstallCommon
                currentInstanceMachineRegKey = string.Format(@"SOFTWARE\PelveVel Systems\Galaxy\{0}\Machines\{1}", instanceName, machineName);
                // The flag is read from the machine key's default value and treated as false when
                // absent.
-               virtualMachine = Regkey.Root.GetBoolData(currentInstanceMachineRegKey, "", false, "", "");
+               virtualMachine = Regkey.Root.GetBoolData("", currentInstanceMachineRegKey, false, "", "");
                if (checkVirtual == true && virtualMachine == false) continue;
                if (checkVirtual == false && virtualMachine == true) continue;
 

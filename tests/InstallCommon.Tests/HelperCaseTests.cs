@@ -190,6 +190,23 @@ namespace InstallCommon.Tests
         }
 
         [Fact]
+        public void PlatformInfo_FindsAPackageOnTheMachineOfTheInstanceThatHasIt()
+        {
+            string machines = @"SOFTWARE\PelveVel Systems\Galaxy\Instance009\Machines\";
+            Registry.LocalMachine.CreateSubKey(machines + "physical1\\Install").Close();
+            using (RegistryKey node = Registry.LocalMachine.CreateSubKey(machines + "virtual1"))
+            {
+                node.SetValue("", "1");
+                node.CreateSubKey("Install").SetValue("801", "Installed");
+            }
+
+            string machine = null;
+            Assert.False(PlatformInfo.IsPlatformInstalledOnVirtualOrPhysicalOfThisInstance("801", "Instance009", false, ref machine));
+            Assert.True(PlatformInfo.IsPlatformInstalledOnVirtualOrPhysicalOfThisInstance("801", "Instance009", true, ref machine));
+            Assert.Equal("virtual1", machine);
+        }
+
+        [Fact]
         public void CommonUtils_QuotedValuesReachTheProgramAsOneArgumentEach()
         {
             string[] values = { @"DOMAIN\user name", "pass word", "say \"hi\"", @"ends\" };
