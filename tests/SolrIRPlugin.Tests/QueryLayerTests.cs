@@ -1,9 +1,13 @@
 using System.Collections.Generic;
 using System.Linq;
 using System.Web;
+using System.Xml;
 using System.Xml.Linq;
+using DM2ContentIndexingMsg;
 using DM2WebLib;
 using Pelvevel.InfoRetrieval;
+using SolrIRPlugin.SolrQuery;
+using SolrIRPlugin.SolrResults;
 using Xunit;
 
 namespace SolrIRPlugin.Tests
@@ -100,6 +104,29 @@ namespace SolrIRPlugin.Tests
             MergeLayer layer = Layer(new MergeLayer(), "merge_override");
 
             Assert.Equal("{conv} from {folder} (copy)", layer.Convert("{EMAIL_SUBJECT} from {FOLDER} (copy)"));
+        }
+
+        private class BrowseLayer : SolrQueryLayerBrowse
+        {
+            public CVSearchResp Populate(DM2SolrSearchResults results)
+            {
+                CVSearchResp resp = new CVSearchResp();
+                PopulateFacetResults(resp, results);
+                return resp;
+            }
+        }
+
+        [Fact]
+        public void FolderBucketsUnderOneSubFolderAddUpTheirCounts()
+        {
+            XmlDocument doc = new XmlDocument();
+            doc.LoadXml("<lst name=\"folder_string\"><int name=\"C:/Inbox\">2</int><int name=\"C:/Archive\">3</int></lst>");
+            DM2SolrSearchResults results = new DM2SolrSearchResults();
+            results.SolrFacetResults.Add(new DM2SolrFacetResults("folder_string", DM2SolrFacetType.TEXT, doc.DocumentElement));
+
+            CVSearchResp resp = Layer(new BrowseLayer(), "browse_folders").Populate(results);
+
+            Assert.Equal(5, resp.facetResults.facetResult.Single().stringParameter.Single(p => p.name == "C:").count);
         }
 
         [Fact]

@@ -158,9 +158,8 @@ namespace SolrIRPlugin
 
                     if (keysToRemove.Count > 0)
                     {
-                        // Maps each sub-folder to a running ulong total. Only the first bucket's
-                        // count is written to the outgoing parameter; later totals are kept here
-                        // only.
+                        // Maps each sub-folder to a running ulong total, which is written to the
+                        // outgoing parameter as each later bucket is added.
                         Hashtable addedFolders = new Hashtable(); // to be used when there are count greater then 0
                         string customParamName = GetClientFieldName("folder_string");
                         string userFilterParamName = GetClientFieldName("cvowner");
@@ -228,6 +227,7 @@ namespace SolrIRPlugin
                                 ulong old = (ulong)addedFolders[sub];
                                 old += (ulong)keysToRemove.ElementAt(i).Value;
                                 addedFolders[sub] = old;
+                                facetInfo1.stringParameter.Find(p => p.name == sub).count = (long)old;
                             }
                         }
                     }
