@@ -417,6 +417,47 @@ namespace ConfigureClientTool.Tests
         }
 
         [Fact]
+        public void WebServerInfo_AStoredWebServerNotInTheReceivedList_FallsBackToTheFirst()
+        {
+            Assert.True(Feature.Initialize(ConfigureClientTool.Classes.Util.CreateConfigureFeature), m_fixture.Log.ToString());
+            InstallKey.SelectedWebServer.Value = "oldws";
+            Directory.CreateDirectory(Path.GetDirectoryName(Temp.fAvailableWebServersFile));
+            File.WriteAllLines(Temp.fAvailableWebServersFile, new[] { "ws1|host1:80#8080" });
+            try
+            {
+                BaseViewModel step = (BaseViewModel)Activator.CreateInstance(typeof(ClientTakeOverViewModel).Assembly.GetType("ConfigureClientTool.ViewModels.WebServerInfoViewModel"), true);
+                step.GetType().GetMethod("SaveData", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(step, new object[] { "", "", 0L, 0L });
+                Assert.Equal("ws1", (string)InstallKey.DM2WebServerMachineName);
+            }
+            finally
+            {
+                File.Delete(Temp.fAvailableWebServersFile);
+                InstallKey.SelectedWebServer.DeleteValue();
+            }
+        }
+
+        [Fact]
+        public void InstallStandbyInstance_WithoutANewInstance_LaunchesSetupWithTheStandbyAnswerFile()
+        {
+            BaseViewModel.Init(new ConfigureClientNavigation(Startup("cvshortcut")));
+            InstallKey.IsCreateNewInstance = false;
+            Directory.CreateDirectory(Path.GetDirectoryName(Target.fInstallStandbyFailover));
+            File.WriteAllText(Target.fInstallStandbyFailover, "<ClientSetup/>");
+            try
+            {
+                typeof(InstallStandbyInstanceViewModel).GetMethod("LaunchCSInstanceInstall", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(new InstallStandbyInstanceViewModel(), new object[] { null });
+                Assert.Contains("Launching [" + Source.fSetup, m_fixture.Log.ToString());
+            }
+            finally
+            {
+                // Releases the thread that waits for setup to ask for the window to be hidden.
+                new System.Threading.EventWaitHandle(false, System.Threading.EventResetMode.ManualReset, "InstallerToolVisibleEvent").Set();
+                File.Delete(Target.fInstallStandbyFailover);
+                InstallKey.IsCreateNewInstance.DeleteValue();
+            }
+        }
+
+        [Fact]
         public void ConfigureQSnapDefaultVolume_WithoutAnNtfsDrive_IsCreated_AndItsSilentRunFails()
         {
             // This machine has no NTFS drive, and no volume is stored.

@@ -163,12 +163,7 @@ namespace ConfigureClientTool.ViewModels
 
             setup = Source.fSetup;
 
-            // With no new instance the path stays empty, File.Exists returns false, and the step
-            // fails.
-            if (InstallKey.IsCreateNewInstance)
-            {
-                answerfile = Target.fInstallStandbyFailover;
-            }
+            answerfile = Target.fInstallStandbyFailover;
 
             if (!File.Exists(answerfile))
             {

@@ -222,10 +222,9 @@ namespace ConfigureClientTool.ViewModels
                     m_availableWebServerDetails.Add(webServerFields[0], webServerDetail);
                 }
                 SelectedWebServer = InstallCommon.InstallKey.SelectedWebServer;
-                // Falls back to the first server when no earlier choice is stored. A stored name
-                // that is not in the list is kept as it is, so SaveData would throw on the
-                // dictionary lookup.
-                if (SelectedWebServer == "") SelectedWebServer = AvailableWebServers[0];
+                // Falls back to the first server when no earlier choice is stored or the stored
+                // name is not in the list.
+                if (!m_availableWebServers.Contains(SelectedWebServer)) SelectedWebServer = AvailableWebServers[0];
                 return true;
             }
             catch (Exception ex)
