@@ -144,14 +144,13 @@ namespace DM2DataProvider
                 try
                 {
                     var result = this.pipeServer.BeginWaitForConnection(ClientConnected, null);
+                    this.clientConnectionInitiated = true;
                 }
                 catch (Exception e)
                 {
                     Utility.Logger.LogException("PipeServer:ConnectToClient", e);
                     Utility.Logger.LogFunction("PipeServer:ConnectToClient", 0, "Exception in trying to connect to sync exe. We will retry when next cmd comes");
                 }
-
-                this.clientConnectionInitiated = true;
 
                 int retry = 0;
                 // Waits up to about 6 seconds (3 × 2 s). If the client has not connected by then,
