@@ -65,6 +65,31 @@ namespace ManagedLogging.Tests
         }
 
         [Fact]
+        public void CsvFocusLogger_FolderExtensionSetAfterConstruction_WritesInTheSubfolder()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "ManagedLoggingTests_" + Guid.NewGuid().ToString("N"));
+            string focus = "Focus" + Guid.NewGuid().ToString("N");
+            string root = @"SOFTWARE\PelveVel Systems\Galaxy\" + focus;
+            using (RegistryKey key = Registry.LocalMachine.CreateSubKey(root + @"\EventManager"))
+                key.SetValue("dEVLOGDIR", dir);
+            try
+            {
+                var log = new ManagedLogging.csv.CSVManagedLogger("CsvApp", focus);
+                log.FolderExtension = "Sub";
+                log.WriteToFile(new object[] { "x" }, 1);
+                log.Dispose();
+
+                Assert.Contains("\"x\"", File.ReadAllText(Path.Combine(dir, "Sub", "CsvApp.csv")));
+            }
+            finally
+            {
+                Registry.LocalMachine.DeleteSubKeyTree(root, false);
+                if (Directory.Exists(dir))
+                    Directory.Delete(dir, true);
+            }
+        }
+
+        [Fact]
         public void FilePathInitialize_WritesOnlyLinesAtOrUnderTheLevel()
         {
             string dir = Path.Combine(Path.GetTempPath(), "ManagedLoggingTests_" + Guid.NewGuid().ToString("N"));

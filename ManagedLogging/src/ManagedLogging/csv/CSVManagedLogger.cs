@@ -79,7 +79,13 @@ namespace ManagedLogging.csv
         public string FolderExtension
         {
             get { return folderExtension; }
-            set { folderExtension = value; }
+            set
+            {
+                folderExtension = value;
+                // The focus constructor has already resolved the directory from the registry, so
+                // it is resolved again here with the extension.
+                if (regKey != null) { logFiledir = helperGetLogDirectory(); fileInfo = null; createFileInfo(); }
+            }
         }
 
         public FileShare AccessMode 
