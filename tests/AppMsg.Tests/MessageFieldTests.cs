@@ -40,6 +40,12 @@ namespace AppMsg.Tests
             {
                 Assert.Equal(new[] { "us-east-1", "eu-west-1" }, back.regions);
             }
+            // A text list ahead of a single text field: the single field still goes out as an attribute.
+            foreach (var back in XmlAndBinary(new OracleSubclientProp { archiveLogDestForBackup = new List<string> { "/arch1" }, archiveContent = "full" }))
+            {
+                Assert.Equal(new[] { "/arch1" }, back.archiveLogDestForBackup);
+                Assert.Equal("full", back.archiveContent);
+            }
         }
 
         [Fact]

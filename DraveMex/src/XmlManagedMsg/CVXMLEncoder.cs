@@ -438,24 +438,29 @@ namespace XmlManagedMsg
         }
 
         /// <summary>
-        /// Reorders the message's field list in place, with primitive fields first. In attribute
-        /// mode this keeps attributes ahead of child elements, since XmlWriter rejects an attribute
-        /// after element content.
+        /// Reorders the message's field list in place: single primitive fields first, then
+        /// primitive lists, maps and CDATA, then class fields. In attribute mode this keeps
+        /// attributes ahead of child elements, since XmlWriter rejects an attribute after element
+        /// content.
         /// </summary>
         public override List<Fdef> getFieldsForClass(object msgObject)
         {
             List<Fdef> fields = ((CSMessageBase)msgObject).getAllFields();
             List<Fdef> primitiveFields = new List<Fdef>();
+            List<Fdef> elementFields = new List<Fdef>();
             List<Fdef> classFields = new List<Fdef>();
             foreach (Fdef field in fields)
             {
                 if (field.PrimitiveType == PrimitiveType.class_)
                     classFields.Add(field);
+                else if (field.isList || field.isMap || field.PrimitiveType == PrimitiveType.cdata_)
+                    elementFields.Add(field);
                 else
                     primitiveFields.Add(field);
             }
             fields.Clear();
             fields.AddRange(primitiveFields);
+            fields.AddRange(elementFields);
             fields.AddRange(classFields);
             return fields;
         }
