@@ -39,6 +39,9 @@ namespace ManagedLogging
         private const string LOGFILECOUNTNAMEPREFIX = "nMAXLOGFILECOUNT_";
         private const string LOGFILECOUNTNAMESUFFIX = "_MAXLOGFILEBACKUPS";
         private const int DEFAULTMAXLOGFILES = 1;
+        // A holder that dies never sets the event again, so a writer waits at most this long
+        // (2 minutes) and then goes ahead; its own Set frees the event for every process.
+        private const int WAITTIMEOUT = 120000;
 
         /// <summary>
         /// Columns are process id, thread id, time, job id and level padded left-aligned to widths
@@ -309,7 +312,7 @@ namespace ManagedLogging
 
             if (!System.IO.File.Exists(LogFilePath))
             {
-                if (waitHandler.WaitOne())
+                waitHandler.WaitOne(WAITTIMEOUT);
                 {
                     try
                     {
@@ -384,7 +387,7 @@ namespace ManagedLogging
         {
             try
             {
-                if (waitHandler.WaitOne())
+                waitHandler.WaitOne(WAITTIMEOUT);
                 {
                     try
                     {
@@ -797,6 +800,8 @@ namespace ManagedLogging
 
         public void ResetLogParameters()
         {
+            // Without a registry key the values given to the constructor are kept.
+            if (_logLevelKey == null) return;
             int resultLogFileSize = helperGetLogFileSize();
             int resultMaxLogFiles = helperGetLogFileNumbers();
             int resultLogLevel = helperGetLogLevel();
