@@ -40,7 +40,7 @@ namespace ManagedLogging
         private const string LOGFILECOUNTNAMESUFFIX = "_MAXLOGFILEBACKUPS";
         private const int DEFAULTMAXLOGFILES = 1;
         // A holder that dies never sets the event again, so a writer waits at most this long
-        // (2 minutes) and then goes ahead; its own Set frees the event for every process.
+        // (2 minutes) and then goes ahead; its own Set then lets the next writer in.
         private const int WAITTIMEOUT = 120000;
 
         /// <summary>
